@@ -1,0 +1,57 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using ControlPrimitives;
+using Branding;
+using ObcomLib;
+
+namespace ControlLib
+{
+	/// <summary>
+	///		Test step control that jumps to another step on failure.
+	/// </summary>
+	public class TestOnFail : JumpCommand, ITestControl, IJumpCommand
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components;
+
+		/// <summary>
+		/// Same shape as TestGoto: a JumpCommand marked as a test control, with a container
+		/// disposed alongside it.
+		/// </summary>
+		public TestOnFail()
+		{
+			// This call is required by the Windows.Forms Designer.
+			InitializeComponent();
+
+		}
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+		}
+		#endregion
+	}
+}

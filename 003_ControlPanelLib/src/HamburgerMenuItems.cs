@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using Branding;
+using LoaderLib;
+using PodConst;
+using StackLib;
+
+namespace ControlPanelLib
+{
+    /// <summary>
+    /// Hamburger menu entries. None is the default value, 0.
+    /// </summary>
+    public enum HamburgerMenuItems
+    {
+        None,
+        Open,
+        Save,
+        Locate,
+        Help,
+        Close,
+        Resync,
+        RevertToFactorySettings
+    }
+}

@@ -1,0 +1,17 @@
+using ObcomLib;
+using PodConst;
+using System;
+using System.Windows.Forms;
+
+namespace ControlPanelLib
+{
+    #region ObjectDataBaseControlPanelGap
+
+    /// <summary>
+    /// Handler for device selection. It passes only the sender, with no event arguments.
+    /// </summary>
+    public delegate void DeviceSelectEventHandler(Object sender);
+
+    #endregion
+
+}

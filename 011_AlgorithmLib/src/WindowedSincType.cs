@@ -1,0 +1,11 @@
+namespace AlgorithmLib
+{
+    /// <summary>
+    /// Selects the window service built by DspWindowedSyncFactory.
+    /// </summary>
+    public enum WindowedSincType
+    {
+        Kaiser,
+        KaiserNormalized
+    }
+}

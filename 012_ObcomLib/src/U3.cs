@@ -1,0 +1,6 @@
+public class U3
+{
+	public U3()
+	{
+	}
+}

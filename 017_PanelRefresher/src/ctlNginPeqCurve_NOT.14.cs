@@ -1,0 +1,927 @@
+using ControlPanelLib;
+using System.Windows.Forms;
+using System.Drawing;
+using Branding;
+using FilterCurveLib;
+using PodConst;
+using SystemLogging;
+using PanelRefresher;
+
+namespace PanelRefresher
+{
+    public partial class ctlNginPeqCurve_NOT : ctlFilterCurveBase
+    {
+        /// <summary>
+        /// Sets up curves 103-115, each holding one 20-20000 Hz bell filter.
+        /// </summary>
+        private void InitializeComponentPart16()
+        {
+            // 
+            // cCurve103
+            // 
+            this.cCurve103.TabIndex = 47;
+            this.cCurve103.TopMost = false;
+            this.cCurve103.Translucent = true;
+            this.cCurve103.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp139
+            // 
+            this.cBellFiltResp139.AddDb = 0F;
+            this.cBellFiltResp139.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp139.DestinationObject = 278;
+            this.cBellFiltResp139.Dirty = true;
+            this.cBellFiltResp139.Draggable = true;
+            this.cBellFiltResp139.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp139.DragHandleLegend = "2";
+            this.cBellFiltResp139.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp139.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp139.DragHandleStartTabIndex = 2;
+            this.cBellFiltResp139.DragHandleTransparency = 160;
+            this.cBellFiltResp139.EndFreq = 20000;
+            this.cBellFiltResp139.FreqSteps = 200;
+            this.cBellFiltResp139.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp139.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp139.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp139.FrequencyObcomMax = 32767;
+            this.cBellFiltResp139.FrequencyObcomMin = -32768;
+            this.cBellFiltResp139.FrequencyParameter = 0;
+            this.cBellFiltResp139.HideFilter = false;
+            this.cBellFiltResp139.LevelMethod = 2;
+            this.cBellFiltResp139.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp139.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp139.LevelObcomGranularity = 40;
+            this.cBellFiltResp139.LevelObcomMax = 32767;
+            this.cBellFiltResp139.LevelObcomMin = -32768;
+            this.cBellFiltResp139.LevelParameter = 5;
+            this.cBellFiltResp139.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp139.Name = "cBellFiltResp139";
+            this.cBellFiltResp139.NumDragHandles = 1;
+            this.cBellFiltResp139.OffAtEnd = true;
+            this.cBellFiltResp139.Overlay = 0;
+            this.cBellFiltResp139.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp139.StartFreq = 20;
+            this.cBellFiltResp139.TabIndex = 3;
+            this.cBellFiltResp139.TabStop = false;
+            this.cBellFiltResp139.VisibleOnPanel = true;
+            this.cBellFiltResp139.WidthMethod = 1;
+            this.cBellFiltResp139.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp139.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp139.WidthObcomGranularity = 40;
+            this.cBellFiltResp139.WidthObcomMax = 32767;
+            this.cBellFiltResp139.WidthObcomMin = -32768;
+            this.cBellFiltResp139.WidthParameter = 0;
+            // 
+            // cCurve104
+            // 
+            this.cCurve104.BackColor = System.Drawing.Color.Lime;
+            this.cCurve104.CombineAsProduct = true;
+            this.cCurve104.Controls.Add(this.cBellFiltResp140);
+            this.cCurve104.CurveColor = System.Drawing.Color.Lime;
+            this.cCurve104.ExportCurveColor = System.Drawing.Color.Lime;
+            this.cCurve104.Fill = true;
+            this.cCurve104.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve104.ForeColor = System.Drawing.Color.Lime;
+            this.cCurve104.LegendOrder = 4;
+            this.cCurve104.LegendText = "Bell 4";
+            this.cCurve104.LineWidth = 1;
+            this.cCurve104.Location = new System.Drawing.Point(1093, 401);
+            this.cCurve104.Name = "cCurve104";
+            this.cCurve104.Opacity = 128;
+            this.cCurve104.PathName = "Out6";
+            this.cCurve104.ShowInLegend = false;
+            this.cCurve104.Size = new System.Drawing.Size(32, 32);
+            this.cCurve104.TabIndex = 22;
+            this.cCurve104.TopMost = false;
+            this.cCurve104.Translucent = true;
+            this.cCurve104.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp140
+            // 
+            this.cBellFiltResp140.AddDb = 0F;
+            this.cBellFiltResp140.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp140.DestinationObject = 305;
+            this.cBellFiltResp140.Dirty = true;
+            this.cBellFiltResp140.Draggable = true;
+            this.cBellFiltResp140.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp140.DragHandleLegend = "4";
+            this.cBellFiltResp140.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp140.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp140.DragHandleStartTabIndex = 4;
+            this.cBellFiltResp140.DragHandleTransparency = 160;
+            this.cBellFiltResp140.EndFreq = 20000;
+            this.cBellFiltResp140.FreqSteps = 200;
+            this.cBellFiltResp140.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp140.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp140.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp140.FrequencyObcomMax = 32767;
+            this.cBellFiltResp140.FrequencyObcomMin = -32768;
+            this.cBellFiltResp140.FrequencyParameter = 0;
+            this.cBellFiltResp140.HideFilter = false;
+            this.cBellFiltResp140.LevelMethod = 2;
+            this.cBellFiltResp140.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp140.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp140.LevelObcomGranularity = 40;
+            this.cBellFiltResp140.LevelObcomMax = 32767;
+            this.cBellFiltResp140.LevelObcomMin = -32768;
+            this.cBellFiltResp140.LevelParameter = 5;
+            this.cBellFiltResp140.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp140.Name = "cBellFiltResp140";
+            this.cBellFiltResp140.NumDragHandles = 1;
+            this.cBellFiltResp140.OffAtEnd = true;
+            this.cBellFiltResp140.Overlay = 0;
+            this.cBellFiltResp140.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp140.StartFreq = 20;
+            this.cBellFiltResp140.TabIndex = 5;
+            this.cBellFiltResp140.TabStop = false;
+            this.cBellFiltResp140.VisibleOnPanel = true;
+            this.cBellFiltResp140.WidthMethod = 1;
+            this.cBellFiltResp140.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp140.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp140.WidthObcomGranularity = 40;
+            this.cBellFiltResp140.WidthObcomMax = 32767;
+            this.cBellFiltResp140.WidthObcomMin = -32768;
+            this.cBellFiltResp140.WidthParameter = 0;
+            // 
+            // cCurve105
+            // 
+            this.cCurve105.BackColor = System.Drawing.Color.Magenta;
+            this.cCurve105.CombineAsProduct = true;
+            this.cCurve105.Controls.Add(this.cBellFiltResp141);
+            this.cCurve105.CurveColor = System.Drawing.Color.Magenta;
+            this.cCurve105.ExportCurveColor = System.Drawing.Color.Magenta;
+            this.cCurve105.Fill = true;
+            this.cCurve105.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve105.ForeColor = System.Drawing.Color.Magenta;
+            this.cCurve105.LegendOrder = 6;
+            this.cCurve105.LegendText = "Bell 6";
+            this.cCurve105.LineWidth = 1;
+            this.cCurve105.Location = new System.Drawing.Point(1157, 363);
+            this.cCurve105.Name = "cCurve105";
+            this.cCurve105.Opacity = 128;
+            this.cCurve105.PathName = "Out5";
+            this.cCurve105.ShowInLegend = false;
+            this.cCurve105.Size = new System.Drawing.Size(32, 32);
+            this.cCurve105.TabIndex = 31;
+            this.cCurve105.TopMost = false;
+            this.cCurve105.Translucent = true;
+            this.cCurve105.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp141
+            // 
+            this.cBellFiltResp141.AddDb = 0F;
+            this.cBellFiltResp141.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp141.DestinationObject = 282;
+            this.cBellFiltResp141.Dirty = true;
+            this.cBellFiltResp141.Draggable = true;
+            this.cBellFiltResp141.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp141.DragHandleLegend = "6";
+            this.cBellFiltResp141.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp141.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp141.DragHandleStartTabIndex = 6;
+            this.cBellFiltResp141.DragHandleTransparency = 160;
+            this.cBellFiltResp141.EndFreq = 20000;
+            this.cBellFiltResp141.FreqSteps = 200;
+            this.cBellFiltResp141.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp141.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp141.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp141.FrequencyObcomMax = 32767;
+            this.cBellFiltResp141.FrequencyObcomMin = -32768;
+            this.cBellFiltResp141.FrequencyParameter = 0;
+            this.cBellFiltResp141.HideFilter = false;
+            this.cBellFiltResp141.LevelMethod = 2;
+            this.cBellFiltResp141.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp141.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp141.LevelObcomGranularity = 40;
+            this.cBellFiltResp141.LevelObcomMax = 32767;
+            this.cBellFiltResp141.LevelObcomMin = -32768;
+            this.cBellFiltResp141.LevelParameter = 5;
+            this.cBellFiltResp141.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp141.Name = "cBellFiltResp141";
+            this.cBellFiltResp141.NumDragHandles = 1;
+            this.cBellFiltResp141.OffAtEnd = true;
+            this.cBellFiltResp141.Overlay = 0;
+            this.cBellFiltResp141.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp141.StartFreq = 20;
+            this.cBellFiltResp141.TabIndex = 7;
+            this.cBellFiltResp141.TabStop = false;
+            this.cBellFiltResp141.VisibleOnPanel = true;
+            this.cBellFiltResp141.WidthMethod = 1;
+            this.cBellFiltResp141.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp141.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp141.WidthObcomGranularity = 40;
+            this.cBellFiltResp141.WidthObcomMax = 32767;
+            this.cBellFiltResp141.WidthObcomMin = -32768;
+            this.cBellFiltResp141.WidthParameter = 0;
+            // 
+            // cCurve106
+            // 
+            this.cCurve106.BackColor = System.Drawing.Color.Cyan;
+            this.cCurve106.CombineAsProduct = true;
+            this.cCurve106.Controls.Add(this.cBellFiltResp142);
+            this.cCurve106.CurveColor = System.Drawing.Color.Cyan;
+            this.cCurve106.ExportCurveColor = System.Drawing.Color.Cyan;
+            this.cCurve106.Fill = true;
+            this.cCurve106.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve106.ForeColor = System.Drawing.Color.Cyan;
+            this.cCurve106.LegendOrder = 3;
+            this.cCurve106.LegendText = "Bell 3";
+            this.cCurve106.LineWidth = 1;
+            this.cCurve106.Location = new System.Drawing.Point(1061, 363);
+            this.cCurve106.Name = "cCurve106";
+            this.cCurve106.Opacity = 128;
+            this.cCurve106.PathName = "Out5";
+            this.cCurve106.ShowInLegend = false;
+            this.cCurve106.Size = new System.Drawing.Size(32, 32);
+            this.cCurve106.TabIndex = 29;
+            this.cCurve106.TopMost = false;
+            this.cCurve106.Translucent = true;
+            this.cCurve106.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp142
+            // 
+            this.cBellFiltResp142.AddDb = 0F;
+            this.cBellFiltResp142.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp142.DestinationObject = 279;
+            this.cBellFiltResp142.Dirty = true;
+            this.cBellFiltResp142.Draggable = true;
+            this.cBellFiltResp142.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp142.DragHandleLegend = "3";
+            this.cBellFiltResp142.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp142.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp142.DragHandleStartTabIndex = 3;
+            this.cBellFiltResp142.DragHandleTransparency = 160;
+            this.cBellFiltResp142.EndFreq = 20000;
+            this.cBellFiltResp142.FreqSteps = 200;
+            this.cBellFiltResp142.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp142.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp142.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp142.FrequencyObcomMax = 32767;
+            this.cBellFiltResp142.FrequencyObcomMin = -32768;
+            this.cBellFiltResp142.FrequencyParameter = 0;
+            this.cBellFiltResp142.HideFilter = false;
+            this.cBellFiltResp142.LevelMethod = 2;
+            this.cBellFiltResp142.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp142.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp142.LevelObcomGranularity = 40;
+            this.cBellFiltResp142.LevelObcomMax = 32767;
+            this.cBellFiltResp142.LevelObcomMin = -32768;
+            this.cBellFiltResp142.LevelParameter = 5;
+            this.cBellFiltResp142.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp142.Name = "cBellFiltResp142";
+            this.cBellFiltResp142.NumDragHandles = 1;
+            this.cBellFiltResp142.OffAtEnd = true;
+            this.cBellFiltResp142.Overlay = 0;
+            this.cBellFiltResp142.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp142.StartFreq = 20;
+            this.cBellFiltResp142.TabIndex = 4;
+            this.cBellFiltResp142.TabStop = false;
+            this.cBellFiltResp142.VisibleOnPanel = true;
+            this.cBellFiltResp142.WidthMethod = 1;
+            this.cBellFiltResp142.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp142.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp142.WidthObcomGranularity = 40;
+            this.cBellFiltResp142.WidthObcomMax = 32767;
+            this.cBellFiltResp142.WidthObcomMin = -32768;
+            this.cBellFiltResp142.WidthParameter = 0;
+            // 
+            // cCurve107
+            // 
+            this.cCurve107.BackColor = System.Drawing.Color.Yellow;
+            this.cCurve107.CombineAsProduct = true;
+            this.cCurve107.Controls.Add(this.cBellFiltResp143);
+            this.cCurve107.CurveColor = System.Drawing.Color.Yellow;
+            this.cCurve107.ExportCurveColor = System.Drawing.Color.Yellow;
+            this.cCurve107.Fill = true;
+            this.cCurve107.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve107.ForeColor = System.Drawing.Color.Yellow;
+            this.cCurve107.LegendOrder = 5;
+            this.cCurve107.LegendText = "Bell 5";
+            this.cCurve107.LineWidth = 1;
+            this.cCurve107.Location = new System.Drawing.Point(1125, 363);
+            this.cCurve107.Name = "cCurve107";
+            this.cCurve107.Opacity = 128;
+            this.cCurve107.PathName = "Out5";
+            this.cCurve107.ShowInLegend = false;
+            this.cCurve107.Size = new System.Drawing.Size(32, 32);
+            this.cCurve107.TabIndex = 36;
+            this.cCurve107.TopMost = false;
+            this.cCurve107.Translucent = true;
+            this.cCurve107.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp143
+            // 
+            this.cBellFiltResp143.AddDb = 0F;
+            this.cBellFiltResp143.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp143.DestinationObject = 281;
+            this.cBellFiltResp143.Dirty = true;
+            this.cBellFiltResp143.Draggable = true;
+            this.cBellFiltResp143.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp143.DragHandleLegend = "5";
+            this.cBellFiltResp143.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp143.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp143.DragHandleStartTabIndex = 5;
+            this.cBellFiltResp143.DragHandleTransparency = 160;
+            this.cBellFiltResp143.EndFreq = 20000;
+            this.cBellFiltResp143.FreqSteps = 200;
+            this.cBellFiltResp143.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp143.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp143.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp143.FrequencyObcomMax = 32767;
+            this.cBellFiltResp143.FrequencyObcomMin = -32768;
+            this.cBellFiltResp143.FrequencyParameter = 0;
+            this.cBellFiltResp143.HideFilter = false;
+            this.cBellFiltResp143.LevelMethod = 2;
+            this.cBellFiltResp143.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp143.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp143.LevelObcomGranularity = 40;
+            this.cBellFiltResp143.LevelObcomMax = 32767;
+            this.cBellFiltResp143.LevelObcomMin = -32768;
+            this.cBellFiltResp143.LevelParameter = 5;
+            this.cBellFiltResp143.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp143.Name = "cBellFiltResp143";
+            this.cBellFiltResp143.NumDragHandles = 1;
+            this.cBellFiltResp143.OffAtEnd = true;
+            this.cBellFiltResp143.Overlay = 0;
+            this.cBellFiltResp143.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp143.StartFreq = 20;
+            this.cBellFiltResp143.TabIndex = 6;
+            this.cBellFiltResp143.TabStop = false;
+            this.cBellFiltResp143.VisibleOnPanel = true;
+            this.cBellFiltResp143.WidthMethod = 1;
+            this.cBellFiltResp143.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp143.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp143.WidthObcomGranularity = 40;
+            this.cBellFiltResp143.WidthObcomMax = 32767;
+            this.cBellFiltResp143.WidthObcomMin = -32768;
+            this.cBellFiltResp143.WidthParameter = 0;
+            // 
+            // cCurve108
+            // 
+            this.cCurve108.BackColor = System.Drawing.Color.Lime;
+            this.cCurve108.CombineAsProduct = true;
+            this.cCurve108.Controls.Add(this.cBellFiltResp144);
+            this.cCurve108.CurveColor = System.Drawing.Color.Lime;
+            this.cCurve108.ExportCurveColor = System.Drawing.Color.Lime;
+            this.cCurve108.Fill = true;
+            this.cCurve108.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve108.ForeColor = System.Drawing.Color.Lime;
+            this.cCurve108.LegendOrder = 4;
+            this.cCurve108.LegendText = "Bell 4";
+            this.cCurve108.LineWidth = 1;
+            this.cCurve108.Location = new System.Drawing.Point(1093, 363);
+            this.cCurve108.Name = "cCurve108";
+            this.cCurve108.Opacity = 128;
+            this.cCurve108.PathName = "Out5";
+            this.cCurve108.ShowInLegend = false;
+            this.cCurve108.Size = new System.Drawing.Size(32, 32);
+            this.cCurve108.TabIndex = 25;
+            this.cCurve108.TopMost = false;
+            this.cCurve108.Translucent = true;
+            this.cCurve108.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp144
+            // 
+            this.cBellFiltResp144.AddDb = 0F;
+            this.cBellFiltResp144.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp144.DestinationObject = 280;
+            this.cBellFiltResp144.Dirty = true;
+            this.cBellFiltResp144.Draggable = true;
+            this.cBellFiltResp144.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp144.DragHandleLegend = "4";
+            this.cBellFiltResp144.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp144.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp144.DragHandleStartTabIndex = 4;
+            this.cBellFiltResp144.DragHandleTransparency = 160;
+            this.cBellFiltResp144.EndFreq = 20000;
+            this.cBellFiltResp144.FreqSteps = 200;
+            this.cBellFiltResp144.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp144.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp144.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp144.FrequencyObcomMax = 32767;
+            this.cBellFiltResp144.FrequencyObcomMin = -32768;
+            this.cBellFiltResp144.FrequencyParameter = 0;
+            this.cBellFiltResp144.HideFilter = false;
+            this.cBellFiltResp144.LevelMethod = 2;
+            this.cBellFiltResp144.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp144.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp144.LevelObcomGranularity = 40;
+            this.cBellFiltResp144.LevelObcomMax = 32767;
+            this.cBellFiltResp144.LevelObcomMin = -32768;
+            this.cBellFiltResp144.LevelParameter = 5;
+            this.cBellFiltResp144.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp144.Name = "cBellFiltResp144";
+            this.cBellFiltResp144.NumDragHandles = 1;
+            this.cBellFiltResp144.OffAtEnd = true;
+            this.cBellFiltResp144.Overlay = 0;
+            this.cBellFiltResp144.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp144.StartFreq = 20;
+            this.cBellFiltResp144.TabIndex = 5;
+            this.cBellFiltResp144.TabStop = false;
+            this.cBellFiltResp144.VisibleOnPanel = true;
+            this.cBellFiltResp144.WidthMethod = 1;
+            this.cBellFiltResp144.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp144.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp144.WidthObcomGranularity = 40;
+            this.cBellFiltResp144.WidthObcomMax = 32767;
+            this.cBellFiltResp144.WidthObcomMin = -32768;
+            this.cBellFiltResp144.WidthParameter = 0;
+            // 
+            // cCurve109
+            // 
+            this.cCurve109.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve109.CombineAsProduct = true;
+            this.cCurve109.Controls.Add(this.cBellFiltResp145);
+            this.cCurve109.CurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve109.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve109.Fill = true;
+            this.cCurve109.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve109.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve109.LegendOrder = 8;
+            this.cCurve109.LegendText = "Bell 8";
+            this.cCurve109.LineWidth = 1;
+            this.cCurve109.Location = new System.Drawing.Point(878, 755);
+            this.cCurve109.Name = "cCurve109";
+            this.cCurve109.Opacity = 128;
+            this.cCurve109.PathName = "Out8";
+            this.cCurve109.ShowInLegend = false;
+            this.cCurve109.Size = new System.Drawing.Size(32, 32);
+            this.cCurve109.TabIndex = 46;
+            this.cCurve109.TopMost = false;
+            this.cCurve109.Translucent = true;
+            this.cCurve109.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp145
+            // 
+            this.cBellFiltResp145.AddDb = 0F;
+            this.cBellFiltResp145.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp145.DestinationObject = 359;
+            this.cBellFiltResp145.Dirty = true;
+            this.cBellFiltResp145.Draggable = true;
+            this.cBellFiltResp145.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp145.DragHandleLegend = "8";
+            this.cBellFiltResp145.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp145.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp145.DragHandleStartTabIndex = 8;
+            this.cBellFiltResp145.DragHandleTransparency = 160;
+            this.cBellFiltResp145.EndFreq = 20000;
+            this.cBellFiltResp145.FreqSteps = 200;
+            this.cBellFiltResp145.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp145.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp145.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp145.FrequencyObcomMax = 32767;
+            this.cBellFiltResp145.FrequencyObcomMin = -32768;
+            this.cBellFiltResp145.FrequencyParameter = 0;
+            this.cBellFiltResp145.HideFilter = false;
+            this.cBellFiltResp145.LevelMethod = 2;
+            this.cBellFiltResp145.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp145.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp145.LevelObcomGranularity = 40;
+            this.cBellFiltResp145.LevelObcomMax = 32767;
+            this.cBellFiltResp145.LevelObcomMin = -32768;
+            this.cBellFiltResp145.LevelParameter = 5;
+            this.cBellFiltResp145.Location = new System.Drawing.Point(5, 10);
+            this.cBellFiltResp145.Name = "cBellFiltResp145";
+            this.cBellFiltResp145.NumDragHandles = 1;
+            this.cBellFiltResp145.OffAtEnd = true;
+            this.cBellFiltResp145.Overlay = 0;
+            this.cBellFiltResp145.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp145.StartFreq = 20;
+            this.cBellFiltResp145.TabIndex = 7;
+            this.cBellFiltResp145.TabStop = false;
+            this.cBellFiltResp145.VisibleOnPanel = true;
+            this.cBellFiltResp145.WidthMethod = 1;
+            this.cBellFiltResp145.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp145.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp145.WidthObcomGranularity = 40;
+            this.cBellFiltResp145.WidthObcomMax = 32767;
+            this.cBellFiltResp145.WidthObcomMin = -32768;
+            this.cBellFiltResp145.WidthParameter = 0;
+            // 
+            // cCurve110
+            // 
+            this.cCurve110.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve110.CombineAsProduct = true;
+            this.cCurve110.Controls.Add(this.cBellFiltResp146);
+            this.cCurve110.CurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve110.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve110.Fill = true;
+            this.cCurve110.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve110.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve110.LegendOrder = 8;
+            this.cCurve110.LegendText = "Bell 8";
+            this.cCurve110.LineWidth = 1;
+            this.cCurve110.Location = new System.Drawing.Point(1223, 324);
+            this.cCurve110.Name = "cCurve110";
+            this.cCurve110.Opacity = 128;
+            this.cCurve110.PathName = "Out4";
+            this.cCurve110.ShowInLegend = false;
+            this.cCurve110.Size = new System.Drawing.Size(32, 32);
+            this.cCurve110.TabIndex = 41;
+            this.cCurve110.TopMost = false;
+            this.cCurve110.Translucent = true;
+            this.cCurve110.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp146
+            // 
+            this.cBellFiltResp146.AddDb = 0F;
+            this.cBellFiltResp146.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp146.DestinationObject = 259;
+            this.cBellFiltResp146.Dirty = true;
+            this.cBellFiltResp146.Draggable = true;
+            this.cBellFiltResp146.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp146.DragHandleLegend = "8";
+            this.cBellFiltResp146.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp146.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp146.DragHandleStartTabIndex = 8;
+            this.cBellFiltResp146.DragHandleTransparency = 160;
+            this.cBellFiltResp146.EndFreq = 20000;
+            this.cBellFiltResp146.FreqSteps = 200;
+            this.cBellFiltResp146.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp146.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp146.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp146.FrequencyObcomMax = 32767;
+            this.cBellFiltResp146.FrequencyObcomMin = -32768;
+            this.cBellFiltResp146.FrequencyParameter = 0;
+            this.cBellFiltResp146.HideFilter = false;
+            this.cBellFiltResp146.LevelMethod = 2;
+            this.cBellFiltResp146.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp146.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp146.LevelObcomGranularity = 40;
+            this.cBellFiltResp146.LevelObcomMax = 32767;
+            this.cBellFiltResp146.LevelObcomMin = -32768;
+            this.cBellFiltResp146.LevelParameter = 5;
+            this.cBellFiltResp146.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp146.Name = "cBellFiltResp146";
+            this.cBellFiltResp146.NumDragHandles = 1;
+            this.cBellFiltResp146.OffAtEnd = true;
+            this.cBellFiltResp146.Overlay = 0;
+            this.cBellFiltResp146.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp146.StartFreq = 20;
+            this.cBellFiltResp146.TabIndex = 7;
+            this.cBellFiltResp146.TabStop = false;
+            this.cBellFiltResp146.VisibleOnPanel = true;
+            this.cBellFiltResp146.WidthMethod = 1;
+            this.cBellFiltResp146.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp146.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp146.WidthObcomGranularity = 40;
+            this.cBellFiltResp146.WidthObcomMax = 32767;
+            this.cBellFiltResp146.WidthObcomMin = -32768;
+            this.cBellFiltResp146.WidthParameter = 0;
+            // 
+            // cCurve111
+            // 
+            this.cCurve111.BackColor = System.Drawing.Color.Salmon;
+            this.cCurve111.CombineAsProduct = true;
+            this.cCurve111.Controls.Add(this.cBellFiltResp147);
+            this.cCurve111.CurveColor = System.Drawing.Color.Salmon;
+            this.cCurve111.ExportCurveColor = System.Drawing.Color.Salmon;
+            this.cCurve111.Fill = true;
+            this.cCurve111.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve111.ForeColor = System.Drawing.Color.Salmon;
+            this.cCurve111.LegendOrder = 7;
+            this.cCurve111.LegendText = "Bell 7";
+            this.cCurve111.LineWidth = 1;
+            this.cCurve111.Location = new System.Drawing.Point(846, 755);
+            this.cCurve111.Name = "cCurve111";
+            this.cCurve111.Opacity = 128;
+            this.cCurve111.PathName = "Out8";
+            this.cCurve111.ShowInLegend = false;
+            this.cCurve111.Size = new System.Drawing.Size(32, 32);
+            this.cCurve111.TabIndex = 50;
+            this.cCurve111.TopMost = false;
+            this.cCurve111.Translucent = true;
+            this.cCurve111.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp147
+            // 
+            this.cBellFiltResp147.AddDb = 0F;
+            this.cBellFiltResp147.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp147.DestinationObject = 358;
+            this.cBellFiltResp147.Dirty = true;
+            this.cBellFiltResp147.Draggable = true;
+            this.cBellFiltResp147.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp147.DragHandleLegend = "7";
+            this.cBellFiltResp147.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp147.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp147.DragHandleStartTabIndex = 7;
+            this.cBellFiltResp147.DragHandleTransparency = 160;
+            this.cBellFiltResp147.EndFreq = 20000;
+            this.cBellFiltResp147.FreqSteps = 200;
+            this.cBellFiltResp147.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp147.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp147.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp147.FrequencyObcomMax = 32767;
+            this.cBellFiltResp147.FrequencyObcomMin = -32768;
+            this.cBellFiltResp147.FrequencyParameter = 0;
+            this.cBellFiltResp147.HideFilter = false;
+            this.cBellFiltResp147.LevelMethod = 2;
+            this.cBellFiltResp147.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp147.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp147.LevelObcomGranularity = 40;
+            this.cBellFiltResp147.LevelObcomMax = 32767;
+            this.cBellFiltResp147.LevelObcomMin = -32768;
+            this.cBellFiltResp147.LevelParameter = 5;
+            this.cBellFiltResp147.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp147.Name = "cBellFiltResp147";
+            this.cBellFiltResp147.NumDragHandles = 1;
+            this.cBellFiltResp147.OffAtEnd = true;
+            this.cBellFiltResp147.Overlay = 0;
+            this.cBellFiltResp147.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp147.StartFreq = 20;
+            this.cBellFiltResp147.TabIndex = 6;
+            this.cBellFiltResp147.TabStop = false;
+            this.cBellFiltResp147.VisibleOnPanel = true;
+            this.cBellFiltResp147.WidthMethod = 1;
+            this.cBellFiltResp147.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp147.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp147.WidthObcomGranularity = 40;
+            this.cBellFiltResp147.WidthObcomMax = 32767;
+            this.cBellFiltResp147.WidthObcomMin = -32768;
+            this.cBellFiltResp147.WidthParameter = 0;
+            // 
+            // cCurve112
+            // 
+            this.cCurve112.BackColor = System.Drawing.Color.Salmon;
+            this.cCurve112.CombineAsProduct = true;
+            this.cCurve112.Controls.Add(this.cBellFiltResp148);
+            this.cCurve112.CurveColor = System.Drawing.Color.Salmon;
+            this.cCurve112.ExportCurveColor = System.Drawing.Color.Salmon;
+            this.cCurve112.Fill = true;
+            this.cCurve112.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve112.ForeColor = System.Drawing.Color.Salmon;
+            this.cCurve112.LegendOrder = 7;
+            this.cCurve112.LegendText = "Bell 7";
+            this.cCurve112.LineWidth = 1;
+            this.cCurve112.Location = new System.Drawing.Point(1191, 324);
+            this.cCurve112.Name = "cCurve112";
+            this.cCurve112.Opacity = 128;
+            this.cCurve112.PathName = "Out4";
+            this.cCurve112.ShowInLegend = false;
+            this.cCurve112.Size = new System.Drawing.Size(32, 32);
+            this.cCurve112.TabIndex = 45;
+            this.cCurve112.TopMost = false;
+            this.cCurve112.Translucent = true;
+            this.cCurve112.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp148
+            // 
+            this.cBellFiltResp148.AddDb = 0F;
+            this.cBellFiltResp148.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp148.DestinationObject = 258;
+            this.cBellFiltResp148.Dirty = true;
+            this.cBellFiltResp148.Draggable = true;
+            this.cBellFiltResp148.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp148.DragHandleLegend = "7";
+            this.cBellFiltResp148.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp148.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp148.DragHandleStartTabIndex = 7;
+            this.cBellFiltResp148.DragHandleTransparency = 160;
+            this.cBellFiltResp148.EndFreq = 20000;
+            this.cBellFiltResp148.FreqSteps = 200;
+            this.cBellFiltResp148.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp148.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp148.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp148.FrequencyObcomMax = 32767;
+            this.cBellFiltResp148.FrequencyObcomMin = -32768;
+            this.cBellFiltResp148.FrequencyParameter = 0;
+            this.cBellFiltResp148.HideFilter = false;
+            this.cBellFiltResp148.LevelMethod = 2;
+            this.cBellFiltResp148.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp148.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp148.LevelObcomGranularity = 40;
+            this.cBellFiltResp148.LevelObcomMax = 32767;
+            this.cBellFiltResp148.LevelObcomMin = -32768;
+            this.cBellFiltResp148.LevelParameter = 5;
+            this.cBellFiltResp148.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp148.Name = "cBellFiltResp148";
+            this.cBellFiltResp148.NumDragHandles = 1;
+            this.cBellFiltResp148.OffAtEnd = true;
+            this.cBellFiltResp148.Overlay = 0;
+            this.cBellFiltResp148.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp148.StartFreq = 20;
+            this.cBellFiltResp148.TabIndex = 6;
+            this.cBellFiltResp148.TabStop = false;
+            this.cBellFiltResp148.VisibleOnPanel = true;
+            this.cBellFiltResp148.WidthMethod = 1;
+            this.cBellFiltResp148.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp148.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp148.WidthObcomGranularity = 40;
+            this.cBellFiltResp148.WidthObcomMax = 32767;
+            this.cBellFiltResp148.WidthObcomMin = -32768;
+            this.cBellFiltResp148.WidthParameter = 0;
+            // 
+            // cCurve113
+            // 
+            this.cCurve113.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve113.CombineAsProduct = true;
+            this.cCurve113.Controls.Add(this.cBellFiltResp149);
+            this.cCurve113.CurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve113.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve113.Fill = true;
+            this.cCurve113.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve113.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve113.LegendOrder = 8;
+            this.cCurve113.LegendText = "Bell 8";
+            this.cCurve113.LineWidth = 1;
+            this.cCurve113.Location = new System.Drawing.Point(1223, 436);
+            this.cCurve113.Name = "cCurve113";
+            this.cCurve113.Opacity = 128;
+            this.cCurve113.PathName = "Out7";
+            this.cCurve113.ShowInLegend = false;
+            this.cCurve113.Size = new System.Drawing.Size(32, 32);
+            this.cCurve113.TabIndex = 49;
+            this.cCurve113.TopMost = false;
+            this.cCurve113.Translucent = true;
+            this.cCurve113.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp149
+            // 
+            this.cBellFiltResp149.AddDb = 0F;
+            this.cBellFiltResp149.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp149.DestinationObject = 334;
+            this.cBellFiltResp149.Dirty = true;
+            this.cBellFiltResp149.Draggable = true;
+            this.cBellFiltResp149.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp149.DragHandleLegend = "8";
+            this.cBellFiltResp149.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp149.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp149.DragHandleStartTabIndex = 8;
+            this.cBellFiltResp149.DragHandleTransparency = 160;
+            this.cBellFiltResp149.EndFreq = 20000;
+            this.cBellFiltResp149.FreqSteps = 200;
+            this.cBellFiltResp149.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp149.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp149.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp149.FrequencyObcomMax = 32767;
+            this.cBellFiltResp149.FrequencyObcomMin = -32768;
+            this.cBellFiltResp149.FrequencyParameter = 0;
+            this.cBellFiltResp149.HideFilter = false;
+            this.cBellFiltResp149.LevelMethod = 2;
+            this.cBellFiltResp149.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp149.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp149.LevelObcomGranularity = 40;
+            this.cBellFiltResp149.LevelObcomMax = 32767;
+            this.cBellFiltResp149.LevelObcomMin = -32768;
+            this.cBellFiltResp149.LevelParameter = 5;
+            this.cBellFiltResp149.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp149.Name = "cBellFiltResp149";
+            this.cBellFiltResp149.NumDragHandles = 1;
+            this.cBellFiltResp149.OffAtEnd = true;
+            this.cBellFiltResp149.Overlay = 0;
+            this.cBellFiltResp149.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp149.StartFreq = 20;
+            this.cBellFiltResp149.TabIndex = 7;
+            this.cBellFiltResp149.TabStop = false;
+            this.cBellFiltResp149.VisibleOnPanel = true;
+            this.cBellFiltResp149.WidthMethod = 1;
+            this.cBellFiltResp149.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp149.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp149.WidthObcomGranularity = 40;
+            this.cBellFiltResp149.WidthObcomMax = 32767;
+            this.cBellFiltResp149.WidthObcomMin = -32768;
+            this.cBellFiltResp149.WidthParameter = 0;
+            // 
+            // cCurve114
+            // 
+            this.cCurve114.BackColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve114.CombineAsProduct = true;
+            this.cCurve114.Controls.Add(this.cBellFiltResp150);
+            this.cCurve114.CurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve114.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve114.Fill = true;
+            this.cCurve114.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve114.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.cCurve114.LegendOrder = 8;
+            this.cCurve114.LegendText = "Bell 8";
+            this.cCurve114.LineWidth = 1;
+            this.cCurve114.Location = new System.Drawing.Point(1224, 287);
+            this.cCurve114.Name = "cCurve114";
+            this.cCurve114.Opacity = 128;
+            this.cCurve114.PathName = "Out3";
+            this.cCurve114.ShowInLegend = false;
+            this.cCurve114.Size = new System.Drawing.Size(32, 32);
+            this.cCurve114.TabIndex = 38;
+            this.cCurve114.TopMost = false;
+            this.cCurve114.Translucent = true;
+            this.cCurve114.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp150
+            // 
+            this.cBellFiltResp150.AddDb = 0F;
+            this.cBellFiltResp150.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp150.DestinationObject = 234;
+            this.cBellFiltResp150.Dirty = true;
+            this.cBellFiltResp150.Draggable = true;
+            this.cBellFiltResp150.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp150.DragHandleLegend = "8";
+            this.cBellFiltResp150.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp150.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp150.DragHandleStartTabIndex = 8;
+            this.cBellFiltResp150.DragHandleTransparency = 160;
+            this.cBellFiltResp150.EndFreq = 20000;
+            this.cBellFiltResp150.FreqSteps = 200;
+            this.cBellFiltResp150.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp150.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp150.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp150.FrequencyObcomMax = 32767;
+            this.cBellFiltResp150.FrequencyObcomMin = -32768;
+            this.cBellFiltResp150.FrequencyParameter = 0;
+            this.cBellFiltResp150.HideFilter = false;
+            this.cBellFiltResp150.LevelMethod = 2;
+            this.cBellFiltResp150.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp150.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp150.LevelObcomGranularity = 40;
+            this.cBellFiltResp150.LevelObcomMax = 32767;
+            this.cBellFiltResp150.LevelObcomMin = -32768;
+            this.cBellFiltResp150.LevelParameter = 5;
+            this.cBellFiltResp150.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp150.Name = "cBellFiltResp150";
+            this.cBellFiltResp150.NumDragHandles = 1;
+            this.cBellFiltResp150.OffAtEnd = true;
+            this.cBellFiltResp150.Overlay = 0;
+            this.cBellFiltResp150.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp150.StartFreq = 20;
+            this.cBellFiltResp150.TabIndex = 7;
+            this.cBellFiltResp150.TabStop = false;
+            this.cBellFiltResp150.VisibleOnPanel = true;
+            this.cBellFiltResp150.WidthMethod = 1;
+            this.cBellFiltResp150.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp150.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp150.WidthObcomGranularity = 40;
+            this.cBellFiltResp150.WidthObcomMax = 32767;
+            this.cBellFiltResp150.WidthObcomMin = -32768;
+            this.cBellFiltResp150.WidthParameter = 0;
+            // 
+            // cCurve115
+            // 
+            this.cCurve115.BackColor = System.Drawing.Color.Salmon;
+            this.cCurve115.CombineAsProduct = true;
+            this.cCurve115.Controls.Add(this.cBellFiltResp151);
+            this.cCurve115.CurveColor = System.Drawing.Color.Salmon;
+            this.cCurve115.ExportCurveColor = System.Drawing.Color.Salmon;
+            this.cCurve115.Fill = true;
+            this.cCurve115.FillStyle = FilterCurveLib.FillStyles.Color;
+            this.cCurve115.ForeColor = System.Drawing.Color.Salmon;
+            this.cCurve115.LegendOrder = 7;
+            this.cCurve115.LegendText = "Bell 7";
+            this.cCurve115.LineWidth = 1;
+            this.cCurve115.Location = new System.Drawing.Point(1191, 436);
+            this.cCurve115.Name = "cCurve115";
+            this.cCurve115.Opacity = 128;
+            this.cCurve115.PathName = "Out7";
+            this.cCurve115.ShowInLegend = false;
+            this.cCurve115.Size = new System.Drawing.Size(32, 32);
+            this.cCurve115.TabIndex = 53;
+            this.cCurve115.TopMost = false;
+            this.cCurve115.Translucent = true;
+            this.cCurve115.VisibleOnPanel = true;
+            // 
+            // cBellFiltResp151
+            // 
+            this.cBellFiltResp151.AddDb = 0F;
+            this.cBellFiltResp151.BackColor = System.Drawing.Color.Yellow;
+            this.cBellFiltResp151.DestinationObject = 333;
+            this.cBellFiltResp151.Dirty = true;
+            this.cBellFiltResp151.Draggable = true;
+            this.cBellFiltResp151.DragHandleColor = System.Drawing.Color.Transparent;
+            this.cBellFiltResp151.DragHandleLegend = "7";
+            this.cBellFiltResp151.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.cBellFiltResp151.DragHandleSize = new System.Drawing.Size(34, 26);
+            this.cBellFiltResp151.DragHandleStartTabIndex = 7;
+            this.cBellFiltResp151.DragHandleTransparency = 160;
+            this.cBellFiltResp151.EndFreq = 20000;
+            this.cBellFiltResp151.FreqSteps = 200;
+            this.cBellFiltResp151.FrequencyObcomCoarseGranularity = 40;
+            this.cBellFiltResp151.FrequencyObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp151.FrequencyObcomGranularity = 40;
+            this.cBellFiltResp151.FrequencyObcomMax = 32767;
+            this.cBellFiltResp151.FrequencyObcomMin = -32768;
+            this.cBellFiltResp151.FrequencyParameter = 0;
+            this.cBellFiltResp151.HideFilter = false;
+            this.cBellFiltResp151.LevelMethod = 2;
+            this.cBellFiltResp151.LevelObcomCoarseGranularity = 40;
+            this.cBellFiltResp151.LevelObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp151.LevelObcomGranularity = 40;
+            this.cBellFiltResp151.LevelObcomMax = 32767;
+            this.cBellFiltResp151.LevelObcomMin = -32768;
+            this.cBellFiltResp151.LevelParameter = 5;
+            this.cBellFiltResp151.Location = new System.Drawing.Point(8, 8);
+            this.cBellFiltResp151.Name = "cBellFiltResp151";
+            this.cBellFiltResp151.NumDragHandles = 1;
+            this.cBellFiltResp151.OffAtEnd = true;
+            this.cBellFiltResp151.Overlay = 0;
+            this.cBellFiltResp151.Size = new System.Drawing.Size(16, 16);
+            this.cBellFiltResp151.StartFreq = 20;
+            this.cBellFiltResp151.TabIndex = 6;
+            this.cBellFiltResp151.TabStop = false;
+            this.cBellFiltResp151.VisibleOnPanel = true;
+            this.cBellFiltResp151.WidthMethod = 1;
+            this.cBellFiltResp151.WidthObcomCoarseGranularity = 40;
+            this.cBellFiltResp151.WidthObcomCriticalValue = int.MinValue;
+            this.cBellFiltResp151.WidthObcomGranularity = 40;
+            this.cBellFiltResp151.WidthObcomMax = 32767;
+            this.cBellFiltResp151.WidthObcomMin = -32768;
+            this.cBellFiltResp151.WidthParameter = 0;
+        }
+    }
+}

@@ -1,0 +1,943 @@
+using Branding;
+using ControlLib;
+using ControlPanelLib;
+using Automation.BDaq;
+using Firewall;
+using Grouping;
+using LoaderLib;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Nelson;
+using NetworkAnalyser;
+using PanelRefresher;
+using PodConst;
+using PodConstWinForms;
+using StackLib;
+using SystemLogging;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace WeldaBex
+{
+	public sealed partial class FrmWeldaBex : Form
+	{
+		private Form[] MdiChildren
+		{
+			get
+			{
+				return base.MdiChildren;
+			}
+		}
+
+		private ModuleGroupsPanel ModuleGroupsPanel { get; set; }
+
+		private bool CreatingGroup { get; set; }
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			// The handle can be recreated, so the old wrapper is unhooked before a new one is
+			// attached. _mdiClient must already be set by SetupMdi at this point.
+			if (this._mdiClientWrapper != null)
+			{
+				this._mdiClientWrapper.Scroll -= MdiClient_Scroll;
+			}
+			this._mdiClientWrapper = new MdiClientWrapper();
+			this._mdiClientWrapper.AssignHandle(this._mdiClient.Handle);
+			this._mdiClientWrapper.Scroll += MdiClient_Scroll;
+		}
+
+		protected override void OnMdiChildActivate(EventArgs e)
+		{
+			base.OnMdiChildActivate(e);
+			try
+			{
+				Type typeFromHandle = typeof(Form);
+				string name = "FormerlyActiveMdiChild";
+				var invokeAttr = BindingFlags.NonPublic | BindingFlags.SetProperty | BindingFlags.Instance;
+				object[] args = new object[1];
+				// Sets the base Form's non-public FormerlyActiveMdiChild property to null (args
+				// holds a single null). Any failure is swallowed so the rest of the activation
+				// handling still runs.
+				typeFromHandle.InvokeMember(name, invokeAttr, null, this, args);
+			}
+			catch (Exception)
+			{
+			}
+			this._sysView.Invalidate();
+			bool flag = this.ActiveMdiChild is ctlControlPanelBase;
+			if (flag)
+			{
+				ctlControlPanelBase ctlControlPanelBase = this.ActiveMdiChild as ctlControlPanelBase;
+				cNetNode netNode = ctlControlPanelBase.NetNode;
+				this._sysView.SetActiveBar(netNode);
+			}
+			this.ChangeAllowedMenuItems();
+		}
+
+		private void CascadeSoakPanels()
+		{
+			Point location = new Point(0, 0);
+			foreach (Form form in from form in this.MdiChildren
+								  where form.Visible
+								  select form)
+			{
+				form.Location = location;
+				// Each visible child is offset 65 px right and down from the previous one, e.g.
+				// the third lands at (130, 130). BringToFront keeps the later ones stacked on top.
+				location.Y += 65;
+				location.X += 65;
+				form.BringToFront();
+			}
+		}
+
+		private void MdiClient_Scroll(object sender, ScrollEventArgs e)
+		{
+			// The palette is repositioned once the scroll ends, not on every scroll step.
+			bool flag = e.Type == ScrollEventType.EndScroll;
+			if (flag)
+			{
+				this.SetEqPaletteLocation(this._eqPalette);
+			}
+		}
+
+		[Conditional("DEBUG")]
+		private void MdiDump()
+		{
+		}
+
+		private void mdiPanel_DragDrop(object sender, DragEventArgs e)
+		{
+			// Launches panels for the bars selected in the system view; the dropped data itself is
+			// not read.
+			this._sysView.LaunchPanelsForSelectedBars();
+		}
+
+		private static void mdiPanel_DragEnter(object sender, DragEventArgs e)
+		{
+			// The Link effect is offered only if the drag source allows it; otherwise the effect
+			// is left unchanged.
+			bool flag = (e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None;
+			if (flag)
+			{
+				e.Effect = DragDropEffects.Link;
+			}
+		}
+
+		private static void mdiPanel_DragOver(object sender, DragEventArgs e)
+		{
+			bool flag = (e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None;
+			if (flag)
+			{
+				e.Effect = DragDropEffects.Link;
+			}
+		}
+
+		private void mdi_Click(object sender, EventArgs e)
+		{
+			this._sysView.SystemViewIsCurrent = false;
+		}
+
+		private static void mdi_DragOver(object sender, DragEventArgs e)
+		{
+			// Only lists of nodes or groups can be moved onto the work area; everything else is
+			// refused.
+			bool flag = e.Data.GetDataPresent(typeof(List<cNetNode>)) || e.Data.GetDataPresent(typeof(List<cGroup>));
+			if (flag)
+			{
+				e.Effect = DragDropEffects.Move;
+			}
+			else
+			{
+				e.Effect = DragDropEffects.None;
+			}
+		}
+
+		private void mdi_Enter(object sender, EventArgs e)
+		{
+			this._sysView.SystemViewIsCurrent = false;
+		}
+
+		private void mdi_GotFocus(object sender, EventArgs e)
+		{
+			this._sysView.SystemViewIsCurrent = false;
+		}
+
+		private void mdi_Layout(object sender, LayoutEventArgs e)
+		{
+			this.SetEqPaletteLocation(this._eqPalette);
+		}
+
+		private void mdi_MouseDown(object sender, MouseEventArgs e)
+		{
+			this._sysView.SystemViewIsCurrent = false;
+		}
+
+		private void panel_MdiChildActivate(object sender, EventArgs e)
+		{
+			this.SelectPanel(sender);
+		}
+
+		private void PreparePanelAreaForDragDrop()
+		{
+			MdiClient mdiClient = this.Controls.OfType<MdiClient>().FirstOrDefault<MdiClient>();
+			bool flag = mdiClient != null;
+			if (flag)
+			{
+				mdiClient.AllowDrop = true;
+				// SetupMdi attaches mdi_DragOver to the same client. If both setups run, the
+				// handler attached last sets the final Effect.
+				mdiClient.DragEnter += mdiPanel_DragEnter;
+				mdiClient.DragOver += mdiPanel_DragOver;
+				mdiClient.DragDrop += mdiPanel_DragDrop;
+			}
+		}
+
+		private void SetupMdi()
+		{
+			this._mdiClient = this.Controls.OfType<MdiClient>().FirstOrDefault<MdiClient>();
+			bool flag = this._mdiClient != null;
+			if (flag)
+			{
+				this._mdiClient.BackColor = PodConstWinForms.PodConstWinForms.ColourMainWindowBackground;
+				this._mdiClient.AllowDrop = true;
+				this._mdiClient.DragOver += mdi_DragOver;
+				this._mdiClient.Click += mdi_Click;
+				this._mdiClient.Enter += mdi_Enter;
+				this._mdiClient.GotFocus += mdi_GotFocus;
+				this._mdiClient.MouseDown += mdi_MouseDown;
+				this._mdiClient.Layout += mdi_Layout;
+			}
+		}
+
+		private void TearDownMdi()
+		{
+			bool flag = this._mdiClient != null;
+			if (flag)
+			{
+				this._mdiClient.DragOver -= mdi_DragOver;
+				this._mdiClient.Click -= mdi_Click;
+				this._mdiClient.Enter -= mdi_Enter;
+				this._mdiClient.GotFocus -= mdi_GotFocus;
+				this._mdiClient.MouseDown -= mdi_MouseDown;
+			}
+		}
+
+		private void DestroyModuleGroupsPanel()
+		{
+			bool flag = this.ModuleGroupsPanel != null;
+			if (flag)
+			{
+				// The position is stored so the panel reopens where it was left.
+				Preferences.Prefs.ModuleGroupsPosition = this.ModuleGroupsPanel.Location;
+				this.ModuleGroupsPanel = null;
+				ModuleGroupsPanel.Destroy();
+			}
+		}
+
+		private void ChangeGroupName(int groupNumber, string groupName)
+		{
+			// Names are stored separately for device groups and module groups, chosen by the
+			// current or requested view mode.
+			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+			if (flag)
+			{
+				Preferences.Prefs.SetDeviceGroupName(groupNumber, groupName);
+			}
+			else
+			{
+				Preferences.Prefs.SetModuleGroupName(groupNumber, groupName);
+			}
+			bool flag2 = this.ModuleGroupsPanel != null;
+			if (flag2)
+			{
+				this.ModuleGroupsPanel.ChangeGroupName(groupNumber, groupName);
+			}
+		}
+
+		private cGroup CreateDeviceGroup(int groupIndex)
+		{
+			cGroup cGroup;
+			// A negative index takes the next free group. A null result means no group is
+			// available: a warning is shown and null is returned.
+			if (groupIndex < 0)
+			{
+				cGroup = cGrouping.NextGroup();
+			}
+			else
+			{
+				cGroup = cGrouping.AddGroup(groupIndex);
+			}
+			bool flag = cGroup == null;
+			cGroup result;
+			if (flag)
+			{
+				SystemLog.WarningDialog(WeldaBexStrings.strNoSpareGroups, WeldaBexStrings.strNoGroups, false);
+				result = null;
+			}
+			else
+			{
+				// Type and name both follow the current or requested view mode, and names are read
+				// per group number from the matching preference list.
+				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) ? GroupTypes.DeviceGroups : GroupTypes.ModuleGroups);
+				bool flag2 = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+				if (flag2)
+				{
+					cGroup.GroupName = Preferences.Prefs.GetDeviceGroupName(cGroup.GroupNumber);
+				}
+				else
+				{
+					cGroup.GroupName = Preferences.Prefs.GetModuleGroupName(cGroup.GroupNumber);
+				}
+				result = cGroup;
+			}
+			return result;
+		}
+
+		private bool GetShowGroups()
+		{
+			return this._showingGroups;
+		}
+
+		private void groupByTypeToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
+		{
+			Preferences.Prefs.GroupNetworksByType = this.groupByTypeToolStripMenuItem.Checked;
+			this._sysView.GroupNetworksByType = Preferences.Prefs.GroupNetworksByType;
+			this._sysView.SortSystemView();
+		}
+
+		private void OnSysViewOnRenameGroupEvent(int num, string name)
+		{
+			this.ChangeGroupName(num, name);
+		}
+
+		private void SetShowGroups(bool showGroups)
+		{
+			try
+			{
+				this._showingGroups = showGroups;
+				this._sysView.ShowGroupsBar(this._showingGroups);
+				// The toolbar button and the module groups panel change only in Modules view; the
+				// groups bar changes in both views.
+				bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Modules;
+				if (flag)
+				{
+					ToolStripButton tsb = this.btnLaunchGroupsPanel;
+					ToolbarIndexes index;
+					if (!this._showingGroups)
+					{
+						index = ToolbarIndexes.showGroups;
+					}
+					else
+					{
+						index = ToolbarIndexes.hideGroups;
+					}
+					this.SetToolbarItemImage(tsb, index);
+					this.btnLaunchGroupsPanel.ToolTipText = (this._showingGroups ? WeldaBexStrings.HideModuleGroups : WeldaBexStrings.ShowModuleGroups);
+					bool showingGroups = this._showingGroups;
+					if (showingGroups)
+					{
+						this.UpdateModuleGroupPanel();
+					}
+					else
+					{
+						bool flag2 = this.ModuleGroupsPanel != null;
+						if (flag2)
+						{
+							this.ModuleGroupsPanel.Hide();
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				// Failures are only traced, so toggling groups never surfaces an error.
+				Exception value = ex;
+				PodConst.PodConst.TraceWriteLine(value.ToString());
+			}
+		}
+
+		private void sysView_ChangeGroupEvent(cGroup group, List<NetNodeModule> netNodeModules, bool add)
+		{
+			bool flag = false;
+			bool flag2 = group != null;
+			if (flag2)
+			{
+				bool flag3 = group.Panel is ctlControlPanelBase;
+				if (flag3)
+				{
+					ctlControlPanelBase panel = group.Panel as ctlControlPanelBase;
+					bool flag4 = add && netNodeModules.Count > 0;
+					if (flag4)
+					{
+						// Checked before LaunchSomePanels, so it reflects whether the group was
+						// empty before this change. Only the first addition to an empty group
+						// triggers a full sync.
+						bool flag5 = group.NumLinkedPanels == 0;
+						if (flag5)
+						{
+							flag = true;
+						}
+						this.LaunchSomePanels(netNodeModules, false);
+						bool flag6 = flag;
+						if (flag6)
+						{
+							bool flag7 = group.GroupType == GroupTypes.DeviceGroups;
+							if (flag7)
+							{
+								ctlControlPanelBase panel2 = (ctlControlPanelBase)netNodeModules[0].NetNode.NetNodeViewStrat.GetPanel(netNodeModules[0]);
+								this.DoFullSync(panel2);
+							}
+							else
+							{
+								ControlPanelLib.cDeviceContainer cDeviceContainer = netNodeModules[0].NetNode.DeviceContainer as ControlPanelLib.cDeviceContainer;
+								uint num = netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint? moduleIndex = netNodeModules[0].ModuleIndex;
+								uint inObjectDelta = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								// num3 and num6 hold the same start value, FirstInObject +
+								// ModuleIndex * InObjectDelta; num7 adds one more InObjectDelta to
+								// give the end of the range.
+								uint? num2 = (moduleIndex != null) ? new uint?(moduleIndex.GetValueOrDefault() * inObjectDelta) : null;
+								uint? num3 = (num2 != null) ? new uint?(num + num2.GetValueOrDefault()) : null;
+								uint num4 = netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint? moduleIndex2 = netNodeModules[0].ModuleIndex;
+								uint inObjectDelta2 = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								uint? num5 = (moduleIndex2 != null) ? new uint?(moduleIndex2.GetValueOrDefault() * inObjectDelta2) : null;
+								uint? num6 = (num5 != null) ? new uint?(num4 + num5.GetValueOrDefault()) : null;
+								uint inObjectDelta3 = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								uint? num7 = (num6 != null) ? new uint?(num6.GetValueOrDefault() + inObjectDelta3) : null;
+								bool flag8 = cDeviceContainer != null;
+								if (flag8)
+								{
+									// Layer range for a module group, e.g. FirstInObject 100,
+									// InObjectDelta 50, ModuleIndex 2 gives a start of 200 and an
+									// end of 250. ModuleIndex must be set, since .Value is read on
+									// both ends.
+									cDeviceContainer.RequestLayerSync(group.GroupNumber, (int)num3.Value, (int)num7.Value);
+								}
+							}
+						}
+					}
+					// Runs for removals and for empty lists too; the last argument is true only
+					// when the full sync above was done.
+					panel.ChangeGroup(netNodeModules, add, flag);
+				}
+			}
+		}
+
+		private void sysView_CreateGroupEvent(object sender, int groupIndex, out cGroup newGroup)
+		{
+			newGroup = null;
+			// Guard against a nested create request while one is in progress; such a request gets
+			// null.
+			bool flag = !this.CreatingGroup;
+			if (flag)
+			{
+				this.CreatingGroup = true;
+				newGroup = this.CreateDeviceGroup(groupIndex);
+				this.CreatingGroup = false;
+			}
+		}
+
+		private void ToggleShowGroups()
+		{
+			this.SetShowGroups(!this.GetShowGroups());
+		}
+
+		private void sysView_UpdateGroupPanelEvent(cGroup group, bool paramType, bool showit)
+		{
+			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+			if (flag)
+			{
+				this.LaunchGroupPanel(group);
+			}
+			else
+			{
+				bool visible = true;
+				this.SetShowGroups(visible);
+			}
+		}
+
+		private void UpdateModuleGroupPanel()
+		{
+			bool flag = this.ModuleGroupsPanel == null;
+			if (flag)
+			{
+				bool flag2 = !this.CheckCapacity(1067);
+				if (flag2)
+				{
+					string text = "Not enough memory to launch the module groups panel.";
+					SystemLog.WarningDialog(text, "", false);
+				}
+				else
+				{
+					this.Cursor = Cursors.WaitCursor;
+					this.ModuleGroupsPanel = ModuleGroupsPanel.Factory(this);
+					this.ModuleGroupsPanel.Location = Preferences.Prefs.ModuleGroupsPosition;
+					bool flag3 = !this.LaunchAllLinkedModulePanels();
+					if (!flag3)
+					{
+						// Removing the handler before adding it keeps it attached only once when
+						// this runs again.
+						this.ModuleGroupsPanel.PanelHidingEvent -= ModuleGroupsPanel_HidingEvent;
+						this.ModuleGroupsPanel.PanelHidingEvent += ModuleGroupsPanel_HidingEvent;
+						this.Refresh();
+						ProgressPanel progressPanel = ProgressPanel.Factory();
+						progressPanel.ProgressShow();
+						progressPanel.Title = "launching drive module groups panel";
+						progressPanel.ProgressText = "activating strips";
+						progressPanel.ProgressMax = this.ModuleGroupsPanel.GroupStrips.Length;
+						progressPanel.ProgressValue = 1;
+						for (int i = 0; i < this.ModuleGroupsPanel.GroupStrips.Length; i++)
+						{
+							ModuleGroupStrip moduleGroupStrip = this.ModuleGroupsPanel.GroupStrips[i];
+							// ObcomPanels must not hold the same strip twice.
+							bool flag4 = this.ObcomPanels.IndexOf(moduleGroupStrip) == -1;
+							if (flag4)
+							{
+								this.ObcomPanels.Add(moduleGroupStrip);
+							}
+							moduleGroupStrip.GroupNumber = i;
+							// GroupNumber is the zero-based index i, but the stored name is looked
+							// up with i + 1, so strip 0 shows the name saved for 1.
+							moduleGroupStrip.GroupName = Preferences.Prefs.GetModuleGroupName(i + 1);
+							moduleGroupStrip.GroupType = GroupTypes.ModuleGroups;
+							bool flag5 = false;
+							// Strip i is paired with cGrouping.Groups[i]. A null entry leaves
+							// HasGroups false and the strip is not activated.
+							cGroup cGroup = cGrouping.Groups[i];
+							bool flag6 = cGroup != null;
+							if (flag6)
+							{
+								this.ActivateGroupPanel(moduleGroupStrip, cGroup, "", 0u);
+								flag5 = (cGroup.NumLinkedPanels > 0);
+							}
+							moduleGroupStrip.HasGroups = flag5;
+							bool cancelled = progressPanel.Cancelled;
+							// Cancelling returns before the panel is shown. ModuleGroupsPanel
+							// stays assigned, so a later call takes the update branch below
+							// instead of creating it again.
+							if (cancelled)
+							{
+								progressPanel.Close();
+								return;
+							}
+							int progressValue = progressPanel.ProgressValue;
+							progressPanel.ProgressValue = progressValue + 1;
+						}
+						progressPanel.Close();
+						this.ModuleGroupsPanel.MdiChildActivate += panel_MdiChildActivate;
+						this.Cursor = Cursors.Default;
+					}
+				}
+			}
+			else
+			{
+				ProgressPanel progressPanel2 = null;
+				try
+				{
+					progressPanel2 = ProgressPanel.Factory();
+					progressPanel2.ProgressShow();
+					progressPanel2.Title = "Updating Module Groups panel";
+					progressPanel2.ProgressMax = this.ModuleGroupsPanel.GroupStrips.Length;
+					progressPanel2.ProgressValue = 0;
+					for (int j = 0; j < this.ModuleGroupsPanel.GroupStrips.Length; j++)
+					{
+						ModuleGroupStrip moduleGroupStrip2 = this.ModuleGroupsPanel.GroupStrips[j];
+						bool flag7 = false;
+						cGroup cGroup2 = cGrouping.Groups[j];
+						bool flag8 = cGroup2 != null;
+						if (flag8)
+						{
+							flag7 = (cGroup2.NumLinkedPanels > 0);
+						}
+						moduleGroupStrip2.HasGroups = flag7;
+						int progressValue2 = progressPanel2.ProgressValue;
+						progressPanel2.ProgressValue = progressValue2 + 1;
+					}
+				}
+				finally
+				{
+					bool flag9 = progressPanel2 != null;
+					if (flag9)
+					{
+						progressPanel2.Close();
+					}
+				}
+			}
+			this.ModuleGroupsPanel.Show();
+			this.ModuleGroupsPanel.Visible = true;
+		}
+
+		private void ModuleGroupsPanel_HidingEvent(object sender, EventArgs e)
+		{
+			bool flag = sender is ModuleGroupsPanel;
+			if (flag)
+			{
+				Preferences.Prefs.ModuleGroupsPosition = (sender as ModuleGroupsPanel).Location;
+			}
+			// Hiding the panel also clears the show-groups state, so the toolbar button and groups
+			// bar stay in step.
+			this.SetShowGroups(false);
+		}
+
+		private void _sysView_GroupsBarExpandedContractedEvent(object sender, EventArgs e)
+		{
+			this.ToggleShowGroups();
+		}
+
+		private void LaunchGroupPanel(uint devModelNumber, string devPassword, cGroup group, PanelTypes panelType, uint obcomType)
+		{
+			this.Cursor = Cursors.WaitCursor;
+			DevicesViewArgs devicesViewArgs = new DevicesViewArgs(DevicesViewType.Devices, new uint?(0u), new int?(0), group.GroupType, true);
+			// DoEvents lets pending messages, such as the wait cursor and repaints, be processed,
+			// so other handlers can run during these calls.
+			Application.DoEvents();
+			ctlControlPanelBase ctlControlPanelBase = this.PanelPlugIns.FindPanel(panelType, devModelNumber, devPassword, devicesViewArgs);
+			Application.DoEvents();
+			bool flag = ctlControlPanelBase != null;
+			if (flag)
+			{
+				this.Refresh();
+				// GroupType follows the current view mode, not the group passed in.
+				ctlControlPanelBase.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) ? GroupTypes.DeviceGroups : GroupTypes.ModuleGroups);
+				this.ActivateGroupPanel(ctlControlPanelBase, group, devPassword, obcomType);
+			}
+			this.Cursor = Cursors.Default;
+		}
+
+		private void LaunchGroupPanel(cGroup group)
+		{
+			Stopwatch stopwatch = new Stopwatch();
+			stopwatch.Start();
+			ProgressPanel progressPanel = ProgressPanel.Factory();
+			progressPanel.ProgressShow();
+			try
+			{
+				progressPanel.Title = "Launching group panel";
+				progressPanel.ProgressMax = 5;
+				// With no group or no linked modules, nothing is launched and the finally block
+				// just closes the progress panel.
+				bool flag = group == null || group.LinkedNetNodeModules.Count == 0;
+				if (!flag)
+				{
+					// The first linked module is the primary: its panel is launched, fully synced
+					// and made the group's primary node before the others are launched.
+					NetNodeModule netNodeModule = group.LinkedNetNodeModules[0];
+					progressPanel.ProgressText = "Launching primary panel";
+					progressPanel.ProgressValue = 0;
+					this._sysView.LaunchPanel(null, netNodeModule, false);
+					bool cancelled = progressPanel.Cancelled;
+					if (!cancelled)
+					{
+						ctlControlPanelBase ctlControlPanelBase;
+						if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices)
+						{
+							ctlControlPanelBase = netNodeModule.NetNode.PanelMgr.DevicePanel as ctlControlPanelBase;
+						}
+						else
+						{
+							ctlControlPanelBase = netNodeModule.NetNode.PanelMgr.GetModulePanel(netNodeModule.ModuleIndex) as ctlControlPanelBase;
+						}
+						bool flag2 = ctlControlPanelBase != null;
+						if (flag2)
+						{
+							progressPanel.ProgressText = "Doing full sync";
+							progressPanel.ProgressValue++;
+							this.DoFullSync(ctlControlPanelBase);
+							cancelled = progressPanel.Cancelled;
+							if (!cancelled)
+							{
+								progressPanel.ProgressText = "Creating primary node";
+								progressPanel.ProgressValue++;
+								group.CreatePrimaryNode(netNodeModule);
+								cancelled = progressPanel.Cancelled;
+								if (!cancelled)
+								{
+									// Count is at least 1 here, so Count - 1 is never negative; a
+									// single-module group gives an empty list and skips this step.
+									List<NetNodeModule> list = new List<NetNodeModule>(group.LinkedNetNodeModules.GetRange(1, group.LinkedNetNodeModules.Count - 1));
+									bool flag3 = list.Count > 0;
+									if (flag3)
+									{
+										progressPanel.ProgressText = "Launching panels";
+										progressPanel.ProgressValue++;
+										this.LaunchSomePanels(list, false);
+										cancelled = progressPanel.Cancelled;
+										if (cancelled)
+										{
+											return;
+										}
+									}
+									progressPanel.ProgressText = "Launching group panel";
+									progressPanel.ProgressValue++;
+									this.LaunchGroupPanel(netNodeModule.NetNode.Model, netNodeModule.NetNode.Password, group, this.WeldaBexStartupMode, netNodeModule.NetNode.ObcomType);
+								}
+							}
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				PodConst.PodConst.TraceWriteLine(ex);
+			}
+			finally
+			{
+				// The bar is filled before closing, whether the launch finished, was cancelled or
+				// threw.
+				progressPanel.ProgressValue = progressPanel.ProgressMax;
+				progressPanel.Close();
+			}
+		}
+
+		private void ActivateGroupPanel(ctlControlPanelBase groupPanel, cGroup group, string devPassword = "", uint obcomType = 0u)
+		{
+			bool flag = groupPanel == null;
+			if (!flag)
+			{
+				ProgressPanel progressPanel = ProgressPanel.Factory();
+				progressPanel.ProgressShow();
+				progressPanel.Title = "activating panel";
+				progressPanel.ProgressText = "please wait";
+				progressPanel.ProgressMax = 6;
+				try
+				{
+					progressPanel.ProgressValue = 0;
+					progressPanel.ProgressText = "adding to containers";
+					progressPanel.ProgressValue++;
+					// Module group strips are only registered in ObcomPanels. They are not added
+					// to containers, positioned, shown or renamed here; they live inside the
+					// module groups panel.
+					bool flag2 = !(groupPanel is ModuleGroupStrip);
+					if (flag2)
+					{
+						this.AddToContainers(groupPanel);
+					}
+					else
+					{
+						bool flag3 = this.ObcomPanels.IndexOf(groupPanel) == -1;
+						if (flag3)
+						{
+							this.ObcomPanels.Add(groupPanel);
+						}
+					}
+					// Cancelling stops the remaining steps, but steps already done, such as
+					// container registration and event hookup, stay in place.
+					bool cancelled = progressPanel.Cancelled;
+					if (!cancelled)
+					{
+						progressPanel.ProgressText = "refreshing";
+						progressPanel.ProgressValue++;
+						this.Refresh();
+						cancelled = progressPanel.Cancelled;
+						if (!cancelled)
+						{
+							// Unsubscribing first keeps a reactivated panel from raising the
+							// handler twice.
+							groupPanel.RemovePanelEvent -= panel_RemovePanelEvent;
+							groupPanel.RemovePanelEvent += panel_RemovePanelEvent;
+							groupPanel.ObcomProtocolType = obcomType;
+							groupPanel.ExtHandle = this.PnExtHandle;
+							progressPanel.ProgressText = "initialising objects";
+							progressPanel.ProgressValue++;
+							groupPanel.InitialiseObjects(group);
+							cancelled = progressPanel.Cancelled;
+							if (!cancelled)
+							{
+								ObjectContainer objectContainer = groupPanel.ObjectContainer;
+								groupPanel.DevicePassword = devPassword;
+								this.AssignHandles(groupPanel);
+								progressPanel.ProgressText = "setting up assignments";
+								progressPanel.ProgressValue++;
+								// Assignments are set up in offline mode when not online; strips
+								// push their group controls to the container only when online.
+								this.SetupAssignments(groupPanel, !this.Online);
+								bool flag4 = groupPanel is ModuleGroupStrip && this.Online;
+								if (flag4)
+								{
+									groupPanel.PushGroupControlsToContainer();
+								}
+								cancelled = progressPanel.Cancelled;
+								if (!cancelled)
+								{
+									// The group is linked to its panel only after objects and
+									// assignments are set up.
+									group.Panel = groupPanel;
+									bool flag5 = !(groupPanel is ModuleGroupStrip);
+									if (flag5)
+									{
+										groupPanel.StartPosition = FormStartPosition.Manual;
+										groupPanel.Location = Preferences.Prefs.GetGroupPosition(group.GroupNumber);
+									}
+									// A fixed border is applied only when a startup mode is set,
+									// and never to strips.
+									bool flag6 = this.WeldaBexStartupMode != PanelTypes.Unknown && !(groupPanel is ModuleGroupStrip);
+									if (flag6)
+									{
+										groupPanel.FormBorderStyle = FormBorderStyle.FixedSingle;
+									}
+									progressPanel.ProgressText = "showing panel";
+									progressPanel.ProgressValue++;
+									bool flag7 = !(groupPanel is ModuleGroupStrip);
+									if (flag7)
+									{
+										groupPanel.Show();
+									}
+									cancelled = progressPanel.Cancelled;
+									if (!cancelled)
+									{
+										progressPanel.ProgressText = "setting panel units";
+										progressPanel.ProgressValue++;
+										groupPanel.SetPanelUnits(Preferences.Prefs.Q, Preferences.Prefs.DelayUnit);
+										cancelled = progressPanel.Cancelled;
+										if (!cancelled)
+										{
+											progressPanel.ProgressText = "setting group name";
+											progressPanel.ProgressValue++;
+											cancelled = progressPanel.Cancelled;
+											if (!cancelled)
+											{
+												bool flag8 = !(groupPanel is ModuleGroupStrip);
+												if (flag8)
+												{
+													groupPanel.SetGroupName(group, group.GroupName);
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+				finally
+				{
+					progressPanel.Close();
+				}
+			}
+		}
+
+		private static void AppendDeviceInfoToTitle(ctlControlPanelBase panel, FileDialog dlg)
+		{
+			string text = panel.BuildDeviceInfoString();
+			bool flag = !string.IsNullOrEmpty(text);
+			if (flag)
+			{
+				// Example: a title of "Save" with device info "X" becomes "Save (X)". Empty info
+				// leaves the title unchanged.
+				dlg.Title = dlg.Title + " (" + text + ")";
+			}
+		}
+
+		private bool DoFileSave(ctlControlPanelBase panel, string filename, bool syncAll)
+		{
+			ProgressPanel progressPanel = null;
+			bool result;
+			try
+			{
+				this.Refresh();
+				bool save410Presets = false;
+				bool saveSnapshots = false;
+				progressPanel = ProgressPanel.Factory();
+				progressPanel.Title = "Saving device to file";
+				progressPanel.ProgressText = "Saving file";
+				progressPanel.ProgressMax = 12;
+				progressPanel.ProgressValue = 0;
+				bool flag = false;
+				bool flag2 = panel.HasPresets || panel.HasSnapshots;
+				if (flag2)
+				{
+					// Panel types of 100 and above save presets and snapshots whenever present,
+					// without asking. Lower types ask, and a true result from the question cancels
+					// the save.
+					bool flag3 = (int)panel.PanelType >= 100;
+					if (flag3)
+					{
+						bool hasPresets = panel.HasPresets;
+						if (hasPresets)
+						{
+							save410Presets = true;
+						}
+						bool hasSnapshots = panel.HasSnapshots;
+						if (hasSnapshots)
+						{
+							saveSnapshots = true;
+						}
+					}
+					else
+					{
+						bool flag4 = this.AskToSavePresetsAndSnapshots(panel, ref save410Presets, ref saveSnapshots);
+						if (flag4)
+						{
+							return false;
+						}
+					}
+					progressPanel.ProgressShow();
+					// Auto data (presets or snapshots) needs its own preparation route; panels
+					// without either use the plain route.
+					bool flag5 = save410Presets || saveSnapshots;
+					if (flag5)
+					{
+						flag = this.PreparePanelForSerialisationIncludingAutoData(panel, syncAll, save410Presets, progressPanel, saveSnapshots);
+					}
+					else
+					{
+						flag = this.PreparePanelForSerialisationNoAutoData(panel, progressPanel);
+					}
+				}
+				else
+				{
+					flag = this.PreparePanelForSerialisation(panel, progressPanel);
+				}
+				try
+				{
+					bool flag6 = !flag;
+					if (flag6)
+					{
+						PodConst.PodConst.TraceWriteLine("WeldaBexFiles.DoFileSave: Could not collect all the settings from the device.");
+						SystemLog.WarningDialog("Save file failed, could not collect all the settings from the device.", "", false);
+						result = false;
+						return result;
+					}
+					this.SerialisePanel(panel, filename, syncAll, save410Presets, saveSnapshots, progressPanel);
+				}
+				catch (Exception ex)
+				{
+					PodConst.PodConst.TraceWriteLine(ex);
+					SystemLog.ErrorDialog(ex.Message, null, false);
+					result = false;
+					return result;
+				}
+				finally
+				{
+					// Always undoes the preparation, including after a failed collection or a
+					// serialisation error.
+					this.RestorePanelSerialisation(panel, save410Presets, progressPanel, saveSnapshots);
+				}
+			}
+			catch (Exception ex2)
+			{
+				PodConst.PodConst.TraceWriteLine(ex2);
+				result = false;
+				return result;
+			}
+			finally
+			{
+				bool flag7 = progressPanel != null;
+				if (flag7)
+				{
+					progressPanel.Close();
+				}
+			}
+			// True only when serialisation completed without an exception.
+			return true;
+		}
+	}
+}
