@@ -241,7 +241,8 @@ namespace Branding
             WAndDbAudio,
             PMC,
             Pioneer,
-            TDMelbenix
+            TDMelbenix,
+            QSys
         };
 
         private static void AddBrand(

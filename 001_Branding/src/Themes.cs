@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Cobp;
-using Obcom;
 using PodConst;
 using PodConstWinForms;
 

@@ -4,7 +4,7 @@ using PodConst;
 
 namespace StackLib
 {
-  public class Link
+  public partial class Link
   {
     private const int LINK_BUFSIZE = 63;
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace StackLib
 {
-    public class Link
+    public partial class Link
     {
          protected const int MAX_TX_QUEUE_DEPTH = 1;  
         protected int _nTxQDeepest;

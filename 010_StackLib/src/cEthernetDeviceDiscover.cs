@@ -46,7 +46,15 @@ namespace StackLib
 		public delegate void NodeFreshnessChanged(string localHostName, bool freshness);
 
 		private const string Delim = "$DDP";
-		private const string MulticastAddress = "239.254.10.2";
+		/// <summary>
+		/// The group (or, for tests, a loopback address) the queries are sent to.
+		/// </summary>
+		public string MulticastAddress { get; set; } = "239.254.10.2";
+
+		/// <summary>
+		/// The local addresses to discover from; null means every up, multicast-capable NIC.
+		/// </summary>
+		public IEnumerable<IPAddress> NicAddresses { get; set; }
 		private const string StrCommand = "CMD"; // MsgCommand
 		private const string StrQueryWhoisUnConnected = "WUC";//MsgQueryWhoIsUnConnected
 		private const string StrResponseIAmHere = "IAH"; //MsgResponseIAmHere
@@ -362,7 +370,7 @@ namespace StackLib
 		{
 			try
 			{
-				var addresses = LocalIpAddresses.ToList();
+				var addresses = (NicAddresses ?? LocalIpAddresses).ToList();
 
 				// Look for streams for removed NICs
 				if (this._multicastStreamList != null)
@@ -450,7 +458,7 @@ namespace StackLib
 		/// </summary>
 		private void CreateStreams(ushort port, PodConst.PodConst.DiscoveryTypes discoveryType)
 		{
-			foreach (IPAddress iface in LocalIpAddresses)
+			foreach (IPAddress iface in NicAddresses ?? LocalIpAddresses)
 			{
 				CreateStream(iface, port, discoveryType);
 				PodConst.PodConst.TraceWriteLine(string.Format("NIC at {0} discovered.", iface));

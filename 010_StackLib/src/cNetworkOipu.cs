@@ -13,7 +13,7 @@ using SystemLogging;
 
 namespace StackLib
 {
-    public sealed class cNetworkOipu : cNetworkOi
+    public class cNetworkOipu : cNetworkOi
     {
         private const int OIPUDISCOVERYPORT = 6001;
         // How long until a connection expires - in milliseconds.

@@ -23,14 +23,13 @@ namespace AlgorithmLib
 
         public ZerothOrderBessel(uint count)
         {
-            // Above 22 terms an unsigned 64-bit factorial would overflow (21! does not fit); 10 is
-            // the lower bound required.
+            // The series is cut at 22 terms at most; 10 is the lower bound required.
             if (count < 10)
                 throw new ArgumentOutOfRangeException("count", ">=10 expected");
             if (count > 22)
                 throw new ArgumentOutOfRangeException("count", "<=22 expected");
 
-            Func<ulong, ulong> factorial = null;
+            Func<ulong, double> factorial = null;
             factorial = x => x == 0 ? 1 : x * factorial(x - 1);
 
             // Count is the largest q, so count + 1 terms are cached.

@@ -243,11 +243,11 @@ namespace LoaderLib
 					   // Set only when both the RAM load and the flash commands have been routed.
 					   // Any exception leaves operationState as it was, because the catch below
 					   // swallows it.
-					   operationState = PodConst.PodConst.OperationState.isOk;
+					   operationState = PodConst.PodConst.OperationState.CompletedOk;
 				   }
 				   else
 				   {
-					   operationState = PodConst.PodConst.OperationState.isCancel;
+					   operationState = PodConst.PodConst.OperationState.CancelledByUser;
 				   }
             }
          }
@@ -349,8 +349,8 @@ namespace LoaderLib
             Source = sourceHandle,
             Destination = 0xFF000001u,
             Mindex = 67,
-            DataType = DataTypes.NULLDATA,
-            MethodCode = eMethodCodes.METHOD_SET,
+            DataType = DataTypes.tNone,
+            MethodCode = eMethodCodes.Set,
             Voice = 0,
             Layer = 0
          };
@@ -365,8 +365,8 @@ namespace LoaderLib
 				Source = 0xFF000001u,
 				Destination = 1u | destHandle,
 				Mindex = IMAGE_HEADER_BYTES,
-				DataType = DataTypes.NULLDATA,
-				MethodCode = eMethodCodes.METHOD_ERR,
+				DataType = DataTypes.tNone,
+				MethodCode = eMethodCodes.Assign,
 				Voice = 0,
 				Layer = 0
 			};
@@ -375,15 +375,15 @@ namespace LoaderLib
          // above, this forces transmission of the image.
          uint uIndex = 66u;
          uint uDevType = 0xFF000001u;
-         sMsgToLower.Data = cObcom.PlantAssignToBytes ( uDevType, uIndex, 0, 0, DataTypes.UINT32 );
+         sMsgToLower.Data = cObcom.PlantAssignToBytes ( uDevType, uIndex, 0, 0, DataTypes.t32Bits );
          OnRouteMessage ( new RouteMessageEventArgs ( sMsgToLower ) );
          
          // For bootloaders with a version earlier than 3.0 bReset indicates start from boot, versions 3+ is only reset
          sMsgToLower.Source = 0xFF000001u;
 			sMsgToLower.Destination = 1u | destHandle;
 			sMsgToLower.Mindex = IMAGE_HEADER_BYTES;
-			sMsgToLower.DataType = DataTypes.INT16;
-			sMsgToLower.MethodCode = eMethodCodes.METHOD_SET;
+			sMsgToLower.DataType = DataTypes.t16Bits;
+			sMsgToLower.MethodCode = eMethodCodes.Set;
 			sMsgToLower.Voice = 0;
 			sMsgToLower.Layer = 0;
 
@@ -427,8 +427,8 @@ namespace LoaderLib
             Source = sourceHandle,
             Destination = 1u | destHandle,
             Mindex = 13,
-            DataType = DataTypes.NULLDATA,
-            MethodCode = eMethodCodes.METHOD_SET,
+            DataType = DataTypes.tNone,
+            MethodCode = eMethodCodes.Set,
             Voice = 0,
             Layer = 0
          };

@@ -69,7 +69,7 @@ namespace LoaderLib
                   // Show the file dialog
                   if (dlgOpenFile.ShowDialog() != DialogResult.OK)
                   {
-                     operationState = PodConst.PodConst.OperationState.isCancel;
+                     operationState = PodConst.PodConst.OperationState.CancelledByUser;
                      return;
                   }
 
@@ -106,9 +106,9 @@ namespace LoaderLib
 						PodConst.PodConst.WarningDialog ( string.Format( Strings.strFileDifferentModel, Model ), 
 							string.Format ( Strings.strWrongModel, panelModelNumber ),
                   false	);
-						// Only the hard model-mismatch refusal sets isCancel. The corrupt-file
+						// Only the hard model-mismatch refusal sets CancelledByUser. The corrupt-file
 						// return above does not.
-						operationState = PodConst.PodConst.OperationState.isCancel;
+						operationState = PodConst.PodConst.OperationState.CancelledByUser;
 						return;
 					}
 					else
@@ -124,7 +124,7 @@ namespace LoaderLib
 																						  MsgBoxResult.No ) != MsgBoxResult.Yes )
 						{
 							path = null;	
-							operationState = PodConst.PodConst.OperationState.isCancel;
+							operationState = PodConst.PodConst.OperationState.CancelledByUser;
 							return;
 						}
 					}
@@ -146,7 +146,7 @@ namespace LoaderLib
 								MsgBoxResult.Cancel ) != MsgBoxResult.Yes )
 						{
 							path = null;
-							operationState = PodConst.PodConst.OperationState.isCancel;
+							operationState = PodConst.PodConst.OperationState.CancelledByUser;
 							return;
 						}
 					}
@@ -162,7 +162,7 @@ namespace LoaderLib
                      MsgBoxResult.Cancel)!= MsgBoxResult.Yes)
                   {
                      path = null;
-                     operationState = PodConst.PodConst.OperationState.isCancel;
+                     operationState = PodConst.PodConst.OperationState.CancelledByUser;
                      return;
                   }
                }
@@ -180,7 +180,7 @@ namespace LoaderLib
 							MsgBoxResult.Cancel ) != MsgBoxResult.Yes )
 					   {
 						   path = null;
-						   operationState = PodConst.PodConst.OperationState.isCancel;
+						   operationState = PodConst.PodConst.OperationState.CancelledByUser;
 						   return;
 					   }
 				   }
@@ -199,9 +199,9 @@ namespace LoaderLib
                form.Close();
             }
 
-				// isOk means the upload call returned without throwing. It does not mean the
+				// CompletedOk means the upload call returned without throwing. It does not mean the
 				// device has flashed.
-				operationState = PodConst.PodConst.OperationState.isOk;
+				operationState = PodConst.PodConst.OperationState.CompletedOk;
 			}
 			catch( Exception )
 			{

@@ -53,7 +53,7 @@ namespace NetworkAnalyser
         private Stream _csvStream;
         private string CSVFilepath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "WeldaBex") + Path.DirectorySeparatorChar + "Analyser.csv";
 
-        public Analyser(ref NetworkCollection networks, ref VirtualNetCollection Vnets)
+        public Analyser(NetworkCollection networks, VirtualNetCollection Vnets)
         {
             InitializeComponent();
             this.Networks = networks;

@@ -420,7 +420,7 @@ namespace NetworkAnalyser
             byte next = 0;
             // Consumes at most one byte per call; when no byte is available nothing is counted or
             // decoded.
-            bool result = Network.GetPeekByte(ref next);
+            bool result = Network.GetPeekByte(out next);
             if (result)
             {
                 // Track how many bytes have been read from the port

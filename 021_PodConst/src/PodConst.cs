@@ -126,6 +126,18 @@ namespace PodConst
             Extended     // this is the extended un-consious discovery that queries ever/y device on the network and does an instant processing of results and not a 3 step discovery protocol 
         };
 
+        // What a file open or save is for: where the settings go to or come from.
+        public enum FileRequestTypes
+        {
+            SendToDevice = 0,
+            LoadToDevice,
+            LoadToScreen,
+            FromDevice,
+            OpenClone,
+            FactoryLoad,
+            Panel
+        };
+
         //
         // Special error case handling constants
         //
@@ -279,7 +291,7 @@ namespace PodConst
 
         // This takes a byte and returns a byte shifted by the hover offset.  Useful
         // for creating a hightlighted color for mouse-over or what-not.
-        private static byte ToHoverByte(byte colorByte, bool subtle = false)
+        internal static byte ToHoverByte(byte colorByte, bool subtle = false)
         {
             int Offset = subtle ? 10 : HoverOffset;
             // Bytes at or above 0xEB are darkened and the rest are lightened, so the result never
@@ -300,7 +312,7 @@ namespace PodConst
             return !IsOdd(value);
         }
 
-        public static bool IsOdd(int value)
+        public static bool IsOdd(this int value)
         {
             // A negative odd value gives -1 here, so testing against zero rather than 1 keeps
             // negatives correct.

@@ -3,7 +3,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using GarsanixLib;
+using ObcomLib;
 
 namespace SerializeLib
 {
@@ -35,7 +35,7 @@ namespace SerializeLib
                
         public static void PutPw(IFormatter bf, Stream stream, string pw)
         {
-            byte[] bData = cGarsanix.StringToBlob(pw);
+            byte[] bData = cObcom.StringToBlob(pw);
             for (int i = 0; i < bData.Length; i++)
             {
                 bData[i] = (byte)(bData[i] ^ 0xff);  // encode
@@ -53,7 +53,7 @@ namespace SerializeLib
             {
                 bData[i] = (byte)(bData[i] ^ 0xff);  // decode
             }
-            return cGarsanix.BlobToString(bData);
+            return cObcom.BlobToString(bData);
         }
 
         // Reads a byte array written by BinaryFormatter.Serialize without creating any other object types.

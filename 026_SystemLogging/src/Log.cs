@@ -2,14 +2,11 @@ namespace SystemLogging
 {
     public class Log
     {
-        /// <summary>
-        /// The field is never assigned outside this initializer, so Trigger always reports System
-        /// whatever trigger the constructor receives.
-        /// </summary>
         private EventTrigger trigger = EventTrigger.System;
 
         public Log(EventTrigger trigger, EventState state)
         {
+            this.trigger = trigger;
             Version = "-";
             Network = "-";
             DeviceHandle = "-";

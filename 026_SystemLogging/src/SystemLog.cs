@@ -178,9 +178,9 @@ namespace SystemLogging
             AddLogEntry(log);
         }
 
-        public static void ErrorDialog(string text, string caption = null)
+        public static void ErrorDialog(string text, string caption = null, bool toast = false)
         {
-            PWDlg(MessageBoxIcon.Error, text, caption, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+            Dialog(MessageBoxIcon.Error, text, caption, toast);
         }
 
         /// <summary>
@@ -227,14 +227,49 @@ namespace SystemLogging
             }
         }
 
-        public static void WarningDialog(string text, string caption = "")
+        public static void WarningDialog(string text, string caption = "", bool toast = false)
         {
-            PWDlg(MessageBoxIcon.Warning, text, caption, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+            Dialog(MessageBoxIcon.Warning, text, caption, toast);
         }
 
-        public static void InfoDialog(string text, string caption = "")
+        public static void InfoDialog(string text, string caption = "", bool toast = false)
         {
-            PWDlg(MessageBoxIcon.Information, text, caption, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+            Dialog(MessageBoxIcon.Information, text, caption, toast);
+        }
+
+        /// <summary>
+        /// The main form, which owns the toasts; until it is set every dialog is a message box.
+        /// </summary>
+        public static Form MainWeldaBexForm
+        {
+            get { return NotificationToast.MainForm; }
+            set { NotificationToast.MainForm = value; }
+        }
+
+        /// <summary>
+        /// A toast is traced like a message box but shown without blocking; with no main form to
+        /// show it on it becomes a message box.
+        /// </summary>
+        public static void Dialog(MessageBoxIcon icon, string text, string caption = null, bool toast = false)
+        {
+            string title = string.IsNullOrEmpty(caption) ? ErrorLevelToString(icon) : caption;
+            if (toast && NotificationToast.Notify(text, title))
+            {
+                Trace.WriteLine(string.Format("{0}: {1}", title, text));
+                return;
+            }
+            PWDlg(icon, text, caption, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+        }
+
+        /// <summary>
+        /// minVersion is coded as major * 1000 + minor * 10 + build digit, as the device info
+        /// gives it.
+        /// </summary>
+        public static void DisplayWeldaBexOutOfDateMessage(uint deviceHandle, int minVersion)
+        {
+            WarningDialog(string.Format("Device {0} needs WeldaBex {1}.{2}.{3} or later. Please update WeldaBex.",
+                (deviceHandle >> 16).ToString("X4") + "H", minVersion / 1000, minVersion % 1000 / 10, minVersion % 10),
+                "WeldaBex Out Of Date");
         }
 
         public static DialogResult QuestionDialog(string text, string caption = "")
@@ -278,14 +313,13 @@ namespace SystemLogging
         }
 
         /// <summary>
-        /// Date parts are joined without padding or separators, so 1 Nov and 11 Jan of one year
-        /// both give the same begintime.
+        /// Date parts are padded (ddMMyyyy), so 1 Nov and 11 Jan of one year give different names.
         /// </summary>
         private static void ArchiveCurrentLogFile()
         {
             var fi = new FileInfo(FilePath);
-            string begintime = fi.CreationTime.Date.Day + fi.CreationTime.Date.Month.ToString() + fi.CreationTime.Year;
-            string endtime = DateTime.Now.Day + DateTime.Now.Month.ToString() + DateTime.Now.Year;
+            string begintime = fi.CreationTime.ToString("ddMMyyyy");
+            string endtime = DateTime.Now.ToString("ddMMyyyy");
             string archivePath = FileLocation + "WeldaBexLogFile_" + begintime + "-" + endtime + ".csv";
 
             // File.Move throws if an archive with the same name already exists, e.g. a second

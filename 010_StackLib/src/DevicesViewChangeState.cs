@@ -1,0 +1,9 @@
+namespace StackLib
+{
+    public enum DevicesViewChangeState
+    {
+        Normal,
+        DevicesViewRequested,
+        ModulesViewRequested
+    }
+}

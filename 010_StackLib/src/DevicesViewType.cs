@@ -1,0 +1,9 @@
+namespace StackLib
+{
+    public enum DevicesViewType
+    {
+        DevicesView,
+        ModulesView,
+        Changing
+    }
+}
