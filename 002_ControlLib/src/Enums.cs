@@ -11,7 +11,6 @@ namespace ControlLib
 	public enum ScalePositions          { Left, Right }
 	public enum MeterColors             { One, Two, Three }
 	public enum ScaleStyles             { Left, Right, None}
-	public enum Consistency             { Consistent, Inconsistent, Unknown }
 	public enum BandwidthUnits          { Octaves, Q }
 	public enum HideStyles              { Blank, ReadOnly }
 	public enum MeterBorderStyle        { None, Single }
@@ -22,6 +21,7 @@ namespace ControlLib
 	public enum DelayUnits              { time, MetricDistance, ImperialDistance }
     public enum TabButtonTheming        { Transparent,
                                         Background,
+                                        Parent,
                                         TabButtonColor
                                        }
  }

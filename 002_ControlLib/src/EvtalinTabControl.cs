@@ -629,7 +629,7 @@ namespace ControlLib {
 				// Only the page's own setting is tested for Parent. If this control's own setting
 				// is also Parent, none of the branches match and the tab gets no fill.
 				if(page.TabButtonTheming == TabButtonTheming.Parent) { // test for Parent first (Parents Parent fails)
-					if(this.TabButtonTheming == TabButtonTheming.None)
+					if(this.TabButtonTheming == TabButtonTheming.Transparent)
 						;
 					else if(this.TabButtonTheming == TabButtonTheming.Background) {
 						// The gradient spans the whole client area, not the tab, so the tab fill
@@ -640,7 +640,7 @@ namespace ControlLib {
 					else if(this.TabButtonTheming == TabButtonTheming.TabButtonColor)
 						pBack = new SolidBrush(TabButtonColor);
 				}
-				else if(page.TabButtonTheming == TabButtonTheming.None)
+				else if(page.TabButtonTheming == TabButtonTheming.Transparent)
 					;
 				else if(page.TabButtonTheming == TabButtonTheming.Background) {
 					pBack = new LinearGradientBrush(ClientRectangle, page.BackColor1, page.BackColor2, page.BackLinearGradientMode);

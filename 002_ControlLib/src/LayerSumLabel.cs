@@ -317,15 +317,15 @@ namespace ControlLib
         #region Methods to disable events
 
         /// <summary>
-        /// The DataType ranges rely on the order of DataTypes values. INTEGER and
-        /// RAD_SEC_TO_HZ..VOLTS sum linearly, UNSIGNED_BYTE..ATTENUATION sum as logarithmic values,
+        /// The DataType ranges rely on the order of DataTypes values. t16Bits and tC..tPercent sum
+        /// linearly, tHz..tNA15Bit sum as logarithmic values,
         /// and any other type only writes a trace line and keeps the old text.
         /// </summary>
         private void CalcLayerSum()
         {
-            if (DataType == DataTypes.NONE) return;
+            if (DataType == DataTypes.tNone) return;
 
-            if (DataType == DataTypes.INTEGER || DataType >= DataTypes.RAD_SEC_TO_HZ && DataType <= DataTypes.VOLTS)
+            if (DataType == DataTypes.t16Bits || DataType >= DataTypes.tC && DataType <= DataTypes.tPercent)
             {
                 bool allOverlaysAtDefault;
                 int paramValue = CalcLinLayerSum(out allOverlaysAtDefault);
@@ -343,7 +343,7 @@ namespace ControlLib
                                                    AmbientTemperature, 3),
                                                Suffix);
             }
-            else if (DataType >= DataTypes.UNSIGNED_BYTE && DataType <= DataTypes.ATTENUATION)
+            else if (DataType >= DataTypes.tHz && DataType <= DataTypes.tNA15Bit)
             {
                 bool allOverlaysAtDefault;
                 int paramValue = CalcLogLayerSum(out allOverlaysAtDefault);
@@ -530,8 +530,8 @@ namespace ControlLib
                     layerControl.MethodName = MethodName;
                     layerControl.PathName = PathName;
                     // Layer 0 follows this control's scan rate; every other layer is always polled
-                    // at VERYFAST.
-                    layerControl.ScanRate = layerControl.Layer == 0 ? ScanRate : ScanRates.VERYFAST;
+                    // at Fast.
+                    layerControl.ScanRate = layerControl.Layer == 0 ? ScanRate : ScanRates.Fast;
                     layerControl.SectionName = SectionName;
 
                     layerControl.ObcomCoarseGranularity = ObcomCoarseGranularity;

@@ -111,7 +111,7 @@ namespace ControlLib
             {
                 case (int)DataTypes.tOct:
                     return bwunit == BandwidthUnits.Q ? 2 : GetPrecision(dataType);
-                case (int)DataTypes.tms:
+                case (int)DataTypes.mS:
                     switch ((int)dlyunit)
                     {
                         case (int)DelayUnits.MetricDistance: return 3;
@@ -127,7 +127,7 @@ namespace ControlLib
         /// </summary>
         private static int GetPrecision(DataTypes dType)
         {
-            return (int)dType > ObcomTypeData.Length - 1 ? ObcomTypeData[(int)DataTypes.tBlob].Precision : ObcomTypeData[(int)dType].Precision;
+            return (int)dType > ObcomTypeData.Length - 1 ? ObcomTypeData[(int)DataTypes.Blob].Precision : ObcomTypeData[(int)dType].Precision;
         }
 
         public static string GetUnitsString(DataTypes dataType, BandwidthUnits bwunit, DelayUnits dlyunit)
@@ -136,7 +136,7 @@ namespace ControlLib
             {
                 case (int)DataTypes.tOct:
                     return bwunit == BandwidthUnits.Q ? "Q" : GetUnitsString(dataType);
-                case (int)DataTypes.tms:
+                case (int)DataTypes.mS:
                     switch ((int)dlyunit)
                     {
                         case (int)DelayUnits.MetricDistance:
@@ -151,7 +151,7 @@ namespace ControlLib
 
         public static string GetUnitsString(DataTypes dataType)
         {
-            return (int)dataType > ObcomTypeData.Length - 1 ? ObcomTypeData[(int)DataTypes.tBlob].Suffix : ObcomTypeData[(int)dataType].Suffix;
+            return (int)dataType > ObcomTypeData.Length - 1 ? ObcomTypeData[(int)DataTypes.Blob].Suffix : ObcomTypeData[(int)dataType].Suffix;
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace ControlLib
                         dValue = 1 / (Math.Pow(2, dValue / 2) - Math.Pow(2, -dValue / 2));  // Q value (same as 10*R value)
                     }
                     break;
-                case DataTypes.tms:
+                case DataTypes.mS:
                     switch (delayUnits)
                     {
                         case DelayUnits.MetricDistance:
@@ -292,14 +292,14 @@ namespace ControlLib
                 numDecPlaces = 1;
             else if (dValue < 1000)
                 numDecPlaces = 0;
-            else if (dataType == DataTypes.tms)
+            else if (dataType == DataTypes.mS)
                 numDecPlaces = 0;
             else numDecPlaces = 0;
 
             // Millimetres show as whole numbers; other delays keep at least one decimal.
-            if ((dataType == DataTypes.tms) && (suffix == "m"))
+            if ((dataType == DataTypes.mS) && (suffix == "m"))
                 numDecPlaces = 0;
-            else if (dataType == DataTypes.tms && numDecPlaces < 1)
+            else if (dataType == DataTypes.mS && numDecPlaces < 1)
                 numDecPlaces = 1;
 
             if (numDecPlaces > GetPrecision(dataType, bandwidthUnits, delayUnits)) numDecPlaces = GetPrecision(dataType, bandwidthUnits, delayUnits);
@@ -363,7 +363,7 @@ namespace ControlLib
                 }
             }
 
-            if (dataType == DataTypes.tms)
+            if (dataType == DataTypes.mS)
             {
                 switch (dlyunit)
                 {
@@ -415,7 +415,7 @@ namespace ControlLib
             if (string.Compare(suffix, "C", StringComparison.OrdinalIgnoreCase) == 0)
                 return DataTypes.tC;
             if (suffix.Length == 0)
-                return DataTypes.tBlob;
+                return DataTypes.Blob;
 
             // Matches against each trimmed table suffix, so " Oct" matches "Oct". Blank entries
             // are never reached because empty text already returned.
@@ -462,7 +462,7 @@ namespace ControlLib
                 multiple *= 1000;
             }
 
-            if (dataType == DataTypes.tms && dlyunit == DelayUnits.MetricDistance)
+            if (dataType == DataTypes.mS && dlyunit == DelayUnits.MetricDistance)
             {
                 location = str.IndexOf("MM", StringComparison.Ordinal);
                 if (location != -1)
@@ -472,7 +472,7 @@ namespace ControlLib
                 }
             }
 
-            if (dataType == DataTypes.tms && dlyunit == DelayUnits.ImperialDistance)
+            if (dataType == DataTypes.mS && dlyunit == DelayUnits.ImperialDistance)
             {
                 location = str.IndexOf("FT", StringComparison.Ordinal);
                 if (location != -1)
@@ -551,7 +551,7 @@ namespace ControlLib
                 }
             }
 
-            if (dataType == DataTypes.tms)
+            if (dataType == DataTypes.mS)
             {
                 switch (dlyunit)
                 {

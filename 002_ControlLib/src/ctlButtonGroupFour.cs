@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Branding;
+using ControlPrimitives;
 using PodConstWinForms;
 
 namespace ControlLib
@@ -103,7 +104,7 @@ namespace ControlLib
             int top = 0;
             if (ShowLabel && !string.IsNullOrEmpty(Label))
             {
-                lblLabel.AutoSize = AutoSizers.Control;
+                lblLabel.AutoSize = AutoSizers.Height;
                 lblLabel.Width = ClientSize.Width;
                 lblLabel.TextAlign = ContentAlignment.BottomCenter;
                 lblLabel.Location = new Point(0, 0);

@@ -113,7 +113,7 @@ namespace ControlLib
                 switch (eLabelPosition)
                 {
                     case LabelPositions.Left:
-                        lblLabel.AutoSize = AutoSizers.Nothing;
+                        lblLabel.AutoSize = AutoSizers.None;
                         lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         lblLabel.Location = new Point(0, 0);
                         lblLabel.Size = new Size(ClientSize.Width - _ctlControl.Width, ClientSize.Height);
@@ -121,7 +121,7 @@ namespace ControlLib
                         break;
                     case LabelPositions.TopLeft:
                     case LabelPositions.TopCentre:
-                        lblLabel.AutoSize = AutoSizers.Control;
+                        lblLabel.AutoSize = AutoSizers.Height;
                         lblLabel.Width = ClientSize.Width;
                         lblLabel.TextAlign = eLabelPosition == LabelPositions.TopLeft
                             ? ContentAlignment.BottomLeft : ContentAlignment.BottomCenter;
@@ -133,7 +133,7 @@ namespace ControlLib
                     // The label follows the box on its right.
                     default:
                         _ctlControl.Location = new Point(0, 0);
-                        lblLabel.AutoSize = AutoSizers.Nothing;
+                        lblLabel.AutoSize = AutoSizers.None;
                         lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         lblLabel.Location = new Point(_ctlControl.Width, 0);
                         lblLabel.Size = new Size(ClientSize.Width - _ctlControl.Width, ClientSize.Height);

@@ -441,7 +441,7 @@ namespace ControlLib
             set { _positionOrder = value; }
         }
 
-        [Category("Setup"), Description("How often an indicator is polled"), DefaultValue(ObcomLib.ScanRates.fastest)]
+        [Category("Setup"), Description("How often an indicator is polled"), DefaultValue(ObcomLib.ScanRates.Fast)]
         public ObcomLib.ScanRates ScanRate
         {
             get { return _scanRate; }
@@ -746,7 +746,7 @@ namespace ControlLib
                     Font = this.Font, 
                     Location = new Point(8, 8),
                     Name = "lblLabel",
-                    AutoSize = AutoSizers.All,
+                    AutoSize = AutoSizers.Both,
                     Text = "Label",
                     Parent = this
                 });

@@ -46,7 +46,7 @@ namespace ControlLib
             {
                 Font = this.Font,
                 Name = "ctlControl",
-                AutoSize = AutoSizers.Control,
+                AutoSize = AutoSizers.Height,
                 Text = "",
                 Parent = this,
             };
@@ -119,7 +119,7 @@ namespace ControlLib
 			// and horizontal offset depend on the position.
 			if (this.Label=="" || this.ShowLabel==false) // special case handling of no label
 			{
-				this._drawnLabel.AutoSize = AutoSizers.Nothing;
+				this._drawnLabel.AutoSize = AutoSizers.None;
 				this._drawnLabel.Height = this.ClientSize.Height;
                 if (_bUseClientWidth)
                     this._drawnLabel.Width = this.ClientSize.Width;				// Not bounded yet!
@@ -159,8 +159,8 @@ namespace ControlLib
                     case LabelPositions.TopCentre:
                         // Top and bottom positions let both labels size their own height, which is
                         // then used to stack them and set this control's height.
-                        this.lblLabel.AutoSize = AutoSizers.Control;
-                        _drawnLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
+                        _drawnLabel.AutoSize = AutoSizers.Height;
                         this.lblLabel.TextAlign = ContentAlignment.BottomCenter;
                         _drawnLabel.TextAlign = ContentAlignment.TopCenter;
                         if (_bUseClientWidth)
@@ -181,8 +181,8 @@ namespace ControlLib
                         this.Height = this.lblLabel.Height + this._drawnLabel.Height;
                         break;
                     case LabelPositions.TopLeft:
-                        this.lblLabel.AutoSize = AutoSizers.Control;
-                        _drawnLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
+                        _drawnLabel.AutoSize = AutoSizers.Height;
                         this.lblLabel.TextAlign = ContentAlignment.BottomLeft;
                         _drawnLabel.TextAlign = ContentAlignment.TopLeft;
                         if (_bUseClientWidth)
@@ -196,8 +196,8 @@ namespace ControlLib
                         this.Height = this.lblLabel.Height + this._drawnLabel.Height;
                         break;
                     case LabelPositions.Right:
-                        this.lblLabel.AutoSize = AutoSizers.Nothing;
-                        _drawnLabel.AutoSize = AutoSizers.Nothing;
+                        this.lblLabel.AutoSize = AutoSizers.None;
+                        _drawnLabel.AutoSize = AutoSizers.None;
                         this.lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         _drawnLabel.TextAlign = ContentAlignment.MiddleLeft;
                         if (_bUseClientWidth)
@@ -224,8 +224,8 @@ namespace ControlLib
                         this.lblLabel.Location = pt;
                         break;
                     case LabelPositions.Left:
-                        this.lblLabel.AutoSize = AutoSizers.Nothing;
-                        _drawnLabel.AutoSize = AutoSizers.Nothing;
+                        this.lblLabel.AutoSize = AutoSizers.None;
+                        _drawnLabel.AutoSize = AutoSizers.None;
                         this.lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         _drawnLabel.TextAlign = ContentAlignment.MiddleLeft;
                         if (_bUseClientWidth)
@@ -247,8 +247,8 @@ namespace ControlLib
                         this._drawnLabel.Location = pt;
                         break;
                     case LabelPositions.Centre:
-                        this.lblLabel.AutoSize = AutoSizers.Nothing;
-                        _drawnLabel.AutoSize = AutoSizers.Nothing;
+                        this.lblLabel.AutoSize = AutoSizers.None;
+                        _drawnLabel.AutoSize = AutoSizers.None;
                         this.lblLabel.TextAlign = ContentAlignment.MiddleCenter;
                         _drawnLabel.TextAlign = ContentAlignment.MiddleCenter;
                         if (_bUseClientWidth)
@@ -271,8 +271,8 @@ namespace ControlLib
                         this._drawnLabel.Location = pt;
                         break;
                     case LabelPositions.BottomCentre:
-                        this.lblLabel.AutoSize = AutoSizers.Control;
-                        _drawnLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
+                        _drawnLabel.AutoSize = AutoSizers.Height;
                         _drawnLabel.TextAlign = ContentAlignment.BottomCenter;
                         this.lblLabel.TextAlign = ContentAlignment.TopCenter;
                         if (_bUseClientWidth)

@@ -331,7 +331,7 @@ namespace ControlLib
                                 this.Width = boxwidth;
                             pt.X = 0;
                         }
-                        this.lblLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
                         this.lblLabel.TextAlign = ContentAlignment.BottomCenter;
                         this.lblLabel.Width = this.Width;
                         this.lblLabel.Location = new Point(0, 0);
@@ -353,7 +353,7 @@ namespace ControlLib
                         // The label starts below the painted box, that is the text height plus
                         // both paddings.
                         pt.Y += this.ctlControl.Height + (this.tbxpadding * 2);
-                        this.lblLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
                         this.lblLabel.TextAlign = ContentAlignment.TopCenter;
                         this.lblLabel.Width = this.Width;
                         this.lblLabel.Location = pt;
@@ -363,7 +363,7 @@ namespace ControlLib
                         // Top-left only grows the control to fit the box and never centres it.
                         if (boxwidth != 0 && this.Width < boxwidth)
                             this.Width = boxwidth;
-                        this.lblLabel.AutoSize = AutoSizers.Control;
+                        this.lblLabel.AutoSize = AutoSizers.Height;
                         this.lblLabel.TextAlign = ContentAlignment.BottomLeft;
                         this.lblLabel.Width = this.Width;
                         this.lblLabel.Location = pt;
@@ -376,7 +376,7 @@ namespace ControlLib
                         this.Height = this.ctlControl.Height + (this.tbxpadding * 2);
                         // Side labels size their width to the text; with no fixed box the value
                         // takes the remaining width.
-                        this.lblLabel.AutoSize = AutoSizers.SingleLine;
+                        this.lblLabel.AutoSize = AutoSizers.Width;
                         this.lblLabel.Height = this.Height;
                         this.lblLabel.TextAlign = ContentAlignment.MiddleRight;
                         if (boxwidth == 0)
@@ -387,7 +387,7 @@ namespace ControlLib
                         break;
                     case LabelPositions.Left:
                         this.Height = this.ctlControl.Height + (this.tbxpadding * 2);
-                        this.lblLabel.AutoSize = AutoSizers.SingleLine;
+                        this.lblLabel.AutoSize = AutoSizers.Width;
                         this.lblLabel.Height = this.Height;
                         this.lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         this.lblLabel.Location = pt;

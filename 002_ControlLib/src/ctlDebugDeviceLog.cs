@@ -49,7 +49,7 @@ namespace ControlLib
 		{
 			TabStop = false;
 
-			DataType = DataTypes.signedint;
+			DataType = DataTypes.t16Bits;
 
 			OnResize(EventArgs.Empty);
 
@@ -437,7 +437,7 @@ namespace ControlLib
 			} // using
 			lft += ticklength;
 
-			lblLabel.AutoSize = AutoSizers.ExpandOrShrink;
+			lblLabel.AutoSize = AutoSizers.Both;
 			lblLabel.Location = new Point (lft, 0);
 			lblLabel.Width = ClientSize.Width - lft;
 			lblLabel.TextAlign = ContentAlignment.TopCenter;
@@ -625,7 +625,7 @@ namespace ControlLib
 			// Scale labels need the data type decoded from a blob, so none are drawn before Blob
 			// is set. Each label is centred on the height of its converted value, and text that
 			// does not convert is skipped.
-			if ( astrScaleValues != null && parameterDataType != DataTypes.Undefined )
+			if ( astrScaleValues != null && parameterDataType != DataTypes.tNone )
 			{
 				using ( Brush brushText = new SolidBrush(this.ForeColor))
 				using (StringFormat fmt = new StringFormat (StringFormat.GenericDefault))

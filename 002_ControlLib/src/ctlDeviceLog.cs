@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Branding;
 using ControlPrimitives;
-using GarsanixLib;
+using ObcomLib;
 
 namespace ControlLib
 {
@@ -59,8 +59,8 @@ namespace ControlLib
 		{
 			TabStop = false;
 
-			// Sets the base DataType to a combination of DataTypes flags.
-			DataType = DataTypes.S32 | DataTypes.U10 | DataTypes.U6 | DataTypes.Ufilterless;
+			// The log comes as a data blob.
+			DataType = DataTypes.Blob;
 			OnResize(EventArgs.Empty);
 
 			
@@ -247,7 +247,7 @@ namespace ControlLib
 			}
 		}
 
-        [DefaultValue(DataTypes.None)]
+        [DefaultValue(DataTypes.tNone)]
 		public DataTypes ScaleDataType
 		{
 			get { return _parameterDataType; }
@@ -389,9 +389,9 @@ namespace ControlLib
                         }
                         else
                         {
-                            // Maps the value linearly from GarsanixMin..GarsanixMax onto the plot
+                            // Maps the value linearly from ObcomMin..ObcomMax onto the plot
                             // height, then clamps it so out-of-range values stay inside the area.
-                            ypos = (_activeArea.Bottom - (_activeArea.Height*((datum - GarsanixMin)/(GarsanixMax - GarsanixMin))));
+                            ypos = (_activeArea.Bottom - (_activeArea.Height*((datum - ObcomMin)/(ObcomMax - ObcomMin))));
                             if(ypos > _activeArea.Bottom)
                             {
                                 ypos = _activeArea.Bottom;
@@ -761,7 +761,7 @@ namespace ControlLib
 
 		private float ParamToPosition(int param)
 		{
-			return _activeArea.Height*((float) (param - GarsanixMin)/(float) (GarsanixMax - GarsanixMin));
+			return _activeArea.Height*((float) (param - ObcomMin)/(float) (ObcomMax - ObcomMin));
 		}
 
 	    /// <summary>

@@ -227,7 +227,7 @@ namespace ControlLib
                         // The label takes what the box leaves; with no fixed width they share
                         // the width evenly.
                         if (_bUseClientWidth) _ctlComboBox.Width = ClientSize.Width / 2;
-                        lblLabel.AutoSize = AutoSizers.Nothing;
+                        lblLabel.AutoSize = AutoSizers.None;
                         lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         lblLabel.Location = pt;
                         lblLabel.Size = new Size(ClientSize.Width - _ctlComboBox.Width, _ctlComboBox.Height);
@@ -237,14 +237,14 @@ namespace ControlLib
                     case LabelPositions.Right:
                         if (_bUseClientWidth) _ctlComboBox.Width = ClientSize.Width / 2;
                         _ctlComboBox.Location = pt;
-                        lblLabel.AutoSize = AutoSizers.Nothing;
+                        lblLabel.AutoSize = AutoSizers.None;
                         lblLabel.TextAlign = ContentAlignment.MiddleLeft;
                         lblLabel.Location = new Point(_ctlComboBox.Width, 0);
                         lblLabel.Size = new Size(ClientSize.Width - _ctlComboBox.Width, _ctlComboBox.Height);
                         break;
                     case LabelPositions.TopLeft:
                     case LabelPositions.TopCentre:
-                        lblLabel.AutoSize = AutoSizers.Control;
+                        lblLabel.AutoSize = AutoSizers.Height;
                         lblLabel.Width = ClientSize.Width;
                         lblLabel.TextAlign = eLabelPosition == LabelPositions.TopLeft
                             ? ContentAlignment.BottomLeft : ContentAlignment.BottomCenter;
@@ -258,7 +258,7 @@ namespace ControlLib
                     default:
                         pt.X = Math.Max((ClientSize.Width - _ctlComboBox.Width) / 2, 0);
                         _ctlComboBox.Location = pt;
-                        lblLabel.AutoSize = AutoSizers.Control;
+                        lblLabel.AutoSize = AutoSizers.Height;
                         lblLabel.Width = ClientSize.Width;
                         lblLabel.TextAlign = ContentAlignment.TopCenter;
                         lblLabel.Location = new Point(0, _ctlComboBox.Bottom);

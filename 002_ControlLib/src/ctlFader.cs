@@ -54,7 +54,7 @@ namespace ControlLib
             _ctlControl.ValueChanged += ctlControl_ValueChanged;
             _ctlControl.MousePostionRequest += ctlControl_MousePositionRequest;
 
-            lblLabel.AutoSize = AutoSizers.Horizontal;
+            lblLabel.AutoSize = AutoSizers.Width;
             _tbxTextural = new DrawnLabel
             {
                 Font = Font,
@@ -65,7 +65,7 @@ namespace ControlLib
 
             // Defaults are set before InitializeComponent, which then sets the limits, so
             // Parameter 0 is clamped against whatever limits exist at that moment.
-            DataType = ObcomLib.DataTypes.DB;
+            DataType = ObcomLib.DataTypes.tdB;
             TickStep = 1000;
 
             ObcomGranularity = 40;

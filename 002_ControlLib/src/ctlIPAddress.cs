@@ -372,7 +372,7 @@ namespace ControlLib
         	this.ctlButtonPushPush2.BackColor = System.Drawing.Color.Transparent;
         	this.ctlButtonPushPush2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         	this.ctlButtonPushPush2.BoxWidth = 0;
-        	this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Rectangle;
+        	this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
         	this.ctlButtonPushPush2.CheckButtonColour = true;
         	this.ctlButtonPushPush2.Checked = false;
         	this.ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -380,7 +380,7 @@ namespace ControlLib
         	this.ctlButtonPushPush2.ColorFlash1 = System.Drawing.Color.Empty;
         	this.ctlButtonPushPush2.ColorFlash2 = System.Drawing.Color.Empty;
         	this.ctlButtonPushPush2.ColorUnchecked = System.Drawing.Color.Empty;
-        	this.ctlButtonPushPush2.DataType = ObcomLib.DataTypes._long;
+        	this.ctlButtonPushPush2.DataType = ObcomLib.DataTypes.t32Bits;
         	this.ctlButtonPushPush2.DelayUnit = ControlLib.DelayUnits.time;
         	this.ctlButtonPushPush2.DestinationObject = ((ushort)(3));
         	this.ctlButtonPushPush2.ExcludeFromSerialization = true;
@@ -390,14 +390,14 @@ namespace ControlLib
         	this.ctlButtonPushPush2.Label = "Label";
         	this.ctlButtonPushPush2.LabelPosition = ControlLib.LabelPositions.TopLeft;
         	this.ctlButtonPushPush2.LedCheckedColour = System.Drawing.Color.Empty;
-        	this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.RightBottom;
+        	this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.Right;
         	this.ctlButtonPushPush2.LedShape = ControlPrimitives.LedShape.Round;
         	this.ctlButtonPushPush2.LedSize = new System.Drawing.Size(8, 8);
         	this.ctlButtonPushPush2.LedUnCheckedColour = System.Drawing.Color.Empty;
         	this.ctlButtonPushPush2.LegendChecked = "apply";
         	this.ctlButtonPushPush2.LegendUnchecked = "apply";
         	this.ctlButtonPushPush2.Location = new System.Drawing.Point(147, 3);
-        	this.ctlButtonPushPush2.Method = ((uint)(4));
+        	this.ctlButtonPushPush2.Method = 4;
         	this.ctlButtonPushPush2.MethodName = "Panel Secure";
         	this.ctlButtonPushPush2.Name = "ctlButtonPushPush2";
         	this.ctlButtonPushPush2.ObcomGranularity = 1;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Branding;
-using StackLib;
 using PodConst;
 using ControlPrimitives;
 
@@ -299,7 +298,7 @@ namespace ControlLib
 				switch (eLabelPosition)
 				{
 					case LabelPositions.TopCentre: 
-						lblLabel.AutoSize=AutoSizers.EastWest;
+						lblLabel.AutoSize=AutoSizers.Width;
 						lblLabel.Width=this.Width;
 						lblLabel.TextAlign=System.Drawing.ContentAlignment.BottomCenter;
 						lblLabel.Location=p;
@@ -321,7 +320,7 @@ namespace ControlLib
 						}
 						break; 
 					case LabelPositions.TopLeft:
-						lblLabel.AutoSize=AutoSizers.EastWest;
+						lblLabel.AutoSize=AutoSizers.Width;
 						lblLabel.Width=this.Width;
 						lblLabel.TextAlign=System.Drawing.ContentAlignment.BottomLeft;
 						lblLabel.Location=p;
@@ -342,7 +341,7 @@ namespace ControlLib
 						}
 						break; 
 					case LabelPositions.Right:
-						lblLabel.AutoSize=AutoSizers.NorthSouth;
+						lblLabel.AutoSize=AutoSizers.Height;
 						ctlControl.Location=p;
 						ctlControl.Height=this.ClientSize.Height;
 						p.X=ctlControl.Width;
@@ -351,7 +350,7 @@ namespace ControlLib
 						break;
 					case LabelPositions.Left:
 					default:
-						lblLabel.AutoSize=AutoSizers.NorthSouth;
+						lblLabel.AutoSize=AutoSizers.Height;
 						p.Y=(this.Height-lblLabel.Height)/2;
 						lblLabel.Location=p;
 						ctlControl.Height=this.ClientSize.Height;

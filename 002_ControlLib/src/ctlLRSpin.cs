@@ -528,7 +528,7 @@ namespace ControlLib
 		protected override void OnLayout(LayoutEventArgs ea)
 		{
 			// set the Direction of the control boxes
-			if (BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.DOUBLE)
+			if (BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.tOct)
 			{
 				// Joint Q values have to be displayed with hi and lo flipped
 				this.ctlControlRight.Direction = Direction.Left;
@@ -941,7 +941,7 @@ namespace ControlLib
 
 		protected override void ShowValues()
 		{
-			if (BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.DOUBLE)
+			if (BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.tOct)
 			{
 				// Joint Q values have to be displayed with hi and lo flipped
 				this.ctlControlRight.Direction = Direction.Left;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Branding;
+using ControlPrimitives;
 
 namespace ControlLib
 {
@@ -297,7 +298,7 @@ namespace ControlLib
             int bottom = ClientSize.Height - top;
             if (ShowLabel && !string.IsNullOrEmpty(Label))
             {
-                lblLabel.AutoSize = AutoSizers.Control;
+                lblLabel.AutoSize = AutoSizers.Height;
                 lblLabel.Width = ClientSize.Width;
                 if (eLabelPosition == LabelPositions.BottomCentre)
                 {

@@ -112,6 +112,7 @@ namespace ControlLib
             if (ctlControlActive == null) return;
 
             int obcomParam;
+            ushort hex;
             string text = ctlControlActive.Text.ToLower();
             if ((text != "") && (text == MaxText.ToLower()))
             {
@@ -121,9 +122,11 @@ namespace ControlLib
             {
                 obcomParam = ObcomMin;
             }
-            else if (HexDisplay
-                ? int.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out obcomParam)
-                : cConversions.TextToParameter(text, DataType, BandwidthUnit, DelayUnit, AmbientTemperature, out obcomParam))
+            else if (HexDisplay && ushort.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hex))
+            {
+                obcomParam = (short)hex - AddValue;
+            }
+            else if (!HexDisplay && cConversions.TextToParameter(text, DataType, BandwidthUnit, DelayUnit, AmbientTemperature, out obcomParam))
             {
                 obcomParam -= AddValue;
             }
@@ -164,7 +167,7 @@ namespace ControlLib
             else if ((MaxText != "") && (Parameter >= ObcomMax))
                 ctlControl.Text = MaxText;
             else if (HexDisplay)
-                ctlControl.Text = (Parameter + AddValue).ToString("X4");
+                ctlControl.Text = ((short)(Parameter + AddValue)).ToString("X4");
             else
                 ctlControl.Text = cConversions.ParamToText(Parameter + AddValue, DataType, BandwidthUnit, DelayUnit, AmbientTemperature, 3);
             ctlControl.Text += Suffix;

@@ -93,7 +93,7 @@ namespace ControlLib
             else if ((MaxText != "") && (nParameter >= ObcomMax))
                 DrawnLabel.Text = MaxText;
             else if (HexDisplay)
-                DrawnLabel.Text = nParameter.ToString("X4");
+                DrawnLabel.Text = ((short)nParameter).ToString("X4");
             else
                 DrawnLabel.Text = cConversions.ParamToText(nParameter, DataType, BandwidthUnit, DelayUnit, AmbientTemperature, MaxDecPlaces) + Suffix;
         }

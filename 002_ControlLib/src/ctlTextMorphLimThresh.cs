@@ -76,7 +76,7 @@ namespace ControlLib
 
             // The voltage is converted back to a parameter and clamped to ObcomMin..ObcomMax, so
             // the text shown never goes past those limits.
-            short i = cConversions.ValueToParam(dVo, DataTypes.TYPE_DN, BandwidthUnit, DelayUnit, AmbientTemperature);
+            short i = cConversions.ValueToParam(dVo, DataTypes.tV, BandwidthUnit, DelayUnit, AmbientTemperature);
             if (i > ObcomMax)
             {
                 i = (short)ObcomMax;
@@ -86,7 +86,7 @@ namespace ControlLib
                 i = (short)ObcomMin;
             }
 
-            return cConversions.ParamToText(i, DataTypes.TYPE_DN, BandwidthUnit, DelayUnit, AmbientTemperature, uMaxDecPlaces);
+            return cConversions.ParamToText(i, DataTypes.tV, BandwidthUnit, DelayUnit, AmbientTemperature, uMaxDecPlaces);
         }
 
         /// <summary>
@@ -423,14 +423,13 @@ namespace ControlLib
 		{
 			get
 			{
-				return base.Blob;
+				return _blobs;
 			}
 			set
 			{
-				// The value is stored in _blobs, but the getter returns the base blob. For handle
-				// data types, the high 16 bits of the device handle are what gets checked.
+				// For handle data types, the high 16 bits of the device handle are what gets checked.
 				_blobs = value;
-				if (_primed &&  DataType == DataTypes.TYPE_HANDLE)
+				if (_primed &&  DataType == DataTypes.Blob)
 				{
 					int val = Convert.ToInt32(cObcom.GetDeviceHandle(value) >> 16);
 					CheckLimits(val);
@@ -487,7 +486,7 @@ namespace ControlLib
 			set
 			{
 				_paramValue = (short) value;
-				if(_primed && DataType != DataTypes.TYPE_HANDLE)
+				if(_primed && DataType != DataTypes.Blob)
 				{
 						CheckLimits(value);
 				}
@@ -713,7 +712,7 @@ namespace ControlLib
 				int val = _paramValue;
 				// For handle types, the value shown comes from the blob's handle, not from
 				// _paramValue.
-				if (DataType == DataTypes.TYPE_HANDLE)
+				if (DataType == DataTypes.Blob)
 				{
 					val = Convert.ToInt32(cObcom.GetDeviceHandle(_blobs) >> 16);
 				}
@@ -722,7 +721,7 @@ namespace ControlLib
 			}
 			if (_showLimits[(int) _testState])
 			{
-				if (DataType == DataTypes.TYPE_HANDLE)
+				if (DataType == DataTypes.Blob)
 				{
 					legend += " Min: " + cConversions.ParamToText((int) ObcomMin,
 						DataType, BandwidthUnit, DelayUnit, AmbientTemperature, 3);

@@ -556,7 +556,7 @@ namespace ControlLib
 			}
 
 			// horizontal Q controls are not normally possible in either the oem or the contractor logins
-			if( BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.Excess )
+			if( BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.tOct )
 			{
 				_ctlControl.Direction = Direction.Horizontal;
 			}
@@ -615,7 +615,7 @@ namespace ControlLib
 							here.X = 0;
 						}
 
-						lblLabel.AutoSize = AutoSizers.HorizontalArrangement;
+						lblLabel.AutoSize = AutoSizers.Height;
 						lblLabel.TextAlign = ContentAlignment.BottomCenter;
 						lblLabel.Width = Width;
 						lblLabel.Location = new Point( 0, 0 );
@@ -650,7 +650,7 @@ namespace ControlLib
 
 						here.X = 0;
 						here.Y += _tbxValue.Height + 2 * 4;
-						lblLabel.AutoSize = AutoSizers.HorizontalArrangement;
+						lblLabel.AutoSize = AutoSizers.Height;
 						lblLabel.TextAlign = ContentAlignment.TopCenter;
 						lblLabel.Width = Width;
 						lblLabel.Location = here;
@@ -667,7 +667,7 @@ namespace ControlLib
 						}
 
 						// add label to the top
-						lblLabel.AutoSize = AutoSizers.HorizontalArrangement;
+						lblLabel.AutoSize = AutoSizers.Height;
 						lblLabel.TextAlign = ContentAlignment.BottomLeft;
 						lblLabel.Width = Width;
 						lblLabel.Location = here;
@@ -689,7 +689,7 @@ namespace ControlLib
 						Height = _tbxValue.Height + 2 * 4;
 
 						// work out label size and auto arrange proportionally
-						lblLabel.AutoSize = AutoSizers.VerticalArrangement;
+						lblLabel.AutoSize = AutoSizers.Width;
 						lblLabel.Height = Height;
 						lblLabel.TextAlign = ContentAlignment.MiddleRight;
 
@@ -711,7 +711,7 @@ namespace ControlLib
 						Height = _tbxValue.Height + 2 * 4;
 
 						// label needs to be proportionally autosized
-						lblLabel.AutoSize = AutoSizers.VerticalArrangement;
+						lblLabel.AutoSize = AutoSizers.Width;
 
 						lblLabel.Height = Height;
 						lblLabel.TextAlign = ContentAlignment.MiddleLeft;
@@ -893,7 +893,7 @@ namespace ControlLib
 			if( _ctlControl != null )
 			{
 				// horizontal Q controls are not normally possible in either the oem or the contractor logins
-				if( BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.Excess )
+				if( BandwidthUnit == BandwidthUnits.Q && DataType == DataTypes.tOct )
 				{
 					_ctlControl.Direction = Direction.Horizontal;
 				}
@@ -1066,7 +1066,7 @@ namespace ControlLib
 
 				int NewObcomParam = ObcomMin + ( IncrementsFromParameter * CurrentGranularity );
 
-				if( DataType == DataTypes.Vector )
+				if( DataType == DataTypes.tdB )
 				{
 					if( NewObcomParam < LocalObcomMin )
 						NewObcomParam = LocalObcomMin;
@@ -1149,7 +1149,7 @@ namespace ControlLib
 					return;
 				}
 
-				if( DataType == DataTypes.Vector )
+				if( DataType == DataTypes.tdB )
 				{
 					if( ObcomParam < LocalObcomMin )
 						ObcomParam = LocalObcomMin;

@@ -67,7 +67,7 @@ namespace ControlLib
 		#endregion
 
 		/// <summary>
-		/// The gradient is drawn only for the GroupStyle theme, and only when the area is
+		/// The gradient is drawn only for the DeviceGroup theme, and only when the area is
 		/// non-empty. Other themes keep the base background.
 		/// </summary>
 		protected override void OnPaintBackground(PaintEventArgs pea)
@@ -76,7 +76,7 @@ namespace ControlLib
 			// First handle the event in base
 			base.OnPaintBackground(pea);
 
-			if((_themeData.Theme != Themes.GroupStyle) || ClientRectangle.IsEmpty)
+			if((_themeData.Theme != Themes.DeviceGroup) || ClientRectangle.IsEmpty)
 				return;
 
 			pea.Graphics.FillRectangle(GraphicsPalette.GetLinearGradientBrush(ClientRectangle, _themeData.ColorPanelGradientStart, _themeData.ColorPanelGradientEnd, _themeData.GradientBackground), ClientRectangle);
@@ -143,7 +143,7 @@ namespace ControlLib
 
 			// the border is drawn using the drawing primitives, except in the group style
 		
-			if(_themeData.Theme == Themes.GroupStyle)
+			if(_themeData.Theme == Themes.DeviceGroup)
 				return;
 
 			using(Pen plightshade = DrawingPrimitives.pShadeLight1)

@@ -18,10 +18,10 @@ namespace ControlLib
 	public class spnlTabControl : TabControl, ISubPanel, IEvtalinControl
 	{
 		/// <summary>
-		/// Null until ThemeData is set, and ThemedPaintBackground reads it unchecked, so a theme
+		/// Empty until ThemeData is set, and ThemedPaintBackground reads it unchecked, so a theme
 		/// must be assigned before the control paints.
 		/// </summary>
-		protected sTheme themeData = null;
+		protected sTheme themeData;
 
 		protected Themes theme;
 

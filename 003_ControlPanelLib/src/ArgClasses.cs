@@ -1,8 +1,4 @@
-using System.Windows.Forms;
-using Branding;
 using StackLib;
-using PodConstWinForms;
-using PodConst;
 
 
 namespace ControlPanelLib {

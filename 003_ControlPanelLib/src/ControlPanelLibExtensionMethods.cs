@@ -1,4 +1,6 @@
 using System.ComponentModel;
+using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ControlPanelLib {
@@ -14,6 +16,16 @@ namespace ControlPanelLib {
             }
             else {
                 action();
+            }
+        }
+
+        /// <summary>
+        /// Reads an image (such as an EQ thumbnail) from its file bytes.
+        /// </summary>
+        public static Bitmap ConvertByteArrayToBitmap(this byte[] bytes) {
+            using (var stream = new MemoryStream(bytes))
+            using (var image = Image.FromStream(stream)) {
+                return new Bitmap(image);
             }
         }
     }

@@ -1,12 +1,9 @@
-using ControlLib;
 using LoaderLib;
 using ObcomLib;
-using PresetAndSnapshotExploders;
 using StackLib;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace ControlPanelLib
@@ -843,8 +840,8 @@ namespace ControlPanelLib
             // handle with 1 ORed in. For example, handle 0x100 becomes 0x101.
             msg.Destination = this.NetNode.DeviceHandle | 1u;
             msg.Mindex = (ushort)42;
-            msg.DataType = DataTypes.eVoid;
-            msg.MethodCode = eMethodCodes.eMethodSetParam;
+            msg.DataType = DataTypes.tNone;
+            msg.MethodCode = eMethodCodes.Set;
 
             msg.Voice = 0;
             msg.Layer = 0;
@@ -858,7 +855,7 @@ namespace ControlPanelLib
             }
 
             msg.Data = data;
-            msg.DeliveryService = DeliveryServices.eNormal;
+            msg.DeliveryService = DeliveryServices.Unreliable;
 
             this.OnRouteMessage(new RouteMessageEventArgs(msg));
         }
@@ -943,9 +940,9 @@ namespace ControlPanelLib
                 }
 
                 // This relies on the numeric order of PanelTypes: every type at or above
-                // PowerUserOffline counts here. Reordering that enum changes which users persist
+                // Full counts here. Reordering that enum changes which users persist
                 // the permissible-ID settings.
-                bool isPowerUser = ((int)this.PanelType >= (int)PanelTypes.PowerUserOffline);
+                bool isPowerUser = ((int)this.PanelType >= (int)PanelTypes.Full);
 
                 if (IsStamp(this.PanelMetrics.Model))
                 {

@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using System.Text;
 
-using PodConst;
 using ObcomLib;
 
 using System.IO;
@@ -99,13 +97,13 @@ namespace ControlPanelLib {
 
 								var eDataType = GetDataType(nObjCount, nMindex);
 								if(forceBlobDataType) 
-									eDataType = DataTypes.BLOB;
+									eDataType = DataTypes.Blob;
 
 								// skips control objects?
-								if(eDataType != DataTypes.NONE) {
+								if(eDataType != DataTypes.tNone) {
 									sb.AppendFormat("\t\t\tobjNum={0}, mindex={1}, dataType={2}, param={3}, forceBlobDatatype={4}\r\n", nObjCount, nMindex, eDataType, p, forceBlobDataType);
 									sMsg newMsg;
-									if(eDataType == DataTypes.BLOB) {
+									if(eDataType == DataTypes.Blob) {
 										newMsg = new sMsg(p) {
 											Parameter = p,
 											Data = reader.ReadBytes(p)
@@ -122,7 +120,7 @@ namespace ControlPanelLib {
 									newMsg.Destination = (nObjCount + nFirstHandle);
 									newMsg.Mindex = nMindex;
 									newMsg.DataType = eDataType;
-									newMsg.MethodCode = eMethodCodes.SET;
+									newMsg.MethodCode = eMethodCodes.Set;
 									newMsg.Voice = 0;
 									newMsg.Layer = 0;
 									newMsg.Source = GetFirstHandle();

@@ -2,10 +2,8 @@ namespace ControlPanelLib
 {
     using System;
     using System.ComponentModel;
-    using System.Drawing;
     using System.Windows.Forms;
     using ObcomLib;
-    using PodConstWinForms;
 
     /// <summary>
     /// Debug message window.

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Branding;
 using FilterCurveLib;
-using PodConst;
 
 namespace ControlPanelLib
 {

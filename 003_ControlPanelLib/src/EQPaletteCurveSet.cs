@@ -4,8 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
 using FilterCurveLib;
-using PodConst;
-using PodConstWinForms;
 
 namespace ControlPanelLib
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 
 using Branding;
-using PodConstWinForms;
 
 namespace ControlPanelLib {
     /// <summary>

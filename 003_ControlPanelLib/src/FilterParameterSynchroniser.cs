@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
-using System.Windows;
 using FilterCurveLib;
 
 namespace ControlPanelLib

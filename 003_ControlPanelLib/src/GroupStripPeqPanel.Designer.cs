@@ -70,17 +70,17 @@ namespace ControlPanelLib
             // naviButton1
             // 
             this.naviButton1.BackColor = System.Drawing.Color.Transparent;
-            this.naviButton1.ButtonShape = ControlPrimitives.ButtonShape.Ellipse;
+            this.naviButton1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.naviButton1.Checked = false;
             this.naviButton1.CheckedLegend = ">>";
-            this.naviButton1.CheckedStyle = ControlPrimitives.CheckedStyle.PulsedTextColour;
+            this.naviButton1.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.naviButton1.ColourChecked = System.Drawing.Color.Empty;
             this.naviButton1.ColourModuleMember = System.Drawing.Color.Empty;
             this.naviButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.naviButton1.HonourThemes = true;
             this.naviButton1.HoverColor = System.Drawing.Color.Empty;
             this.naviButton1.LedCheckedColour = System.Drawing.Color.Red;
-            this.naviButton1.LedPosition = ControlPrimitives.LedPosition.BelowCentre;
+            this.naviButton1.LedPosition = ControlPrimitives.LedPosition.Left;
             this.naviButton1.LedShape = ControlPrimitives.LedShape.Round;
             this.naviButton1.LedSize = new System.Drawing.Size(10, 10);
             this.naviButton1.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -106,17 +106,17 @@ namespace ControlPanelLib
             // naviButton2
             // 
             this.naviButton2.BackColor = System.Drawing.Color.Transparent;
-            this.naviButton2.ButtonShape = ControlPrimitives.ButtonShape.Ellipse;
+            this.naviButton2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.naviButton2.Checked = false;
             this.naviButton2.CheckedLegend = "<<";
-            this.naviButton2.CheckedStyle = ControlPrimitives.CheckedStyle.PulsedTextColour;
+            this.naviButton2.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.naviButton2.ColourChecked = System.Drawing.Color.Empty;
             this.naviButton2.ColourModuleMember = System.Drawing.Color.Empty;
             this.naviButton2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.naviButton2.HonourThemes = true;
             this.naviButton2.HoverColor = System.Drawing.Color.Empty;
             this.naviButton2.LedCheckedColour = System.Drawing.Color.Red;
-            this.naviButton2.LedPosition = ControlPrimitives.LedPosition.BelowCentre;
+            this.naviButton2.LedPosition = ControlPrimitives.LedPosition.Left;
             this.naviButton2.LedShape = ControlPrimitives.LedShape.Round;
             this.naviButton2.LedSize = new System.Drawing.Size(10, 10);
             this.naviButton2.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -142,17 +142,17 @@ namespace ControlPanelLib
             // naviButton3
             // 
             this.naviButton3.BackColor = System.Drawing.Color.Transparent;
-            this.naviButton3.ButtonShape = ControlPrimitives.ButtonShape.Ellipse;
+            this.naviButton3.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.naviButton3.Checked = false;
             this.naviButton3.CheckedLegend = "X";
-            this.naviButton3.CheckedStyle = ControlPrimitives.CheckedStyle.PulsedTextColour;
+            this.naviButton3.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.naviButton3.ColourChecked = System.Drawing.Color.Empty;
             this.naviButton3.ColourModuleMember = System.Drawing.Color.Empty;
             this.naviButton3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.naviButton3.HonourThemes = true;
             this.naviButton3.HoverColor = System.Drawing.Color.Empty;
             this.naviButton3.LedCheckedColour = System.Drawing.Color.Red;
-            this.naviButton3.LedPosition = ControlPrimitives.LedPosition.BelowCentre;
+            this.naviButton3.LedPosition = ControlPrimitives.LedPosition.Left;
             this.naviButton3.LedShape = ControlPrimitives.LedShape.Round;
             this.naviButton3.LedSize = new System.Drawing.Size(10, 10);
             this.naviButton3.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -188,14 +188,14 @@ namespace ControlPanelLib
             // ctlUDSpin48
             // 
             this.ctlUDSpin48.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin48.BoxWidth = 0;
-            this.ctlUDSpin48.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin48.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin48.DestinationObject = 19;
             this.ctlUDSpin48.InPreset = true;
             this.ctlUDSpin48.Label = "Label";
-            this.ctlUDSpin48.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin48.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin48.Location = new System.Drawing.Point(426, 100);
             this.ctlUDSpin48.MaxDecPlaces = 3;
             this.ctlUDSpin48.MaxText = "";
@@ -211,7 +211,7 @@ namespace ControlPanelLib
             this.ctlUDSpin48.Parameter = 0;
             this.ctlUDSpin48.PathName = "InA";
             this.ctlUDSpin48.ReadOnly = false;
-            this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin48.SectionName = "Parametric3";
             this.ctlUDSpin48.ShowLabel = false;
             this.ctlUDSpin48.Size = new System.Drawing.Size(60, 21);
@@ -222,14 +222,14 @@ namespace ControlPanelLib
             // ctlUDSpin47
             // 
             this.ctlUDSpin47.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin47.BoxWidth = 0;
-            this.ctlUDSpin47.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin47.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin47.DestinationObject = 18;
             this.ctlUDSpin47.InPreset = true;
             this.ctlUDSpin47.Label = "Label";
-            this.ctlUDSpin47.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin47.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin47.Location = new System.Drawing.Point(356, 100);
             this.ctlUDSpin47.MaxDecPlaces = 3;
             this.ctlUDSpin47.MaxText = "";
@@ -245,7 +245,7 @@ namespace ControlPanelLib
             this.ctlUDSpin47.Parameter = 0;
             this.ctlUDSpin47.PathName = "InA";
             this.ctlUDSpin47.ReadOnly = false;
-            this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin47.SectionName = "Parametric2";
             this.ctlUDSpin47.ShowLabel = false;
             this.ctlUDSpin47.Size = new System.Drawing.Size(60, 21);
@@ -256,14 +256,14 @@ namespace ControlPanelLib
             // ctlUDSpin46
             // 
             this.ctlUDSpin46.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin46.BoxWidth = 0;
-            this.ctlUDSpin46.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin46.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin46.DestinationObject = 20;
             this.ctlUDSpin46.InPreset = true;
             this.ctlUDSpin46.Label = "Label";
-            this.ctlUDSpin46.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin46.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin46.Location = new System.Drawing.Point(496, 100);
             this.ctlUDSpin46.MaxDecPlaces = 3;
             this.ctlUDSpin46.MaxText = "";
@@ -279,7 +279,7 @@ namespace ControlPanelLib
             this.ctlUDSpin46.Parameter = 0;
             this.ctlUDSpin46.PathName = "InA";
             this.ctlUDSpin46.ReadOnly = false;
-            this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin46.SectionName = "Parametric4";
             this.ctlUDSpin46.ShowLabel = false;
             this.ctlUDSpin46.Size = new System.Drawing.Size(60, 21);
@@ -290,14 +290,14 @@ namespace ControlPanelLib
             // ctlUDSpin45
             // 
             this.ctlUDSpin45.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin45.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin45.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin45.BoxWidth = 0;
-            this.ctlUDSpin45.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin45.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin45.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin45.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin45.DestinationObject = 21;
             this.ctlUDSpin45.InPreset = true;
             this.ctlUDSpin45.Label = "Label";
-            this.ctlUDSpin45.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin45.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin45.Location = new System.Drawing.Point(566, 100);
             this.ctlUDSpin45.MaxDecPlaces = 3;
             this.ctlUDSpin45.MaxText = "";
@@ -313,7 +313,7 @@ namespace ControlPanelLib
             this.ctlUDSpin45.Parameter = 0;
             this.ctlUDSpin45.PathName = "InA";
             this.ctlUDSpin45.ReadOnly = false;
-            this.ctlUDSpin45.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin45.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin45.SectionName = "Parametric5";
             this.ctlUDSpin45.ShowLabel = false;
             this.ctlUDSpin45.Size = new System.Drawing.Size(60, 21);
@@ -324,14 +324,14 @@ namespace ControlPanelLib
             // ctlUDSpin44
             // 
             this.ctlUDSpin44.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin44.BoxWidth = 0;
-            this.ctlUDSpin44.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin44.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin44.DestinationObject = 22;
             this.ctlUDSpin44.InPreset = true;
             this.ctlUDSpin44.Label = "Label";
-            this.ctlUDSpin44.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin44.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin44.Location = new System.Drawing.Point(636, 100);
             this.ctlUDSpin44.MaxDecPlaces = 3;
             this.ctlUDSpin44.MaxText = "";
@@ -347,7 +347,7 @@ namespace ControlPanelLib
             this.ctlUDSpin44.Parameter = 0;
             this.ctlUDSpin44.PathName = "InA";
             this.ctlUDSpin44.ReadOnly = false;
-            this.ctlUDSpin44.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin44.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin44.SectionName = "Parametric6";
             this.ctlUDSpin44.ShowLabel = false;
             this.ctlUDSpin44.Size = new System.Drawing.Size(60, 21);
@@ -358,10 +358,10 @@ namespace ControlPanelLib
             // ctlUDSpin43
             // 
             this.ctlUDSpin43.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin43.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin43.BoxWidth = 60;
-            this.ctlUDSpin43.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin43.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin43.DestinationObject = 17;
             this.ctlUDSpin43.InPreset = true;
             this.ctlUDSpin43.Label = "Gain";
@@ -381,7 +381,7 @@ namespace ControlPanelLib
             this.ctlUDSpin43.Parameter = 0;
             this.ctlUDSpin43.PathName = "InA";
             this.ctlUDSpin43.ReadOnly = false;
-            this.ctlUDSpin43.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin43.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin43.SectionName = "Parametric1";
             this.ctlUDSpin43.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin43.Suffix = null;
@@ -391,14 +391,14 @@ namespace ControlPanelLib
             // ctlUDSpin42
             // 
             this.ctlUDSpin42.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin42.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin42.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin42.BoxWidth = 0;
-            this.ctlUDSpin42.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin42.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin42.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin42.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin42.DestinationObject = 21;
             this.ctlUDSpin42.InPreset = true;
             this.ctlUDSpin42.Label = "Label";
-            this.ctlUDSpin42.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin42.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin42.Location = new System.Drawing.Point(566, 70);
             this.ctlUDSpin42.MaxDecPlaces = 3;
             this.ctlUDSpin42.MaxText = "";
@@ -414,7 +414,7 @@ namespace ControlPanelLib
             this.ctlUDSpin42.Parameter = 0;
             this.ctlUDSpin42.PathName = "InA";
             this.ctlUDSpin42.ReadOnly = false;
-            this.ctlUDSpin42.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin42.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin42.SectionName = "Parametric5";
             this.ctlUDSpin42.ShowLabel = false;
             this.ctlUDSpin42.Size = new System.Drawing.Size(60, 21);
@@ -425,14 +425,14 @@ namespace ControlPanelLib
             // ctlUDSpin41
             // 
             this.ctlUDSpin41.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin41.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin41.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin41.BoxWidth = 0;
-            this.ctlUDSpin41.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin41.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin41.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin41.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin41.DestinationObject = 18;
             this.ctlUDSpin41.InPreset = true;
             this.ctlUDSpin41.Label = "Label";
-            this.ctlUDSpin41.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin41.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin41.Location = new System.Drawing.Point(356, 70);
             this.ctlUDSpin41.MaxDecPlaces = 3;
             this.ctlUDSpin41.MaxText = "";
@@ -448,7 +448,7 @@ namespace ControlPanelLib
             this.ctlUDSpin41.Parameter = 0;
             this.ctlUDSpin41.PathName = "InA";
             this.ctlUDSpin41.ReadOnly = false;
-            this.ctlUDSpin41.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin41.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin41.SectionName = "Parametric2";
             this.ctlUDSpin41.ShowLabel = false;
             this.ctlUDSpin41.Size = new System.Drawing.Size(60, 21);
@@ -459,14 +459,14 @@ namespace ControlPanelLib
             // ctlUDSpin40
             // 
             this.ctlUDSpin40.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin40.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin40.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin40.BoxWidth = 0;
-            this.ctlUDSpin40.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin40.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin40.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin40.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin40.DestinationObject = 19;
             this.ctlUDSpin40.InPreset = true;
             this.ctlUDSpin40.Label = "Label";
-            this.ctlUDSpin40.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin40.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin40.Location = new System.Drawing.Point(426, 70);
             this.ctlUDSpin40.MaxDecPlaces = 3;
             this.ctlUDSpin40.MaxText = "";
@@ -482,7 +482,7 @@ namespace ControlPanelLib
             this.ctlUDSpin40.Parameter = 0;
             this.ctlUDSpin40.PathName = "InA";
             this.ctlUDSpin40.ReadOnly = false;
-            this.ctlUDSpin40.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin40.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin40.SectionName = "Parametric3";
             this.ctlUDSpin40.ShowLabel = false;
             this.ctlUDSpin40.Size = new System.Drawing.Size(60, 21);
@@ -493,14 +493,14 @@ namespace ControlPanelLib
             // ctlUDSpin39
             // 
             this.ctlUDSpin39.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin39.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin39.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin39.BoxWidth = 0;
-            this.ctlUDSpin39.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin39.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin39.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin39.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin39.DestinationObject = 20;
             this.ctlUDSpin39.InPreset = true;
             this.ctlUDSpin39.Label = "Label";
-            this.ctlUDSpin39.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin39.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin39.Location = new System.Drawing.Point(496, 70);
             this.ctlUDSpin39.MaxDecPlaces = 3;
             this.ctlUDSpin39.MaxText = "";
@@ -516,7 +516,7 @@ namespace ControlPanelLib
             this.ctlUDSpin39.Parameter = 0;
             this.ctlUDSpin39.PathName = "InA";
             this.ctlUDSpin39.ReadOnly = false;
-            this.ctlUDSpin39.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin39.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin39.SectionName = "Parametric4";
             this.ctlUDSpin39.ShowLabel = false;
             this.ctlUDSpin39.Size = new System.Drawing.Size(60, 21);
@@ -527,14 +527,14 @@ namespace ControlPanelLib
             // ctlUDSpin38
             // 
             this.ctlUDSpin38.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin38.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin38.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin38.BoxWidth = 0;
-            this.ctlUDSpin38.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin38.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin38.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin38.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin38.DestinationObject = 22;
             this.ctlUDSpin38.InPreset = true;
             this.ctlUDSpin38.Label = "Label";
-            this.ctlUDSpin38.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin38.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin38.Location = new System.Drawing.Point(636, 70);
             this.ctlUDSpin38.MaxDecPlaces = 3;
             this.ctlUDSpin38.MaxText = "";
@@ -550,7 +550,7 @@ namespace ControlPanelLib
             this.ctlUDSpin38.Parameter = 0;
             this.ctlUDSpin38.PathName = "InA";
             this.ctlUDSpin38.ReadOnly = false;
-            this.ctlUDSpin38.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin38.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin38.SectionName = "Parametric6";
             this.ctlUDSpin38.ShowLabel = false;
             this.ctlUDSpin38.Size = new System.Drawing.Size(60, 21);
@@ -561,10 +561,10 @@ namespace ControlPanelLib
             // ctlUDSpin37
             // 
             this.ctlUDSpin37.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin37.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin37.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin37.BoxWidth = 60;
-            this.ctlUDSpin37.DataType = ObcomLib.DataTypes.SDFloat;
-            this.ctlUDSpin37.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin37.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin37.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin37.DestinationObject = 17;
             this.ctlUDSpin37.InPreset = true;
             this.ctlUDSpin37.Label = "Width";
@@ -584,7 +584,7 @@ namespace ControlPanelLib
             this.ctlUDSpin37.Parameter = 0;
             this.ctlUDSpin37.PathName = "InA";
             this.ctlUDSpin37.ReadOnly = false;
-            this.ctlUDSpin37.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin37.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin37.SectionName = "Parametric1";
             this.ctlUDSpin37.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin37.Suffix = null;
@@ -594,14 +594,14 @@ namespace ControlPanelLib
             // ctlUDSpin36
             // 
             this.ctlUDSpin36.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin36.BoxWidth = 0;
-            this.ctlUDSpin36.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin36.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin36.DestinationObject = 21;
             this.ctlUDSpin36.InPreset = true;
             this.ctlUDSpin36.Label = "Label";
-            this.ctlUDSpin36.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin36.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin36.Location = new System.Drawing.Point(566, 40);
             this.ctlUDSpin36.MaxDecPlaces = 3;
             this.ctlUDSpin36.MaxText = "";
@@ -616,7 +616,7 @@ namespace ControlPanelLib
             this.ctlUDSpin36.Parameter = 2408;
             this.ctlUDSpin36.PathName = "InA";
             this.ctlUDSpin36.ReadOnly = false;
-            this.ctlUDSpin36.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin36.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin36.SectionName = "Parametric5";
             this.ctlUDSpin36.ShowLabel = false;
             this.ctlUDSpin36.Size = new System.Drawing.Size(60, 21);
@@ -627,14 +627,14 @@ namespace ControlPanelLib
             // ctlUDSpin35
             // 
             this.ctlUDSpin35.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin35.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin35.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin35.BoxWidth = 0;
-            this.ctlUDSpin35.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin35.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin35.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin35.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin35.DestinationObject = 18;
             this.ctlUDSpin35.InPreset = true;
             this.ctlUDSpin35.Label = "Label";
-            this.ctlUDSpin35.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin35.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin35.Location = new System.Drawing.Point(356, 40);
             this.ctlUDSpin35.MaxDecPlaces = 3;
             this.ctlUDSpin35.MaxText = "";
@@ -649,7 +649,7 @@ namespace ControlPanelLib
             this.ctlUDSpin35.Parameter = -2408;
             this.ctlUDSpin35.PathName = "InA";
             this.ctlUDSpin35.ReadOnly = false;
-            this.ctlUDSpin35.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin35.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin35.SectionName = "Parametric2";
             this.ctlUDSpin35.ShowLabel = false;
             this.ctlUDSpin35.Size = new System.Drawing.Size(60, 21);
@@ -660,14 +660,14 @@ namespace ControlPanelLib
             // ctlUDSpin34
             // 
             this.ctlUDSpin34.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin34.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin34.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin34.BoxWidth = 0;
-            this.ctlUDSpin34.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin34.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin34.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin34.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin34.DestinationObject = 19;
             this.ctlUDSpin34.InPreset = true;
             this.ctlUDSpin34.Label = "Label";
-            this.ctlUDSpin34.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin34.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin34.Location = new System.Drawing.Point(426, 40);
             this.ctlUDSpin34.MaxDecPlaces = 3;
             this.ctlUDSpin34.MaxText = "";
@@ -682,7 +682,7 @@ namespace ControlPanelLib
             this.ctlUDSpin34.Parameter = -803;
             this.ctlUDSpin34.PathName = "InA";
             this.ctlUDSpin34.ReadOnly = false;
-            this.ctlUDSpin34.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin34.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin34.SectionName = "Parametric3";
             this.ctlUDSpin34.ShowLabel = false;
             this.ctlUDSpin34.Size = new System.Drawing.Size(60, 21);
@@ -693,14 +693,14 @@ namespace ControlPanelLib
             // ctlUDSpin33
             // 
             this.ctlUDSpin33.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin33.BoxWidth = 0;
-            this.ctlUDSpin33.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin33.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin33.DestinationObject = 20;
             this.ctlUDSpin33.InPreset = true;
             this.ctlUDSpin33.Label = "Label";
-            this.ctlUDSpin33.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin33.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin33.Location = new System.Drawing.Point(496, 40);
             this.ctlUDSpin33.MaxDecPlaces = 3;
             this.ctlUDSpin33.MaxText = "";
@@ -715,7 +715,7 @@ namespace ControlPanelLib
             this.ctlUDSpin33.Parameter = 816;
             this.ctlUDSpin33.PathName = "InA";
             this.ctlUDSpin33.ReadOnly = false;
-            this.ctlUDSpin33.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin33.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin33.SectionName = "Parametric4";
             this.ctlUDSpin33.ShowLabel = false;
             this.ctlUDSpin33.Size = new System.Drawing.Size(60, 21);
@@ -726,14 +726,14 @@ namespace ControlPanelLib
             // ctlUDSpin32
             // 
             this.ctlUDSpin32.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
-            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin32.DestinationObject = 22;
             this.ctlUDSpin32.InPreset = true;
             this.ctlUDSpin32.Label = "Label";
-            this.ctlUDSpin32.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin32.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin32.Location = new System.Drawing.Point(636, 40);
             this.ctlUDSpin32.MaxDecPlaces = 3;
             this.ctlUDSpin32.MaxText = "";
@@ -748,7 +748,7 @@ namespace ControlPanelLib
             this.ctlUDSpin32.Parameter = 4000;
             this.ctlUDSpin32.PathName = "InA";
             this.ctlUDSpin32.ReadOnly = false;
-            this.ctlUDSpin32.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin32.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin32.SectionName = "Parametric6";
             this.ctlUDSpin32.ShowLabel = false;
             this.ctlUDSpin32.Size = new System.Drawing.Size(60, 21);
@@ -759,10 +759,10 @@ namespace ControlPanelLib
             // ctlUDSpin31
             // 
             this.ctlUDSpin31.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 60;
-            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin31.DestinationObject = 17;
             this.ctlUDSpin31.InPreset = true;
             this.ctlUDSpin31.Label = "Freq";
@@ -781,7 +781,7 @@ namespace ControlPanelLib
             this.ctlUDSpin31.Parameter = -4000;
             this.ctlUDSpin31.PathName = "InA";
             this.ctlUDSpin31.ReadOnly = false;
-            this.ctlUDSpin31.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin31.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin31.SectionName = "Parametric1";
             this.ctlUDSpin31.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin31.Suffix = null;
@@ -807,10 +807,10 @@ namespace ControlPanelLib
             // ctlUDSpin30
             // 
             this.ctlUDSpin30.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 60;
-            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin30.DestinationObject = 16;
             this.ctlUDSpin30.InPreset = true;
             this.ctlUDSpin30.Label = "Gain";
@@ -830,7 +830,7 @@ namespace ControlPanelLib
             this.ctlUDSpin30.Parameter = 0;
             this.ctlUDSpin30.PathName = "InA";
             this.ctlUDSpin30.ReadOnly = false;
-            this.ctlUDSpin30.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin30.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin30.SectionName = "ShelfHigh";
             this.ctlUDSpin30.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin30.Suffix = null;
@@ -840,10 +840,10 @@ namespace ControlPanelLib
             // ctlUDSpin28
             // 
             this.ctlUDSpin28.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin28.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin28.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin28.BoxWidth = 60;
-            this.ctlUDSpin28.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin28.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin28.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin28.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin28.DestinationObject = 16;
             this.ctlUDSpin28.InPreset = true;
             this.ctlUDSpin28.Label = "Freq";
@@ -862,7 +862,7 @@ namespace ControlPanelLib
             this.ctlUDSpin28.Parameter = 4704;
             this.ctlUDSpin28.PathName = "InA";
             this.ctlUDSpin28.ReadOnly = false;
-            this.ctlUDSpin28.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin28.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin28.SectionName = "ShelfHigh";
             this.ctlUDSpin28.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin28.Suffix = null;
@@ -872,10 +872,10 @@ namespace ControlPanelLib
             // ctlUDSpin27
             // 
             this.ctlUDSpin27.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin27.BoxWidth = 60;
-            this.ctlUDSpin27.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin27.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin27.DestinationObject = 14;
             this.ctlUDSpin27.InPreset = true;
             this.ctlUDSpin27.Label = "Gain";
@@ -895,7 +895,7 @@ namespace ControlPanelLib
             this.ctlUDSpin27.Parameter = 0;
             this.ctlUDSpin27.PathName = "InA";
             this.ctlUDSpin27.ReadOnly = false;
-            this.ctlUDSpin27.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin27.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin27.SectionName = "ShelfLow";
             this.ctlUDSpin27.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin27.Suffix = null;
@@ -905,10 +905,10 @@ namespace ControlPanelLib
             // ctlUDSpin26
             // 
             this.ctlUDSpin26.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin26.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin26.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin26.BoxWidth = 60;
-            this.ctlUDSpin26.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin26.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin26.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin26.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin26.DestinationObject = 14;
             this.ctlUDSpin26.InPreset = true;
             this.ctlUDSpin26.Label = "Slope";
@@ -928,7 +928,7 @@ namespace ControlPanelLib
             this.ctlUDSpin26.Parameter = 2400;
             this.ctlUDSpin26.PathName = "InA";
             this.ctlUDSpin26.ReadOnly = false;
-            this.ctlUDSpin26.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin26.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin26.SectionName = "ShelfLow";
             this.ctlUDSpin26.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin26.Suffix = null;
@@ -938,10 +938,10 @@ namespace ControlPanelLib
             // ctlUDSpin25
             // 
             this.ctlUDSpin25.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin25.BoxWidth = 60;
-            this.ctlUDSpin25.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin25.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin25.DestinationObject = 14;
             this.ctlUDSpin25.InPreset = true;
             this.ctlUDSpin25.Label = "Freq";
@@ -960,7 +960,7 @@ namespace ControlPanelLib
             this.ctlUDSpin25.Parameter = -6092;
             this.ctlUDSpin25.PathName = "InA";
             this.ctlUDSpin25.ReadOnly = false;
-            this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin25.SectionName = "ShelfLow";
             this.ctlUDSpin25.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin25.Suffix = null;
@@ -1023,19 +1023,19 @@ namespace ControlPanelLib
             // ctlMute
             // 
             this.ctlMute.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMute.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlMute.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMute.BoxWidth = 45;
-            this.ctlMute.ButtonShape = ControlPrimitives.ButtonShape.Ellipse;
+            this.ctlMute.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlMute.Changed = true;
             this.ctlMute.CheckButtonColour = true;
             this.ctlMute.Checked = true;
-            this.ctlMute.CheckedStyle = ControlPrimitives.CheckedStyle.FlashBorder;
+            this.ctlMute.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlMute.ColorChecked = System.Drawing.Color.Lime;
             this.ctlMute.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlMute.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlMute.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlMute.DataType = ObcomLib.DataTypes.Bit;
-            this.ctlMute.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlMute.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlMute.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMute.DestinationObject = 16;
             this.ctlMute.ExcludeFromChecksum = false;
             this.ctlMute.Flashing = false;
@@ -1045,7 +1045,7 @@ namespace ControlPanelLib
             this.ctlMute.Label = "Enable";
             this.ctlMute.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlMute.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlMute.LedPosition = ControlPrimitives.LedPosition.BelowCentre;
+            this.ctlMute.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlMute.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlMute.LedSize = new System.Drawing.Size(8, 8);
             this.ctlMute.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -1059,7 +1059,7 @@ namespace ControlPanelLib
             this.ctlMute.Parameter = 1;
             this.ctlMute.PathName = "InA";
             this.ctlMute.PositioningOrder = ((short)(10));
-            this.ctlMute.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlMute.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlMute.SectionName = "ShelfHigh";
             this.ctlMute.ShowFocusRectangle = true;
             this.ctlMute.Size = new System.Drawing.Size(91, 24);
@@ -1073,10 +1073,10 @@ namespace ControlPanelLib
             // ctlUDSpin337
             // 
             this.ctlUDSpin337.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin337.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin337.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin337.BoxWidth = 60;
-            this.ctlUDSpin337.DataType = ObcomLib.DataTypes.UDFreq;
-            this.ctlUDSpin337.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin337.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin337.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin337.DestinationObject = 15;
             this.ctlUDSpin337.InPreset = true;
             this.ctlUDSpin337.Label = "Freq";
@@ -1095,7 +1095,7 @@ namespace ControlPanelLib
             this.ctlUDSpin337.Parameter = -5204;
             this.ctlUDSpin337.PathName = "InA";
             this.ctlUDSpin337.ReadOnly = false;
-            this.ctlUDSpin337.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin337.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin337.SectionName = "ShelfLowb";
             this.ctlUDSpin337.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin337.Suffix = null;
@@ -1105,10 +1105,10 @@ namespace ControlPanelLib
             // ctlUDSpin339
             // 
             this.ctlUDSpin339.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin339.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin339.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin339.BoxWidth = 60;
-            this.ctlUDSpin339.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin339.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin339.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin339.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin339.DestinationObject = 15;
             this.ctlUDSpin339.InPreset = true;
             this.ctlUDSpin339.Label = "Gain";
@@ -1128,7 +1128,7 @@ namespace ControlPanelLib
             this.ctlUDSpin339.Parameter = 0;
             this.ctlUDSpin339.PathName = "InA";
             this.ctlUDSpin339.ReadOnly = false;
-            this.ctlUDSpin339.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin339.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin339.SectionName = "ShelfLowb";
             this.ctlUDSpin339.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin339.Suffix = null;
@@ -1150,10 +1150,10 @@ namespace ControlPanelLib
             this.eqIcon113.FontFiddleFactor = 1F;
             this.eqIcon113.ForeColor = System.Drawing.Color.DarkViolet;
             this.eqIcon113.Legend = "L";
-            this.eqIcon113.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon113.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon113.Location = new System.Drawing.Point(174, 15);
             this.eqIcon113.Name = "eqIcon113";
-            this.eqIcon113.Shape = FilterCurveLib.EqIconShapes.Low;
+            this.eqIcon113.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon113.ShowTooltip = false;
             this.eqIcon113.Size = new System.Drawing.Size(24, 16);
             this.eqIcon113.TabIndex = 139;
@@ -1166,10 +1166,10 @@ namespace ControlPanelLib
             this.eqIcon9.FontFiddleFactor = 1F;
             this.eqIcon9.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon9.Legend = "L";
-            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon9.Location = new System.Drawing.Point(60, 15);
             this.eqIcon9.Name = "eqIcon9";
-            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Low;
+            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon9.ShowTooltip = false;
             this.eqIcon9.Size = new System.Drawing.Size(24, 16);
             this.eqIcon9.TabIndex = 119;
@@ -1182,10 +1182,10 @@ namespace ControlPanelLib
             this.eqIcon10.FontFiddleFactor = 1F;
             this.eqIcon10.ForeColor = System.Drawing.Color.Red;
             this.eqIcon10.Legend = "H";
-            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon10.Location = new System.Drawing.Point(765, 15);
             this.eqIcon10.Name = "eqIcon10";
-            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.High;
+            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             this.eqIcon10.ShowTooltip = false;
             this.eqIcon10.Size = new System.Drawing.Size(24, 16);
             this.eqIcon10.TabIndex = 127;
@@ -1198,10 +1198,10 @@ namespace ControlPanelLib
             this.eqIcon11.FontFiddleFactor = 1F;
             this.eqIcon11.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon11.Legend = "1";
-            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon11.Location = new System.Drawing.Point(301, 15);
             this.eqIcon11.Name = "eqIcon11";
-            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon11.ShowTooltip = false;
             this.eqIcon11.Size = new System.Drawing.Size(24, 16);
             this.eqIcon11.TabIndex = 117;
@@ -1214,10 +1214,10 @@ namespace ControlPanelLib
             this.eqIcon12.FontFiddleFactor = 1F;
             this.eqIcon12.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon12.Legend = "2";
-            this.eqIcon12.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon12.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon12.Location = new System.Drawing.Point(371, 15);
             this.eqIcon12.Name = "eqIcon12";
-            this.eqIcon12.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon12.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon12.ShowTooltip = false;
             this.eqIcon12.Size = new System.Drawing.Size(24, 16);
             this.eqIcon12.TabIndex = 118;
@@ -1230,10 +1230,10 @@ namespace ControlPanelLib
             this.eqIcon13.FontFiddleFactor = 1F;
             this.eqIcon13.ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon13.Legend = "3";
-            this.eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon13.Location = new System.Drawing.Point(441, 15);
             this.eqIcon13.Name = "eqIcon13";
-            this.eqIcon13.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon13.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon13.ShowTooltip = false;
             this.eqIcon13.Size = new System.Drawing.Size(24, 16);
             this.eqIcon13.TabIndex = 113;
@@ -1246,10 +1246,10 @@ namespace ControlPanelLib
             this.eqIcon14.FontFiddleFactor = 1F;
             this.eqIcon14.ForeColor = System.Drawing.Color.Lime;
             this.eqIcon14.Legend = "4";
-            this.eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon14.Location = new System.Drawing.Point(511, 15);
             this.eqIcon14.Name = "eqIcon14";
-            this.eqIcon14.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon14.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon14.ShowTooltip = false;
             this.eqIcon14.Size = new System.Drawing.Size(24, 16);
             this.eqIcon14.TabIndex = 116;
@@ -1262,10 +1262,10 @@ namespace ControlPanelLib
             this.eqIcon15.FontFiddleFactor = 1F;
             this.eqIcon15.ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon15.Legend = "5";
-            this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon15.Location = new System.Drawing.Point(586, 15);
             this.eqIcon15.Name = "eqIcon15";
-            this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon15.ShowTooltip = false;
             this.eqIcon15.Size = new System.Drawing.Size(24, 16);
             this.eqIcon15.TabIndex = 114;
@@ -1278,10 +1278,10 @@ namespace ControlPanelLib
             this.eqIcon16.FontFiddleFactor = 1F;
             this.eqIcon16.ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon16.Legend = "6";
-            this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Big;
+            this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon16.Location = new System.Drawing.Point(651, 15);
             this.eqIcon16.Name = "eqIcon16";
-            this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.Peaking;
+            this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon16.ShowTooltip = false;
             this.eqIcon16.Size = new System.Drawing.Size(24, 16);
             this.eqIcon16.TabIndex = 115;
@@ -1290,10 +1290,10 @@ namespace ControlPanelLib
             // ctlUDSpin338
             // 
             this.ctlUDSpin338.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin338.BandwidthUnit = ControlLib.BandwidthUnits.Default;
+            this.ctlUDSpin338.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin338.BoxWidth = 60;
-            this.ctlUDSpin338.DataType = ObcomLib.DataTypes.UDFloat;
-            this.ctlUDSpin338.DelayUnit = ControlLib.DelayUnits.Default;
+            this.ctlUDSpin338.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin338.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin338.DestinationObject = 15;
             this.ctlUDSpin338.InPreset = true;
             this.ctlUDSpin338.Label = "Slope";
@@ -1313,7 +1313,7 @@ namespace ControlPanelLib
             this.ctlUDSpin338.Parameter = 2400;
             this.ctlUDSpin338.PathName = "InA";
             this.ctlUDSpin338.ReadOnly = false;
-            this.ctlUDSpin338.ScanRate = ObcomLib.ScanRates.Low;
+            this.ctlUDSpin338.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin338.SectionName = "ShelfLowb";
             this.ctlUDSpin338.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin338.Suffix = null;

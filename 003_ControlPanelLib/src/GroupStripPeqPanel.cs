@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Branding;
 using ControlLib;
 using ControlPrimitives;
 

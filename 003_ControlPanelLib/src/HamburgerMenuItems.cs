@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using Branding;
-using LoaderLib;
-using PodConst;
-using StackLib;
 
 namespace ControlPanelLib
 {

@@ -1,5 +1,4 @@
 using System;
-using PodConst;
 using System.ComponentModel;
 using System.Collections.Generic;
 

@@ -4,7 +4,6 @@ namespace ControlPanelLib
     using System.Collections.Generic;
     using System.Linq;
     using System.Reflection;
-    using ControlLib;
 
     /// <summary>
     /// Caches, per assembly, the first public non-abstract panel type and the models its static

@@ -5,10 +5,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Branding;
 using ControlPrimitives;
-using ObcomLib;
 using ControlLib;
-using Grouping;
-using PodConstWinForms;
 using System.Linq;
 
 namespace ControlPanelLib
@@ -274,7 +271,7 @@ namespace ControlPanelLib
             this.ctlIndicator2 = new ControlLib.ctlIndicator();
             this.ctlFader1 = new ControlLib.ctlFader();
             this.lblGroupName = new System.Windows.Forms.Label();
-            this.groupStripPeqPanel1 = new Grouping.GroupStripPeqPanel();
+            this.groupStripPeqPanel1 = new GroupStripPeqPanel();
             this.SuspendLayout();
             // 
             // TbTools
@@ -309,11 +306,11 @@ namespace ControlPanelLib
             // ctlDelay
             // 
             this.ctlDelay.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDelay.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDelay.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDelay.BoxWidth = 0;
             this.ctlDelay.Changed = false;
-            this.ctlDelay.DataType = ObcomLib.DataTypes.ObLong;
-            this.ctlDelay.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlDelay.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlDelay.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDelay.DestinationObject = 1;
             this.ctlDelay.Label = "delay";
             this.ctlDelay.LabelPosition = ControlLib.LabelPositions.Left;
@@ -341,19 +338,19 @@ namespace ControlPanelLib
             // ctlPeqBtn
             // 
             this.ctlPeqBtn.BackColor = System.Drawing.Color.Transparent;
-            this.ctlPeqBtn.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlPeqBtn.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlPeqBtn.BoxWidth = 0;
-            this.ctlPeqBtn.ButtonShape = ControlPrimitives.ButtonShape.TactileSwitch;
+            this.ctlPeqBtn.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlPeqBtn.Changed = false;
             this.ctlPeqBtn.CheckButtonColour = true;
             this.ctlPeqBtn.Checked = false;
-            this.ctlPeqBtn.CheckedStyle = ControlPrimitives.CheckedStyle.None;
+            this.ctlPeqBtn.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlPeqBtn.ColorChecked = System.Drawing.Color.Empty;
             this.ctlPeqBtn.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlPeqBtn.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlPeqBtn.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlPeqBtn.DataType = ObcomLib.DataTypes.ObBool;
-            this.ctlPeqBtn.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlPeqBtn.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlPeqBtn.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlPeqBtn.DestinationObject = 0;
             this.ctlPeqBtn.Flashing = false;
             this.ctlPeqBtn.FlashState = false;
@@ -364,7 +361,7 @@ namespace ControlPanelLib
             this.ctlPeqBtn.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlPeqBtn.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlPeqBtn.LedPosition = ControlPrimitives.LedPosition.Left;
-            this.ctlPeqBtn.LedShape = ControlPrimitives.LedShape.Circular;
+            this.ctlPeqBtn.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlPeqBtn.LedSize = new System.Drawing.Size(10, 10);
             this.ctlPeqBtn.LedUnCheckedColour = System.Drawing.SystemColors.Control;
             this.ctlPeqBtn.LegendChecked = "EQ";
@@ -389,19 +386,19 @@ namespace ControlPanelLib
             // ctlMute
             // 
             this.ctlMute.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMute.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMute.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMute.BoxWidth = 0;
-            this.ctlMute.ButtonShape = ControlPrimitives.ButtonShape.TactileSwitch;
+            this.ctlMute.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlMute.Changed = false;
             this.ctlMute.CheckButtonColour = true;
             this.ctlMute.Checked = false;
-            this.ctlMute.CheckedStyle = ControlPrimitives.CheckedStyle.None;
+            this.ctlMute.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlMute.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
             this.ctlMute.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlMute.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlMute.ColorUnchecked = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(204)))), ((int)(((byte)(0)))));
-            this.ctlMute.DataType = ObcomLib.DataTypes.ObSpecial48;
-            this.ctlMute.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlMute.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlMute.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMute.DestinationObject = 1;
             this.ctlMute.ExcludeFromChecksum = false;
             this.ctlMute.ExcludeFromHides = true;
@@ -413,7 +410,7 @@ namespace ControlPanelLib
             this.ctlMute.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlMute.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlMute.LedPosition = ControlPrimitives.LedPosition.Right;
-            this.ctlMute.LedShape = ControlPrimitives.LedShape.Circular;
+            this.ctlMute.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlMute.LedSize = new System.Drawing.Size(8, 8);
             this.ctlMute.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlMute.LegendChecked = "mute";
@@ -438,14 +435,14 @@ namespace ControlPanelLib
             // ctlIndicator2
             // 
             this.ctlIndicator2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicator2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlIndicator2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicator2.BoxWidth = 0;
             this.ctlIndicator2.Changed = false;
             this.ctlIndicator2.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator2.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndicator2.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator2.DataType = ObcomLib.DataTypes.ObBool;
-            this.ctlIndicator2.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlIndicator2.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlIndicator2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlIndicator2.DestinationObject = 0;
             this.ctlIndicator2.Label = "Label";
             this.ctlIndicator2.LabelPosition = ControlLib.LabelPositions.Left;
@@ -468,12 +465,12 @@ namespace ControlPanelLib
             // ctlFader1
             // 
             this.ctlFader1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFader1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlFader1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFader1.Changed = false;
             this.ctlFader1.ControlAbsoluteTop = 0;
             this.ctlFader1.ControlHeight = 0;
-            this.ctlFader1.DataType = ObcomLib.DataTypes.ObInteger;
-            this.ctlFader1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlFader1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlFader1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFader1.DestinationObject = 1;
             this.ctlFader1.ExcludeFromSerialization = true;
             this.ctlFader1.FixControlAbsoluteTop = false;
@@ -494,7 +491,7 @@ namespace ControlPanelLib
             this.ctlFader1.Power = 1.5;
             this.ctlFader1.PowerTaper = true;
             this.ctlFader1.ReadOnly = false;
-            this.ctlFader1.ScaleStyle = ControlLib.ScaleStyles.Dispersed;
+            this.ctlFader1.ScaleStyle = ControlLib.ScaleStyles.Left;
             this.ctlFader1.ScaleValues = new string[] {
         "6",
         "3",

@@ -1,9 +1,6 @@
 namespace ControlPanelLib
 {
-    using System.Runtime.ConstrainedExecution;
     using System.Runtime.InteropServices;
-    using System.Runtime.Versioning;
-    using System.Security;
 
     internal static class NativeMethods
     {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Branding;
 using ControlLib;
-using Parameters;
 using ObcomLib;
 using System.Drawing;
 using ControlPrimitives;

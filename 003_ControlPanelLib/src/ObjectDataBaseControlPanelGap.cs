@@ -1,7 +1,4 @@
-using ObcomLib;
-using PodConst;
 using System;
-using System.Windows.Forms;
 
 namespace ControlPanelLib
 {

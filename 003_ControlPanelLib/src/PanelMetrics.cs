@@ -1,4 +1,3 @@
-using PodConst;
 using StackLib;
 
 namespace ControlPanelLib
@@ -46,12 +45,12 @@ namespace ControlPanelLib
                 // Offline view shows one input. Outputs come from the view arguments when set,
                 // otherwise from the device; for example, a null count on a 4-output device gives
                 // 4. View modes other than Offline and Full leave Inputs and Outputs at 0.
-                case DevicesViewType.Offline:
+                case DevicesViewType.ModulesView:
                     Inputs = 1;                    
                     Outputs = DevViewArgs.OfflineOutputsCount ?? DeviceOutputs;
                     break;
 
-                case DevicesViewType.Full:                    
+                case DevicesViewType.DevicesView:                    
                     Inputs = DeviceInputs;
                     Outputs = DeviceOutputs;   
                     break;

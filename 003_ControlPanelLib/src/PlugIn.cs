@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using PodConst;
 
 
 namespace ControlPanelLib {

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using ControlLib;
 using ObcomLib;
-using PodConst;
 
 namespace ControlPanelLib
 {
@@ -208,11 +206,11 @@ namespace ControlPanelLib
                                     DestinationObject = (int) Object,
                                     InPreset = false,
                                     Label = "",
-                                    LabelPosition = LabelPositions.Below,
+                                    LabelPosition = LabelPositions.BottomCentre,
                                     Legend = strLegend,
                                     Location = new System.Drawing.Point(Column*ButtonWidth, Row*ButtonHeight),
                                     Method = (int) Method,
-                                    ScanRate = ScanRates.PollOnce,
+                                    ScanRate = ScanRates.Once,
                                     SendValue = Parameter,
                                     ShowLabel = false,
                                     Size = new System.Drawing.Size(ButtonWidth, ButtonHeight),
@@ -252,11 +250,11 @@ namespace ControlPanelLib
                                          DestinationObject = (int) obcomObjectNumber,
                                          InPreset = false,
                                          Label = "",
-                                         LabelPosition = LabelPositions.Below,
+                                         LabelPosition = LabelPositions.BottomCentre,
                                          Legend = strLegend,
                                          Location = new System.Drawing.Point(Column*ButtonWidth, Row*ButtonHeight),
                                          Method = (int) obcomMethodIndex,
-                                         ScanRate = ScanRates.PollOnce,
+                                         ScanRate = ScanRates.Once,
                                          ShowLabel = false,
                                          Size = new System.Drawing.Size(ButtonWidth, ButtonHeight),
                                          TabIndex = ControlNum,
@@ -293,7 +291,7 @@ namespace ControlPanelLib
                                            Indicator = true,
                                            InPreset = false,
                                            Label = "",
-                                           LabelPosition = LabelPositions.Below,
+                                           LabelPosition = LabelPositions.BottomCentre,
                                            Location = new System.Drawing.Point(LimitsWidth, Row*ButtonHeight),
                                            Method = (int) Method,
                                            Name = strLegend + " " + Object + "." + Method,
@@ -301,14 +299,14 @@ namespace ControlPanelLib
                                            ObcomMin = MinVal,
                                            Prime = false,
                                            PrimeAutoClear = true,
-                                           ScanRate = ScanRates.Background,
+                                           ScanRate = ScanRates.Slow,
                                            ShowLabel = false,
                                            Size = new System.Drawing.Size(LimitsWidth, ButtonHeight),
                                            TabIndex = ControlNum,
                                            Tag = "ObControl",
                                            TriggerButtonWidth = ButtonWidth,
                                            Voiced = false,
-                                           TestState = ctlBoundsChecker.TestStates.Idle
+                                           TestState = ControlLib.ctlBoundsChecker.TestStates.Idle
                                        };
             testControlsPanel.SuspendLayout();
             // add to first spot
@@ -445,7 +443,7 @@ namespace ControlPanelLib
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof (ScriptedPanelGap));
-            this.testControlsPanel = new ControlLib.EvtalinUserControl();
+            this.testControlsPanel = new EvtalinUserControl();
             this.SuspendLayout();
             // 
             // TbTools
@@ -634,7 +632,7 @@ namespace ControlPanelLib
                 return false;
             }
 
-            const DataTypes iType = DataTypes.Datat_Blob;
+            const DataTypes iType = DataTypes.Blob;
 
             if (astrFields.Count < 3)
             {
@@ -794,7 +792,7 @@ namespace ControlPanelLib
             ctlButtonPush ctlButtonPrompt = new ctlButtonPushPrompt
                                                        {
                                                            Legend = "Prompt",
-                                                           LabelPosition = LabelPositions.Below,
+                                                           LabelPosition = LabelPositions.BottomCentre,
                                                            PromptText = strLegend,
                                                            CaptionText = strCaption,
                                                            Location = new System.Drawing.Point(Column * ButtonWidth, Row * ButtonHeight),
@@ -868,7 +866,7 @@ namespace ControlPanelLib
             // TextToDataType returned.
             if (astrFields[2].ToUpper().Trim().EndsWith("SEL", StringComparison.Ordinal))
             {
-                iType = DataTypes.Datat_Uint8;
+                iType = DataTypes.t8Bits;
             }
             // A type of 0 means the text was not recognized.
             if (iType == 0 || !cConversions.TextToParameter(astrFields[2], (UInt16)iType, out iValue))
@@ -913,7 +911,7 @@ namespace ControlPanelLib
             DataTypes iType = cConversions.TextToDataType(astrFields[2]);
             if (astrFields[2].ToUpper().Trim().EndsWith("SEL", StringComparison.Ordinal))
             {
-                iType = DataTypes.Datat_Uint8;
+                iType = DataTypes.t8Bits;
             }
 
             if (iType == 0)
@@ -938,7 +936,7 @@ namespace ControlPanelLib
             DataTypes iTypeMaximum = cConversions.TextToDataType(astrFields[3]);
             if (astrFields[3].ToUpper().Trim().EndsWith("SEL", StringComparison.Ordinal))
             {
-                iTypeMaximum = DataTypes.Datat_Uint8;
+                iTypeMaximum = DataTypes.t8Bits;
             }
 
             if (iType != iTypeMaximum || iTypeMaximum == 0)

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
-using LoaderLib;
-using ObcomLib;
-using PodConst;
-using StackLib;
 
 namespace ControlPanelLib
 {
@@ -70,6 +65,7 @@ namespace ControlPanelLib
             SizeGripStyle = SizeGripStyle.Show;
             // The script is parsed only after the designer controls exist.
             ReadScript(sr);
+            SetPanelModel(PanelTypes.TestPanelScript, new cModel(PodConst.PodConst.ModelTypes.None, "", "", "", Branding.Themes.None, "Pod.ico", 0, 0));
         }
 
         public static ModelCollection GetModels()
@@ -166,12 +162,12 @@ namespace ControlPanelLib
             // _deviceHandleBox1
             // 
             this._deviceHandleBox1.BackColor = System.Drawing.Color.Transparent;
-            this._deviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this._deviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._deviceHandleBox1.Blob = new byte[] {
         ((byte)(0))};
             this._deviceHandleBox1.BoxWidth = 0;
-            this._deviceHandleBox1.DataType = ObcomLib.DataTypes.PodIntegers;
-            this._deviceHandleBox1.DelayUnit = ControlLib.DelayUnits.Millisec;
+            this._deviceHandleBox1.DataType = ObcomLib.DataTypes.t16Bits;
+            this._deviceHandleBox1.DelayUnit = ControlLib.DelayUnits.time;
             this._deviceHandleBox1.DestinationObject = 1;
             this._deviceHandleBox1.Indicator = true;
             this._deviceHandleBox1.InPreset = true;
@@ -184,7 +180,7 @@ namespace ControlPanelLib
             this._deviceHandleBox1.Parameter = ((byte)(4));
             this._deviceHandleBox1.PathName = null;
             this._deviceHandleBox1.ReadOnly = true;
-            this._deviceHandleBox1.ScanRate = ObcomLib.ScanRates.SlowScan;
+            this._deviceHandleBox1.ScanRate = ObcomLib.ScanRates.Slow;
             this._deviceHandleBox1.SectionName = null;
             this._deviceHandleBox1.Size = new System.Drawing.Size(56, 35);
             this._deviceHandleBox1.TabIndex = 1002;
@@ -193,12 +189,12 @@ namespace ControlPanelLib
             // _deviceModelBox1
             // 
             this._deviceModelBox1.BackColor = System.Drawing.Color.Transparent;
-            this._deviceModelBox1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this._deviceModelBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._deviceModelBox1.Blob = new byte[] {
         ((byte)(0))};
             this._deviceModelBox1.BoxWidth = 0;
-            this._deviceModelBox1.DataType = ObcomLib.DataTypes.PodIntegers;
-            this._deviceModelBox1.DelayUnit = ControlLib.DelayUnits.Millisec;
+            this._deviceModelBox1.DataType = ObcomLib.DataTypes.t16Bits;
+            this._deviceModelBox1.DelayUnit = ControlLib.DelayUnits.time;
             this._deviceModelBox1.DestinationObject = 1;
             this._deviceModelBox1.Indicator = true;
             this._deviceModelBox1.InPreset = true;
@@ -213,7 +209,7 @@ namespace ControlPanelLib
             this._deviceModelBox1.PathName = null;
             this._deviceModelBox1.ReadOnly = true;
             this._deviceModelBox1.RedValue = 0;
-            this._deviceModelBox1.ScanRate = ObcomLib.ScanRates.SlowScan;
+            this._deviceModelBox1.ScanRate = ObcomLib.ScanRates.Slow;
             this._deviceModelBox1.SectionName = null;
             this._deviceModelBox1.Size = new System.Drawing.Size(56, 35);
             this._deviceModelBox1.TabIndex = 1001;
@@ -222,10 +218,10 @@ namespace ControlPanelLib
             // _versionBox
             // 
             this._versionBox.BackColor = System.Drawing.Color.Transparent;
-            this._versionBox.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this._versionBox.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._versionBox.BoxWidth = 0;
-            this._versionBox.DataType = ObcomLib.DataTypes.Numerical;
-            this._versionBox.DelayUnit = ControlLib.DelayUnits.Millisec;
+            this._versionBox.DataType = ObcomLib.DataTypes.t16Bits;
+            this._versionBox.DelayUnit = ControlLib.DelayUnits.time;
             this._versionBox.DestinationObject = 1;
             this._versionBox.Indicator = true;
             this._versionBox.InPreset = true;
@@ -239,7 +235,7 @@ namespace ControlPanelLib
             this._versionBox.Parameter = ((byte)(0));
             this._versionBox.PathName = null;
             this._versionBox.ReadOnly = false;
-            this._versionBox.ScanRate = ObcomLib.ScanRates.SlowScan;
+            this._versionBox.ScanRate = ObcomLib.ScanRates.Slow;
             this._versionBox.SectionName = null;
             this._versionBox.Size = new System.Drawing.Size(56, 35);
             this._versionBox.TabIndex = 1003;
@@ -359,7 +355,7 @@ namespace ControlPanelLib
                 var ctlBoundsChecker = _testControls[position] as ctlBoundsChecker;
                 if (ctlBoundsChecker != null)
                 {
-                    if (ctlBoundsChecker.TestState == ctlBoundsChecker.TestStates.FailedLow || ctlBoundsChecker.TestState == ctlBoundsChecker.TestStates.FailedHigh)
+                    if (ctlBoundsChecker.TestState == ctlBoundsChecker.TestStates.Low || ctlBoundsChecker.TestState == ctlBoundsChecker.TestStates.High)
                     {
                         ret = true;
                         _lastTestFailPosition = position;
@@ -401,7 +397,7 @@ namespace ControlPanelLib
             {
                 DelayTime = 1,
                 Legend = strLegend,
-                LabelPosition = LabelPositions.NoShow,
+                LabelPosition = LabelPositions.BottomCentre,
                 Location = new Point((Column * 104), Row * 20),
                 ShowLabel = false,
                 Size = new Size(104, 20),
@@ -567,7 +563,7 @@ namespace ControlPanelLib
                     // go through and find results
                     foreach (var ctlTBC in _testControls.OfType<ctlBoundsChecker>())
                     {
-                        if (ctlTBC.TestState != ctlBoundsChecker.TestStates.Pass)
+                        if (ctlTBC.TestState != ctlBoundsChecker.TestStates.Qualified)
                         {
                             success = true;
                         }

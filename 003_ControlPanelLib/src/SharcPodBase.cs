@@ -1,9 +1,6 @@
 namespace ControlPanelLib
 {
-    using System;
     using System.ComponentModel;
-    using System.Drawing;
-    using ObcomLib;
 
     /// <summary>
     /// SharcPodWinForms control panel base.

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ControlLib;
 using ObcomLib;
-using PodConst;
 using System.IO;
 namespace ControlPanelLib {
     /// <summary>
@@ -36,6 +34,7 @@ namespace ControlPanelLib {
             Row = 5;
 
             ReadScript(sr);
+            SetPanelModel(PanelTypes.SoakTest, new cModel(PodConst.PodConst.ModelTypes.None, "", "", "", Branding.Themes.None, "Pod.ico", 0, 0));
 
             soakWindow1.SoakTime        = GetSoakTime();
             soakWindow1.StimulusLevel   = GetStimulusLevel();
@@ -166,8 +165,8 @@ namespace ControlPanelLib {
             foreach (Control c in testControlsPanel.Controls) {
                 if (c is ctlBoundsChecker) {
                     ctlBoundsChecker bounds = (ctlBoundsChecker)c;
-                    if (   (bounds.TestState == ctlBoundsChecker.TestStates.btsBelow)
-                        || (bounds.TestState == ctlBoundsChecker.TestStates.btsAbove)) { 
+                    if (   (bounds.TestState == ctlBoundsChecker.TestStates.Low)
+                        || (bounds.TestState == ctlBoundsChecker.TestStates.High)) { 
 
                         result =  true;
                     }
@@ -187,9 +186,9 @@ namespace ControlPanelLib {
             foreach (Control c in testControlsPanel.Controls) {
                 if (c is ctlBoundsChecker) {
                     ctlBoundsChecker bounds = (ctlBoundsChecker)c;
-                    // btsAll is the reset state. It is neither below nor above, so CheckTests no
+                    // Idle is the reset state. It is neither below nor above, so CheckTests no
                     // longer reports a failure for it.
-                    bounds.TestState        = ctlBoundsChecker.TestStates.btsAll;
+                    bounds.TestState        = ctlBoundsChecker.TestStates.Idle;
                 }
             }
             CommsGood = true;
@@ -219,7 +218,7 @@ namespace ControlPanelLib {
                 if (c is ctlControlBase) {
                     ctlControlBase controlBase = (ctlControlBase)c;
 
-                    if (   (controlBase.DataType             == DataTypes.dtPlay)
+                    if (   (controlBase.DataType             == DataTypes.ts)
                         && (controlBase.DestinationObject    == 0)) {
                         // Reads the first dtPlay control that goes to object 0 and divides its
                         // converted value by 60. For example, 3600 becomes 60.
@@ -236,7 +235,7 @@ namespace ControlPanelLib {
                 if (c is ctlControlBase) {
                     ctlControlBase controlBase = (ctlControlBase)c;
 
-                    if (controlBase.DataType == DataTypes.dtMode) {
+                    if (controlBase.DataType == DataTypes.mS) {
                         double startTime = cConversions.ParamToValue((short)controlBase.Parameter, (ushort)DataIDs.dtMicrophoneStartTimeId);
                         // Converts milliseconds to whole seconds, rounding half up: 2500 becomes
                         // 3.

@@ -1,7 +1,6 @@
 namespace ControlPanelLib
 {
     using Grouping;
-    using System.Drawing;
 
     /// <summary>
     /// Test Control Panel

@@ -6,8 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 
 using ObcomLib;
-using PodConst;
-using ControlPrimitives;
 
 namespace ControlPanelLib
 {
@@ -159,10 +157,10 @@ namespace ControlPanelLib
             }
             return false;
         }
-        public IEnumerable<sObjectMethod> DeSerializeMethods(BinaryFormatter bf, Stream stream, bool deserialseAny)
+        public IEnumerable<ObjectMethod> DeSerializeMethods(BinaryFormatter bf, Stream stream, bool deserialseAny)
         {
             int numObjects = (int)bf.Deserialize(stream);
-            List<sObjectMethod> pairs = new List<sObjectMethod>();
+            List<ObjectMethod> pairs = new List<ObjectMethod>();
 
             for     (int i = 0; i < numObjects; i++)
             {
@@ -172,7 +170,7 @@ namespace ControlPanelLib
                 if  (TryGetValue (objectNumber, out obObject))
                 {
                     foreach  (uint u in obObject.DeSerializeMethods(bf, stream, deserialseAny))
-                        pairs.Add (new sObjectMethod ((uint)objectNumber, u));
+                        pairs.Add (new ObjectMethod (objectNumber, u));
                 }
                 else
                     DeSerializeBurnoff(bf, stream);
@@ -190,8 +188,8 @@ namespace ControlPanelLib
             msg.Mindex = 15;
             msg.Voice = 0;
             msg.Layer = 0;
-            msg.MethodCode = eMethodCodes.METHOD_FLUSH_ASSIGN;
-            msg.DataType = DataTypes.OB_INT32;
+            msg.MethodCode = eMethodCodes.FlushAssign;
+            msg.DataType = DataTypes.t32Bits;
             msg.Destination = DeviceHandle | 1;
             OnRouteMessage(new RouteMessageEventArgs(msg));
         }
@@ -200,7 +198,7 @@ namespace ControlPanelLib
             cObcom theObcom;
             if (TryGetValue((int)objectNumber, out theObcom))
                 return theObcom.GetMethodObcomType(uMethodKey);
-            return DataTypes.OB_NULL_TYPE;
+            return DataTypes.tNone;
         }
 
         public override bool GetObjectMethodFlushAssignment(int objectNumber, uint methodKey)
@@ -314,9 +312,9 @@ namespace ControlPanelLib
             msg.Mindex = 15;
             msg.Voice = 0;
             msg.Layer = 0;
-            msg.DataType = DataTypes.OB_INT32;
-            msg.MethodCode = eMethodCodes.METHOD_ASSIGN;
-            msg.Data = cObcom.PlantAssignToBytes(0xFF000001u, 15, 0, 0, DataTypes.OB_INT32);
+            msg.DataType = DataTypes.t32Bits;
+            msg.MethodCode = eMethodCodes.Assign;
+            msg.Data = cObcom.PlantAssignToBytes(0xFF000001u, 15, 0, 0, DataTypes.t32Bits);
 
             OnRouteMessage (new RouteMessageEventArgs (msg));
         }
@@ -335,9 +333,9 @@ namespace ControlPanelLib
             msg.Mindex = 0;
             msg.Voice = 0;
             msg.Layer = 0;
-            msg.DataType = DataTypes.OB_INT32;
-            msg.MethodCode = eMethodCodes.METHOD_ASSIGN;
-            msg.Data = cObcom.PlantAssignToBytes(0xFF000005u, 0, 0, 0, DataTypes.OB_FLOAT);
+            msg.DataType = DataTypes.t32Bits;
+            msg.MethodCode = eMethodCodes.Assign;
+            msg.Data = cObcom.PlantAssignToBytes(0xFF000005u, 0, 0, 0, DataTypes.t32Bits);
 
             OnRouteMessage(new RouteMessageEventArgs(msg));
         }
@@ -362,8 +360,8 @@ namespace ControlPanelLib
                                     Source = FirstHandle,
                                     Destination = DeviceHandle | i,
                                     Mindex = cObcom.MindexFromKey(u),
-                                    MethodCode = eMethodCodes.METHOD_GET_POST,
-                                    DataType = DataTypes.OB_CAL_ENUM,
+                                    MethodCode = eMethodCodes.Get,
+                                    DataType = DataTypes.t8Bits,
                                     Parameter = 0,
                                     Voice = 0,
                                     Layer = 0,
@@ -414,7 +412,7 @@ namespace ControlPanelLib
                         if 
                         (
                             obc.GetMethodScanRate(u) == scanRate || 
-                            (scanRate == ScanRates.SCANRATE_RATE1 && obc.GetMethodScanRate(u) == ScanRates.SCANRATE_RATE0)
+                            (scanRate == ScanRates.OnChange && obc.GetMethodScanRate(u) == ScanRates.OnChangePriority)
                         )
                         {
                             if (obc.GetMethodPlantAssignment(u) || obc.GetMethodFlushAssignment(u))
@@ -427,10 +425,10 @@ namespace ControlPanelLib
                                     msg.Voice = (int)cObcom.VoiceFromKey(u);
                                     msg.Layer = (int)cObcom.LayerFromKey(u);
                                     if (obc.GetMethodFlushAssignment(u))
-                                        msg.MethodCode = eMethodCodes.METHOD_FLUSH_ASSIGN;
+                                        msg.MethodCode = eMethodCodes.FlushAssign;
                                     else
-                                        msg.MethodCode = eMethodCodes.METHOD_ASSIGN;
-                                    msg.DataType = DataTypes.OB_INT32;
+                                        msg.MethodCode = eMethodCodes.Assign;
+                                    msg.DataType = DataTypes.t32Bits;
                                     
                                     uint i3 = msg.Mindex;
 
@@ -496,17 +494,17 @@ namespace ControlPanelLib
                         uint i4 = u;
                         uint srcMindex = i4;
 
-                        if (obcObject.GetMethodGetAssignmentType (u) == cMethod.GetAssignmentTypes.SVF_ASSIGNMENT ||
-                            (obcObject.GetMethodGetAssignmentType(u) == cMethod.GetAssignmentTypes.ALWAYS_SYNC_ASSIGNMENT && pollAlwaysSyncInd)
+                        if (obcObject.GetMethodGetAssignmentType (u) == cMethod.GetAssignmentTypes.Polled ||
+                            (obcObject.GetMethodGetAssignmentType(u) == cMethod.GetAssignmentTypes.AlwaysSyncIndicator && pollAlwaysSyncInd)
                             )
                         {
                             // with invalid source address to create SVF forwassigns - only if not POLLED_AND_SVF
-                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.METHOD_SYNC_SEND, obcObject.GetMethodObcomType(u), DeliveryServices.PacketMessages);
+                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.Get, obcObject.GetMethodObcomType(u), DeliveryServices.Reliable);
                         }
-                        else if (obcObject.GetMethodGetAssignmentType (u) == cMethod.GetAssignmentTypes.DIRECT_ASSIGNMENT)
+                        else if (obcObject.GetMethodGetAssignmentType (u) == cMethod.GetAssignmentTypes.Periodic)
                         {
                             // with valid source address to create direct forwassigns
-                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.METHOD_SEND, obcObject.GetMethodObcomType(u), DeliveryServices.PacketMessages);
+                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.Set, obcObject.GetMethodObcomType(u), DeliveryServices.Reliable);
                         }
                     }
                 }
@@ -561,19 +559,19 @@ namespace ControlPanelLib
                     {
                         if (cObcom.LayerFromKey(u) == layer)
                         {
-                            if (obc.GetMethodObcomType(u) == DataTypes.OB_CAL_UBYTE)
+                            if (obc.GetMethodObcomType(u) == DataTypes.tdB)
                             {
                                 obc.SetMethodParam (u, (short)0);
                                 HonorAssignments(i, u, andExternal);
                             }
                             else
-                                if (obc.GetMethodObcomType(u) == DataTypes.OB_CAL_BYTE)
+                                if (obc.GetMethodObcomType(u) == DataTypes.mS)
                             {
                                 obc.SetMethodParam(u, (short)-8004);
                                 HonorAssignments(i, u, andExternal);
                             }
                             else
-                                if (obc.GetMethodObcomType(u) == DataTypes.OB_CAL_ENUM)
+                                if (obc.GetMethodObcomType(u) == DataTypes.t8Bits)
                             {
                                 obc.SetMethodParam(u, (short)0);
                                 HonorAssignments(i, u, andExternal);
@@ -634,7 +632,7 @@ namespace ControlPanelLib
                                     msg.Layer = (int)cObcom.LayerFromKey(u);
                                     msg.Data = null;
                                     msg.DataType = obc.GetMethodObcomType(u);
-                                    msg.MethodCode = eMethodCodes.METHOD_SYNC_SEND;
+                                    msg.MethodCode = eMethodCodes.Get;
                                     msg.Parameter = 0;
  
                                     if (cObcom.SupportsMultiMessageReception(protocolType))
@@ -650,7 +648,7 @@ namespace ControlPanelLib
                                     }
 
                                     if (useTracking)
-                                        msg.DeliveryService = DeliveryServices.X29Tracking;
+                                        msg.DeliveryService = DeliveryServices.Track;
 
                                     if (msg.Destination != 0)
                                         OnRouteMessage(new RouteMessageEventArgs(msg));
@@ -676,7 +674,7 @@ namespace ControlPanelLib
                     msg = multiMessages.First();
 
                     if (useTracking)
-                        msg.DeliveryService = DeliveryServices.X29Tracking;
+                        msg.DeliveryService = DeliveryServices.Track;
 
                     OnRouteMessage(new RouteMessageEventArgs(msg));
                     multiMessages.Clear();

@@ -1,5 +1,4 @@
 using System;
-using PodConst;
 using Branding;
 using System.ComponentModel;
 using System.Collections.Generic;
@@ -21,7 +20,7 @@ namespace ControlPanelLib {
         /// <summary>
         /// brandEnum is accepted but not passed to the constructor.
         /// </summary>
-        public static cModel Factory(PodConst.PodConst.ModelTypes modelType, string passWord, string manufacturer, string defaultModelName, Themes theme, string icon, int minFirmware, int aliasID, bool supportsModules = false, Branding.cBranding.AudioBrands brandEnum = Branding.cBranding.AudioBrands.None) {
+        public static cModel Factory(PodConst.PodConst.ModelTypes modelType, string passWord, string manufacturer, string defaultModelName, Themes theme, string icon, int minFirmware, int aliasID, bool supportsModules = false, Branding.cBranding.AudioBrands brandEnum = Branding.cBranding.AudioBrands.Invalid) {
             return new cModel(modelType, passWord, manufacturer, defaultModelName, theme, icon, minFirmware, aliasID, supportsModules);
         }
 

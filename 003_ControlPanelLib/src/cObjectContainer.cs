@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using ObcomLib;
-using PodConst;
 
 namespace ControlPanelLib
 {
@@ -524,7 +523,7 @@ namespace ControlPanelLib
 
             // Shovel it into our local (network) assignments
             Ob.AddAssignment(uLocalMethodKey, uDestinationHandle,
-                uRemoteMethodKey, eMethodCodes.mc_PollOB, deliveryService);
+                uRemoteMethodKey, eMethodCodes.Get, (DataTypes)uDataType, deliveryService);
         }
 
         public override bool AddMethod(UInt32 uObj, UInt32 uMethodKey, DataTypes obcomType, bool bSerialize, bool bInPreset, bool bSyncFromDevice, ScanRates scanRate, cMethod.GetAssignmentTypes eGetAssignmentType, bool bAlwaysSync)
@@ -721,6 +720,19 @@ namespace ControlPanelLib
         public void HonorAssignments(int objectNum)
         {
             Group.HonorAssignments(objectNum);
+        }
+
+        /// <summary> Forwards every method value of the link's object to its assignments; with
+        /// andExternal false only to the PC's own (the group controls), not to devices. </summary>
+        public void HonourReverseAssignments(int objectNum, bool andExternal)
+        {
+            cObcom Ob = ObObject((uint)objectNum);
+            if (Ob == null)
+                return;
+            if (andExternal)
+                Ob.HonorAllAssignments();
+            else
+                Ob.HonorAllAssignmentsInternal();
         }
 
         /// <summary>
@@ -1008,22 +1020,22 @@ namespace ControlPanelLib
                                         uint daughterMethodKey = cObcom.MakeMethodKey(daughterMethodIndex, voiceNumber, layerNumber);
                                         // Only ReturnValue methods are wired. Event and Adhoc
                                         // methods get no forward or wait-point assignment here.
-                                        if (Ob.GetMethodGetAssignmentType(methodKey) == cMethod.GetAssignmentTypes.ReturnValue)
+                                        if (Ob.GetMethodGetAssignmentType(methodKey) == cMethod.GetAssignmentTypes.Polled)
                                         {
                                             if (on)
                                             {
                                                 // This is the common-to-daughter direction. The
                                                 // group object polls the daughter's voiced method.
                                                 AddAssignment((uint)linkIndex, methodKey, daughterObjectNumber,
-                                                    daughterMethodKey, eMethodCodes.mc_PollOB, Ob.GetMethodObcomType(methodKey),
-                                                    DeliveryServices.None);             // assign for polling
+                                                    daughterMethodKey, eMethodCodes.Get, Ob.GetMethodObcomType(methodKey),
+                                                    DeliveryServices.Unreliable);             // assign for polling
                                                 // This is the daughter-to-common direction, the wait
                                                 // point. The daughter forwards its value back to the
                                                 // group object's method, so both sides are needed
                                                 // for the common panel to see changes.
                                                 objContainer.AddAssignment((uint)control.DestinationObject, daughterMethodKey, 
-                                                    Ob.ObHandle, methodKey, eMethodCodes.mc_PollOB, Ob.GetMethodObcomType(methodKey),
-                                                    DeliveryServices.None);  // Wait Point
+                                                    Ob.ObHandle, methodKey, eMethodCodes.Get, Ob.GetMethodObcomType(methodKey),
+                                                    DeliveryServices.Unreliable);  // Wait Point
                                             }
                                             else
                                             {

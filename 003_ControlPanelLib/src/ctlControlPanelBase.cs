@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
@@ -15,12 +14,10 @@ using System.Text;
 using System.Windows.Forms;
 using Branding;
 using ControlLib;
-using ControlPrimitives;
 using FilterCurveLib;
 using Grouping;
 using ObcomLib;
 using PodConst;
-using PodConstWinForms;
 using StackLib;
 
 namespace ControlPanelLib
@@ -551,7 +548,7 @@ namespace ControlPanelLib
 
                 RefreshToDeviceAssignments();
 
-                if ( !value || ( cNetNode.ViewModeNowOrRequested() != DevicesViewType.SingleDevice ) )
+                if ( !value || ( cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView ) )
                 {
                     return;
                 }
@@ -601,7 +598,7 @@ namespace ControlPanelLib
 
                 name.Append( DeviceNameEx );
 
-                if ( ( cNetNode.ViewModeNowOrRequested() == DevicesViewType.Isolated ) && !String.IsNullOrEmpty( DriveModuleName ) )
+                if ( ( cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView ) && !String.IsNullOrEmpty( DriveModuleName ) )
                 {
                     if ( name.Length > 0 )
                     {
@@ -760,7 +757,7 @@ namespace ControlPanelLib
                 RemoveControlsForGroup();
                 if ( value != GroupTypes.None )
                 {
-                    Theme = Themes.Gray;
+                    Theme = Themes.DeviceGroup;
                 }
             }
         }
@@ -885,7 +882,7 @@ namespace ControlPanelLib
         [Category( "Setup" )]
         [Description( "The model type of the device for which this panel is intended" )]
         [Browsable( false )]
-        [DefaultValue( PodConst.PodConst.ModelTypes.NoDevice )]
+        [DefaultValue( PodConst.PodConst.ModelTypes.None )]
         public PodConst.PodConst.ModelTypes ModelType
         {
             get
@@ -926,7 +923,7 @@ namespace ControlPanelLib
                     return;
                 }
 
-                if ( ( WeldaBexStartupMode == PanelType ) || ( ( (int)PanelType ) < (int)PanelTypes.Group ) )
+                if ( ( WeldaBexStartupMode == PanelType ) || ( ( (int)PanelType ) < (int)PanelTypes.Full ) )
                 {
                     SetupOnlineMonitor();
                 }
@@ -1137,7 +1134,7 @@ namespace ControlPanelLib
             {
                 _DevViewArgs = value;
                 DriveModuleName = string.Empty;
-                if ( ( _DevViewArgs != null ) && ( _DevViewArgs.DevicesViewType == DevicesViewType.Isolated ) )
+                if ( ( _DevViewArgs != null ) && ( _DevViewArgs.DevicesViewType == DevicesViewType.ModulesView ) )
                 {
                     uint? inputModuleIndex = _DevViewArgs.InputModuleIndex;
                     if ( inputModuleIndex != null )
@@ -1302,6 +1299,15 @@ namespace ControlPanelLib
             return null;
         }
 
+        /// <summary>
+        /// True if one of the models this panel's plug-in serves has the model number, so a file
+        /// made for that model fits this panel too.
+        /// </summary>
+        public bool CheckAlias( int modelNumber )
+        {
+            return ( Models != null ) && Models.Any( model => (int)model.ModelType == modelNumber );
+        }
+
         public static int GetNumDeviceInputs( int aliasID )
         {
             return ( ( aliasID & AliasIdMaskInputs ) >> 4 ) + 1;
@@ -1344,7 +1350,7 @@ namespace ControlPanelLib
 
         public static void TracePanelInfo( ctlControlPanelBase panel, string message )
         {
-            if ( panel.ModelType == PodConst.PodConst.ModelTypes.NoDevice )
+            if ( panel.ModelType == PodConst.PodConst.ModelTypes.None )
             {
                 return;
             }
@@ -1626,7 +1632,7 @@ namespace ControlPanelLib
             {
                 try
                 {
-                    ObjectContainer.HonorAssignments( (int)objectMethod.ObjectNum, objectMethod.MethodKey, true );
+                    ObjectContainer.HonorAssignments( (int)objectMethod.ObjectNumber, objectMethod.MethodKey, true );
                 }
                 catch ( Exception )
                 {
@@ -1678,8 +1684,8 @@ namespace ControlPanelLib
                                Mindex = (ushort)0,
                                Voice = 0,
                                Layer = 0,
-                               MethodCode = eMethodCodes.DataInterest,
-                               DataType = DataTypes.BlockHeader,
+                               MethodCode = eMethodCodes.FlushAssign,
+                               DataType = DataTypes.Blob,
                                Destination = ObjectContainer.DeviceHandle
                            };
             msgFlush.Parameter = (short)msgFlush.Data.Length;
@@ -1717,7 +1723,7 @@ namespace ControlPanelLib
             return methods;
         }
 
-        public virtual void InitialiseObjects( cGroup group )
+        public virtual void InitialiseObjects( cGroup group = null )
         {
             _panelObcom = new cObcom( CountObcontrols( this ), -1 );
             _panelObcom.MethodChanged += MethodChange;
@@ -1783,8 +1789,8 @@ namespace ControlPanelLib
                           Source = FirstHandle,
                           Destination = 2 + ObjectContainer.DeviceHandle,
                           Mindex = (ushort)2,
-                          DataType = DataTypes.Parm_SINT16,
-                          MethodCode = eMethodCodes.SetParameter,
+                          DataType = DataTypes.t16Bits,
+                          MethodCode = eMethodCodes.Set,
                           Parameter = (short)( on ? 1 : 0 )
                       };
             OnRouteMessage( new RouteMessageEventArgs( msg ) );
@@ -1966,8 +1972,8 @@ namespace ControlPanelLib
                                 Source = FirstHandle,
                                 Destination = 1 + ObjectContainer.DeviceHandle,
                                 Mindex = (ushort)11,
-                                DataType = DataTypes.Parm_UINT,
-                                MethodCode = eMethodCodes.SetParameter,
+                                DataType = DataTypes.t16Bits,
+                                MethodCode = eMethodCodes.Set,
                                 Parameter = (short)0x5ACE
                             };
             OnRouteMessage( new RouteMessageEventArgs( msgSetDef ) );
@@ -1980,8 +1986,8 @@ namespace ControlPanelLib
                 Source = FirstHandle,
                 Destination = 1 + ObjectContainer.DeviceHandle,
                 Mindex = (ushort)11,
-                DataType = DataTypes.Parm_UINT,
-                MethodCode = eMethodCodes.SetParameter,
+                DataType = DataTypes.t16Bits,
+                MethodCode = eMethodCodes.Set,
                 Parameter = unchecked((short)0xBAAD)
             };
             OnRouteMessage( new RouteMessageEventArgs( msgSetDef ) );
@@ -2463,8 +2469,8 @@ namespace ControlPanelLib
                           Mindex = (ushort)12,
                           Voice = 0,
                           Layer = 0,
-                          DataType = DataTypes.BlockHeader,
-                          MethodCode = eMethodCodes.SetParameter,
+                          DataType = DataTypes.Blob,
+                          MethodCode = eMethodCodes.Set,
                           Parameter = (short)0
                       };
             OnRouteMessage( new RouteMessageEventArgs( msg ) );
@@ -2507,7 +2513,7 @@ namespace ControlPanelLib
                 }
             }
            
-            if ( cNetNode.ViewModeNowOrRequested() == DevicesViewType.Isolated )
+            if ( cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView )
             {
                 ProgSynced = true;
             }
@@ -2536,15 +2542,15 @@ namespace ControlPanelLib
                                                   Destination = (uint)ctl.DestinationObject + ObjectContainer.DeviceHandle,
                                                   Mindex = (ushort)ctl.Method,
                                                   Voice = voice,
-                                                  MethodCode = eMethodCodes.RequestParameter,
-                                                  DataType = DataTypes.BlockHeader,
+                                                  MethodCode = eMethodCodes.Get,
+                                                  DataType = DataTypes.Blob,
                                                   Layer = 0,
                                                   Data = null,
                                                   Parameter = (short)0
                                               };
                                     if ( useTracking )
                                     {
-                                        msg.DeliveryService = DeliveryServices.Acknowledge;
+                                        msg.DeliveryService = DeliveryServices.Reliable;
                                     }
                                     OnRouteMessage( new RouteMessageEventArgs( msg ) );
                                 }
@@ -2572,7 +2578,7 @@ namespace ControlPanelLib
                 }
                 foreach ( var control in AlControls )
                 {
-                    if ( ( control.ScanRate != ScanRates.Priority ) || ( control.DestinationObject == 0 ) || ( control.Method == -1 ) ) // Ignore ctlControlBase controls
+                    if ( ( control.ScanRate != ScanRates.OnChangePriority ) || ( control.DestinationObject == 0 ) || ( control.Method == -1 ) ) // Ignore ctlControlBase controls
                     {
                         continue;
                     }
@@ -2583,14 +2589,14 @@ namespace ControlPanelLib
                                   Mindex = (ushort)control.Method,
                                   Voice = 0,
                                   Layer = 0,
-                                  MethodCode = eMethodCodes.RequestParameter,
+                                  MethodCode = eMethodCodes.Get,
                                   DataType = control.DataType,
                                   Data = null,
                                   Parameter = (short)0
                               };
                     if ( useTracking )
                     {
-                        msg.DeliveryService = DeliveryServices.Acknowledge;
+                        msg.DeliveryService = DeliveryServices.Reliable;
                     }
                     OnRouteMessage( new RouteMessageEventArgs( msg ) );
                 }
@@ -2636,15 +2642,15 @@ namespace ControlPanelLib
                                           Destination = (uint)ctl.DestinationObject + ObjectContainer.DeviceHandle,
                                           Mindex = (ushort)ctl.Method,
                                           Voice = voice,
-                                          MethodCode = eMethodCodes.RequestParameter,
-                                          DataType = DataTypes.BlockHeader,
+                                          MethodCode = eMethodCodes.Get,
+                                          DataType = DataTypes.Blob,
                                           Layer = 0,
                                           Data = null,
                                           Parameter = (short)0
                                       };
                             if ( useTracking )
                             {
-                                msg.DeliveryService = DeliveryServices.Acknowledge;
+                                msg.DeliveryService = DeliveryServices.Reliable;
                             }
                             OnRouteMessage( new RouteMessageEventArgs( msg ) );
                         }
@@ -2669,7 +2675,7 @@ namespace ControlPanelLib
                 return;
 
             sMsg msg;
-            if ( (ctl.DataType == DataTypes.BlockHeader) && ( ctl.Blob != null ) )
+            if ( (ctl.DataType == DataTypes.Blob) && ( ctl.Blob != null ) )
             {
                 msg = new sMsg( ctl.Blob.Length ) { Data = ctl.Blob };
             }
@@ -2681,11 +2687,11 @@ namespace ControlPanelLib
 
             if ( ctl.Indicator )
             {
-                msg.MethodCode = eMethodCodes.GetParameter;
+                msg.MethodCode = eMethodCodes.Get;
             }
             else
             {
-                msg.MethodCode = eMethodCodes.SetParameter;
+                msg.MethodCode = eMethodCodes.Set;
             }
             msg.ObcomType = ctl.DataType;
             msg.Mindex = (ushort)ctl.Index;
@@ -2705,7 +2711,7 @@ namespace ControlPanelLib
             }
         }
 
-        public virtual int UpdateControlSync( bool ignoreVisible, bool allVoices, bool clearOnce, bool getAll, bool overlaysOnly )
+        public virtual int UpdateControlSync( bool ignoreVisible, bool allVoices, bool clearOnce, bool getAll, bool overlaysOnly = false )
         {
             if ( GroupType != GroupTypes.None )
             {
@@ -2745,8 +2751,8 @@ namespace ControlPanelLib
                           Mindex = (ushort)14,
                           Voice = 0,
                           Layer = 0,
-                          DataType = DataTypes.BlockHeader,
-                          MethodCode = eMethodCodes.SetParameter,
+                          DataType = DataTypes.Blob,
+                          MethodCode = eMethodCodes.Set,
                           Parameter = (short)0
                       };
             OnRouteMessage( new RouteMessageEventArgs( msg ) );
@@ -2800,10 +2806,10 @@ namespace ControlPanelLib
                 var nObjectNumber = otherObject + ObjectContainer.FirstHandle; // Convert object number to handle
                 if ( linkOn )
                 {
-                    ObjectContainer.AddAssignment( thisObject, (ushort)control.Method, nObjectNumber, (ushort)control.Method, eMethodCodes.SetParameter, control.DataType, DeliveryServices.AllowRetransmit );
+                    ObjectContainer.AddAssignment( thisObject, (ushort)control.Method, nObjectNumber, (ushort)control.Method, eMethodCodes.Set, control.DataType, DeliveryServices.Reliable );
                     ObjectContainer.HonorAssignments( (int)thisObject, (uint)control.Method, Connected );
                     nObjectNumber -= (uint)objectDistance;
-                    ObjectContainer.AddAssignment( otherObject, (ushort)control.Method, nObjectNumber, (ushort)control.Method, eMethodCodes.SetParameter, control.DataType, DeliveryServices.AllowRetransmit );
+                    ObjectContainer.AddAssignment( otherObject, (ushort)control.Method, nObjectNumber, (ushort)control.Method, eMethodCodes.Set, control.DataType, DeliveryServices.Reliable );
                 }
                 else
                 {
@@ -3389,7 +3395,7 @@ namespace ControlPanelLib
                 msg.Voice = 0;
                 msg.Layer = 0;
                 msg.DataType = control.DataType;
-                msg.MethodCode = eMethodCodes.RequestParameter;
+                msg.MethodCode = eMethodCodes.Get;
                 msg.Parameter = (short)0;
                 OnRouteMessage( new RouteMessageEventArgs( msg ) );
             }
@@ -3419,14 +3425,14 @@ namespace ControlPanelLib
                                       Mindex = (ushort)control.Method,
                                       Voice = 0,
                                       Layer = 0,
-                                      MethodCode = eMethodCodes.RequestParameter,
-                                      DataType = DataTypes.Parm_SINT16,
+                                      MethodCode = eMethodCodes.Get,
+                                      DataType = DataTypes.t16Bits,
                                       Data = null,
                                       Parameter = (short)0
                                   };
                         if ( useTracking )
                         {
-                            msg.DeliveryService = DeliveryServices.Acknowledge;
+                            msg.DeliveryService = DeliveryServices.Reliable;
                         }
                         OnRouteMessage( new RouteMessageEventArgs( msg ) );
                         SetMethodSyncDone( control );
@@ -3699,7 +3705,7 @@ namespace ControlPanelLib
                 var tabControl = ctl as EvtalinTabControl;
                 if (tabControl != null)
                 {
-                    foreach ( var evtalinTabPage in tabControl.EvtalinTabPages )
+                    foreach ( EvtalinTabPage evtalinTabPage in tabControl.EvtalinTabPages )
                     {
                         FindObcontrols( evtalinTabPage );
                     }
@@ -3842,7 +3848,7 @@ namespace ControlPanelLib
                 {
                     foreach ( var objectNum in lObjectNumbers )
                     {
-                        groupPanelContainer.AddMethod( (uint)objectNum, (uint)control.Index, control.DataType, false, false, false, control.ScanRate, cMethod.GetAssignmentTypes.Inactive, control.AlwaysSync );
+                        groupPanelContainer.AddMethod( (uint)objectNum, (uint)control.Index, control.DataType, false, false, false, control.ScanRate, cMethod.GetAssignmentTypes.None, control.AlwaysSync );
                     }
                 }
             }
@@ -3883,13 +3889,13 @@ namespace ControlPanelLib
             var ctl = AlControls[ nMindex ];
             switch ( e.Msg.MethodCode )
             {
-                case eMethodCodes.SetParameter: //Value has changed
+                case eMethodCodes.Set: //Value has changed
                     if ( ctl.IsDisposed )
                     {
                         return;
                     }
                     ctl.Parameter = e.Msg.Parameter;
-                    if ( e.Msg.ObcomType == DataTypes.BlockHeader )
+                    if ( e.Msg.ObcomType == DataTypes.Blob )
                     {
                         ctl.Blob = e.Msg.Data;
                         return;
@@ -3908,7 +3914,7 @@ namespace ControlPanelLib
                         {
                             uSource = (uint)ctl.DestinationObject + ObjectContainer.FirstHandle;
                         }
-                        if ( ( e.Msg.OriginalSource == uSource ) || ( ctl.ScanRate == ScanRates.PeriodicSparse ) || ( ctl.ScanRate == ScanRates.PeriodicNormal ) || ( ctl.ScanRate == ScanRates.PeriodicFastish ) )
+                        if ( ( e.Msg.OriginalSource == uSource ) || ( ctl.ScanRate == ScanRates.Slow ) || ( ctl.ScanRate == ScanRates.Med ) || ( ctl.ScanRate == ScanRates.Fast ) )
                         {
                             return;
                         }
@@ -3916,14 +3922,14 @@ namespace ControlPanelLib
 
                         return;
                     }
-                case eMethodCodes.DataAck: // Message is no longer pending
+                case eMethodCodes.Ack: // Message is no longer pending
                     if ( ctl.IsDisposed )
                     {
                         return;
                     }
                     ctl.HandleAck( e.Msg );
                     break;
-                case eMethodCodes.DataNak: // Message failed to send
+                case eMethodCodes.Nak: // Message failed to send
                     if ( !ctl.IsDisposed )
                     {
                         ctl.HandleNak( e.Msg );
@@ -4021,21 +4027,21 @@ namespace ControlPanelLib
             {
                 return;
             }
-            var assignmentGet = cMethod.GetAssignmentTypes.Inactive;
+            var assignmentGet = cMethod.GetAssignmentTypes.None;
             if ( ctl.Indicator )
             {
-                if ( ( ctl.ScanRate != ScanRates.NoScan )
-                     && ( bPlantIndicatorGets || ( ctl.ScanRate == ScanRates.OnPanelReady ) || ( _bPollMedAndSlow && ( ( ctl.ScanRate == ScanRates.PeriodicNormal ) || ( ctl.ScanRate == ScanRates.PeriodicSparse ) ) ) ) )
+                if ( ( ctl.ScanRate != ScanRates.Never )
+                     && ( bPlantIndicatorGets || ( ctl.ScanRate == ScanRates.Once ) || ( _bPollMedAndSlow && ( ( ctl.ScanRate == ScanRates.Med ) || ( ctl.ScanRate == ScanRates.Slow ) ) ) ) )
                 {
-                    assignmentGet = cMethod.GetAssignmentTypes.Active; // indicator is planted
+                    assignmentGet = cMethod.GetAssignmentTypes.Periodic; // indicator is planted
                 }
                 else if ( ctl.AlwaysSync )
                 {
-                    assignmentGet = cMethod.GetAssignmentTypes.AssignEvenIfNoScan;
+                    assignmentGet = cMethod.GetAssignmentTypes.AlwaysSyncIndicator;
                 }
                 else
                 {
-                    assignmentGet = cMethod.GetAssignmentTypes.AssignScan;
+                    assignmentGet = cMethod.GetAssignmentTypes.Polled;
                 }
             }
             for ( var voiceNumber = 0; voiceNumber < _nNumVoices; voiceNumber++ )
@@ -4065,7 +4071,7 @@ namespace ControlPanelLib
                 for ( var layer = renderedLayer; layer <= renderedLayers; layer++ ) // loop overlays
                 {
                     var mindex = cObcom.MakeMethodKey( (ushort)ctl.Method, voiceNumber, layer );
-                    var scanRate = ctl.IsLayered && ( layer > 0 ) ? ScanRates.OnPanelReady : ctl.ScanRate;
+                    var scanRate = ctl.IsLayered && ( layer > 0 ) ? ScanRates.Once : ctl.ScanRate;
                     // Inputs/Outputs do all layers
                     ObjectContainer.AddMethod( (uint)ctl.DestinationObject, mindex, ctl.DataType, !ctl.ExcludeFromSerialization && ( layer == 0 ), ctl.InPreset, syncFromDev, scanRate, assignmentGet, ctl.AlwaysSync );
                 }
@@ -4121,11 +4127,11 @@ namespace ControlPanelLib
                         }
                         if ( assignmentType == eAssignmentTypes.ControlPlantAll )
                         {
-                            _deviceContainer.ReverseAssign( ScanRates.PeriodicFastish, PeriodicRateFast, FirstHandle, bDismissed );
+                            _deviceContainer.ReverseAssign( ScanRates.Fast, PeriodicRateFast, FirstHandle, bDismissed );
                             if ( !_bPollMedAndSlow )
                             {
-                                _deviceContainer.ReverseAssign( ScanRates.PeriodicNormal, PeriodicRateMed, FirstHandle, bDismissed );
-                                _deviceContainer.ReverseAssign( ScanRates.PeriodicSparse, PeriodicRateSlow, FirstHandle, bDismissed );
+                                _deviceContainer.ReverseAssign( ScanRates.Med, PeriodicRateMed, FirstHandle, bDismissed );
+                                _deviceContainer.ReverseAssign( ScanRates.Slow, PeriodicRateSlow, FirstHandle, bDismissed );
                             }
                         }
                     }
@@ -4150,8 +4156,8 @@ namespace ControlPanelLib
                                              Mindex = (ushort)0,
                                              Voice = 0,
                                              Layer = 0,
-                                             MethodCode = eMethodCodes.GetParameter,
-                                             DataType = DataTypes.Parm_SINT16,
+                                             MethodCode = eMethodCodes.Get,
+                                             DataType = DataTypes.t16Bits,
                                              Parameter = (short)0
                                          };
                         OnRouteMessage( new RouteMessageEventArgs( msgChanges ) );
@@ -4222,7 +4228,7 @@ namespace ControlPanelLib
                     }
                     if ( on )
                     {
-                        groupPanelContainer.AddDaughterToGroupPanelAssignment( obj, (ushort)hostControl.Index, FirstHandle, (ushort)control.Index, (ushort)hostControl.DataType, DeliveryServices.AllowRetransmit );
+                        groupPanelContainer.AddDaughterToGroupPanelAssignment( obj, (ushort)hostControl.Index, FirstHandle, (ushort)control.Index, (ushort)hostControl.DataType, DeliveryServices.Reliable );
                     }
                     else
                     {
@@ -4251,14 +4257,14 @@ namespace ControlPanelLib
             var methodKey = cObcom.MakeMethodKey( (ushort)ctl.Method, ctl.Voiced ? voiceNumber : 0, ctl.Layer );
             if ( ctl.Indicator )
             {
-                if ( ctl.ScanRate != ScanRates.NoScan )
+                if ( ctl.ScanRate != ScanRates.Never )
                 {
-                    AddAssignment( (ushort)ctl.Index, destinationHandle, methodKey, eMethodCodes.GetParameter, ctl.DataType, DeliveryServices.AllowRetransmit );
+                    AddAssignment( (ushort)ctl.Index, destinationHandle, methodKey, eMethodCodes.Get, ctl.DataType, DeliveryServices.Reliable );
                 }
             }
             else
             {
-                AddAssignment( (ushort)ctl.Index, destinationHandle, methodKey, eMethodCodes.SetParameter, ctl.DataType, DeliveryServices.AllowRetransmit );
+                AddAssignment( (ushort)ctl.Index, destinationHandle, methodKey, eMethodCodes.Set, ctl.DataType, DeliveryServices.Reliable );
             }
         }
 
@@ -4322,14 +4328,14 @@ namespace ControlPanelLib
                 var hCtl = (uint)control.Index;
                 if ( control.Indicator )
                 {
-                    if ( control.ScanRate != ScanRates.NoScan )
+                    if ( control.ScanRate != ScanRates.Never )
                     {
-                        planCode = eMethodCodes.GetParameter;
+                        planCode = eMethodCodes.Get;
                     }
                 }
                 else
                 {
-                    planCode = eMethodCodes.SetParameter;
+                    planCode = eMethodCodes.Set;
                 }
                 foreach ( var planObj in anObjects )
                 {
@@ -4337,7 +4343,7 @@ namespace ControlPanelLib
                     var handleToPlant = (uint)planObj + ObjectContainer.FirstHandle;
                     if ( on )
                     {
-                        AddAssignment( (ushort)control.Index, handleToPlant, (ushort)control.Index, planCode, control.DataType, DeliveryServices.AllowRetransmit );
+                        AddAssignment( (ushort)control.Index, handleToPlant, (ushort)control.Index, planCode, control.DataType, DeliveryServices.Reliable );
                     }
                     else
                     {
@@ -4357,7 +4363,7 @@ namespace ControlPanelLib
             var hHostDevice = ObHandle;
             var dataIndex = (ushort)ctl.Index;
             var methodKey = cObcom.MakeMethodKey( (ushort)ctl.Method, ctl.Voiced ? voiceNumber : 0, ctl.Layer );
-            ObjectContainer.AddAssignment( (uint)ctl.DestinationObject, methodKey, hHostDevice, dataIndex, eMethodCodes.SetParameter, ctl.DataType, DeliveryServices.AllowRetransmit );
+            ObjectContainer.AddAssignment( (uint)ctl.DestinationObject, methodKey, hHostDevice, dataIndex, eMethodCodes.Set, ctl.DataType, DeliveryServices.Reliable );
         }
 
         private void SetupDeviceToControlAssignments( int voiceNumber )
@@ -4393,21 +4399,21 @@ namespace ControlPanelLib
                     }
                     switch ( control.ScanRate )
                     {
-                        case ScanRates.NoScan:
+                        case ScanRates.Never:
                             break;
-                        case ScanRates.OnPanelReady:
+                        case ScanRates.Once:
                             break;
                         case ScanRates.OnChange:
                             break;
-                        case ScanRates.Priority:
+                        case ScanRates.OnChangePriority:
                             break;
-                        case ScanRates.PeriodicSparse:
+                        case ScanRates.Slow:
                             AlIndicatorsSlow.Add( control );
                             break;
-                        case ScanRates.PeriodicNormal:
+                        case ScanRates.Med:
                             AlIndicatorsMed.Add( control );
                             break;
-                        case ScanRates.PeriodicFastish:
+                        case ScanRates.Fast:
                             AlIndicatorsFast.Add( control );
                             break;
                     }
@@ -4423,10 +4429,10 @@ namespace ControlPanelLib
                     }
                     switch ( control.ScanRate )
                     {
-                        case ScanRates.PeriodicNormal:
+                        case ScanRates.Med:
                             AlIndicatorsMed.Add( control );
                             break;
-                        case ScanRates.PeriodicSparse:
+                        case ScanRates.Slow:
                             AlIndicatorsSlow.Add( control );
                             break;
                     }
@@ -4445,7 +4451,7 @@ namespace ControlPanelLib
 
             var index = AlControls.Count - 1;
             obControl.Index = index;
-            _panelObcom.AddMethod( cObcom.MakeMethodKey( (ushort)index ), cMethod.MethodTypes.Data, obControl.DataType, false, false, false, obControl.ScanRate, cMethod.GetAssignmentTypes.Inactive, obControl.AlwaysSync, (uint)obControl.DestinationObject );
+            _panelObcom.AddMethod( cObcom.MakeMethodKey( (ushort)index ), cMethod.MethodTypes.Control, obControl.DataType, false, false, false, obControl.ScanRate, cMethod.GetAssignmentTypes.None, obControl.AlwaysSync, (uint)obControl.DestinationObject );
 
             var hideableObControl = obControl as ctlCheckBoxHide;
             if ( hideableObControl != null )
@@ -4512,7 +4518,7 @@ namespace ControlPanelLib
                 var controlTabControl = ctl as EvtalinTabControl;
                 if ( controlTabControl != null )
                 {
-                    foreach ( var evtalinTabPage in controlTabControl.EvtalinTabPages )
+                    foreach ( EvtalinTabPage evtalinTabPage in controlTabControl.EvtalinTabPages )
                     {
                         UnhookControls( evtalinTabPage );
                     }
@@ -4601,7 +4607,7 @@ namespace ControlPanelLib
 
         private bool _disposed;
 
-        public virtual cDeviceContainer DeviceContainerFactory(int tempMaxObjects, cModel model)
+        public virtual cDeviceContainer DeviceContainerFactory(int tempMaxObjects, cModel model = null)
         {
             return new cDeviceContainer(tempMaxObjects, model);
         }

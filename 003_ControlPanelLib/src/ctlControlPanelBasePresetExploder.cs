@@ -1,10 +1,7 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using System.IO;
-using System.Xml.Serialization;
 using Grouping;
 using ObcomLib;
-using PodConst;
 
 namespace ControlPanelLib
 {
@@ -79,10 +76,10 @@ namespace ControlPanelLib
                                     // two-byte parameter has already been read, so the stream
                                     // stays aligned.
                                     DataTypes ulDataType = GetDataType((UInt32)iObjectIndex, (UInt32)iMethodKey);
-                                    if (ulDataType != DataTypes.None)
+                                    if (ulDataType != DataTypes.tNone)
                                     {
                                         sMsg oMsg;
-                                        if (ulDataType == DataTypes.ByteArray)
+                                        if (ulDataType == DataTypes.Blob)
                                         {
                                             // variable length data - the Parm element specifies the length
                                             oMsg = new sMsg(lParm) { Parameter = lParm, Data = oBr.ReadBytes(lParm) };
@@ -99,7 +96,7 @@ namespace ControlPanelLib
                                         oMsg.DataType = ulDataType;
                                         oMsg.Voice = 0;
                                         oMsg.Layer = 0;
-                                        oMsg.MethodCode = eMethodCodes.SendDirect;
+                                        oMsg.MethodCode = eMethodCodes.Set;
                                         // The source handle is fetched for every message rather
                                         // than once per parse.
                                         oMsg.Source = FetchFirstHandle();

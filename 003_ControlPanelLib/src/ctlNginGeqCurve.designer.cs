@@ -67,7 +67,7 @@ namespace ControlPanelLib
             this.cCurve10.CurveColor = System.Drawing.Color.Silver;
             this.cCurve10.ExportCurveColor = System.Drawing.Color.Silver;
             this.cCurve10.Fill = false;
-            this.cCurve10.FillStyle = FilterCurveLib.FillStyles.HorizontalBar;
+            this.cCurve10.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve10.ForeColor = System.Drawing.Color.White;
             this.cCurve10.LegendOrder = 8;
             this.cCurve10.LegendText = "PEQA";
@@ -93,7 +93,7 @@ namespace ControlPanelLib
             this.cGeqFiltResp1.Draggable = true;
             this.cGeqFiltResp1.DragHandleColor = System.Drawing.Color.DodgerBlue;
             this.cGeqFiltResp1.DragHandleLegend = "";
-            this.cGeqFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.SmallDisk;
+            this.cGeqFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cGeqFiltResp1.DragHandleSize = new System.Drawing.Size(24, 24);
             this.cGeqFiltResp1.DragHandleStartTabIndex = 0;
             this.cGeqFiltResp1.DragHandleTransparency = ((byte)(160));

@@ -69,10 +69,10 @@ namespace FilterCurveLib
                     {
                         iBestChoice = iInner;
                     }
+                }
                     cCurve RunBuffer = baCurves[iBestChoice];
                     baCurves[iBestChoice] = baCurves[iIndex - 1];
                     baCurves[iIndex - 1] = RunBuffer;
-                }
             }
             return baCurves;
         }

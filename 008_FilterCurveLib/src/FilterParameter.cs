@@ -232,7 +232,7 @@ namespace FilterCurveLib
                 astrItemStrings = value;
                 // For a discrete list the range is the item indices, so 3 strings give 0..2 with a
                 // step of 1. An empty array makes ObcomMax -1.
-                if ((DataType == ObcomLib.DataTypes.MultiStateDiscrete) && (value != null))
+                if ((DataType == ObcomLib.DataTypes.t8Bits) && (value != null))
                 {
                     ObcomMax = value.Length - 1;
                     ObcomMin = 0;
@@ -331,9 +331,9 @@ namespace FilterCurveLib
                 {
                     if ((HighParent != null) && (this == HighParent.SlopeControl))
                         return dValue;
-                    else if ((BellParent != null) && (DataType == ObcomLib.DataTypes.AudioFilterGain))
+                    else if ((BellParent != null) && (DataType == ObcomLib.DataTypes.tdB))
                         return cConversions.ParamToValue(0, (UInt16)DataType);
-                    else if ((FirParent != null) && (DataType == ObcomLib.DataTypes.AudioFilterGain))
+                    else if ((FirParent != null) && (DataType == ObcomLib.DataTypes.tdB))
                         return cConversions.ParamToValue(0, (UInt16)DataType);
                     else
                         return cConversions.ParamToValue(0, (UInt16)DataType);
@@ -347,14 +347,14 @@ namespace FilterCurveLib
         {
             // When a gain is already below LocalObcomMin, stepping is blocked entirely instead of
             // jumping back into range.
-            if ((DataType == ObcomLib.DataTypes.AudioFilterGain) && (Parameter < LocalObcomMin))
+            if ((DataType == ObcomLib.DataTypes.tdB) && (Parameter < LocalObcomMin))
                 return;
             Parameter += increment;
             ApplyChange();
         }
         internal void DoDown()
         {
-            if (DataType == ObcomLib.DataTypes.AudioFilterGain)
+            if (DataType == ObcomLib.DataTypes.tdB)
             {
                 if (Parameter < LocalObcomMin)
                     return;
@@ -368,14 +368,14 @@ namespace FilterCurveLib
         }
         internal void DoLargeUp()
         {
-            if ((DataType == ObcomLib.DataTypes.AudioFilterGain) && (Parameter < LocalObcomMin))
+            if ((DataType == ObcomLib.DataTypes.tdB) && (Parameter < LocalObcomMin))
                 return;
             Parameter += largeincrement;
             ApplyChange();
         }
         internal void DoLargeDown()
         {
-            if (DataType == ObcomLib.DataTypes.AudioFilterGain)
+            if (DataType == ObcomLib.DataTypes.tdB)
             {
                 if (Parameter < LocalObcomMin)
                     return;

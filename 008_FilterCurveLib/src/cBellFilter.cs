@@ -81,15 +81,15 @@ namespace FilterCurveLib
                 float fSqrtX2Raised2 = (float)Math.Sqrt(fX2Raised2);
                 // Shared normaliser for the analog coefficients. The denominator (2^bw - 1 +
                 // fK*sqrt(2^bw)) stays positive while fK > 0 and bw > 0.
-                float fMu = 1.0F / (fX2Raised2 - 1 + fK * fSqrtX2Raised2);
+                float fMu = 1.0F / (fX2Raised2 - 1 + fSqrtK * fSqrtX2Raised2);
 
                 Biquad bqdRes;
                 bqdRes = new Biquad();
                 bqdRes.b1 = 0;
-                bqdRes.b2 = ((fK * fSqrtX2Raised2) + 1 - fX2Raised2) * fMu;
-                bqdRes.a0 = fK * (fX2Raised2 * fK - fK + fSqrtX2Raised2) * fMu;
+                bqdRes.b2 = ((fSqrtK * fSqrtX2Raised2) + 1 - fX2Raised2) * fMu;
+                bqdRes.a0 = fSqrtK * (fX2Raised2 * fSqrtK - fSqrtK + fSqrtX2Raised2) * fMu;
                 bqdRes.a1 = 0;
-                bqdRes.a2 = fK * ((-fX2Raised2 * fK) + fSqrtX2Raised2 + fK) * fMu;
+                bqdRes.a2 = fSqrtK * ((-fX2Raised2 * fSqrtK) + fSqrtX2Raised2 + fSqrtK) * fMu;
 
                 // Converts the analog prototype to the digital (z) domain at fFreq using the
                 // current fSamRate. SampleRate must be set before this runs.

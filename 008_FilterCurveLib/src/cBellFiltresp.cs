@@ -1,5 +1,4 @@
 using System;
-using PodConstLib;
 using ObcomLib;
 using System.Windows.Forms;
 using ControlLib;
@@ -38,11 +37,11 @@ namespace FilterCurveLib
 			_ctlLevel.Updated += new System.EventHandler(_ctlLevel_Updated);
 
 			this.SuspendLayout();
-			this.FreqControl.DataType = ObcomLib.DataTypes.Frequency;
+			this.FreqControl.DataType = ObcomLib.DataTypes.tHz;
             this.FreqControl.Value = 1000;
-            this.WidthControl.DataType = ObcomLib.DataTypes.Width;
+            this.WidthControl.DataType = ObcomLib.DataTypes.tOct;
             this.WidthControl.Value = 1;
-            this.LevelControl.DataType = ObcomLib.DataTypes.Level;
+            this.LevelControl.DataType = ObcomLib.DataTypes.tdB;
             this.LevelControl.Value = 0;
 			this.Controls.Add(this._ctlFreq);
 			this.Controls.Add(this._ctlWidth);

@@ -29,10 +29,10 @@ namespace FilterCurveLib
 
 			this.SuspendLayout();
 
-			this.FreqControl.DataType = ObcomLib.DataTypes.OC_LONG;
+			this.FreqControl.DataType = ObcomLib.DataTypes.tHz;
 			this.FreqControl.Value = 1000;
 			
-			this.ShapeControl.DataType = ObcomLib.DataTypes.OC_ENUM;
+			this.ShapeControl.DataType = ObcomLib.DataTypes.t8Bits;
 			this.ShapeControl.Value = 0;
 			// The shape list is taken from the XoverShapes names, so the enum order fixes the
 			// parameter values.

@@ -26,7 +26,7 @@ namespace FilterCurveLib
 
 			this.SuspendLayout();
 			// GainControl
-			GainControl.DataType = ObcomLib.DataTypes.Twenty_bit_Twos_complement;
+			GainControl.DataType = ObcomLib.DataTypes.tdB;
 			// Starts at 0 dB, so a freshly created crossover applies unity gain until the device
 			// or user changes it.
 			GainControl.Value = 0.0;

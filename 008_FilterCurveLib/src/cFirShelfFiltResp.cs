@@ -33,13 +33,13 @@ namespace FilterCurveLib
 			// forced layout pass.
 			this.SuspendLayout();
 
-			this.FreqControl.DataType = ObcomLib.DataTypes.OC_LONG;
+			this.FreqControl.DataType = ObcomLib.DataTypes.tHz;
 			this.FreqControl.Value = 1000;
 			
-			this.LevelControl.DataType = ObcomLib.DataTypes.OC_DOUBLE;
+			this.LevelControl.DataType = ObcomLib.DataTypes.tdB;
 			this.LevelControl.Value = 0;
 
-			this.OnControl.DataType = ObcomLib.DataTypes.OC_BOOL;
+			this.OnControl.DataType = ObcomLib.DataTypes.t4Bits;
 			this.OnControl.Value = 1.0;
 
 			this.Controls.Add(this.ctlFreq);

@@ -77,11 +77,11 @@ namespace FilterCurveLib
             for (int i = 0; i < ctlLevels.Length; i++)
             {
                 ctlLevels[i] = new FilterParameter(FilterResponseTypes.Geq, FilterParameter.FilterParameterTypes.Gain);
-                ctlLevels[i].DataType = ObcomLib.DataTypes.FIR_GAIN;
+                ctlLevels[i].DataType = ObcomLib.DataTypes.tdB;
                 ctlLevels[i].Value = 0.0F;
 
                 ctlShadowLevels[i] = new FilterParameter(FilterResponseTypes.Geq, FilterParameter.FilterParameterTypes.Gain);
-                ctlShadowLevels[i].DataType = ObcomLib.DataTypes.FIR_GAIN;
+                ctlShadowLevels[i].DataType = ObcomLib.DataTypes.tdB;
                 ctlShadowLevels[i].Value = 0.0F;
 
                 DragHandles[i].Shape = EqIconShapes.Graphics;

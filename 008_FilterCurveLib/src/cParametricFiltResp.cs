@@ -45,20 +45,20 @@ namespace FilterCurveLib
 
 			this.SuspendLayout();
 			// FreqControl
-			FreqControl.DataType = ObcomLib.DataTypes.Twenty_bit_Unsigned;
+			FreqControl.DataType = ObcomLib.DataTypes.tHz;
 			// Defaults: 1 kHz, width 1.0, 0 dB level and a slope of 6.0.
 			FreqControl.Value = 1000.0;
 			// WidthControl
-			WidthControl.DataType = ObcomLib.DataTypes.Sixteen_bit_Unsigned;
+			WidthControl.DataType = ObcomLib.DataTypes.tOct;
 			WidthControl.Value = 1.0;
 			// LevelControl
-			LevelControl.DataType = ObcomLib.DataTypes.Twenty_bit_Twos_complement;
+			LevelControl.DataType = ObcomLib.DataTypes.tdB;
 			LevelControl.Value = 0.0;
 			// SlopeControl
-			SlopeControl.DataType = ObcomLib.DataTypes.Twenty_bit_Twos_complement;
+			SlopeControl.DataType = ObcomLib.DataTypes.tdB;
 			SlopeControl.Value = 6.0; 
 			// TypeControl
-			TypeControl.DataType = ObcomLib.DataTypes.Unsigned_byte_array;
+			TypeControl.DataType = ObcomLib.DataTypes.t8Bits;
 			TypeControl.Parameter = 0;
 			// The type choices are the ParametricFilterTypes names, so the enum order sets the
 			// parameter values.
@@ -142,7 +142,7 @@ namespace FilterCurveLib
 			ShelfFilter.Boost = (float)ctlLevel.Value;
 			ShelfFilter.Slope = (float)ctlSlope.Value;	
 			
-			if(ctlType.Parameter == (int)ParametricFilterTypes.Peak) 
+			if(ctlType.Parameter == (int)ParametricFilterTypes.Bell) 
 			{
 				// peak
 				if(this.Filter is cShelfFilter)
@@ -170,7 +170,7 @@ namespace FilterCurveLib
                 DragHandles[0].SetCentrePositionNoEvent(point);
                 // The secondary handle edits width for a peak and slope for a shelf.
                 FilterParameter shiftControl;
-                if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+                if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
                     shiftControl = WidthControl;
                 else
                     shiftControl = SlopeControl;
@@ -208,7 +208,7 @@ namespace FilterCurveLib
 					PointF point = pcResponsePanel.ControlToGraph(pDrag.ShiftPosition);
 					// get the appropriate control
 					FilterParameter shiftControl;
-					if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+					if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
 						shiftControl = WidthControl;
 					else
 						shiftControl = SlopeControl;
@@ -259,14 +259,14 @@ namespace FilterCurveLib
 				{
 					if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
 					{
-						if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+						if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
 							WidthControl.DoLargeUp();
 						else
 							SlopeControl.DoLargeUp();
 					}
 					else
 					{
-						if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+						if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
 							WidthControl.DoUp();
 						else
 							SlopeControl.DoUp();
@@ -276,14 +276,14 @@ namespace FilterCurveLib
 				{
 					if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
 					{
-						if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+						if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
 							WidthControl.DoLargeDown();
 						else
 							SlopeControl.DoLargeDown();
 					}
 					else
 					{
-						if (ctlType.Parameter == (int)ParametricFilterTypes.Peak)
+						if (ctlType.Parameter == (int)ParametricFilterTypes.Bell)
 							WidthControl.DoDown();
 						else
 							SlopeControl.DoDown();
@@ -335,7 +335,7 @@ namespace FilterCurveLib
 					if (bCtrl)
 					{
 						// it gets treated as two different controls
-						if(ctlType.Parameter == (int)ParametricFilterTypes.Peak) 
+						if(ctlType.Parameter == (int)ParametricFilterTypes.Bell) 
 							WidthControl.DoLargeUp();
 						else
 							SlopeControl.DoLargeUp();
@@ -343,7 +343,7 @@ namespace FilterCurveLib
 					else
 					{
 						// it gets treated as two different controls
-						if(ctlType.Parameter == (int)ParametricFilterTypes.Peak) 
+						if(ctlType.Parameter == (int)ParametricFilterTypes.Bell) 
 							WidthControl.DoUp();
 						else
 							SlopeControl.DoUp();
@@ -354,7 +354,7 @@ namespace FilterCurveLib
 					if (bCtrl)
 					{
 						// it gets treated as two different controls
-						if(ctlType.Parameter == (int)ParametricFilterTypes.Peak) 
+						if(ctlType.Parameter == (int)ParametricFilterTypes.Bell) 
 							WidthControl.DoLargeDown();
 						else
 							SlopeControl.DoLargeDown();
@@ -362,7 +362,7 @@ namespace FilterCurveLib
 					else
 					{
 						// it gets treated as two different controls
-						if(ctlType.Parameter == (int)ParametricFilterTypes.Peak) 
+						if(ctlType.Parameter == (int)ParametricFilterTypes.Bell) 
 							WidthControl.DoDown();
 						else
 							SlopeControl.DoDown();

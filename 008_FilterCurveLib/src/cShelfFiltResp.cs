@@ -34,11 +34,11 @@ namespace FilterCurveLib
 			// Layout is held until all three parameter controls are added, so it runs once.
 			SuspendLayout();
 			// Initialise the filterparameters
-			ctlFreq.DataType = DataTypes.Freq;
+			ctlFreq.DataType = DataTypes.tHz;
 			ctlFreq.Value = 1000.0f;
-			ctlLevel.DataType = DataTypes.Level;
+			ctlLevel.DataType = DataTypes.tdB;
 			ctlLevel.Value = 0.0f;
-			ctlSlope.DataType = DataTypes.Level;
+			ctlSlope.DataType = DataTypes.tdB;
 			ctlSlope.Value = 6.0f;
 			// Add the filter parameters to the Controls collection
 			Controls.Add(ctlFreq);

@@ -150,7 +150,7 @@ namespace FilterCurveLib
                 bellFilter.FreqControl.DataType,
                 bellFilter.FreqControl.BandwidthUnit,
                 bellFilter.FreqControl.DelayUnit,
-                bellFilter.FreqControl.AmbientTemperature));
+                bellFilter.FreqControl.AmbientTemperature, 2));
 
             text2 = string.Format("W: {0}", cConversions.ParamToText(bellFilter.WidthControl.Parameter,
                 bellFilter.WidthControl.DataType,
@@ -183,7 +183,7 @@ namespace FilterCurveLib
             TooltipHeight = 36;
             text1 = string.Format("F: {0}", cConversions.ParamToText(shelfFilter.FreqControl.Parameter,
                 shelfFilter.FreqControl.DataType, shelfFilter.FreqControl.BandwidthUnit, shelfFilter.FreqControl.DelayUnit,
-                shelfFilter.FreqControl.AmbientTemperature));
+                shelfFilter.FreqControl.AmbientTemperature, 2));
 
             text2 = string.Format("S: {0}", cConversions.ParamToText(shelfFilter.SlopeControl.Parameter, shelfFilter.SlopeControl.DataType,
                 shelfFilter.SlopeControl.BandwidthUnit, shelfFilter.SlopeControl.DelayUnit,
@@ -204,7 +204,7 @@ namespace FilterCurveLib
             TooltipHeight = 36;
             text1 = string.Format("F: {0}", cConversions.ParamToText(filter.FreqControl.Parameter,
                 filter.FreqControl.DataType, filter.FreqControl.BandwidthUnit, filter.FreqControl.DelayUnit,
-                filter.FreqControl.AmbientTemperature));
+                filter.FreqControl.AmbientTemperature, 2));
 
             text2 = "";
 
@@ -224,7 +224,7 @@ namespace FilterCurveLib
             TooltipHeight = 12;
             text1 = string.Format("F:{0}", cConversions.ParamToText(xoverFilter.FreqControl.Parameter,
                 xoverFilter.FreqControl.DataType, xoverFilter.FreqControl.BandwidthUnit, xoverFilter.FreqControl.DelayUnit,
-                xoverFilter.FreqControl.AmbientTemperature));
+                xoverFilter.FreqControl.AmbientTemperature, 2));
 
             text2 = "";
             text3 = "";

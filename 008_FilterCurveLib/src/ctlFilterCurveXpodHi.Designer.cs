@@ -1,4 +1,4 @@
-using EqCurveControl;
+using EqCurveControl = FilterCurveLib;
 
 namespace FilterCurveLib
 {

@@ -559,7 +559,7 @@ namespace StackLib
 					messageType = MessageType.MsgResponseIAmHere;
 				}
 
-				bool bIsWellKnownClient = (discoveryType == PodConst.PodConst.DiscoveryTypes.WellKnown);
+				bool bIsWellKnownClient = (discoveryType == PodConst.PodConst.DiscoveryTypes.Extended);
 
 				ushort uRemoteDiscoveryPort = 0;
 

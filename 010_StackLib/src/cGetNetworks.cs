@@ -35,7 +35,7 @@ namespace StackLib {
         }
 
         public static string NetTransportTypeFriendlyName(NetworkTransportTypes type) {
-            if (type == NetworkTransportTypes.Comport) {
+            if (type == NetworkTransportTypes.RS232) {
                 return "BvNet Comport";
             }
             if (type == NetworkTransportTypes.UDPMulticast) {

@@ -298,7 +298,7 @@ namespace StackLib {
             //special case, if oip, the devlinkaddress is the device's ipaddress in uint form
             var tag = new sQMessage();
             // Messages marked noreply are dropped and never queued.
-            if (service == DeliveryServices.noreply) {
+            if (service == DeliveryServices.NoReply) {
                 return;
             }
             tag.abyData = abyMsgData;

@@ -534,7 +534,7 @@ namespace StackLib
             sQMessage msg = new sQMessage();
             msg.abyData = abyMsgData;
 
-            if (service == DeliveryServices.SGD)
+            if (service == DeliveryServices.Reliable)
             {
                 msg.eFrameType = ebyControlCodes.SGD;
             }

@@ -841,8 +841,8 @@ namespace StackLib
                                 (ushort)64,
                                 0,
                                 0,
-                                eMethodCodes.Request,
-                                DataTypes.Char,
+                                eMethodCodes.Get,
+                                DataTypes.Blob,
                                 0,
                                 1);
 
@@ -1181,7 +1181,7 @@ namespace StackLib
                             if (stmMsgStream != null)
                                 stmMsgStream.Dispose();
                         }
-                        if (eService == DeliveryServices.Guaranteed)
+                        if (eService == DeliveryServices.Reliable)
                         {
                             if (this.SendBlockGuaranteed(_abySend) == false)
                             {

@@ -79,6 +79,14 @@ namespace StackLib
             this.PanelMgr = StackLib.PanelMgr.Factory();
         }
 
+        /// <summary>
+        /// A node shown in the view mode in force, or the one requested.
+        /// </summary>
+        public cNetNode(uint deviceHandle, uint linkAddress)
+            : this(ViewModeNowOrRequested(), deviceHandle, linkAddress)
+        {
+        }
+
         public string ConfigName
         {
             get
@@ -1192,8 +1200,8 @@ namespace StackLib
                 Source = 0xFF010001,
                 Destination = 2 + this.DeviceHandle,
                 Mindex = (ushort)ObcomLib.eRequests.COM_DEVICE_ALIVE_HAVE,
-                DataType = ObcomLib.DataTypes.COM_TYPE_VOID,
-                MethodCode = ObcomLib.eMethodCodes.COM_METHOD_SET,
+                DataType = ObcomLib.DataTypes.tNone,
+                MethodCode = ObcomLib.eMethodCodes.Set,
                 Voice = 0,
                 Layer = 0,
                 Parameter = (short)(on == true ? 1 : 0)
@@ -1350,8 +1358,8 @@ namespace StackLib
                 Source = 0xFF010001,
                 Destination = 1 | this.DeviceHandle,
                 Mindex = (ushort)ObcomLib.eRequests.COM_UI_DATA_SET,
-                DataType = ObcomLib.DataTypes.COM_TYPE_1D_UCHAR,
-                MethodCode = ObcomLib.eMethodCodes.COM_METHOD_SET,
+                DataType = ObcomLib.DataTypes.Blob,
+                MethodCode = ObcomLib.eMethodCodes.Set,
                 Voice = 0,
                 Layer = 0,
                 Data = this.UiData
@@ -1373,8 +1381,8 @@ namespace StackLib
                 Source = 0xFF010001,
                 Destination = 1 | this.DeviceHandle,
                 Mindex = (ushort)ObcomLib.eRequests.COM_UI_FLUSH_LAYER_MODULE_HAVE,
-                DataType = ObcomLib.DataTypes.COM_TYPE_SHORT,
-                MethodCode = ObcomLib.eMethodCodes.COM_METHOD_SET,
+                DataType = ObcomLib.DataTypes.t16Bits,
+                MethodCode = ObcomLib.eMethodCodes.Set,
                 Voice = 0,
                 Layer = 0,
                 Parameter = (short)(layer | module << 8)

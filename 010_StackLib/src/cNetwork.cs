@@ -413,12 +413,12 @@ namespace StackLib
                                        Source = 0xff000001,
                                        Destination = 0x7fff0001,
                                        Mindex = (ushort)eDomMethods.mtidDEVICE,
-                                       DataType = DataTypes.tidSTRING,
-                                       MethodCode = eMethodCodes.mcidGET,
+                                       DataType = DataTypes.Blob,
+                                       MethodCode = eMethodCodes.Get,
                                        Voice = 0,
                                        Layer = 0,
                                        Parameter = 0,
-                                       DeliveryService = DeliveryServices.mdlvUNRELIABLE
+                                       DeliveryService = DeliveryServices.Unreliable
                                    };
                     this.ConsumeMessage(msg);
                 }
@@ -738,7 +738,7 @@ namespace StackLib
                 {
                     // Broadcasts are always sent unreliable, whatever the caller asked for,
                     // because no single device acknowledges them.
-                    msg.DeliveryService = DeliveryServices.mdlvUNRELIABLE;
+                    msg.DeliveryService = DeliveryServices.Unreliable;
                     this.SendToLink(msg, this.Link.LinkBroadcastAddress);
                     // Returns false even though the message went out. The return value reports
                     // only delivery to a known node.
@@ -1119,10 +1119,10 @@ namespace StackLib
             // Addressed to object 1 of the old handle, because the device still answers to that
             // handle until it accepts the PUT.
             msg.Destination = 1 | oldHandle;
-            msg.DeliveryService = DeliveryServices.mdlvRELIABLE;
+            msg.DeliveryService = DeliveryServices.Reliable;
             msg.Mindex = (ushort)eDomMethods.mtidDEVICE;
-            msg.DataType = DataTypes.tidSTRING;
-            msg.MethodCode = eMethodCodes.mcidPUT;
+            msg.DataType = DataTypes.Blob;
+            msg.MethodCode = eMethodCodes.Set;
             msg.Voice = 0;
             msg.Layer = 0;
             msg.Parameter = 4;
@@ -1171,7 +1171,7 @@ namespace StackLib
             cNetNode node;
 
             // Device-object PUTs: object 1 on both ends carries identity and property replies.
-            if (msg.MethodCode == eMethodCodes.mcidPUT &&
+            if (msg.MethodCode == eMethodCodes.Set &&
                 cObcom.GetObjectNumber(msg.Destination) == 1 &&
                 cObcom.GetObjectNumber(msg.Source) == 1)
             {
@@ -1195,7 +1195,7 @@ namespace StackLib
                         {
                             // A device-object reply carries the device's handle as string data.
                             // That handle, not msg.Source, is what CreateNode registers.
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 if (this.CreateNode(cObcom.GetDeviceHandle(msg.Data), uLinkAddress, this.FixHandles))
                                 {
@@ -1224,7 +1224,7 @@ namespace StackLib
 
                     case eDomMethods.mtidDEVICEINFO:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 // Property replies are looked up by the source handle. Replies
                                 // from handles not in Nodes are ignored by the setters.
@@ -1236,7 +1236,7 @@ namespace StackLib
 
                     case eDomMethods.mtidBUILDDATE:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 this.SetNodeDeviceName(cObcom.GetDeviceHandle(msg.Source), msg.Data);
                             }
@@ -1246,7 +1246,7 @@ namespace StackLib
 
                     case eDomMethods.mtidMANIFESTFILE:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 this.SetNodeModelName(cObcom.GetDeviceHandle(msg.Source), msg.Data);
                             }
@@ -1256,7 +1256,7 @@ namespace StackLib
 
                     case eDomMethods.mtidLANGUAGE:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 // LANGUAGE replies are stored as the node's password.
                                 this.SetNodePassword(cObcom.GetDeviceHandle(msg.Source), msg.Data);
@@ -1267,7 +1267,7 @@ namespace StackLib
 
                     case eDomMethods.mtidVERSION:
                         {
-                            if (msg.ObcomType == DataTypes.tidINT32)
+                            if (msg.ObcomType == DataTypes.t32Bits)
                             {
                                 // The version arrives in Parameter, not in Data. SetNodeVersion
                                 // divides it by 1000.
@@ -1279,7 +1279,7 @@ namespace StackLib
 
                     case eDomMethods.mtidHARDWAREVERSION:
                         {
-                            if (msg.ObcomType == DataTypes.tidINT32)
+                            if (msg.ObcomType == DataTypes.t32Bits)
                             {
                                 this.SetNodeHardwareVersion(cObcom.GetDeviceHandle(msg.Source), msg.Parameter);
                             }
@@ -1289,7 +1289,7 @@ namespace StackLib
 
                     case eDomMethods.mtidDEVICENAME:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 this.SetNodeConfigName(cObcom.GetDeviceHandle(msg.Source), msg.Data);
                             }
@@ -1299,7 +1299,7 @@ namespace StackLib
 
                     case eDomMethods.mtidUIDATA:
                         {
-                            if (msg.ObcomType == DataTypes.tidSTRING)
+                            if (msg.ObcomType == DataTypes.Blob)
                             {
                                 this.SetNodeUiData(cObcom.GetDeviceHandle(msg.Source), msg.Data);
                             }
@@ -1309,7 +1309,7 @@ namespace StackLib
 
                     case eDomMethods.mtidNETWORK_HOP_INFO:
                         {
-                            if (msg.ObcomType == DataTypes.tidINT32)
+                            if (msg.ObcomType == DataTypes.t32Bits)
                             {
                                 // The hop role arrives in Parameter. Unlike most setters, this one
                                 // updates the tree immediately.
@@ -1320,7 +1320,7 @@ namespace StackLib
                         }
                 }
             }
-            else if (msg.MethodCode == eMethodCodes.mcidPUT && cObcom.GetObjectNumber(msg.Destination) == 5 && cObcom.GetObjectNumber(msg.Source) == 5)
+            else if (msg.MethodCode == eMethodCodes.Set && cObcom.GetObjectNumber(msg.Destination) == 5 && cObcom.GetObjectNumber(msg.Source) == 5)
             {
                 // Alarm object: object 5 on both ends.
                 node = this.FindNodeFromLinkAddress(uLinkAddress);
@@ -1359,13 +1359,13 @@ namespace StackLib
                         break;
                 }
             }
-            else if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView && msg.MethodCode == eMethodCodes.mcidPUT)
+            else if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView && msg.MethodCode == eMethodCodes.Set)
             {
                 // Destination is the band object on this side. Both ends must be AO_BANDINFO
                 // objects in the A–H range.
                 if (destination >= (uint)ObcomObjectsNgin.AO_BANDINFO_A && destination <= (uint)ObcomObjectsNgin.AO_BANDINFO_H)
                 {
-                    if (msg.Mindex == ObcomMethodNginBandInfoBandName && source >= (uint)ObcomObjectsNgin.AO_BANDINFO_A && source <= (uint)ObcomObjectsNgin.AO_BANDINFO_H && msg.ObcomType == DataTypes.tidSTRING)
+                    if (msg.Mindex == ObcomMethodNginBandInfoBandName && source >= (uint)ObcomObjectsNgin.AO_BANDINFO_A && source <= (uint)ObcomObjectsNgin.AO_BANDINFO_H && msg.ObcomType == DataTypes.Blob)
                     {
                         node = this.FindNodeFromLinkAddress(uLinkAddress);
                         // Band objects are 20 apart starting at 29. Destination 69 (AO_BANDINFO_C)
@@ -1428,10 +1428,10 @@ namespace StackLib
                         }
                     }
                 }
-                else if (msg.MethodCode == eMethodCodes.mcidPUT_ACK && cObcom.GetObjectNumber(msg.Destination) == 1 && cObcom.GetObjectNumber(msg.Source) == 1)
+                else if (msg.MethodCode == eMethodCodes.Ack && cObcom.GetObjectNumber(msg.Destination) == 1 && cObcom.GetObjectNumber(msg.Source) == 1)
                 {
                     // check for blank password to set it to floosh, the device will reject this
-                    if (msg.Mindex == (int)eDomMethods.mtidLANGUAGE && msg.ObcomType == DataTypes.tidSTRING)
+                    if (msg.Mindex == (int)eDomMethods.mtidLANGUAGE && msg.ObcomType == DataTypes.Blob)
                     {
                         // Overwrites the stored password with a fixed padded string, as the inline
                         // note describes.
@@ -1538,7 +1538,7 @@ namespace StackLib
         /// </summary>
         /// <param name="uLinkAddress">The link address to look for the handle</param>
         /// <param name="bGuaranteed">Guarantees that the device has a facility address (false causes no returning messages when the handle exists)</param>
-        protected void GetHandleByLink(uint uLinkAddress, bool bGuaranteed)
+        protected void GetHandleByLink(uint uLinkAddress, bool bGuaranteed = false)
         {
             // Sent to the broadcast handle but delivered to one link address, so only the device
             // at uLinkAddress replies with its handle.
@@ -1547,12 +1547,12 @@ namespace StackLib
                 Source = 0xff000001,
                 Destination = 0x7fff0001,
                 Mindex = (ushort)eDomMethods.mtidDEVICE,
-                DataType = DataTypes.tidSTRING,
-                MethodCode = eMethodCodes.mcidGET,
+                DataType = DataTypes.Blob,
+                MethodCode = eMethodCodes.Get,
                 Voice = 0,
                 Layer = 0,
                 Parameter = 0,
-                DeliveryService = bGuaranteed ? DeliveryServices.mdlvRELIABLE : DeliveryServices.mdlvUNRELIABLE
+                DeliveryService = bGuaranteed ? DeliveryServices.Reliable : DeliveryServices.Unreliable
             };
             this.SendToLink(msg, uLinkAddress);
         }
@@ -1608,12 +1608,12 @@ namespace StackLib
                 sMsg msg = new sMsg(0);
                 msg.Source = 0xff000001;
                 msg.Destination = 1 | handle;
-                msg.DeliveryService = DeliveryServices.mdlvRELIABLE;
+                msg.DeliveryService = DeliveryServices.Reliable;
 
                 // assume we are booting to get these
                 msg.Mindex = (ushort)eDomMethods.mtidDEVICEINFO;
-                msg.DataType = DataTypes.tidSTRING;
-                msg.MethodCode = eMethodCodes.mcidGET;
+                msg.DataType = DataTypes.Blob;
+                msg.MethodCode = eMethodCodes.Get;
                 msg.Voice = 0;
                 msg.Layer = 0;
                 msg.Parameter = 0;
@@ -1627,33 +1627,33 @@ namespace StackLib
                 if (!justRefresh)
                 {
                     msg.Mindex = (ushort)eDomMethods.mtidBUILDDATE;
-                    msg.DataType = DataTypes.tidSTRING;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.Blob;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
 
                     msg.Mindex = (ushort)eDomMethods.mtidMANIFESTFILE;
-                    msg.DataType = DataTypes.tidSTRING;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.Blob;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
 
                     msg.Mindex = (ushort)eDomMethods.mtidLANGUAGE;
-                    msg.DataType = DataTypes.tidSTRING;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.Blob;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
 
                     msg.Mindex = (ushort)eDomMethods.mtidNETWORK_HOP_INFO;
-                    msg.DataType = DataTypes.tidINT32;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.t32Bits;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
                 }
 
                 msg.Mindex = (ushort)eDomMethods.mtidVERSION;
-                msg.DataType = DataTypes.tidINT32;
-                msg.MethodCode = eMethodCodes.mcidGET;
+                msg.DataType = DataTypes.t32Bits;
+                msg.MethodCode = eMethodCodes.Get;
                 msg.Parameter = 0;
                 this.ConsumeMessage(msg);
 
@@ -1667,19 +1667,19 @@ namespace StackLib
                     // Parameter still holds 0 from the VERSION request above, so it is not reset
                     // here.
                     msg.Mindex = (ushort)eDomMethods.mtidHARDWAREVERSION;
-                    msg.DataType = DataTypes.tidINT32;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.t32Bits;
+                    msg.MethodCode = eMethodCodes.Get;
                     this.ConsumeMessage(msg);
 
                     msg.Mindex = (ushort)eDomMethods.mtidDEVICENAME;
-                    msg.DataType = DataTypes.tidSTRING;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.Blob;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
 
                     msg.Mindex = (ushort)eDomMethods.mtidUIDATA;
-                    msg.DataType = DataTypes.tidSTRING;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.Blob;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
 
@@ -1688,8 +1688,8 @@ namespace StackLib
                     msg.Source = 0xff000005;
                     msg.Destination = 5 | handle;
                     msg.Mindex = (ushort)eAlarmMethods.mtidDISABLELEVEL;
-                    msg.DataType = DataTypes.tidINT32;
-                    msg.MethodCode = eMethodCodes.mcidGET;
+                    msg.DataType = DataTypes.t32Bits;
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Parameter = 0;
                     this.ConsumeMessage(msg);
                 }
@@ -1697,8 +1697,8 @@ namespace StackLib
                 msg.Source = 0xff000005;
                 msg.Destination = 5 | handle;
                 msg.Mindex = (ushort)eAlarmMethods.mtidWORSTALARM;
-                msg.DataType = DataTypes.tidINT32;
-                msg.MethodCode = eMethodCodes.mcidGET;
+                msg.DataType = DataTypes.t32Bits;
+                msg.MethodCode = eMethodCodes.Get;
                 msg.Voice = 0;
                 msg.Layer = 0;
                 msg.Parameter = 0;
@@ -1856,10 +1856,10 @@ namespace StackLib
                 sMsg msg = new sMsg(0);
                 msg.Source = 0xff000001;
                 msg.Destination = 1 | deviceHandle;
-                msg.DeliveryService = DeliveryServices.mdlvRELIABLE;
+                msg.DeliveryService = DeliveryServices.Reliable;
                 msg.Mindex = (ushort)eDomMethods.mtidLINKSEEDADDRESS;   // sets the new unit
-                msg.DataType = DataTypes.tidSTRING;
-                msg.MethodCode = eMethodCodes.mcidPUT;
+                msg.DataType = DataTypes.Blob;
+                msg.MethodCode = eMethodCodes.Set;
                 msg.Voice = 0;
                 msg.Layer = 0;
                 msg.Parameter = 4;
@@ -2064,12 +2064,12 @@ namespace StackLib
             // Inverse of the mapping in CheckConnection: alarm 1 maps to LOCALALARM, alarm 5 to
             // LOCALALARM+4.
             msg.Mindex = (ushort)(eAlarmMethods.mtidLOCALALARM + (alarmnumber - 1));
-            msg.DataType = DataTypes.tidSTRING;
-            msg.MethodCode = eMethodCodes.mcidGET;
+            msg.DataType = DataTypes.Blob;
+            msg.MethodCode = eMethodCodes.Get;
             msg.Parameter = 0;
             msg.Voice = 0;
             msg.Layer = 0;
-            msg.DeliveryService = DeliveryServices.mdlvRELIABLE;
+            msg.DeliveryService = DeliveryServices.Reliable;
             this.ConsumeMessage(msg);
         }
 
@@ -2144,11 +2144,11 @@ namespace StackLib
                    Destination = 1 | handle,
                    Mindex = (ushort)eDomMethods.mtidALERTONLOG,
                    Parameter = 1,
-                   DataType = DataTypes.tidINT8,
-                   MethodCode = eMethodCodes.mcidPUT,
+                   DataType = DataTypes.t8Bits,
+                   MethodCode = eMethodCodes.Set,
                    Voice = 0,
                    Layer = 0,
-                   DeliveryService = DeliveryServices.mdlvRELIABLE
+                   DeliveryService = DeliveryServices.Reliable
             };
 
             this.ConsumeMessage(msg);
@@ -2166,11 +2166,11 @@ namespace StackLib
             msg.Source = 0xff000001;
             msg.Destination = 1 | handle;
             msg.Mindex = (ushort)eDomMethods.mtidPLANTACTIVALERTFLAG;
-            msg.DataType = DataTypes.tidSTRING;
-            msg.MethodCode = eMethodCodes.mcidREGISTER;
+            msg.DataType = DataTypes.Blob;
+            msg.MethodCode = eMethodCodes.Assign;
             msg.Voice = 0;
             msg.Layer = 0;
-            msg.Data = cObcom.PlantAssignToBytes(0xff000001, (uint)eDomMethods.mtidPLANTACTIVALERTFLAG, 0, 0, DataTypes.tidSTRING);
+            msg.Data = cObcom.PlantAssignToBytes(0xff000001, (uint)eDomMethods.mtidPLANTACTIVALERTFLAG, 0, 0, DataTypes.Blob);
             this.ConsumeMessage(msg);
         }
 
@@ -2182,7 +2182,7 @@ namespace StackLib
         {
             // Registers for worst-alarm updates to the host's alarm object. The replies arrive as
             // object-5 PUTs handled by SetNodeWorstAlarm.
-            sMsg msg = new sMsg(12) { Source = 0xff000005, Destination = 5 | handle, Mindex = (ushort)eAlarmMethods.mtidWORSTALARM, DataType = DataTypes.tidSTRING, MethodCode = eMethodCodes.mcidREGISTER, Voice = 0, Layer = 0, Data = cObcom.PlantAssignToBytes(0xff000005u, (uint)eAlarmMethods.mtidWORSTALARM, 0, 0, DataTypes.tidINT32) };
+            sMsg msg = new sMsg(12) { Source = 0xff000005, Destination = 5 | handle, Mindex = (ushort)eAlarmMethods.mtidWORSTALARM, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Assign, Voice = 0, Layer = 0, Data = cObcom.PlantAssignToBytes(0xff000005u, (uint)eAlarmMethods.mtidWORSTALARM, 0, 0, DataTypes.t32Bits) };
             this.ConsumeMessage(msg);
         }
 
@@ -2731,7 +2731,7 @@ namespace StackLib
             // The name request uses method index 0, matching ObcomMethodNginBandInfoBandName, and
             // sets the same object number as source so the reply is addressed back to it.
             int moduleNameIndex = 0; // Index of BandName in AO_BANDINFO object?
-            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = (ushort)moduleNameIndex, DataType = DataTypes.tidSTRING, MethodCode = eMethodCodes.mcidGET, Parameter = 0 };
+            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = (ushort)moduleNameIndex, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Get, Parameter = 0 };
 
             this.ConsumeMessage(msg);
         }
@@ -2749,7 +2749,7 @@ namespace StackLib
             sMsg msg;
             // The source carries the same object number, so the reply's destination is the
             // AO_ROUTE object that CheckConnection decodes.
-            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = (ushort)ObComMethodNginOutputRoutingSource, DataType = DataTypes.tidSTRING, MethodCode = eMethodCodes.mcidGET };
+            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = (ushort)ObComMethodNginOutputRoutingSource, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Get };
 
             this.ConsumeMessage(msg);
         }
@@ -2767,7 +2767,7 @@ namespace StackLib
             sMsg msg;
             // Bridge mode is read as an 8-bit value. A reply is stored as on when its Parameter is
             // non-zero.
-            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = ObComMethodNginAmpBridgeMode, DataType = DataTypes.tidINT8, MethodCode = eMethodCodes.mcidGET };
+            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = ObComMethodNginAmpBridgeMode, DataType = DataTypes.t8Bits, MethodCode = eMethodCodes.Get };
 
             this.ConsumeMessage(msg);
         }

@@ -253,7 +253,7 @@ namespace StackLib
                 else
                 {
                     msg = cObcom.smsgBytesToMsg(abyNetData);
-                    msg.DeliveryService = DeliveryServices.DELIVERY_GENERAL;    // Very simple service
+                    msg.DeliveryService = DeliveryServices.Unreliable;    // Very simple service
                 }
 
                 // Sequence value 255 skips all connection and sequence handling for this message.
@@ -440,11 +440,11 @@ namespace StackLib
                         return;
                     }
                     // Use Specific for all to the point of transmit. Segmentation meant to support large data (TEDS), not to support many messages in succession.
-                    msg.DeliveryService = DeliveryServices.DELIVERY_SPECIFIC;
+                    msg.DeliveryService = DeliveryServices.Reliable;
                 }
                 // Broadcasts carry no sequence number, so SendSegment leaves it at 0 for them.
                 bool seqneeded = (cObcom.GetDeviceHandle(msg.Destination) != (uint)cObcom.eDressCodes.ToNetCast);
-                if (msg.MethodCode == eMethodCodes.CONFIG_REQUEST || msg.MethodCode == (eMethodCodes.NTFY))
+                if (msg.MethodCode == eMethodCodes.Get || msg.MethodCode == (eMethodCodes.Set))
                 {
                     timeVisitTime = 1;
                 }
@@ -494,7 +494,7 @@ namespace StackLib
 
             // Only the specific service adds the segment header byte and a transmit sequence
             // number; general messages go out as raw payload with sequence 0.
-            if (deliveryService == DeliveryServices.DELIVERY_SPECIFIC)
+            if (deliveryService == DeliveryServices.Reliable)
             {
                 aby = new byte[length + 1];         // Data length plus sequence
                 aby[0] = bySegnum;                  // Data length plus segment indicator
@@ -539,12 +539,12 @@ namespace StackLib
                     msg.Source = (uint)cObcom.eDressCodes.ToHostUI;
                     msg.Destination = (uint)cObcom.eDressCodes.ToUartAll;
                     msg.Mindex = 0;
-                    msg.DataType = DataTypes.DATATYPE_STRING;   // Content is irrelevant for this.
-                    msg.MethodCode = eMethodCodes.CONFIG_REQUEST;
+                    msg.DataType = DataTypes.Blob;   // Content is irrelevant for this.
+                    msg.MethodCode = eMethodCodes.Get;
                     msg.Voice = 0;
                     msg.Layer = 0;
                     msg.Parameter = 0;
-                    msg.DeliveryService = DeliveryServices.DELIVERY_GENERAL;
+                    msg.DeliveryService = DeliveryServices.Unreliable;
                     ConsumeMessage(msg);
                 }
             }

@@ -42,6 +42,14 @@ namespace StackLib
         }
 
         /// <summary>
+        /// The link's send progress: 0 or less when idle, 1..99 while a burst is queued.
+        /// </summary>
+        public override int Progress
+        {
+            get { return MyLink != null ? MyLink.Progress : 100; }
+        }
+
+        /// <summary>
         /// Discovery replies are turned into nodes here, on the thread that reads the messages,
         /// before the link is read.
         /// </summary>

@@ -142,7 +142,7 @@ namespace StackLib
                     case ebyNetworkCommands.CT:
                         if (DiscoveringDevices)
                             bFound = true;
-                        ChangeDeviceConnection(uLinkAddress, false);
+                        ChangeDeviceConnection(uLinkAddress, true);
                         break;
                     case ebyNetworkCommands.EOT:
                         NotifyEndOfTransaction();
@@ -231,7 +231,7 @@ namespace StackLib
                 // Setting this to true starts continuous discovery every time. Setting it to false
                 // only clears the flag.
                 if (value)
-                    EthernetDevDiscovery.StartContinuousDiscovery(OIPDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.OIP);
+                    EthernetDevDiscovery.StartContinuousDiscovery(OIPDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.Normal);
             }
         }
 

@@ -416,7 +416,7 @@ namespace StackLib
 
                 // For channels with ranges we don't want to send range, this could lead to confusion and loss of settings if writing
                 // the range to the device, so always set the real value
-                if (msg.MethodCode == (byte)eMethodCodes.Set && uDeviceId == 1)
+                if (msg.MethodCode == eMethodCodes.Set && uDeviceId == 1)
                 {
                     var DId = (eDomMethods)msg.Mindex;
                     if ((DId == eDomMethods.Name) || (DId == eDomMethods.Value) || (DId == eDomMethods.ChannelConfig))
@@ -650,7 +650,7 @@ namespace StackLib
                 // If bDiscoveringDevices is true, we're trying to
                 // find OIP devices for the AP.
                 bDiscoveringDevices = value;
-                EthernetDevDiscovery.StartContinuousDiscovery(OIPUDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.Ethernet);
+                EthernetDevDiscovery.StartContinuousDiscovery(OIPUDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.Normal);
             }
         }
 

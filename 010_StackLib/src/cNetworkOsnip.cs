@@ -254,7 +254,7 @@ namespace StackLib
             else
             {
                msg = cObcom.smsgBytesToMsg(aby);
-               (msg).DeliveryService = DeliveryServices.BestEffortNoOrder;
+               (msg).DeliveryService = DeliveryServices.Unreliable;
             }
 
             // A sequence number of 255 skips all connection and sequence handling.
@@ -402,11 +402,11 @@ namespace StackLib
             if (aby.Length > MAX_PAYLOAD_BYTES)
             {
                if (cObcom.GetDeviceHandle(msg.Destination) == 0x7FFF0000u) return;
-               msg.DeliveryService = DeliveryServices.ReliableSegmented;
+               msg.DeliveryService = DeliveryServices.Reliable;
             }
             bool bNeedSeq = cObcom.GetDeviceHandle(msg.Destination) != 0x7FFF0000u;
             int iPostDelay;
-            if (msg.MethodCode == eMethodCodes.MC_METH_RPT || msg.MethodCode == eMethodCodes.MC_PROP_PACKED_RPT)
+            if (msg.MethodCode == eMethodCodes.Set || msg.MethodCode == eMethodCodes.Set)
             {
                iPostDelay = DELAY_AFTER_GET_MS;	// Time for reply is Critical here
             }
@@ -449,7 +449,7 @@ namespace StackLib
          int segnum = 0;
          // Only segmented delivery gets the segment header byte and advances the node's transmit
          // sequence; other frames go with sequence 0.
-         if (deliveryService == DeliveryServices.ReliableSegmented)
+         if (deliveryService == DeliveryServices.Reliable)
          {
             aby = new byte[length + 1];
             aby[0] = bySegnum;

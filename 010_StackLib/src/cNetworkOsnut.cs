@@ -56,7 +56,7 @@ namespace StackLib
             set
             {
                 bDiscoveringDevices = value;
-                EthernetDevDiscovery.StartContinuousDiscovery(ETHERBRIDGEDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.Etherbridge);
+                EthernetDevDiscovery.StartContinuousDiscovery(ETHERBRIDGEDISCOVERYPORT, PodConst.PodConst.DiscoveryTypes.Normal);
             }
         }
     }

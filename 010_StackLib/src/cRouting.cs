@@ -281,12 +281,12 @@ namespace StackLib
                               Source = 0xFF000005u,
                               Destination = 5u | handle,
                               Mindex = 3,
-                              MethodCode = eMethodCodes.Disable,
-                              DataType = DataTypes.AlarmLevel,
+                              MethodCode = eMethodCodes.Set,
+                              DataType = DataTypes.t16Bits,
                               Voice = 0,
                               Layer = 0,
                               Parameter =Math.Abs(level),
-                              DeliveryService = DeliveryServices.StackNetwork
+                              DeliveryService = DeliveryServices.Unreliable
                           };
             // The result is ignored; if no network accepts the message it is dropped silently.
             ConsumeMsg(msg);
@@ -305,7 +305,7 @@ namespace StackLib
             var netMsg = (msg.DeliveryService == DeliveryServices.Track);
 
             if (netMsg)
-                msg.DeliveryService = DeliveryServices.StackNetwork;
+                msg.DeliveryService = DeliveryServices.Unreliable;
 
             if (_networks.Any(network => network.ConsumeMessage(msg)))
             {
@@ -351,7 +351,7 @@ namespace StackLib
             return Networks.FirstOrDefault(network => network.NetNumber == netNumber);
         }
 
-        public int GetMessage(cNetwork network, out sMsg msg)
+        public int GetMessage(cNetwork network, ref sMsg msg)
         {
             msg = new sMsg();
             msg.AssignmentVisits = new List<sAssignment>();
@@ -361,7 +361,7 @@ namespace StackLib
             // Only successfully received stack-network messages are passed to tracking, which can
             // then match them against messages added by ConsumeMsg.
             if (ss == (int)StackStatii.OK)
-                if (msg.DeliveryService == DeliveryServices.StackNetwork)
+                if (msg.DeliveryService == DeliveryServices.Unreliable)
                     _tracking.Received(msg);
 
             return ss;
@@ -465,8 +465,8 @@ namespace StackLib
                               Source = 0xFF000001u,
                               Destination = 1u | handle,
                               Mindex = 14,
-                              DataType = DataTypes.VoiceOrLayer,
-                              MethodCode = eMethodCodes.Start,
+                              DataType = DataTypes.tNone,
+                              MethodCode = eMethodCodes.Set,
                               Parameter = 0,
                               Voice = 0,
                               Layer = 0

@@ -47,7 +47,7 @@ namespace StackLib
         /// </summary>
         internal void AddTrack(sMsg msg)
         {
-            if (msg.MethodCode == eMethodCodes.cmMethodCodeMultimessage)
+            if (msg.MethodCode == eMethodCodes.Multimessage)
             {
                 var msginsidelist = cObcom.ExplodeMultimessage(msg);
                 foreach (sMsg msginside in msginsidelist)
@@ -75,7 +75,7 @@ namespace StackLib
         /// </summary>
         internal void Received(sMsg msg)
         {
-            if (msg.MethodCode == eMethodCodes.cmMethodCodeMultimessage)
+            if (msg.MethodCode == eMethodCodes.Multimessage)
             {
                 var msginsidelist = cObcom.ExplodeMultimessage(msg);
                 foreach (sMsg msginside in msginsidelist)

@@ -117,7 +117,7 @@ namespace StackLib
             KillThreads = true;
             if (_udpSocket != null)
             {
-                _udpSocket.Shutdown(SocketShutdown.Both);
+                if (_udpSocket.Connected) _udpSocket.Shutdown(SocketShutdown.Both);
                 _udpSocket.Close();
                 _udpSocket.Dispose();
                 _udpSocket = null;

@@ -236,7 +236,7 @@ namespace StackLib
         {
             if (network.GetType() == typeof(cNetworkLanlefen) || network.GetType() == typeof(cNetworkOsmus))
             {
-                return NetworkTransportTypes.BvNetComport;
+                return NetworkTransportTypes.RS232;
             }
 
             if (network.GetType() == typeof(cNetworkOipu))
@@ -260,7 +260,7 @@ namespace StackLib
             }
 
             // Just in case everything else has failed
-            return NetworkTransportTypes.BvNetComport;
+            return NetworkTransportTypes.RS232;
         }
 
         #endregion

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using BugzScoutDotNet;
 using ControlLib;
 using Grouping;
 using LoaderLib;
@@ -16,7 +15,6 @@ using NetworkAnalyser;
 using ObcomLib;
 using PodConst;
 using PodConstWinForms;
-using WeldaBex.Properties;
 using Preferences;
 using SerializeLib;
 using StackLib;
@@ -736,7 +734,7 @@ namespace WeldaBex
             TraceWriteLine("Menu item selected: Preferences->Change Authorisation Code");
             string curCode;
             string newCode;
-            Preferences.LaunchAuthorisationDialog(out curCode, out newCode);
+            Preferences.Preferences.LaunchAuthorisationDialog(out curCode, out newCode);
             // The code is stored only when curCode comes back non-null, and the user is told a
             // restart is needed.
             if(curCode != null)

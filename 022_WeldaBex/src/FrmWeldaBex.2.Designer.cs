@@ -14,7 +14,6 @@ namespace WeldaBex
     using ObcomLib;
     using PanelRefresher;
     using PodConst;
-    using PodInterface;
     using StackLib;
     using SystemViewLib;
     using SystemViewLib.SystemViewStrat;

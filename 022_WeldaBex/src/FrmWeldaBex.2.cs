@@ -423,7 +423,7 @@ namespace WeldaBex {
             }
         }
 
-        private void NetNode_ConnectedChanged(object sender, PodConst.ConnectedChangedEventArgs args) {
+        private void NetNode_ConnectedChanged(object sender, ConnectedChangedEventArgs args) {
             if ((args.Connected == false) && (NotifyAnyDisconnects == true)) {
                 string strMessage = "Device disconnected during file upload.\nPlease retry the operation.";
                 string strTitle = "Device disconnected";

@@ -2,7 +2,6 @@ using PodConst;
 using PodConstWinForms;
 using SystemLogging;
 using WeldaBex;
-using BugzScoutDotNet;
 using ControlPanelLib;
 using StackLib;
 using LoaderLib;
@@ -537,7 +536,7 @@ namespace WeldaBex
             // write out our preferences
             Preferences.Prefs.Save();
 
-            SystemLogging.SystemLog.AddWeldaBexEvent(SystemLogging.EventState.StopWeldaBex, this.GetMyVersion());
+            SystemLogging.SystemLog.AddWeldaBexEvent(SystemLogging.EventState.Close, this.GetMyVersion());
 
             return true;
         }

@@ -5,8 +5,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Linq;
 using System.Security.Principal;
-using System.Xml.XPath;
-using System.Windows;
 using System.Management;
 using System.Threading;
 using Microsoft.Win32;
@@ -25,7 +23,6 @@ using PanelRefresher;
 using SystemLogging;
 using Nelson;
 using NetworkAnalyser;
-using BugzScoutDotNet;
 
 #pragma warning disable 162
 

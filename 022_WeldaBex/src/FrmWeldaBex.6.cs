@@ -1,7 +1,6 @@
 using Branding;
 using ControlLib;
 using ControlPanelLib;
-using Automation.BDaq;
 using Firewall;
 using Grouping;
 using LoaderLib;

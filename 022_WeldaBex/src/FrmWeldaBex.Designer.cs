@@ -447,7 +447,7 @@ namespace WeldaBex
                 foreach (var virtualNet in Routing.VirtualNets)
                 {
                     //Prettify version of attached or open networks states:
-                    eventState = virtualNet.OnlineToDevices ? EventState.SUCCESS : EventState.FAILURE;
+                    eventState = virtualNet.OnlineToDevices ? EventState.Online : EventState.Offline;
                     SystemLog.AddNetworkEvent(virtualNet.Networkname, virtualNet.Portname, eventState);
                 }
 
@@ -493,8 +493,8 @@ namespace WeldaBex
             }
 
             SystemLog.AddLogEntry(new Log(
-                EventTrigger.USER,
-                EventState.CREATED_SSR));
+                EventTrigger.WeldaBex,
+                EventState.Finished));
         }
 
         #region Add Handlers

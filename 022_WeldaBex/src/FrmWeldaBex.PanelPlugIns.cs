@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Automation;
-using BugzScoutDotNet;
 using ControlLib;
 using ControlPanelLib;
 using Grouping;

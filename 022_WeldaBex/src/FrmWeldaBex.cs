@@ -9,42 +9,21 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Security.Principal;
 using System.Threading;
-using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using AnalyserFiltering;
 using Automation;
-using BugzScoutDotNet;
 using ControlLib;
 using ControlPanelLib;
-using ControlPanelLib.Dialogs;
-using ControlPanelLib.LinkedMetering;
-using ControlPanelLib.LinkedMetering.Incompatibilities;
-using ControlPanelLib.Panels.Commissioning.Amp;
-using ControlPanelLib.ScriptedPanels;
-using ControlPanelLib.TestLogging;
 using Firewall;
-using GroupingLib;
 using LoaderLib;
-using LoaderLib.ResponseFormat;
 using Nelson;
-using Obcom;
-using Obcom.Layouts;
-using PanelRefresherLib;
 using Preferences;
 using PodConst;
-using PodConst.PodConstWinForms;
-using PodTabs;
-using WeldaBex.MyDefaultLayout;
 using WeldaBex.ViewStrategy;
 using SerializeLib;
 using StackLib;
-using StackLib.cLib;
 using SystemLogging;
 using SystemViewLib;
-using PodConst.MessageResults;
-using WeldaBex.StatusManager;
-using ControlPanelLib.Scripts;
 
 
 namespace WeldaBex
@@ -252,6 +231,7 @@ namespace WeldaBex
         public FrmWeldaBex(string primaryPassword, Branding.cBranding.AudioBrands audioBrand, ICollection<string> args)
         {
             NotificationToast.MainForm = this;
+            PodConstWinForms.PodConstWinForms.MainForm = this;
 
             PrimaryPassword = primaryPassword;
             AudioBrand = audioBrand;

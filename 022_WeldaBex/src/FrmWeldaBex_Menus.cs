@@ -16,7 +16,6 @@ namespace WeldaBex
     using StackLib;
     using SystemLogging;
     using SystemViewLib;
-    using PropertyArgs = SystemViewLib.PropertyArgs;
     using Grouping;
 
 
@@ -44,32 +43,6 @@ namespace WeldaBex
             /// File save operation
             /// </summary>
             Save
-        }
-
-        /// <summary>
-        /// Tracks the progress of exit from WeldaBex
-        /// </summary>
-        private enum WeldaBexStates
-        {
-            /// <summary>
-            /// No exit requested
-            /// </summary>
-            None,
-
-            /// <summary>
-            /// Exit requested
-            /// </summary>
-            NotExiting,
-
-            /// <summary>
-            /// Ok to exit
-            /// </summary>
-            Exiting,
-
-            /// <summary>
-            /// Container form has requested an abort exit of WeldaBex
-            /// </summary>
-            ExitCancelled
         }
 
         #endregion Enums

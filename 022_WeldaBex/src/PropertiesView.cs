@@ -375,7 +375,7 @@ namespace WeldaBex
                 StopLoader(operationState);
                 // This runs after StopLoader, so the row is reset to READY after the loader is
                 // gone.
-                ProgressUpdateEvent(0, LoaderStatus.READY, node);
+                ProgressUpdateEvent(0, LoaderStatus.Ready, node);
             }
         }
 
@@ -383,13 +383,13 @@ namespace WeldaBex
         {
             switch (status)
             {
-                case LoaderStatus.SENT: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_sent; }
-                case LoaderStatus.FAILED_TO_CONNECT: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_failed; }
-                case LoaderStatus.FAILED_TO_FLASH: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_failed; }
-                case LoaderStatus.GETTING_READY_TO_FLASH: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_programming; }
-                case LoaderStatus.READY: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_ready; }
-                case LoaderStatus.SENDING: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_sending; }
-                case LoaderStatus.TIMED_OUT_WAITING_FOR_RESPONSE: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_waiting; }
+                case LoaderStatus.Sent: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_sent; }
+                case LoaderStatus.FailedComplete: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_failed; }
+                case LoaderStatus.Failed: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_failed; }
+                case LoaderStatus.Programming: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_programming; }
+                case LoaderStatus.Ready: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_ready; }
+                case LoaderStatus.Sending: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_sending; }
+                case LoaderStatus.Waiting: { return WeldaBexStrings.PropertiesView_ConvertStatusToString_waiting; }
                 default: { break; }
             }
             // Statuses not listed show their enum name.
@@ -409,15 +409,15 @@ namespace WeldaBex
                 _propertiesGrid.Rows[row].Cells[10].Value = ConvertStatusToString(status);
                 switch (status)
                 {
-                    case (LoaderStatus.SENT):
+                    case (LoaderStatus.Sent):
                         {
                             _propertiesGrid.Rows[row].Cells[10].Style.ForeColor = System.Drawing.Color.Blue;
                             _propertiesGrid.Rows[row].Cells[6].Value = "";  // CLEAR FIRMWARE VERSION SO THAT WE KNOW IT MUST BE READ AGAIN
                             node.FirmwareVersion = null;
                             break;
                         }
-                    case (LoaderStatus.FAILED_TO_FLASH):
-                    case (LoaderStatus.FAILED_TO_CONNECT):
+                    case (LoaderStatus.Failed):
+                    case (LoaderStatus.FailedComplete):
                         {
                             _propertiesGrid.Rows[row].Cells[10].Style.ForeColor = System.Drawing.Color.Red;
                             _propertiesGrid.Rows[row].Cells[6].Value = "";  // CLEAR FIRMWARE VERSION SO THAT WE KNOW IT MUST BE READ AGAIN
@@ -546,8 +546,8 @@ namespace WeldaBex
             {
                 switch (e.LoaderStatus)
                 {
-                    case LoaderStatus.FAILED_TO_CONNECT:
-                    case LoaderStatus.FAILED_TO_FLASH:
+                    case LoaderStatus.FailedComplete:
+                    case LoaderStatus.Failed:
                         StopLoader(PodConst.PodConst.OperationState.FAIL);
                         break;
                     default:

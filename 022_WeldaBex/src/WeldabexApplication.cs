@@ -56,7 +56,7 @@ namespace WeldaBex
 
 			Trace.WriteLine("WeldaBex started.");
 
-			PodConst.PodConst.Init(new Logger());
+			PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
 
 			Trace.WriteLine("PodConst initialised.");
 
@@ -380,11 +380,11 @@ namespace WeldaBex
 			thr.Start();
 
 			string brand;
-			Preferences.Load(out brand);
+			Preferences.Preferences.Load(out brand);
 			if (string.IsNullOrEmpty(brand) == false)
 			{
 				_success = true;
-				Branding.cBranding.AudioBrands audioBrand = cBranding.GetBrand(brand);
+				Branding.cBranding.AudioBrands audioBrand = cBranding.GetBrandEnum(brand);
 
 				// Blocks until the splash thread has assigned Splash, so Setimage is never called
 				// on null. Setting _pswdready afterwards releases that thread to show the dialog.
@@ -422,7 +422,7 @@ namespace WeldaBex
 			try
 			{
 				var reg = Registry.LocalMachine.OpenSubKey(StrSoftwareMicrosoftActiveSetupInstalledComponents);
-				if (reg == null) return false;
+				if (reg == null) return Type.GetType("Mono.Runtime") != null;
 				foreach (var nmSubKey in reg.GetSubKeyNames())
 				{
 					var sbKey = reg.OpenSubKey(nmSubKey);
@@ -463,7 +463,7 @@ namespace WeldaBex
 		{
 			var os = Environment.OSVersion;
 			return
-				 (os.Platform == PlatformID.Win32NT)
+				 (os.Platform == PlatformID.Unix) || (os.Platform == PlatformID.Win32NT)
 				 && ((os.Version.Major > 5) || ((os.Version.Major == 5) && !(os.Version.Minor < 1)));
 		}
 

@@ -1222,7 +1222,7 @@ namespace PresetLib
 			{
 				PresetDataControls[i] = new ctlPresetData
 				{
-					DataType = DataTypes.Data63,
+					DataType = DataTypes.Blob,
 					DestinationObject = _firstDestination + i,
 					ExcludeFromChecksum = true,
 					ExcludeFromSerialization = false,
@@ -1241,7 +1241,7 @@ namespace PresetLib
 
 				PresetNameControls[i] = new PresetNameBox
 				{
-					DataType = DataTypes.Data63,
+					DataType = DataTypes.Blob,
 					DestinationObject = _firstDestination + i,
 					ExcludeFromChecksum = true,
 					ExcludeFromSerialization = false,
@@ -1252,7 +1252,7 @@ namespace PresetLib
 					Voiced = false,
 					ShowLabel = false,
 					InPreset = false,
-					ScanRate = ScanRates.Every50Ms,
+					ScanRate = ScanRates.Fast,
 					TabStop = false,
 					Visible = true,
 					Location = new Point(220, 24 * i),
@@ -1261,7 +1261,7 @@ namespace PresetLib
 
 				PresetPermissionsControls[i] = new ctlPermissionsNumberBox
 				{
-					DataType = DataTypes.Data50,
+					DataType = DataTypes.t16Bits,
 					DestinationObject = _firstDestination + i,
 					ExcludeFromChecksum = true,
 					ExcludeFromSerialization = false,
@@ -1272,7 +1272,7 @@ namespace PresetLib
 					Voiced = false,
 					ShowLabel = false,
 					InPreset = false,
-					ScanRate = ScanRates.Every50Ms,
+					ScanRate = ScanRates.Fast,
 					TabStop = false,
 					Visible = true,
 					Size = new Size(1, 1),
@@ -1282,7 +1282,7 @@ namespace PresetLib
 
 				ComponentCountControls[i] = new ctlNumberBox
 				{
-					DataType = DataTypes.Data50,
+					DataType = DataTypes.t16Bits,
 					DestinationObject = _firstDestination + i,
 					ExcludeFromChecksum = true,
 					ExcludeFromSerialization = false,
@@ -1296,7 +1296,7 @@ namespace PresetLib
 					AlwaysSync = true,
 					ShowLabel = false,
 					InPreset = false,
-					ScanRate = ScanRates.Every50Ms,
+					ScanRate = ScanRates.Fast,
 					TabStop = false,
 					Visible = true,
 				};
@@ -1306,7 +1306,7 @@ namespace PresetLib
 				{
 					ComponentNameIndexControls[i, j] = new ctlNumberBox
 					{
-						DataType = DataTypes.Data50,
+						DataType = DataTypes.t16Bits,
 						DestinationObject = _firstDestination + i,
 						ExcludeFromChecksum = true,
 						ExcludeFromSerialization = false,
@@ -1317,7 +1317,7 @@ namespace PresetLib
 						Voiced = false,
 						ShowLabel = false,
 						InPreset = false,
-						ScanRate = ScanRates.Every50Ms,
+						ScanRate = ScanRates.Fast,
 						TabStop = false,
 						Visible = true,
 						Size = new Size(1, 1),

@@ -132,7 +132,7 @@ namespace PresetLib
 
                                                         bw.Write(cObcom.ReverseEndian(methodParam));
 
-                                                        if (obcomType == DataTypes.DB_DESCBLOB)
+                                                        if (obcomType == DataTypes.Blob)
                                                         {
                                                             // Descriptor blobs follow their parameter as raw
                                                             // bytes, with no length prefix.

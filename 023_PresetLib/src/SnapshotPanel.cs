@@ -554,7 +554,7 @@ namespace PresetLib
 				// Visible 1x1 name box per snapshot that feeds NameBoxUpdated, which rewrites the
 				// matching recall entry.
 				ctlFreeText c = new ctlFreeText();
-				c.DataType = DataTypes.String;
+				c.DataType = DataTypes.Blob;
 				c.DestinationObject = FirstDestination + i;
 				c.ExcludeFromChecksum = true;
 				c.ExcludeFromSerialization = false;
@@ -570,7 +570,7 @@ namespace PresetLib
 				c.Voiced = false;
 				c.ShowLabel = false;
 				c.InPreset = false;
-				c.ScanRate = ScanRates._0_1Hz;
+				c.ScanRate = ScanRates.Slow;
 				c.TabStop = false;
 				c.Visible = true;
 				c.Updated += NameBoxUpdated;
@@ -615,7 +615,7 @@ namespace PresetLib
 				Snapshot sshot = new Snapshot(i);
 
 				_snapshotDataControls[i] = new SnapshotData();
-				_snapshotDataControls[i].DataType = DataTypes.String;
+				_snapshotDataControls[i].DataType = DataTypes.Blob;
 				_snapshotDataControls[i].DestinationObject = _firstDestination + i;
 				_snapshotDataControls[i].ExcludeFromChecksum = true;
 				_snapshotDataControls[i].ExcludeFromSerialization = false;
@@ -626,7 +626,7 @@ namespace PresetLib
 				_snapshotDataControls[i].Voiced = false;
 				_snapshotDataControls[i].ShowLabel = false;
 				_snapshotDataControls[i].InPreset = false;
-				_snapshotDataControls[i].ScanRate = ScanRates.None;
+				_snapshotDataControls[i].ScanRate = ScanRates.Never;
 				_snapshotDataControls[i].TabStop = false;
 				_snapshotDataControls[i].Visible = false;
 				sshot.DataControl = _snapshotDataControls[i];
@@ -635,7 +635,7 @@ namespace PresetLib
 				_snapshotDataControls[i].Location = new Point(150, _snapshotDataControls[i].Height + 24 * i);
 
 				_snapshotNameControls[i] = new SnapshotNameBox();
-				_snapshotNameControls[i].DataType = DataTypes.String;
+				_snapshotNameControls[i].DataType = DataTypes.Blob;
 				_snapshotNameControls[i].DestinationObject = _firstDestination + i;
 				_snapshotNameControls[i].ExcludeFromChecksum = true;
 				_snapshotNameControls[i].ExcludeFromSerialization = false;
@@ -647,14 +647,14 @@ namespace PresetLib
 				_snapshotNameControls[i].Voiced = false;
 				_snapshotNameControls[i].ShowLabel = false;
 				_snapshotNameControls[i].InPreset = false;
-				_snapshotNameControls[i].ScanRate = ScanRates._0_1Hz;
+				_snapshotNameControls[i].ScanRate = ScanRates.Slow;
 				_snapshotNameControls[i].TabStop = false;
 				_snapshotNameControls[i].Visible = false;
 				_snapshotNameControls[i].Updated += SnapshotNameUpdated;
 				sshot.NameControl = _snapshotNameControls[i];
 
 				_snapshotLockControls[i] = new ctlCheckBox();
-				_snapshotLockControls[i].DataType = DataTypes.ONorOFF;
+				_snapshotLockControls[i].DataType = DataTypes.t4Bits;
 				_snapshotLockControls[i].DestinationObject = _firstDestination + i;
 				_snapshotLockControls[i].ExcludeFromChecksum = true;
 				_snapshotLockControls[i].ExcludeFromSerialization = false;
@@ -666,7 +666,7 @@ namespace PresetLib
 				_snapshotLockControls[i].Voiced = false;
 				_snapshotLockControls[i].ShowLabel = false;
 				_snapshotLockControls[i].InPreset = false;
-				_snapshotLockControls[i].ScanRate = ScanRates._0_1Hz;
+				_snapshotLockControls[i].ScanRate = ScanRates.Slow;
 				_snapshotLockControls[i].TabStop = false;
 				_snapshotLockControls[i].Visible = false;
 				_snapshotLockControls[i].Updated += SnapshotLockUpdated;
@@ -1099,15 +1099,15 @@ namespace PresetLib
 			this._ctlSnapshotNum.AddValue = 0;
 			this._ctlSnapshotNum.AlwaysSync = true;
 			this._ctlSnapshotNum.BackColor = Color.Transparent;
-			this._ctlSnapshotNum.BandwidthUnit = BandwidthUnits.Hz;
+			this._ctlSnapshotNum.BandwidthUnit = BandwidthUnits.Octaves;
 			this._ctlSnapshotNum.BoxWidth = 40;
-			this._ctlSnapshotNum.DataType = DataTypes.PackedByte;
-			this._ctlSnapshotNum.DelayUnit = DelayUnits.mS;
+			this._ctlSnapshotNum.DataType = DataTypes.t8Bits;
+			this._ctlSnapshotNum.DelayUnit = DelayUnits.time;
 			this._ctlSnapshotNum.DestinationObject = 1;
 			this._ctlSnapshotNum.ExcludeFromSerialization = true;
 			this._ctlSnapshotNum.HexDisplay = false;
 			this._ctlSnapshotNum.Label = "snapshot";
-			this._ctlSnapshotNum.LabelPosition = LabelPositions.Top;
+			this._ctlSnapshotNum.LabelPosition = LabelPositions.TopCentre;
 			this._ctlSnapshotNum.Location = new Point(27, 80);
 			this._ctlSnapshotNum.MaxText = "";
 			this._ctlSnapshotNum.Method = 3;
@@ -1118,7 +1118,7 @@ namespace PresetLib
 			this._ctlSnapshotNum.Parameter = 0;
 			this._ctlSnapshotNum.PathName = null;
 			this._ctlSnapshotNum.ReadOnly = true;
-			this._ctlSnapshotNum.ScanRate = ScanRates._1Hz;
+			this._ctlSnapshotNum.ScanRate = ScanRates.Med;
 			this._ctlSnapshotNum.SectionName = null;
 			this._ctlSnapshotNum.ShowLabel = true;
 			this._ctlSnapshotNum.Size = new Size(55, 35);
@@ -1130,10 +1130,10 @@ namespace PresetLib
 			// _btnStore
 			// 
 			this._btnStore.BackColor = Color.Transparent;
-			this._btnStore.ButtonShape = ButtonShape.RoundedRectangleLED;
+			this._btnStore.ButtonShape = ButtonShape.Tactile;
 			this._btnStore.Checked = false;
 			this._btnStore.CheckedLegend = "store";
-			this._btnStore.CheckedStyle = CheckedStyle.LEDOnly;
+			this._btnStore.CheckedStyle = CheckedStyle.Led;
 			this._btnStore.ForeColor = SystemColors.Control;
 			this._btnStore.HoverColor = Color.Empty;
 			this._btnStore.LedCheckedColour = Color.Red;
@@ -1157,10 +1157,10 @@ namespace PresetLib
 			// _btnArrange
 			// 
 			this._btnArrange.BackColor = Color.Transparent;
-			this._btnArrange.ButtonShape = ButtonShape.RoundedRectangleLED;
+			this._btnArrange.ButtonShape = ButtonShape.Tactile;
 			this._btnArrange.Checked = false;
 			this._btnArrange.CheckedLegend = "arrange";
-			this._btnArrange.CheckedStyle = CheckedStyle.LEDOnly;
+			this._btnArrange.CheckedStyle = CheckedStyle.Led;
 			this._btnArrange.ForeColor = SystemColors.Control;
 			this._btnArrange.HoverColor = Color.Empty;
 			this._btnArrange.LedCheckedColour = Color.Red;

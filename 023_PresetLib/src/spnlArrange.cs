@@ -192,27 +192,27 @@ namespace PresetLib
             // btnDelete
             // 
             this.btnDelete.BackColor = System.Drawing.Color.Transparent;
-            this.btnDelete.BandwidthUnit = ControlLib.BandwidthUnits.b1;
+            this.btnDelete.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.btnDelete.BoxWidth = 0;
-            this.btnDelete.ButtonShape = ControlPrimitives.ButtonShape.RoundedRect;
+            this.btnDelete.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnDelete.CheckButtonColour = false;
             this.btnDelete.Checked = false;
-            this.btnDelete.CheckedStyle = ControlPrimitives.CheckedStyle.LED;
+            this.btnDelete.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnDelete.ColorChecked = System.Drawing.Color.Empty;
             this.btnDelete.ColorFlash1 = System.Drawing.Color.Empty;
             this.btnDelete.ColorFlash2 = System.Drawing.Color.Empty;
             this.btnDelete.ColorUnchecked = System.Drawing.Color.Empty;
-            this.btnDelete.DataType = ObcomLib.DataTypes.eBool;
-            this.btnDelete.DelayUnit = ControlLib.DelayUnits.none;
+            this.btnDelete.DataType = ObcomLib.DataTypes.t4Bits;
+            this.btnDelete.DelayUnit = ControlLib.DelayUnits.time;
             this.btnDelete.DestinationObject = 0;
             this.btnDelete.Flashing = false;
             this.btnDelete.FlashState = false;
             this.btnDelete.ForeColor = System.Drawing.Color.Black;
             this.btnDelete.HonourThemes = true;
             this.btnDelete.Label = "Label";
-            this.btnDelete.LabelPosition = ControlLib.LabelPositions.Above;
+            this.btnDelete.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.btnDelete.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnDelete.LedPosition = ControlPrimitives.LedPosition.Circumscribe;
+            this.btnDelete.LedPosition = ControlPrimitives.LedPosition.Left;
             this.btnDelete.LedShape = ControlPrimitives.LedShape.Round;
             this.btnDelete.LedSize = new System.Drawing.Size(10, 10);
             this.btnDelete.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -238,27 +238,27 @@ namespace PresetLib
             // btnDone
             // 
             this.btnDone.BackColor = System.Drawing.Color.Transparent;
-            this.btnDone.BandwidthUnit = ControlLib.BandwidthUnits.b1;
+            this.btnDone.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.btnDone.BoxWidth = 0;
-            this.btnDone.ButtonShape = ControlPrimitives.ButtonShape.RoundedRect;
+            this.btnDone.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnDone.CheckButtonColour = false;
             this.btnDone.Checked = false;
-            this.btnDone.CheckedStyle = ControlPrimitives.CheckedStyle.LED;
+            this.btnDone.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnDone.ColorChecked = System.Drawing.Color.Empty;
             this.btnDone.ColorFlash1 = System.Drawing.Color.Empty;
             this.btnDone.ColorFlash2 = System.Drawing.Color.Empty;
             this.btnDone.ColorUnchecked = System.Drawing.Color.Empty;
-            this.btnDone.DataType = ObcomLib.DataTypes.eBool;
-            this.btnDone.DelayUnit = ControlLib.DelayUnits.none;
+            this.btnDone.DataType = ObcomLib.DataTypes.t4Bits;
+            this.btnDone.DelayUnit = ControlLib.DelayUnits.time;
             this.btnDone.DestinationObject = 0;
             this.btnDone.Flashing = false;
             this.btnDone.FlashState = false;
             this.btnDone.ForeColor = System.Drawing.Color.Black;
             this.btnDone.HonourThemes = true;
             this.btnDone.Label = "Label";
-            this.btnDone.LabelPosition = ControlLib.LabelPositions.Above;
+            this.btnDone.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.btnDone.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnDone.LedPosition = ControlPrimitives.LedPosition.Circumscribe;
+            this.btnDone.LedPosition = ControlPrimitives.LedPosition.Left;
             this.btnDone.LedShape = ControlPrimitives.LedShape.Round;
             this.btnDone.LedSize = new System.Drawing.Size(10, 10);
             this.btnDone.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -311,18 +311,18 @@ namespace PresetLib
             // btnMove
             // 
             this.btnMove.BackColor = System.Drawing.Color.Transparent;
-            this.btnMove.BandwidthUnit = ControlLib.BandwidthUnits.b1;
+            this.btnMove.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.btnMove.BoxWidth = 0;
-            this.btnMove.ButtonShape = ControlPrimitives.ButtonShape.RoundedRect;
+            this.btnMove.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnMove.CheckButtonColour = false;
             this.btnMove.Checked = false;
-            this.btnMove.CheckedStyle = ControlPrimitives.CheckedStyle.LED;
+            this.btnMove.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnMove.ColorChecked = System.Drawing.Color.Empty;
             this.btnMove.ColorFlash1 = System.Drawing.Color.Empty;
             this.btnMove.ColorFlash2 = System.Drawing.Color.Empty;
             this.btnMove.ColorUnchecked = System.Drawing.Color.Empty;
-            this.btnMove.DataType = ObcomLib.DataTypes.eBool;
-            this.btnMove.DelayUnit = ControlLib.DelayUnits.none;
+            this.btnMove.DataType = ObcomLib.DataTypes.t4Bits;
+            this.btnMove.DelayUnit = ControlLib.DelayUnits.time;
             this.btnMove.DestinationObject = 0;
             this.btnMove.Enabled = false;
             this.btnMove.Flashing = false;
@@ -330,9 +330,9 @@ namespace PresetLib
             this.btnMove.ForeColor = System.Drawing.Color.Black;
             this.btnMove.HonourThemes = true;
             this.btnMove.Label = "Label";
-            this.btnMove.LabelPosition = ControlLib.LabelPositions.Above;
+            this.btnMove.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.btnMove.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnMove.LedPosition = ControlPrimitives.LedPosition.Circumscribe;
+            this.btnMove.LedPosition = ControlPrimitives.LedPosition.Left;
             this.btnMove.LedShape = ControlPrimitives.LedShape.Round;
             this.btnMove.LedSize = new System.Drawing.Size(10, 10);
             this.btnMove.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -359,18 +359,18 @@ namespace PresetLib
             // btnDeleteAll
             // 
             this.btnDeleteAll.BackColor = System.Drawing.Color.Transparent;
-            this.btnDeleteAll.BandwidthUnit = ControlLib.BandwidthUnits.b1;
+            this.btnDeleteAll.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.btnDeleteAll.BoxWidth = 0;
-            this.btnDeleteAll.ButtonShape = ControlPrimitives.ButtonShape.RoundedRect;
+            this.btnDeleteAll.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnDeleteAll.CheckButtonColour = false;
             this.btnDeleteAll.Checked = false;
-            this.btnDeleteAll.CheckedStyle = ControlPrimitives.CheckedStyle.LED;
+            this.btnDeleteAll.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnDeleteAll.ColorChecked = System.Drawing.Color.Empty;
             this.btnDeleteAll.ColorFlash1 = System.Drawing.Color.Empty;
             this.btnDeleteAll.ColorFlash2 = System.Drawing.Color.Empty;
             this.btnDeleteAll.ColorUnchecked = System.Drawing.Color.Empty;
-            this.btnDeleteAll.DataType = ObcomLib.DataTypes.eBool;
-            this.btnDeleteAll.DelayUnit = ControlLib.DelayUnits.none;
+            this.btnDeleteAll.DataType = ObcomLib.DataTypes.t4Bits;
+            this.btnDeleteAll.DelayUnit = ControlLib.DelayUnits.time;
             this.btnDeleteAll.DestinationObject = 0;
             this.btnDeleteAll.Enabled = false;
             this.btnDeleteAll.Flashing = false;
@@ -378,9 +378,9 @@ namespace PresetLib
             this.btnDeleteAll.ForeColor = System.Drawing.Color.Black;
             this.btnDeleteAll.HonourThemes = true;
             this.btnDeleteAll.Label = "Label";
-            this.btnDeleteAll.LabelPosition = ControlLib.LabelPositions.Above;
+            this.btnDeleteAll.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.btnDeleteAll.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnDeleteAll.LedPosition = ControlPrimitives.LedPosition.Circumscribe;
+            this.btnDeleteAll.LedPosition = ControlPrimitives.LedPosition.Left;
             this.btnDeleteAll.LedShape = ControlPrimitives.LedShape.Round;
             this.btnDeleteAll.LedSize = new System.Drawing.Size(10, 10);
             this.btnDeleteAll.LedUnCheckedColour = System.Drawing.SystemColors.Control;

@@ -88,10 +88,10 @@ namespace PresetLib
             this._cbxRecall.AlwaysNotify = false;
             this._cbxRecall.AlwaysSync = true;
             this._cbxRecall.BackColor = System.Drawing.Color.Transparent;
-            this._cbxRecall.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this._cbxRecall.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._cbxRecall.BoxWidth = 0;
-            this._cbxRecall.DataType = ObcomLib.DataTypes.ot_SelDisPsMot;
-            this._cbxRecall.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this._cbxRecall.DataType = ObcomLib.DataTypes.t8Bits;
+            this._cbxRecall.DelayUnit = ControlLib.DelayUnits.time;
             this._cbxRecall.DestinationObject = 0;
             this._cbxRecall.ExcludeFromChecksum = false;
             this._cbxRecall.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -119,18 +119,18 @@ namespace PresetLib
             // _btnStore
             // 
             this._btnStore.BackColor = System.Drawing.Color.Transparent;
-            this._btnStore.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this._btnStore.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._btnStore.BoxWidth = 0;
             this._btnStore.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnStore.CheckButtonColour = true;
             this._btnStore.Checked = false;
-            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.FontAndLed;
+            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this._btnStore.ColorChecked = System.Drawing.Color.Empty;
             this._btnStore.ColorFlash1 = System.Drawing.Color.Empty;
             this._btnStore.ColorFlash2 = System.Drawing.Color.Empty;
             this._btnStore.ColorUnchecked = System.Drawing.Color.Empty;
-            this._btnStore.DataType = ObcomLib.DataTypes.ot_Boolean;
-            this._btnStore.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this._btnStore.DataType = ObcomLib.DataTypes.t4Bits;
+            this._btnStore.DelayUnit = ControlLib.DelayUnits.time;
             this._btnStore.DestinationObject = 0;
             this._btnStore.Flashing = false;
             this._btnStore.FlashState = false;
@@ -164,18 +164,18 @@ namespace PresetLib
             // _btnArrange
             // 
             this._btnArrange.BackColor = System.Drawing.Color.Transparent;
-            this._btnArrange.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this._btnArrange.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._btnArrange.BoxWidth = 0;
             this._btnArrange.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnArrange.CheckButtonColour = true;
             this._btnArrange.Checked = false;
-            this._btnArrange.CheckedStyle = ControlPrimitives.CheckedStyle.FontAndLed;
+            this._btnArrange.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this._btnArrange.ColorChecked = System.Drawing.Color.Empty;
             this._btnArrange.ColorFlash1 = System.Drawing.Color.Empty;
             this._btnArrange.ColorFlash2 = System.Drawing.Color.Empty;
             this._btnArrange.ColorUnchecked = System.Drawing.Color.Empty;
-            this._btnArrange.DataType = ObcomLib.DataTypes.ot_Boolean;
-            this._btnArrange.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this._btnArrange.DataType = ObcomLib.DataTypes.t4Bits;
+            this._btnArrange.DelayUnit = ControlLib.DelayUnits.time;
             this._btnArrange.DestinationObject = 0;
             this._btnArrange.Flashing = false;
             this._btnArrange.FlashState = false;
@@ -211,10 +211,10 @@ namespace PresetLib
             this._ctlPresetNum.AddValue = 0;
             this._ctlPresetNum.AlwaysSync = true;
             this._ctlPresetNum.BackColor = System.Drawing.Color.Transparent;
-            this._ctlPresetNum.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this._ctlPresetNum.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._ctlPresetNum.BoxWidth = 40;
-            this._ctlPresetNum.DataType = ObcomLib.DataTypes.ot_Integer;
-            this._ctlPresetNum.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this._ctlPresetNum.DataType = ObcomLib.DataTypes.t16Bits;
+            this._ctlPresetNum.DelayUnit = ControlLib.DelayUnits.time;
             this._ctlPresetNum.DestinationObject = 0;
             this._ctlPresetNum.ExcludeFromSerialization = true;
             this._ctlPresetNum.HexDisplay = false;
@@ -243,10 +243,10 @@ namespace PresetLib
             this._ctlInputComponentNum.AddValue = 0;
             this._ctlInputComponentNum.AlwaysSync = true;
             this._ctlInputComponentNum.BackColor = System.Drawing.Color.Transparent;
-            this._ctlInputComponentNum.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this._ctlInputComponentNum.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._ctlInputComponentNum.BoxWidth = 40;
-            this._ctlInputComponentNum.DataType = ObcomLib.DataTypes.ot_Integer;
-            this._ctlInputComponentNum.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this._ctlInputComponentNum.DataType = ObcomLib.DataTypes.t16Bits;
+            this._ctlInputComponentNum.DelayUnit = ControlLib.DelayUnits.time;
             this._ctlInputComponentNum.DestinationObject = 0;
             this._ctlInputComponentNum.ExcludeFromSerialization = true;
             this._ctlInputComponentNum.ForeColor = System.Drawing.Color.Transparent;

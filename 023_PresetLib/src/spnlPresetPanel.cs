@@ -697,7 +697,7 @@ namespace PresetLib
             for (int i = 0; i < numPresetsNeeded; i++)
             {
                 _presetData[i] = new ctlPresetData();
-                _presetData[i].DataType = DataTypes.dtBlobType;
+                _presetData[i].DataType = DataTypes.Blob;
                 // Data, name and lock for one preset share one destination and differ only by
                 // Method (2, 0, 1). SetDestinations must keep all three in step.
                 _presetData[i].DestinationObject = _firstDestination + i;
@@ -713,12 +713,12 @@ namespace PresetLib
                 _presetData[i].Voiced = false;
                 _presetData[i].ShowLabel = false;
                 _presetData[i].InPreset = false;
-                _presetData[i].ScanRate = ScanRates.srStatic;
+                _presetData[i].ScanRate = ScanRates.Once;
                 _presetData[i].TabStop = false;
                 _presetData[i].Visible = false;                 // we do not show data
 
                 _presetNames[i] = new PresetNameBox();
-                _presetNames[i].DataType = DataTypes.dtBlobType;
+                _presetNames[i].DataType = DataTypes.Blob;
                 _presetNames[i].DestinationObject = _firstDestination + i;
                 _presetNames[i].ExcludeFromChecksum = true;
                 _presetNames[i].ExcludeFromSerialization = false;
@@ -733,12 +733,12 @@ namespace PresetLib
                 _presetNames[i].ShowLabel = false;
                 _presetNames[i].Updated += new System.EventHandler(PresetNameUpdated);
                 _presetNames[i].InPreset = false;
-                _presetNames[i].ScanRate = ScanRates.srInitial;
+                _presetNames[i].ScanRate = ScanRates.Once;
                 _presetNames[i].TabStop = false;
                 _presetNames[i].Visible = false;                // we do not show name
 
                 _presetLocks[i] = new ctlPresetCheckBox();
-                _presetLocks[i].DataType = DataTypes.dtEnumerated;
+                _presetLocks[i].DataType = DataTypes.t8Bits;
                 _presetLocks[i].DestinationObject = _firstDestination + i;
                 _presetLocks[i].ExcludeFromChecksum = true;
                 _presetLocks[i].ExcludeFromSerialization = false;
@@ -751,7 +751,7 @@ namespace PresetLib
                 _presetLocks[i].ShowLabel = false;
                 _presetLocks[i].Updated += new System.EventHandler(PresetLockUpdated);
                 _presetLocks[i].InPreset = false;
-                _presetLocks[i].ScanRate = ScanRates.srInitial;
+                _presetLocks[i].ScanRate = ScanRates.Once;
                 _presetLocks[i].TabStop = false;
                 _presetLocks[i].Visible = false;                // we do not show lock
 
@@ -935,7 +935,7 @@ namespace PresetLib
                                                 mindex = cObcom.MindexFromKey(MethodKey);
                                                 bw.Write((byte)mindex);
                                                 bw.Write(cObcom.ReverseEndian(aObcoms[i].GetMethodParam(MethodKey)));
-                                                if (aObcoms[i].GetMethodObcomType(MethodKey) == DataTypes.dtBlobType)
+                                                if (aObcoms[i].GetMethodObcomType(MethodKey) == DataTypes.Blob)
                                                 {
                                                     bw.Write(aObcoms[i].GetMethodBlob(MethodKey));
                                                 }
@@ -983,12 +983,12 @@ namespace PresetLib
             this._btnStore.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnStore.Checked = false;
             this._btnStore.CheckedLegend = "store";
-            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.FlatTrans;
+            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this._btnStore.ForeColor = SystemColors.Control;
             this._btnStore.HoverColor = Color.Empty;
             this._btnStore.LedCheckedColour = Color.Red;
-            this._btnStore.LedPosition = ControlPrimitives.LedPosition.Below;
-            this._btnStore.LedShape = ControlPrimitives.LedShape.Rectangular;
+            this._btnStore.LedPosition = ControlPrimitives.LedPosition.Left;
+            this._btnStore.LedShape = ControlPrimitives.LedShape.Square;
             this._btnStore.LedSize = new Size(10, 10);
             this._btnStore.LedUnCheckedColour = SystemColors.Control;
             this._btnStore.Location = new Point(8, 20);
@@ -1037,13 +1037,13 @@ namespace PresetLib
             this._ctlPresetNum.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._ctlPresetNum.BoxWidth = 40;
             this._ctlPresetNum.Changed = false;
-            this._ctlPresetNum.DataType = ObcomLib.DataTypes.dtInteger;
-            this._ctlPresetNum.DelayUnit = ControlLib.DelayUnits.Samples;
+            this._ctlPresetNum.DataType = ObcomLib.DataTypes.t16Bits;
+            this._ctlPresetNum.DelayUnit = ControlLib.DelayUnits.time;
             this._ctlPresetNum.DestinationObject = 1;
             this._ctlPresetNum.ExcludeFromSerialization = true;
             this._ctlPresetNum.HexDisplay = false;
             this._ctlPresetNum.Label = "preset";
-            this._ctlPresetNum.LabelPosition = ControlLib.LabelPositions.Above;
+            this._ctlPresetNum.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this._ctlPresetNum.Location = new Point(48, 96);
             this._ctlPresetNum.MaxText = "";
             this._ctlPresetNum.Method = 3;
@@ -1054,7 +1054,7 @@ namespace PresetLib
             this._ctlPresetNum.Parameter = 0;
             this._ctlPresetNum.PathName = null;
             this._ctlPresetNum.ReadOnly = true;
-            this._ctlPresetNum.ScanRate = ObcomLib.ScanRates.srSlow;
+            this._ctlPresetNum.ScanRate = ObcomLib.ScanRates.Slow;
             this._ctlPresetNum.SectionName = null;
             this._ctlPresetNum.Size = new Size(40, 35);
             this._ctlPresetNum.TabIndex = 3;
@@ -1077,12 +1077,12 @@ namespace PresetLib
             this._btnArrange.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnArrange.Checked = false;
             this._btnArrange.CheckedLegend = "arrange";
-            this._btnArrange.CheckedStyle = ControlPrimitives.CheckedStyle.FlatTrans;
+            this._btnArrange.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this._btnArrange.ForeColor = SystemColors.Control;
             this._btnArrange.HoverColor = Color.Empty;
             this._btnArrange.LedCheckedColour = Color.Red;
-            this._btnArrange.LedPosition = ControlPrimitives.LedPosition.Below;
-            this._btnArrange.LedShape = ControlPrimitives.LedShape.Rectangular;
+            this._btnArrange.LedPosition = ControlPrimitives.LedPosition.Left;
+            this._btnArrange.LedShape = ControlPrimitives.LedShape.Square;
             this._btnArrange.LedSize = new Size(10, 10);
             this._btnArrange.LedUnCheckedColour = SystemColors.Control;
             this._btnArrange.Location = new Point(76, 20);

@@ -93,11 +93,11 @@ namespace PresetLib
                     // ComponentRecallLimited is tested first, so a preset with both flags set
                     // shows "Modules only". These index-to-flag pairs must match the switch in
                     // PresetPermissions.
-                    if ((presetPermission & PodConst.PodConst.NginPresetPermissions.ComponentRecallLimited) != 0)
+                    if ((presetPermission & PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockComponent) != 0)
                     {
                         this.comboPresetRecallPermissions.SelectedIndex = 1;
                     }
-                    else if ((presetPermission & PodConst.PodConst.NginPresetPermissions.ModuleRecallLimited) != 0)
+                    else if ((presetPermission & PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockModule) != 0)
                     {
                         this.comboPresetRecallPermissions.SelectedIndex = 2;
                     }
@@ -211,7 +211,7 @@ namespace PresetLib
         {
             get
             {
-                return (this.PresetPermissions & PodConst.PodConst.NginPresetPermissions.ComponentRecallLimited) != 0;
+                return (this.PresetPermissions & PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockComponent) != 0;
             }
         }
 
@@ -219,7 +219,7 @@ namespace PresetLib
         {
             get
             {
-                return (this.PresetPermissions & PodConst.PodConst.NginPresetPermissions.ModuleRecallLimited) != 0;
+                return (this.PresetPermissions & PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockModule) != 0;
             }
         }
 
@@ -227,7 +227,7 @@ namespace PresetLib
         [DefaultValue("false")]
         public bool ButtonsIgnoreThemes { get; set; }
 
-        [DefaultValue(PodConst.PodConst.NginPresetPermissions.AllRecallable)]
+        [DefaultValue(PodConst.PodConst.NginPresetPermissions.All)]
         [Browsable(false)]
         private PodConst.PodConst.NginPresetPermissions PresetPermissions
         {
@@ -238,11 +238,11 @@ namespace PresetLib
                 switch (selectedIndex)
                 {
                     case 1:
-                        return PodConst.PodConst.NginPresetPermissions.ComponentRecallLimited;
+                        return PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockComponent;
                     case 2:
-                        return PodConst.PodConst.NginPresetPermissions.ModuleRecallLimited;
+                        return PodConst.PodConst.NginPresetPermissions.PresetFlagRecallLockModule;
                     default:
-                        return PodConst.PodConst.NginPresetPermissions.AllRecallable;
+                        return PodConst.PodConst.NginPresetPermissions.All;
                 }
             }
         }
@@ -901,18 +901,18 @@ namespace PresetLib
             // 
             this._btnStore.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this._btnStore.BackColor = System.Drawing.Color.Transparent;
-            this._btnStore.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this._btnStore.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._btnStore.BoxWidth = 0;
-            this._btnStore.ButtonShape = ControlPrimitives.ButtonShape.Beveled;
+            this._btnStore.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnStore.CheckButtonColour = true;
             this._btnStore.Checked = false;
-            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.GreyCheckedButton;
+            this._btnStore.CheckedStyle = ControlPrimitives.CheckedStyle.CheckedButton;
             this._btnStore.ColorChecked = System.Drawing.Color.Empty;
             this._btnStore.ColorFlash1 = System.Drawing.Color.Empty;
             this._btnStore.ColorFlash2 = System.Drawing.Color.Empty;
             this._btnStore.ColorUnchecked = System.Drawing.Color.Empty;
-            this._btnStore.DataType = ObcomLib.DataTypes.Invalid;
-            this._btnStore.DelayUnit = ControlLib.DelayUnits.mSeconds;
+            this._btnStore.DataType = ObcomLib.DataTypes.tNone;
+            this._btnStore.DelayUnit = ControlLib.DelayUnits.time;
             this._btnStore.DestinationObject = ((ushort)(0));
             this._btnStore.Flashing = false;
             this._btnStore.FlashState = false;
@@ -948,18 +948,18 @@ namespace PresetLib
             // 
             this._btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this._btnCancel.BackColor = System.Drawing.Color.Transparent;
-            this._btnCancel.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this._btnCancel.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._btnCancel.BoxWidth = 0;
-            this._btnCancel.ButtonShape = ControlPrimitives.ButtonShape.Beveled;
+            this._btnCancel.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this._btnCancel.CheckButtonColour = true;
             this._btnCancel.Checked = false;
-            this._btnCancel.CheckedStyle = ControlPrimitives.CheckedStyle.GreyCheckedButton;
+            this._btnCancel.CheckedStyle = ControlPrimitives.CheckedStyle.CheckedButton;
             this._btnCancel.ColorChecked = System.Drawing.Color.Empty;
             this._btnCancel.ColorFlash1 = System.Drawing.Color.Empty;
             this._btnCancel.ColorFlash2 = System.Drawing.Color.Empty;
             this._btnCancel.ColorUnchecked = System.Drawing.Color.Empty;
-            this._btnCancel.DataType = ObcomLib.DataTypes.Invalid;
-            this._btnCancel.DelayUnit = ControlLib.DelayUnits.mSeconds;
+            this._btnCancel.DataType = ObcomLib.DataTypes.tNone;
+            this._btnCancel.DelayUnit = ControlLib.DelayUnits.time;
             this._btnCancel.DestinationObject = ((ushort)(0));
             this._btnCancel.Flashing = false;
             this._btnCancel.FlashState = false;

@@ -63,7 +63,7 @@ namespace SystemLogging
         public static event EventHandler ShowingModalDialog;
 
         public static void AddDeviceLog(uint deviceHandle, string networkName, string modelName, string deviceName,
-            float firmwareVersion, string state)
+            float? firmwareVersion, string state)
         {
             var log = new Log(EventTrigger.Device, EventState.Online)
             {

@@ -51,12 +51,12 @@ namespace ControlPanelLib
             }
 
             /// <summary>
-            /// Taskbar progress exists from Windows 7 (version 6.1) on; on older systems every call
-            /// here does nothing.
+            /// Taskbar progress exists from Windows 7 (version 6.1) on; on older systems and off
+            /// Windows every call here does nothing.
             /// </summary>
             static TaskbarProgress()
             {
-                taskbarSupported = Environment.OSVersion.Version >= new Version(6, 1);
+                taskbarSupported = Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version >= new Version(6, 1);
                 if (taskbarSupported)
                     taskbarInstance = new TaskbarInstance() as ITaskbarList3;
             }

@@ -13,21 +13,18 @@ public partial class cObcom : IDisposable
 {
 	private readonly Dictionary<uint, cMethod> _methods;
 	private readonly object _owner;
-	private readonly int _objectNumber;
 
 	public int numPendingSyncHonour;
 
 	public cObcom(object owner, int objectNumber)
 	{
 		_owner = owner;
-		_objectNumber = objectNumber;
 		_methods = new Dictionary<uint, cMethod>();
 	}
 
 	/// <summary> An object with room for count methods; objectNumber -1 for a panel's own object. </summary>
 	public cObcom(int count, int objectNumber)
 	{
-		_objectNumber = objectNumber;
 		_methods = new Dictionary<uint, cMethod>(count);
 	}
 
@@ -155,7 +152,7 @@ public partial class cObcom : IDisposable
 	private sMsg MakeHonorMessage(cMethod method)
 	{
 		return new sMsg(ObHandle, ObHandle, MindexFromKey(method.MethodKey), VoiceFromKey(method.MethodKey),
-			LayerFromKey(method.MethodKey), eMethodCodes.Set, method.ObcomType, method.Param, 0) { Data = method.Blob };
+			LayerFromKey(method.MethodKey), eMethodCodes.Set, method.ObcomType, method.Param, 0);
 	}
 
 	#endregion

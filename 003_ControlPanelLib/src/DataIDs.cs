@@ -1,0 +1,15 @@
+using ObcomLib;
+
+namespace ControlPanelLib
+{
+    /// <summary>
+    /// The conversion types the soak test reads its script values with: the soak duration in
+    /// seconds, the start-up time in milliseconds and the stimulus level in volts.
+    /// </summary>
+    public enum DataIDs
+    {
+        dtSoakDurationId = DataTypes.Blob,
+        dtMicrophoneStartTimeId = DataTypes.Blob,
+        dtVoltsId = DataTypes.tVolt
+    }
+}

@@ -1,0 +1,42 @@
+/*
+ * Stand-in for the few user32.dll / kernel32.dll entry points that WeldaBex calls (Windows only).
+ * Built twice with gcc, as libuser32.so and libkernel32.so, into the program's folder, where
+ * Mono finds them for "user32.dll" and "kernel32.dll". There are no Win32 windows or GUI
+ * handle counts on this host, so each call gives the answer that lets the caller go on.
+ */
+#include <stdint.h>
+
+/* kernel32: the pseudo-handle Windows returns for the current process. */
+void *GetCurrentProcess(void)
+{
+    return (void *)(intptr_t)-1;
+}
+
+/* user32: GDI/USER object counts are not kept here; 0 reads as "plenty left". */
+uint32_t GetGuiResources(void *hProcess, uint32_t uiFlags)
+{
+    (void)hProcess;
+    (void)uiFlags;
+    return 0;
+}
+
+/* user32: another copy's window is never minimised to a Win32 icon here. */
+int32_t IsIconic(void *hWnd)
+{
+    (void)hWnd;
+    return 0;
+}
+
+/* user32: no Win32 window to show or bring forward; reports failure (0). */
+int32_t ShowWindowAsync(void *hWnd, int32_t nCmdShow)
+{
+    (void)hWnd;
+    (void)nCmdShow;
+    return 0;
+}
+
+int32_t SetForegroundWindow(void *hWnd)
+{
+    (void)hWnd;
+    return 0;
+}

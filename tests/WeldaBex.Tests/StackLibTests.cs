@@ -1,0 +1,205 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using ObcomLib;
+using StackLib;
+using Xunit;
+
+namespace WeldaBex.Tests
+{
+    /// <summary>
+    /// The stack against the device stand-in on loopback: discovery, identity, the message pump
+    /// and both Ethernet links. Discovery queries go to the stand-in's own address, never to the
+    /// multicast group.
+    /// </summary>
+    public class StackLibTests
+    {
+        private static cRouting NewRouting()
+        {
+            return new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
+        }
+
+        /// <summary>
+        /// Discovery from a loopback address of the test's own (127.0.1.x for a device at
+        /// 127.0.0.x), so tests running side by side do not share the program's sockets.
+        /// </summary>
+        private static void PointAt(cEthernetDeviceDiscover discovery, string ip)
+        {
+            discovery.MulticastAddress = ip;
+            discovery.NicAddresses = new[] { IPAddress.Parse(ip.Replace("127.0.0.", "127.0.1.")) };
+        }
+
+        /// <summary>
+        /// Runs the message pump as WeldaBex does (GetMessage, and the connection timers every
+        /// 40 ms) until found returns something or the time is up.
+        /// </summary>
+        private static T Pump<T>(cRouting routing, Func<sMsg, T> found, int milliseconds) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                foreach (cNetwork net in routing.Networks)
+                {
+                    sMsg msg = new sMsg();
+                    while (routing.GetMessage(net, ref msg) != 0)
+                    {
+                        T result = found(msg);
+                        if (result != null)
+                            return result;
+                    }
+                }
+                T none = found(new sMsg());
+                if (none != null)
+                    return none;
+                routing.AdvanceConnectionTimes();
+                Thread.Sleep(routing.MessagePumpRate);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// As TryDeviceDiscovery: drains the network until it reports a find, then ends discovery.
+        /// </summary>
+        private static void Discover(cRouting routing, cNetwork net)
+        {
+            routing.InitDiscovery();
+            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
+                Thread.Sleep(250);
+            net.DiscoveringDevices = false;
+        }
+
+        private static cNetNode DiscoverNode(cRouting routing, NetworkTypes type, string port, string ip)
+        {
+            var net = (cNetworkOi)routing.AddNetwork(null, type, port);
+            PointAt(net.EthernetDevDiscovery, ip);
+            net.IsOnline = net.GoOnline();
+            Discover(routing, net);
+            // The device that answered is connected at once, before its properties arrive.
+            Assert.True(net.NetNodes.Count == 1 && net.NetNodes[0].Connected);
+            return Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties && n.ConfigName.Length > 0), 20000);
+        }
+
+        /// <summary>
+        /// Sets a value on the device, then reads it back; returns the reply to the Get.
+        /// </summary>
+        private static sMsg SetThenGet(cRouting routing, cNetNode node, short value)
+        {
+            var set = new sMsg(0) { Source = 0xFF000003, Destination = node.DeviceHandle | 30, Mindex = 4, DataType = DataTypes.t16Bits, MethodCode = eMethodCodes.Set, Parameter = value, DeliveryService = DeliveryServices.Reliable };
+            Assert.True(routing.ConsumeMsg(set));
+            Assert.NotNull(Pump(routing, m => m.MethodCode == eMethodCodes.Ack && m.Source == set.Destination ? (object)m : null, 5000));
+
+            var get = new sMsg(0) { Source = 0xFF000003, Destination = set.Destination, Mindex = 4, DataType = DataTypes.t16Bits, MethodCode = eMethodCodes.Get };
+            Assert.True(routing.ConsumeMsg(get));
+            return (sMsg)Pump(routing, m => m.MethodCode == eMethodCodes.Set && m.Source == set.Destination ? (object)m : null, 5000);
+        }
+
+        [Fact]
+        public void OipuNetworkDiscoversTheStandInAndItsIdentity()
+        {
+            const string ip = "127.0.0.21";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "version=1.130", "password=Secret", "name=Stage Left", "devicename=Amp One"))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverNode(routing, NetworkTypes.Oipu, "63488", ip);
+                routing.RemoveNetworks();
+
+                Assert.NotNull(node);
+                Assert.Equal(2003u, node.Model);
+                Assert.Equal(1.13f, node.FirmwareVersion.Value, 3);
+                Assert.Equal("Secret", node.Password);
+                Assert.Equal("Stage Left", node.ConfigName);
+                Assert.Equal("Amp One", node.DeviceName);
+            }
+        }
+
+        [Fact]
+        public void OipuMessagePumpSetsAndGetsAValue()
+        {
+            const string ip = "127.0.0.22";
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverNode(routing, NetworkTypes.Oipu, "63488", ip);
+                Assert.NotNull(node);
+                sMsg reply = SetThenGet(routing, node, 1234);
+                routing.RemoveNetworks();
+
+                Assert.Equal(1234, reply.Parameter);
+            }
+        }
+
+        [Fact]
+        public void OipTcpNetworkConnectsKeepsHeartbeatAndCarriesMessages()
+        {
+            const string ip = "127.0.0.23";
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "link=tcp", "name=Tcp Amp"))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverNode(routing, NetworkTypes.Oip, "63489", ip);
+                Assert.NotNull(node);
+                sMsg reply = SetThenGet(routing, node, -77);
+                bool heartbeat = standIn.WaitForLog("(HB)", 5000);
+                bool connected = node.Connected;
+                routing.RemoveNetworks();
+
+                Assert.Equal(-77, reply.Parameter);
+                Assert.True(heartbeat);
+                Assert.True(connected);
+            }
+        }
+
+        [Fact]
+        public void EtherBridgeDiscoveryCreatesTheNodeThenItGoesStaleAndTimesOut()
+        {
+            const string ip = "127.0.0.24";
+            var standIn = new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp");
+            try
+            {
+                // What WeldaBex does on NodeFoundEvent and on going online (FrmWeldaBex.2.cs).
+                var etherBridge = new cEthernetDeviceDiscover("Etherbridge");
+                PointAt(etherBridge, ip);
+                string[] found = null;
+                etherBridge.NodeFoundEvent += (port, address, host, name, handle, nic) => found = new[] { port, address.ToString(), host, nic.ToString() };
+                etherBridge.StartContinuousDiscovery(6000, PodConst.PodConst.DiscoveryTypes.Normal);
+                for (int i = 0; i < 40 && found == null; i++)
+                {
+                    Thread.Sleep(100);
+                    etherBridge.AddNewNodes();
+                }
+                etherBridge.Dispose();
+                Assert.NotNull(found);
+                Assert.Equal(ip, found[1]);
+                Assert.Equal("7A3F", found[2]);
+                Assert.Equal("127.0.1.24", found[3]);
+
+                var routing = NewRouting();
+                var net = (cNetworkOsnut)routing.AddNetwork(null, NetworkTypes.Osnut, found[0]);
+                net.LocalHostName = found[2];
+                string stale = null;
+                net.AttachFreshnessChangedEventHandler((host, fresh) => { if (!fresh) stale = host; });
+                PointAt(net.EthernetDevDiscovery, ip);
+                net.CreateIpConnection(IPAddress.Parse(found[1]), IPAddress.Parse(found[3]), int.Parse(net.Port));
+                net.IsOnline = net.GoOnline();
+                Discover(routing, net);
+                cNetNode node = Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties && n.ConfigName.Length > 0), 20000);
+                Assert.NotNull(node);
+                Assert.Equal("Bridge Amp", node.ConfigName);
+
+                standIn.Dispose();
+                standIn = null;
+                Pump(routing, m => stale != null && !node.Connected ? node : null, 25000);
+                routing.RemoveNetworks();
+
+                Assert.Equal("7A3F", stale);
+                Assert.False(node.Connected);
+            }
+            finally
+            {
+                if (standIn != null)
+                    standIn.Dispose();
+            }
+        }
+    }
+}
