@@ -17,6 +17,9 @@ namespace ControlLib
         /** <summary> container for any components used in the control </summary> */
         private System.ComponentModel.Container components = null;
 
+        /** <summary> how the control looks while an OEM/contractor hide is on </summary> */
+        public HideStyles HideStyle { get; set; }
+
         /** <summary> The underlying combo box; made before a derived class's InitializeComponent runs </summary> */
         protected MyComboBox _ctlComboBox;
 
@@ -199,7 +202,6 @@ namespace ControlLib
                     Controls.Remove(_ctlComboBox);
                     _ctlComboBox.SelectedIndexChanged -= ctlControl_SelectedIndexChanged;
                     _ctlComboBox.Dispose();
-                    _ctlComboBox = null;
                 }
                 if (components != null)
                     components.Dispose();

@@ -252,6 +252,8 @@ namespace ControlLib
         [Category("Meter"), Description("True when the tool tip text is set from outside, not from the value"), DefaultValue(false)]
         public bool TooltipBoundToProperty { get; set; }
 
+        public void SetToolTipText(string text) { _toolTip.SetToolTip(this, text); }
+
         /// <summary>
         /// The value, kept within ObcomMin..ObcomMax
         /// </summary>

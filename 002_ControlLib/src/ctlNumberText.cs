@@ -73,6 +73,7 @@ namespace ControlLib
             {
                 nParameter = value;
                 ShowValues();
+                OnUpdated();
             }
         }
 

@@ -82,7 +82,7 @@ namespace ControlPanelLib
             // per-user local application data path to the palette settings file
             _eqPalettePathname = Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                EQPaletteFilename);
+                EQPaletteFilename.Replace('\\', Path.DirectorySeparatorChar));
 
             // The slots must be in the array before LoadPaletteFile, which indexes into it.
             _eqCurveSets[0] = eqPaletteCurveSet1;
@@ -107,7 +107,7 @@ namespace ControlPanelLib
             if (_instance == null)
             {
                 // factory new instance, post it on the parent (main app form)
-                _instance = new EQPalette { TopLevel = false, Parent = parent, MdiParent = parent, Visible = true };
+                _instance = new EQPalette { TopLevel = false, MdiParent = parent, Visible = true };
                 _instance.BringToFront();
                 _instance.TopMost = true;
             }
@@ -178,8 +178,8 @@ namespace ControlPanelLib
                             }
                         }
                         xDoc.AppendChild(eqCurvePaletteElement);
-                        // Save fails if the folder under local application data does not exist;
-                        // the failure is traced and the changes are lost.
+                        // A failure is traced and the changes are lost.
+                        Directory.CreateDirectory(Path.GetDirectoryName(_eqPalettePathname));
                         xDoc.Save(_eqPalettePathname);
                     } 
                 }

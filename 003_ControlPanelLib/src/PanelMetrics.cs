@@ -42,9 +42,9 @@ namespace ControlPanelLib
             // Override for system-wide view purposes
             switch (cNetNode.ViewModeNowOrRequested())
             {                
-                // Offline view shows one input. Outputs come from the view arguments when set,
+                // The modules view shows one input. Outputs come from the view arguments when set,
                 // otherwise from the device; for example, a null count on a 4-output device gives
-                // 4. View modes other than Offline and Full leave Inputs and Outputs at 0.
+                // 4. While the view is changing, Inputs and Outputs stay at 0.
                 case DevicesViewType.ModulesView:
                     Inputs = 1;                    
                     Outputs = DevViewArgs.OfflineOutputsCount ?? DeviceOutputs;

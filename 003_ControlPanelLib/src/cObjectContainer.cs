@@ -523,7 +523,7 @@ namespace ControlPanelLib
 
             // Shovel it into our local (network) assignments
             Ob.AddAssignment(uLocalMethodKey, uDestinationHandle,
-                uRemoteMethodKey, eMethodCodes.Get, (DataTypes)uDataType, deliveryService);
+                uRemoteMethodKey, eMethodCodes.Set, (DataTypes)uDataType, deliveryService);
         }
 
         public override bool AddMethod(UInt32 uObj, UInt32 uMethodKey, DataTypes obcomType, bool bSerialize, bool bInPreset, bool bSyncFromDevice, ScanRates scanRate, cMethod.GetAssignmentTypes eGetAssignmentType, bool bAlwaysSync)
@@ -1020,21 +1020,21 @@ namespace ControlPanelLib
                                         uint daughterMethodKey = cObcom.MakeMethodKey(daughterMethodIndex, voiceNumber, layerNumber);
                                         // Only ReturnValue methods are wired. Event and Adhoc
                                         // methods get no forward or wait-point assignment here.
-                                        if (Ob.GetMethodGetAssignmentType(methodKey) == cMethod.GetAssignmentTypes.Polled)
+                                        if (Ob.GetMethodGetAssignmentType(methodKey) == cMethod.GetAssignmentTypes.Periodic)
                                         {
                                             if (on)
                                             {
                                                 // This is the common-to-daughter direction. The
                                                 // group object polls the daughter's voiced method.
                                                 AddAssignment((uint)linkIndex, methodKey, daughterObjectNumber,
-                                                    daughterMethodKey, eMethodCodes.Get, Ob.GetMethodObcomType(methodKey),
+                                                    daughterMethodKey, eMethodCodes.Set, Ob.GetMethodObcomType(methodKey),
                                                     DeliveryServices.Unreliable);             // assign for polling
                                                 // This is the daughter-to-common direction, the wait
                                                 // point. The daughter forwards its value back to the
                                                 // group object's method, so both sides are needed
                                                 // for the common panel to see changes.
                                                 objContainer.AddAssignment((uint)control.DestinationObject, daughterMethodKey, 
-                                                    Ob.ObHandle, methodKey, eMethodCodes.Get, Ob.GetMethodObcomType(methodKey),
+                                                    Ob.ObHandle, methodKey, eMethodCodes.Set, Ob.GetMethodObcomType(methodKey),
                                                     DeliveryServices.Unreliable);  // Wait Point
                                             }
                                             else

@@ -3848,7 +3848,7 @@ namespace ControlPanelLib
                 {
                     foreach ( var objectNum in lObjectNumbers )
                     {
-                        groupPanelContainer.AddMethod( (uint)objectNum, (uint)control.Index, control.DataType, false, false, false, control.ScanRate, cMethod.GetAssignmentTypes.None, control.AlwaysSync );
+                        groupPanelContainer.AddMethod( (uint)objectNum, (uint)control.Index, control.DataType, false, false, false, control.ScanRate, cMethod.GetAssignmentTypes.Periodic, control.AlwaysSync );
                     }
                 }
             }
@@ -4027,13 +4027,13 @@ namespace ControlPanelLib
             {
                 return;
             }
-            var assignmentGet = cMethod.GetAssignmentTypes.None;
+            var assignmentGet = cMethod.GetAssignmentTypes.Periodic;
             if ( ctl.Indicator )
             {
                 if ( ( ctl.ScanRate != ScanRates.Never )
                      && ( bPlantIndicatorGets || ( ctl.ScanRate == ScanRates.Once ) || ( _bPollMedAndSlow && ( ( ctl.ScanRate == ScanRates.Med ) || ( ctl.ScanRate == ScanRates.Slow ) ) ) ) )
                 {
-                    assignmentGet = cMethod.GetAssignmentTypes.Periodic; // indicator is planted
+                    assignmentGet = cMethod.GetAssignmentTypes.Polled; // indicator is planted
                 }
                 else if ( ctl.AlwaysSync )
                 {
@@ -4041,7 +4041,7 @@ namespace ControlPanelLib
                 }
                 else
                 {
-                    assignmentGet = cMethod.GetAssignmentTypes.Polled;
+                    assignmentGet = cMethod.GetAssignmentTypes.None;
                 }
             }
             for ( var voiceNumber = 0; voiceNumber < _nNumVoices; voiceNumber++ )
@@ -4451,7 +4451,7 @@ namespace ControlPanelLib
 
             var index = AlControls.Count - 1;
             obControl.Index = index;
-            _panelObcom.AddMethod( cObcom.MakeMethodKey( (ushort)index ), cMethod.MethodTypes.Control, obControl.DataType, false, false, false, obControl.ScanRate, cMethod.GetAssignmentTypes.None, obControl.AlwaysSync, (uint)obControl.DestinationObject );
+            _panelObcom.AddMethod( cObcom.MakeMethodKey( (ushort)index ), cMethod.MethodTypes.Control, obControl.DataType, false, false, false, obControl.ScanRate, cMethod.GetAssignmentTypes.Periodic, obControl.AlwaysSync, (uint)obControl.DestinationObject );
 
             var hideableObControl = obControl as ctlCheckBoxHide;
             if ( hideableObControl != null )

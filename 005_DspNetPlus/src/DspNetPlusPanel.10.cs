@@ -17,7 +17,7 @@ namespace DspNetPlus
             ((ctlControlBase)this.ctlNumberBoxInputGain).DestinationObject = 10;
             this.ctlNumberBoxInputGain.HexDisplay = false;
             ((ctlControlBase)this.ctlNumberBoxInputGain).Label = "Gain A";
-            ((ctlControlBase)this.ctlNumberBoxInputGain).LabelPosition = LabelPositions.Above;
+            ((ctlControlBase)this.ctlNumberBoxInputGain).LabelPosition = LabelPositions.TopCentre;
             this.ctlNumberBoxInputGain.Location = new System.Drawing.Point(4, 16);
             this.ctlNumberBoxInputGain.MaxText = "";
             ((ctlControlBase)this.ctlNumberBoxInputGain).MethodName = "Gain";
@@ -54,11 +54,11 @@ namespace DspNetPlus
             //
             ((ctlControlBase)this.ctlFreeTextDevName).AlwaysSync = true;
             this.ctlFreeTextDevName.BackColor = System.Drawing.Color.Transparent;
-            ((ctlControlBase)this.ctlFreeTextDevName).BandwidthUnit = BandwidthUnits.Complete;
+            ((ctlControlBase)this.ctlFreeTextDevName).BandwidthUnit = BandwidthUnits.Octaves;
             ((ctlControlBase)this.ctlFreeTextDevName).Blob = new byte[] { 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 };
             this.ctlFreeTextDevName.BoxWidth = 0;
-            ((ctlControlBase)this.ctlFreeTextDevName).DataType = DataTypes.OM_FLT | DataTypes.OM_UNS | DataTypes.OM_INT | DataTypes.OM_ENU | DataTypes.OM_GAI | DataTypes.OM_TXT;
-            ((ctlControlBase)this.ctlFreeTextDevName).DelayUnit = DelayUnits.Delay_16;
+            ((ctlControlBase)this.ctlFreeTextDevName).DataType = DataTypes.Blob | DataTypes.t16Bits | DataTypes.t16Bits | DataTypes.t8Bits | DataTypes.tdB | DataTypes.Blob;
+            ((ctlControlBase)this.ctlFreeTextDevName).DelayUnit = DelayUnits.time;
             ((ctlControlBase)this.ctlFreeTextDevName).DestinationObject = 1;
             ((ctlControlBase)this.ctlFreeTextDevName).ExcludeFromSerialization = true;
             ((ctlControlBase)this.ctlFreeTextDevName).Label = "Device Name";
@@ -73,7 +73,7 @@ namespace DspNetPlus
             ((ctlControlBase)this.ctlFreeTextDevName).Parameter = 12;
             ((ctlControlBase)this.ctlFreeTextDevName).PathName = null;
             ((ctlControlTextBox)this.ctlFreeTextDevName).ReadOnly = true;
-            ((ctlControlBase)this.ctlFreeTextDevName).ScanRate = ScanRates.Commissioning;
+            ((ctlControlBase)this.ctlFreeTextDevName).ScanRate = ScanRates.Fast;
             ((ctlControlBase)this.ctlFreeTextDevName).SectionName = null;
             ((ctlControlBase)this.ctlFreeTextDevName).ShowLabel = false;
             this.ctlFreeTextDevName.Size = new System.Drawing.Size(88, 21);
@@ -84,10 +84,10 @@ namespace DspNetPlus
             // naviButton1
             //
             this.naviButton1.BackColor = System.Drawing.Color.Transparent;
-            this.naviButton1.ButtonShape = ButtonShape.Rectangle;
+            this.naviButton1.ButtonShape = ButtonShape.Rectangular;
             this.naviButton1.Checked = false;
             this.naviButton1.CheckedLegend = "<<";
-            this.naviButton1.CheckedStyle = CheckedStyle.ChangeLegend;
+            this.naviButton1.CheckedStyle = CheckedStyle.Colour;
             this.naviButton1.ColourChecked = Color.Empty;
             this.naviButton1.ColourModuleMember = Color.Empty;
             this.naviButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.6667F, System.Drawing.FontStyle.Regular, GraphicsUnit.Pixel);
@@ -95,7 +95,7 @@ namespace DspNetPlus
             this.naviButton1.HoverColor = Color.Empty;
             this.naviButton1.LedCheckedColour = Color.Red;
             this.naviButton1.LedPosition = LedPosition.Right;
-            this.naviButton1.LedShape = LedShape.RectangularPanel;
+            this.naviButton1.LedShape = LedShape.Square;
             this.naviButton1.LedSize = new System.Drawing.Size(10, 10);
             this.naviButton1.LedUnCheckedColour = SystemColors.Control;
             this.naviButton1.Legend1 = ">>";
@@ -133,18 +133,18 @@ namespace DspNetPlus
             // ctlButtonPushPush2
             //
             this.ctlButtonPushPush2.BackColor = System.Drawing.Color.Transparent;
-            ((ctlControlBase)this.ctlButtonPushPush2).BandwidthUnit = BandwidthUnits.Complete;
+            ((ctlControlBase)this.ctlButtonPushPush2).BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlButtonPushPush2.BoxWidth = 0;
-            this.ctlButtonPushPush2.ButtonShape = ButtonShape.Rectangle;
+            this.ctlButtonPushPush2.ButtonShape = ButtonShape.Rectangular;
             this.ctlButtonPushPush2.CheckButtonColour = true;
             this.ctlButtonPushPush2.Checked = false;
-            this.ctlButtonPushPush2.CheckedStyle = CheckedStyle.OutLine;
+            this.ctlButtonPushPush2.CheckedStyle = CheckedStyle.Led;
             this.ctlButtonPushPush2.ColorChecked = Color.Lime;
             this.ctlButtonPushPush2.ColorFlash1 = Color.Empty;
             this.ctlButtonPushPush2.ColorFlash2 = Color.Empty;
             this.ctlButtonPushPush2.ColorUnchecked = Color.Red;
-            ((ctlControlBase)this.ctlButtonPushPush2).DataType = DataTypes.OM_TXT | DataTypes.OM_INT;
-            ((ctlControlBase)this.ctlButtonPushPush2).DelayUnit = DelayUnits.Delay_16;
+            ((ctlControlBase)this.ctlButtonPushPush2).DataType = DataTypes.Blob | DataTypes.t16Bits;
+            ((ctlControlBase)this.ctlButtonPushPush2).DelayUnit = DelayUnits.time;
             ((ctlControlBase)this.ctlButtonPushPush2).DestinationObject = 1;
             ((ctlControlBase)this.ctlButtonPushPush2).ExcludeFromSerialization = true;
             this.ctlButtonPushPush2.Flashing = false;
@@ -152,10 +152,10 @@ namespace DspNetPlus
             this.ctlButtonPushPush2.ForeColor = SystemColors.Control;
             this.ctlButtonPushPush2.HonourThemes = false;
             ((ctlControlBase)this.ctlButtonPushPush2).Label = "Power";
-            ((ctlControlBase)this.ctlButtonPushPush2).LabelPosition = LabelPositions.Above;
+            ((ctlControlBase)this.ctlButtonPushPush2).LabelPosition = LabelPositions.TopCentre;
             this.ctlButtonPushPush2.LedCheckedColour = Color.Red;
             this.ctlButtonPushPush2.LedPosition = LedPosition.Right;
-            this.ctlButtonPushPush2.LedShape = LedShape.RectangularPanel;
+            this.ctlButtonPushPush2.LedShape = LedShape.Square;
             this.ctlButtonPushPush2.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush2.LedUnCheckedColour = SystemColors.ControlDark;
             this.ctlButtonPushPush2.LegendChecked = "On";
@@ -167,7 +167,7 @@ namespace DspNetPlus
             ((ctlControlBase)this.ctlButtonPushPush2).ObcomGranularity = 1;
             ((ctlControlBase)this.ctlButtonPushPush2).Parameter = 0;
             ((ctlControlBase)this.ctlButtonPushPush2).PathName = "Device";
-            ((ctlControlBase)this.ctlButtonPushPush2).ScanRate = ScanRates.Commissioning;
+            ((ctlControlBase)this.ctlButtonPushPush2).ScanRate = ScanRates.Never;
             ((ctlControlBase)this.ctlButtonPushPush2).SectionName = "Device";
             this.ctlButtonPushPush2.ShowFocusRectangle = true;
             this.ctlButtonPushPush2.Size = new System.Drawing.Size(36, 44);
@@ -179,13 +179,13 @@ namespace DspNetPlus
             // ctlUDSpinSaveTime
             //
             this.ctlUDSpinSaveTime.BackColor = System.Drawing.Color.Transparent;
-            ((ctlControlBase)this.ctlUDSpinSaveTime).BandwidthUnit = BandwidthUnits.Complete;
+            ((ctlControlBase)this.ctlUDSpinSaveTime).BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinSaveTime.BoxWidth = 0;
-            ((ctlControlBase)this.ctlUDSpinSaveTime).DataType = DataTypes.OM_UNS | DataTypes.OM_FLT;
-            ((ctlControlBase)this.ctlUDSpinSaveTime).DelayUnit = DelayUnits.Delay_16;
+            ((ctlControlBase)this.ctlUDSpinSaveTime).DataType = DataTypes.t16Bits | DataTypes.t32Bits;
+            ((ctlControlBase)this.ctlUDSpinSaveTime).DelayUnit = DelayUnits.time;
             ((ctlControlBase)this.ctlUDSpinSaveTime).DestinationObject = 4;
             ((ctlControlBase)this.ctlUDSpinSaveTime).Label = "Auto Power Save Time";
-            ((ctlControlBase)this.ctlUDSpinSaveTime).LabelPosition = LabelPositions.Above;
+            ((ctlControlBase)this.ctlUDSpinSaveTime).LabelPosition = LabelPositions.TopCentre;
             this.ctlUDSpinSaveTime.Location = new System.Drawing.Point(76, 324);
             this.ctlUDSpinSaveTime.MaxDecPlaces = 0;
             this.ctlUDSpinSaveTime.MaxText = "Manual";
@@ -211,9 +211,9 @@ namespace DspNetPlus
             //
             ((ctlControlBase)this.cbxHideInHpf).AlwaysSync = true;
             this.cbxHideInHpf.BackColor = System.Drawing.Color.Transparent;
-            ((ctlControlBase)this.cbxHideInHpf).BandwidthUnit = BandwidthUnits.Complete;
-            ((ctlControlBase)this.cbxHideInHpf).DataType = DataTypes.OM_TXT | DataTypes.OM_INT;
-            ((ctlControlBase)this.cbxHideInHpf).DelayUnit = DelayUnits.Delay_16;
+            ((ctlControlBase)this.cbxHideInHpf).BandwidthUnit = BandwidthUnits.Octaves;
+            ((ctlControlBase)this.cbxHideInHpf).DataType = DataTypes.Blob | DataTypes.t16Bits;
+            ((ctlControlBase)this.cbxHideInHpf).DelayUnit = DelayUnits.time;
             ((ctlControlBase)this.cbxHideInHpf).DestinationObject = 12;
             this.cbxHideInHpf.DestToHide = 12;
             this.cbxHideInHpf.IsOemHide = true;

@@ -50,7 +50,7 @@ namespace DspNetPlus
             TbTools.Visible = false;  // in and out hardware version boxes, not used anymore
             switch( paneltype )
             {
-                case ControlPanelLib.PanelTypes.Ampmgr:
+                case ControlPanelLib.PanelTypes.HardwarePersonality:
                     tabInA.Dispose();
                     tabOut1.Dispose();
                     tabOut2.Dispose();
@@ -78,7 +78,7 @@ namespace DspNetPlus
 
                     break;
 
-                case ControlPanelLib.PanelTypes.OEM:
+                case ControlPanelLib.PanelTypes.Oem:
                     tabPersonality.Dispose();
                     tabInA.Dispose();
                     tabProperties.Dispose();
@@ -92,7 +92,7 @@ namespace DspNetPlus
 
                     break;
 
-                case ControlPanelLib.PanelTypes.Tiny:  // for tiny just disable bridge mode etc
+                case ControlPanelLib.PanelTypes.Contractor:  // for tiny just disable bridge mode etc
                     tabPersonality.Dispose();
                     tabInA.Dispose();
                     tabProperties.Dispose();
@@ -105,8 +105,8 @@ namespace DspNetPlus
 
                     break;
 
-               case ControlPanelLib.PanelTypes.Bridged:
-                case ControlPanelLib.PanelTypes.Normal:
+               case ControlPanelLib.PanelTypes.None:
+                case ControlPanelLib.PanelTypes.User:
                     tabPersonality.Dispose();
                     gbxHideFromUser.Hide();
                     tabOut1.Dispose();
@@ -125,7 +125,7 @@ namespace DspNetPlus
 
                     break;
 
-                case ControlPanelLib.PanelTypes.Compatible:
+                case ControlPanelLib.PanelTypes.OemConfig:
 			        //remove user group
                     gbxHideFromUser.Dispose();
                     ctlNboxHardwareVersion.Dispose();
@@ -182,9 +182,9 @@ namespace DspNetPlus
         {
             ControlPanelLib.ModelCollection models = new ControlPanelLib.ModelCollection();
 
-            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.Model_012345, "", "Northbeam Audio", "Networked DSP Loudspeaker Plus", Themes.EvtalinStandard, "EvtalinIcon.ico", 1000, 4, false ) );
-            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.Model_012345, "Demo", "Northbeam Audio", "DSP.NetPlus", Themes.LinkStandard, "EvtalinIcon.ico", 1000, 4, false ) );
-            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.Model_012345, "Floosh", "Brightwell Sound", "Networked Loudspeaker Flex", Themes.TurboStandard, "TurboIcon.ico", 1000, 4, false ) );
+            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.DspNetPlus, "", "Northbeam Audio", "Networked DSP Loudspeaker Plus", Themes.Evtalin, "EvtalinIcon.ico", 1000, 4, false ) );
+            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.DspNetPlus, "Demo", "Northbeam Audio", "DSP.NetPlus", Themes.Evtalin, "EvtalinIcon.ico", 1000, 4, false ) );
+            models.Add( new ControlPanelLib.cModel( PodConst.PodConst.ModelTypes.DspNetPlus, "Floosh", "Brightwell Sound", "Networked Loudspeaker Flex", Themes.Turbosound, "TurboIcon.ico", 1000, 4, false ) );
             return models;
         }
 
@@ -477,7 +477,7 @@ namespace DspNetPlus
         {
             // Only Normal panels restrict editing. With nFirstUserVoice 2, voices 1 and up are
             // editable and voice 0 is not.
-            return (PanelType != ControlPanelLib.PanelTypes.Normal || voice >= nFirstUserVoice - 1);
+            return (PanelType != ControlPanelLib.PanelTypes.User || voice >= nFirstUserVoice - 1);
         }
 
 #endregion
@@ -584,7 +584,7 @@ namespace DspNetPlus
         {
             if (voiceNum == 0)  // 0 is all
             {
-                if (PanelType == ControlPanelLib.PanelTypes.Normal)
+                if (PanelType == ControlPanelLib.PanelTypes.User)
                 {
                     // For Normal panels, "All" means voices 2 to 4, the same set as the Normal
                     // default in the constructor. Other panel types use voice 0 instead.

@@ -22,9 +22,9 @@ namespace DspNetPlus
 			// ctlButtonPushPush3
 			// 
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).Label = "Mute";
-			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).LabelPosition = ControlLib.LabelPositions.RIGHT;
+			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).LabelPosition = ControlLib.LabelPositions.Right;
 			this.ctlButtonPushPush3.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush3.LedPosition = ControlPrimitives.LedPosition.TopRight;
+			this.ctlButtonPushPush3.LedPosition = ControlPrimitives.LedPosition.Right;
 			this.ctlButtonPushPush3.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush3.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush3.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -37,7 +37,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).ObcomGranularity = 1;
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).PathName = "Out2";
-			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).SectionName = "Gain";
 			this.ctlButtonPushPush3.ShowFocusRectangle = true;
 			((ControlLib.ctlControlBase)(this.ctlButtonPushPush3)).ShowLabel = false;
@@ -52,7 +52,7 @@ namespace DspNetPlus
 			// 
 			this.ctlMeterVerticalLimA.AttackTime = 0;
 			((System.Windows.Forms.Control)(this.ctlMeterVerticalLimA)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterVerticalLimA.BarsOnly = false;
 			this.ctlMeterVerticalLimA.BarWidth = 6;
 			this.ctlMeterVerticalLimA.BlendFactor = 0F;
@@ -62,23 +62,23 @@ namespace DspNetPlus
 			this.ctlMeterVerticalLimA.BouncingPeakHoldTime = 500;
 			this.ctlMeterVerticalLimA.ControlAbsoluteTop = 0;
 			this.ctlMeterVerticalLimA.ControlHeight = 48;
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DestinationObject = 53;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ExcludeFromChecksum = false;
 			this.ctlMeterVerticalLimA.FixControlAbsoluteTop = false;
 			((System.Windows.Forms.Control)(this.ctlMeterVerticalLimA)).ForeColor = System.Drawing.Color.Black;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).Indicator = true;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).Label = "In A";
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlMeterVerticalLimA)).Location = new System.Drawing.Point(74, 12);
 			this.ctlMeterVerticalLimA.MaskColor = System.Drawing.Color.Black;
-			this.ctlMeterVerticalLimA.MeterBorderStyle = ControlLib.MeterBorderStyle.Sunken;
+			this.ctlMeterVerticalLimA.MeterBorderStyle = ControlLib.MeterBorderStyle.None;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).MethodName = null;
 			this.ctlMeterVerticalLimA.MiddleColor = System.Drawing.Color.Lime;
 			this.ctlMeterVerticalLimA.MiddleColourFraction = 0.66F;
 			((System.Windows.Forms.Control)(this.ctlMeterVerticalLimA)).Name = "ctlMeterVerticalLimA";
-			this.ctlMeterVerticalLimA.NoOfColors = ControlLib.MeterColors.Triple;
+			this.ctlMeterVerticalLimA.NoOfColors = ControlLib.MeterColors.Three;
 			this.ctlMeterVerticalLimA.NumberOfTicks = 4;
 			this.ctlMeterVerticalLimA.NumSegments = 16;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ObcomGranularity = 1;
@@ -89,7 +89,7 @@ namespace DspNetPlus
 			this.ctlMeterVerticalLimA.ReleaseTime = 300;
 			this.ctlMeterVerticalLimA.ScalePosition = ControlLib.ScalePositions.Left;
 			this.ctlMeterVerticalLimA.ScaleValues = new String[0];
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ScanRate = ObcomLib.ScanRates.LowSpeed;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).SectionName = null;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ShowLabel = false;
 			this.ctlMeterVerticalLimA.ShowToolTip = false;
@@ -103,27 +103,27 @@ namespace DspNetPlus
 			// ctlLFMute
 			// 
 			((System.Windows.Forms.Control)(this.ctlLFMute)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlLFMute)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlLFMute)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlLFMute.BoxWidth = 0;
-			this.ctlLFMute.ButtonShape = ControlPrimitives.ButtonShape.Free;
+			this.ctlLFMute.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlLFMute.CheckButtonColour = true;
 			this.ctlLFMute.Checked = false;
-			this.ctlLFMute.CheckedStyle = ControlPrimitives.CheckedStyle.Standard;
+			this.ctlLFMute.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlLFMute.ColorChecked = System.Drawing.Color.Red;
 			this.ctlLFMute.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlLFMute.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlLFMute.ColorUnchecked = System.Drawing.SystemColors.Control;
-			((ControlLib.ctlControlBase)(this.ctlLFMute)).DataType = ObcomLib.DataTypes.Bool_Buttons;
-			((ControlLib.ctlControlBase)(this.ctlLFMute)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlLFMute)).DataType = ObcomLib.DataTypes.t4Bits;
+			((ControlLib.ctlControlBase)(this.ctlLFMute)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).DestinationObject = 40;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).ExcludeFromChecksum = false;
 			this.ctlLFMute.Flashing = false;
 			this.ctlLFMute.FlashState = false;
 			this.ctlLFMute.HonourThemes = true;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).Label = "Mute";
-			((ControlLib.ctlControlBase)(this.ctlLFMute)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlLFMute)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlLFMute.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlLFMute.LedPosition = ControlPrimitives.LedPosition.TopRight;
+			this.ctlLFMute.LedPosition = ControlPrimitives.LedPosition.Right;
 			this.ctlLFMute.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlLFMute.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlLFMute.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -136,7 +136,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).ObcomGranularity = 1;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).PathName = "Out1";
-			((ControlLib.ctlControlBase)(this.ctlLFMute)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlLFMute)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).SectionName = "Gain";
 			this.ctlLFMute.ShowFocusRectangle = true;
 			((ControlLib.ctlControlBase)(this.ctlLFMute)).ShowLabel = false;
@@ -164,7 +164,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.tabctlSection)).Name = "tabctlSection";
 			((System.Windows.Forms.Control)(this.tabctlSection)).Size = new System.Drawing.Size(629, 408);
 			this.tabctlSection.TabButtonColor = System.Drawing.Color.FromArgb(((System.Byte)(148)), ((System.Byte)(171)), ((System.Byte)(187)));
-			this.tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.Flat;
+			this.tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			((System.Windows.Forms.Control)(this.tabctlSection)).TabIndex = 4;
 			((System.Windows.Forms.Control)(this.tabctlSection)).Tag = "SubPanel";
 			// 
@@ -181,7 +181,7 @@ namespace DspNetPlus
 			this.tabInA.Hidden = false;
 			((System.Windows.Forms.Control)(this.tabInA)).Name = "tabInA";
 			this.tabInA.TabButtonColor = System.Drawing.Color.FromArgb(((System.Byte)(148)), ((System.Byte)(171)), ((System.Byte)(187)));
-			this.tabInA.TabButtonTheming = ControlLib.TabButtonTheming.Flat;
+			this.tabInA.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
 			((System.Windows.Forms.Control)(this.tabInA)).Tag = "SubPanel";
 			((System.Windows.Forms.Control)(this.tabInA)).Text = "EQ / Delay";
 			// 
@@ -201,14 +201,14 @@ namespace DspNetPlus
 			// ctlUDSpin153
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin153)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin153.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DataType = ObcomLib.DataTypes.I_16;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DestinationObject = 11;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).Label = "Delay";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin153)).Location = new System.Drawing.Point(8, 16);
 			this.ctlUDSpin153.MaxDecPlaces = 4;
 			this.ctlUDSpin153.MaxText = "";
@@ -223,7 +223,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).Parameter = -8004;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).PathName = "InA";
 			this.ctlUDSpin153.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).SectionName = "Delay";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin153)).Size = new System.Drawing.Size(72, 21);
@@ -248,14 +248,14 @@ namespace DspNetPlus
 			// ctlUDSpin92
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin92.BoxWidth = 128;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DestinationObject = 13;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).Label = "Frequency";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).LabelPosition = ControlLib.LabelPositions.LEFT;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).LabelPosition = ControlLib.LabelPositions.Left;
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).Location = new System.Drawing.Point(8, 16);
 			this.ctlUDSpin92.MaxDecPlaces = 3;
 			this.ctlUDSpin92.MaxText = "Out";
@@ -270,7 +270,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).Parameter = 5632;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).PathName = "InA";
 			this.ctlUDSpin92.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).SectionName = "FilterLP";
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).Size = new System.Drawing.Size(192, 21);
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).TabIndex = 0;
@@ -281,10 +281,10 @@ namespace DspNetPlus
 			// 
 			this.ctlDropDownSelect8.AlwaysNotify = false;
 			((System.Windows.Forms.Control)(this.ctlDropDownSelect8)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect8.BoxWidth = 128;
-			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).DataType = ObcomLib.DataTypes.Bool_Enum;
-			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).DestinationObject = 13;
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).ExcludeFromChecksum = false;
 			this.ctlDropDownSelect8.ItemStrings = new string[] {
@@ -298,7 +298,7 @@ namespace DspNetPlus
 				"24dB Butterworth",
 				"24dB Linkwitz-Riley"};
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).Label = "Shape";
-			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).LabelPosition = ControlLib.LabelPositions.LEFT;
+			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).LabelPosition = ControlLib.LabelPositions.Left;
 			((System.Windows.Forms.Control)(this.ctlDropDownSelect8)).Location = new System.Drawing.Point(8, 40);
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).Method = 1;
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).MethodName = "Shape";
@@ -307,7 +307,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).Parameter = 8;
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).PathName = "InA";
 			this.ctlDropDownSelect8.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlDropDownSelect8)).SectionName = "FilterLP";
 			((System.Windows.Forms.Control)(this.ctlDropDownSelect8)).Size = new System.Drawing.Size(192, 21);
 			((System.Windows.Forms.Control)(this.ctlDropDownSelect8)).TabIndex = 1;
@@ -375,7 +375,7 @@ namespace DspNetPlus
 			this.eqIcon33.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon33)).ForeColor = System.Drawing.Color.Tan;
 			this.eqIcon33.Legend = "7";
-			this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon33)).Location = new System.Drawing.Point(456, 172);
 			((System.Windows.Forms.Control)(this.eqIcon33)).Name = "eqIcon33";
 			this.eqIcon33.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -386,14 +386,14 @@ namespace DspNetPlus
 			// ctlUDSpin94
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin94)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin94.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DestinationObject = 22;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin94)).Location = new System.Drawing.Point(444, 192);
 			this.ctlUDSpin94.MaxDecPlaces = 3;
 			this.ctlUDSpin94.MaxText = "";
@@ -408,7 +408,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).Parameter = 2857;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).PathName = "InA";
 			this.ctlUDSpin94.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).SectionName = "Parametric7";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin94)).Size = new System.Drawing.Size(64, 21);
@@ -419,14 +419,14 @@ namespace DspNetPlus
 			// ctlUDSpin95
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin95)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin95.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).DestinationObject = 22;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin95)).Location = new System.Drawing.Point(444, 240);
 			this.ctlUDSpin95.MaxDecPlaces = 3;
 			this.ctlUDSpin95.MaxText = "";
@@ -442,7 +442,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).PathName = "InA";
 			this.ctlUDSpin95.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).SectionName = "Parametric7";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin95)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin95)).Size = new System.Drawing.Size(64, 21);
@@ -457,7 +457,7 @@ namespace DspNetPlus
 			this.eqIcon49.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon49)).ForeColor = System.Drawing.Color.Orange;
 			this.eqIcon49.Legend = "1";
-			this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon49)).Location = new System.Drawing.Point(52, 172);
 			((System.Windows.Forms.Control)(this.eqIcon49)).Name = "eqIcon49";
 			this.eqIcon49.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -472,7 +472,7 @@ namespace DspNetPlus
 			this.eqIcon50.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon50)).ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIcon50.Legend = "2";
-			this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon50)).Location = new System.Drawing.Point(120, 172);
 			((System.Windows.Forms.Control)(this.eqIcon50)).Name = "eqIcon50";
 			this.eqIcon50.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -487,7 +487,7 @@ namespace DspNetPlus
 			this.eqIcon51.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon51)).ForeColor = System.Drawing.Color.Cyan;
 			this.eqIcon51.Legend = "3";
-			this.eqIcon51.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon51.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon51)).Location = new System.Drawing.Point(184, 172);
 			((System.Windows.Forms.Control)(this.eqIcon51)).Name = "eqIcon51";
 			this.eqIcon51.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -502,7 +502,7 @@ namespace DspNetPlus
 			this.eqIcon52.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon52)).ForeColor = System.Drawing.Color.Lime;
 			this.eqIcon52.Legend = "4";
-			this.eqIcon52.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon52.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon52)).Location = new System.Drawing.Point(252, 172);
 			((System.Windows.Forms.Control)(this.eqIcon52)).Name = "eqIcon52";
 			this.eqIcon52.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -517,7 +517,7 @@ namespace DspNetPlus
 			this.eqIcon53.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon53)).ForeColor = System.Drawing.Color.Yellow;
 			this.eqIcon53.Legend = "5";
-			this.eqIcon53.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon53.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon53)).Location = new System.Drawing.Point(320, 172);
 			((System.Windows.Forms.Control)(this.eqIcon53)).Name = "eqIcon53";
 			this.eqIcon53.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -532,7 +532,7 @@ namespace DspNetPlus
 			this.eqIcon54.FontFiddleFactor = 1F;
 			((System.Windows.Forms.Control)(this.eqIcon54)).ForeColor = System.Drawing.Color.Magenta;
 			this.eqIcon54.Legend = "6";
-			this.eqIcon54.LegendStyle = FilterCurveLib.EqIconLegendStyle.Small;
+			this.eqIcon54.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			((System.Windows.Forms.Control)(this.eqIcon54)).Location = new System.Drawing.Point(388, 172);
 			((System.Windows.Forms.Control)(this.eqIcon54)).Name = "eqIcon54";
 			this.eqIcon54.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -543,14 +543,14 @@ namespace DspNetPlus
 			// ctlUDSpin138
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin138)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin138.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin138)).Location = new System.Drawing.Point(104, 192);
 			this.ctlUDSpin138.MaxDecPlaces = 3;
 			this.ctlUDSpin138.MaxText = "";
@@ -565,7 +565,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).Parameter = -2857;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).PathName = "InA";
 			this.ctlUDSpin138.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin138)).Size = new System.Drawing.Size(64, 21);
@@ -576,14 +576,14 @@ namespace DspNetPlus
 			// ctlUDSpin139
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin139)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin139.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin139)).Location = new System.Drawing.Point(104, 240);
 			this.ctlUDSpin139.MaxDecPlaces = 3;
 			this.ctlUDSpin139.MaxText = "";
@@ -599,7 +599,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).PathName = "InA";
 			this.ctlUDSpin139.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin139)).Size = new System.Drawing.Size(64, 21);
@@ -610,14 +610,14 @@ namespace DspNetPlus
 			// ctlUDSpin140
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin140)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin140.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin140)).Location = new System.Drawing.Point(172, 240);
 			this.ctlUDSpin140.MaxDecPlaces = 3;
 			this.ctlUDSpin140.MaxText = "";
@@ -633,7 +633,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).PathName = "InA";
 			this.ctlUDSpin140.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin140)).Size = new System.Drawing.Size(64, 21);
@@ -644,14 +644,14 @@ namespace DspNetPlus
 			// ctlUDSpin141
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin141)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin141.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin141)).Location = new System.Drawing.Point(172, 192);
 			this.ctlUDSpin141.MaxDecPlaces = 3;
 			this.ctlUDSpin141.MaxText = "";
@@ -666,7 +666,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).Parameter = -1713;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).PathName = "InA";
 			this.ctlUDSpin141.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin141)).Size = new System.Drawing.Size(64, 21);
@@ -677,14 +677,14 @@ namespace DspNetPlus
 			// ctlUDSpin142
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin142)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin142.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin142)).Location = new System.Drawing.Point(240, 192);
 			this.ctlUDSpin142.MaxDecPlaces = 3;
 			this.ctlUDSpin142.MaxText = "";
@@ -699,7 +699,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).Parameter = -570;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).PathName = "InA";
 			this.ctlUDSpin142.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin142)).Size = new System.Drawing.Size(64, 21);
@@ -710,14 +710,14 @@ namespace DspNetPlus
 			// ctlUDSpin143
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin143)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin143.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin143)).Location = new System.Drawing.Point(240, 240);
 			this.ctlUDSpin143.MaxDecPlaces = 3;
 			this.ctlUDSpin143.MaxText = "";
@@ -733,7 +733,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).PathName = "InA";
 			this.ctlUDSpin143.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin143)).Size = new System.Drawing.Size(64, 21);
@@ -744,14 +744,14 @@ namespace DspNetPlus
 			// ctlUDSpin144
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin144)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin144.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.Fix_24;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin144)).Location = new System.Drawing.Point(308, 240);
 			this.ctlUDSpin144.MaxDecPlaces = 3;
 			this.ctlUDSpin144.MaxText = "";
@@ -767,7 +767,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).PathName = "InA";
 			this.ctlUDSpin144.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin144)).Size = new System.Drawing.Size(64, 21);
@@ -778,14 +778,14 @@ namespace DspNetPlus
 			// ctlUDSpin145
 			// 
 			((System.Windows.Forms.Control)(this.ctlUDSpin145)).BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).BandwidthUnit = ControlLib.BandwidthUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin145.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.Bool_Selects;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DelayUnit = ControlLib.DelayUnits.Hours;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).LabelPosition = ControlLib.LabelPositions.ABOVE;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			((System.Windows.Forms.Control)(this.ctlUDSpin145)).Location = new System.Drawing.Point(308, 192);
 			this.ctlUDSpin145.MaxDecPlaces = 3;
 			this.ctlUDSpin145.MaxText = "";
@@ -800,7 +800,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).Parameter = 572;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).PathName = "InA";
 			this.ctlUDSpin145.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ScanRate = ObcomLib.ScanRates.HighSpeed;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ScanRate = ObcomLib.ScanRates.Fast;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ShowLabel = false;
 			((System.Windows.Forms.Control)(this.ctlUDSpin145)).Size = new System.Drawing.Size(64, 21);

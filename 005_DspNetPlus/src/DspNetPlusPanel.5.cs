@@ -9,7 +9,6 @@ using Branding;
 using ControlLib;
 using ControlPanelLib;
 using FilterCurveLib;
-using GenericGrouping;
 using LoaderLib;
 using ObcomLib;
 using StackLib;
@@ -248,7 +247,7 @@ namespace DspNetPlus
             ((Control)this.ctlButtonPushPush7).BackColor = Color.Transparent;
             ((ctlControlBase)this.ctlButtonPushPush7).BandwidthUnit = (BandwidthUnits)0;
             this.ctlButtonPushPush7.BoxWidth = 48;
-            this.ctlButtonPushPush7.ButtonShape = ControlPrimitives.ButtonShape.RoundCornerTactile;
+            this.ctlButtonPushPush7.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush7.CheckButtonColour = true;
             this.ctlButtonPushPush7.Checked = false;
             this.ctlButtonPushPush7.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -293,7 +292,7 @@ namespace DspNetPlus
             ((Control)this.ctlButtonPushPushBridge).BackColor = Color.Transparent;
             ((ctlControlBase)this.ctlButtonPushPushBridge).BandwidthUnit = (BandwidthUnits)0;
             this.ctlButtonPushPushBridge.BoxWidth = 40;
-            this.ctlButtonPushPushBridge.ButtonShape = ControlPrimitives.ButtonShape.RoundCornerTactile;
+            this.ctlButtonPushPushBridge.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPushBridge.CheckButtonColour = true;
             this.ctlButtonPushPushBridge.Checked = false;
             this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -335,7 +334,7 @@ namespace DspNetPlus
             ((Control)this.ctlButtonPushPush8).BackColor = Color.Transparent;
             ((ctlControlBase)this.ctlButtonPushPush8).BandwidthUnit = (BandwidthUnits)0;
             this.ctlButtonPushPush8.BoxWidth = 48;
-            this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.RoundCornerTactile;
+            this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush8.CheckButtonColour = true;
             this.ctlButtonPushPush8.Checked = false;
             this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -580,7 +579,7 @@ namespace DspNetPlus
             this.tabProperties.Hidden = false;
             ((Control)this.tabProperties).Name = "tabProperties";
             this.tabProperties.TabButtonColor = Color.FromArgb(148, 171, 187);
-            this.tabProperties.TabButtonTheming = TabButtonTheming.ParentTheme;
+            this.tabProperties.TabButtonTheming = TabButtonTheming.Parent;
             ((Control)this.tabProperties).Tag = "SubPanel";
             ((Control)this.tabProperties).Text = "Gain Trims / Options";
             ((Control)this.ctlFaderBandGain1).BackColor = Color.Transparent;
@@ -610,7 +609,7 @@ namespace DspNetPlus
             this.ctlFaderBandGain1.Power = 1.0;
             this.ctlFaderBandGain1.PowerTaper = false;
             this.ctlFaderBandGain1.ReadOnly = false;
-            this.ctlFaderBandGain1.ScaleStyle = ControlLib.ScaleStyles.High;
+            this.ctlFaderBandGain1.ScaleStyle = ControlLib.ScaleStyles.Left;
             ((ctlFader)this.ctlFaderBandGain1).ScaleValues = new string[5]
             {
         "6",

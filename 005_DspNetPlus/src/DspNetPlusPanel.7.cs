@@ -66,21 +66,21 @@ namespace DspNetPlus
             this.tabOut1.Hidden = false;
             ((System.Windows.Forms.Control)(this.tabOut1)).Name = "tabOut1";
             this.tabOut1.TabButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(171)))), ((int)(((byte)(187)))));
-            this.tabOut1.TabButtonTheming = ControlLib.TabButtonTheming.MccAuthentic;
+            this.tabOut1.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             ((System.Windows.Forms.Control)(this.tabOut1)).Tag = "SubPanel";
             ((System.Windows.Forms.Control)(this.tabOut1)).Text = "EQ OutA";
             // 
             // ctlUDSpin30
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin30)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin30)).Location = new System.Drawing.Point(472, 304);
             this.ctlUDSpin30.MaxDecPlaces = 3;
             this.ctlUDSpin30.MaxText = "";
@@ -107,14 +107,14 @@ namespace DspNetPlus
             // ctlUDSpin31
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin31)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).Label = "LoShelf Level";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin31)).Location = new System.Drawing.Point(400, 304);
             this.ctlUDSpin31.MaxDecPlaces = 3;
             this.ctlUDSpin31.MaxText = "";
@@ -141,14 +141,14 @@ namespace DspNetPlus
             // ctlUDSpin32
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin32)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).Label = "LoShelf Frequency";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin32)).Location = new System.Drawing.Point(328, 304);
             this.ctlUDSpin32.MaxDecPlaces = 3;
             this.ctlUDSpin32.MaxText = "";
@@ -178,10 +178,10 @@ namespace DspNetPlus
             this.eqIcon1.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon1)).ForeColor = System.Drawing.Color.Orange;
             this.eqIcon1.Legend = "1";
-            this.eqIcon1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon1)).Location = new System.Drawing.Point(24, 232);
             ((System.Windows.Forms.Control)(this.eqIcon1)).Name = "eqIcon1";
-            this.eqIcon1.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon1.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon1)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon1)).TabIndex = 138;
             ((System.Windows.Forms.Control)(this.eqIcon1)).TabStop = false;
@@ -193,10 +193,10 @@ namespace DspNetPlus
             this.eqIcon2.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon2)).ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon2.Legend = "2";
-            this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon2)).Location = new System.Drawing.Point(24, 256);
             ((System.Windows.Forms.Control)(this.eqIcon2)).Name = "eqIcon2";
-            this.eqIcon2.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon2.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon2)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon2)).TabIndex = 139;
             ((System.Windows.Forms.Control)(this.eqIcon2)).TabStop = false;
@@ -208,10 +208,10 @@ namespace DspNetPlus
             this.eqIcon8.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon8)).ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon8.Legend = "3";
-            this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon8)).Location = new System.Drawing.Point(24, 280);
             ((System.Windows.Forms.Control)(this.eqIcon8)).Name = "eqIcon8";
-            this.eqIcon8.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon8.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon8)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon8)).TabIndex = 134;
             ((System.Windows.Forms.Control)(this.eqIcon8)).TabStop = false;
@@ -223,10 +223,10 @@ namespace DspNetPlus
             this.eqIcon9.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon9)).ForeColor = System.Drawing.Color.Lime;
             this.eqIcon9.Legend = "4";
-            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon9)).Location = new System.Drawing.Point(24, 304);
             ((System.Windows.Forms.Control)(this.eqIcon9)).Name = "eqIcon9";
-            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon9)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon9)).TabIndex = 137;
             ((System.Windows.Forms.Control)(this.eqIcon9)).TabStop = false;
@@ -238,10 +238,10 @@ namespace DspNetPlus
             this.eqIcon10.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon10)).ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon10.Legend = "5";
-            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon10)).Location = new System.Drawing.Point(24, 328);
             ((System.Windows.Forms.Control)(this.eqIcon10)).Name = "eqIcon10";
-            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon10)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon10)).TabIndex = 135;
             ((System.Windows.Forms.Control)(this.eqIcon10)).TabStop = false;
@@ -253,10 +253,10 @@ namespace DspNetPlus
             this.eqIcon11.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIcon11)).ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon11.Legend = "6";
-            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Regular;
+            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIcon11)).Location = new System.Drawing.Point(24, 352);
             ((System.Windows.Forms.Control)(this.eqIcon11)).Name = "eqIcon11";
-            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Box;
+            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIcon11)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIcon11)).TabIndex = 136;
             ((System.Windows.Forms.Control)(this.eqIcon11)).TabStop = false;
@@ -264,14 +264,14 @@ namespace DspNetPlus
             // ctlWidthA2
             // 
             ((System.Windows.Forms.Control)(this.ctlWidthA2)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA2.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DataType = ObcomLib.DataTypes.DSPLong;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).Label = "Bandwidth";
-            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlWidthA2)).Location = new System.Drawing.Point(128, 256);
             this.ctlWidthA2.MaxDecPlaces = 3;
             this.ctlWidthA2.MaxText = "";
@@ -298,14 +298,14 @@ namespace DspNetPlus
             // ctlUDSpin33
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin33)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin33.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin33)).Location = new System.Drawing.Point(56, 256);
             this.ctlUDSpin33.MaxDecPlaces = 3;
             this.ctlUDSpin33.MaxText = "";
@@ -331,14 +331,14 @@ namespace DspNetPlus
             // ctlUDSpin34
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin34)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin34.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin34)).Location = new System.Drawing.Point(200, 256);
             this.ctlUDSpin34.MaxDecPlaces = 3;
             this.ctlUDSpin34.MaxText = "";
@@ -365,14 +365,14 @@ namespace DspNetPlus
             // ctlUDSpin35
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin35)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin35.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin35)).Location = new System.Drawing.Point(200, 280);
             this.ctlUDSpin35.MaxDecPlaces = 3;
             this.ctlUDSpin35.MaxText = "";
@@ -399,14 +399,14 @@ namespace DspNetPlus
             // ctlWidthA3
             // 
             ((System.Windows.Forms.Control)(this.ctlWidthA3)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA3.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DataType = ObcomLib.DataTypes.DSPLong;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).Label = "Bandwidth";
-            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlWidthA3)).Location = new System.Drawing.Point(128, 280);
             this.ctlWidthA3.MaxDecPlaces = 3;
             this.ctlWidthA3.MaxText = "";
@@ -433,14 +433,14 @@ namespace DspNetPlus
             // ctlUDSpin36
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin36)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin36.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin36)).Location = new System.Drawing.Point(56, 280);
             this.ctlUDSpin36.MaxDecPlaces = 3;
             this.ctlUDSpin36.MaxText = "";
@@ -466,14 +466,14 @@ namespace DspNetPlus
             // ctlUDSpin37
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin37)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin37.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin37)).Location = new System.Drawing.Point(56, 304);
             this.ctlUDSpin37.MaxDecPlaces = 3;
             this.ctlUDSpin37.MaxText = "";
@@ -499,14 +499,14 @@ namespace DspNetPlus
             // ctlWidthA4
             // 
             ((System.Windows.Forms.Control)(this.ctlWidthA4)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA4.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DataType = ObcomLib.DataTypes.DSPLong;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).Label = "Bandwidth";
-            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlWidthA4)).Location = new System.Drawing.Point(128, 304);
             this.ctlWidthA4.MaxDecPlaces = 3;
             this.ctlWidthA4.MaxText = "";
@@ -533,14 +533,14 @@ namespace DspNetPlus
             // ctlUDSpin38
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin38)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin38.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin38)).Location = new System.Drawing.Point(200, 304);
             this.ctlUDSpin38.MaxDecPlaces = 3;
             this.ctlUDSpin38.MaxText = "";
@@ -567,14 +567,14 @@ namespace DspNetPlus
             // ctlUDSpin39
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin39)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin39.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin39)).Location = new System.Drawing.Point(200, 328);
             this.ctlUDSpin39.MaxDecPlaces = 3;
             this.ctlUDSpin39.MaxText = "";
@@ -601,14 +601,14 @@ namespace DspNetPlus
             // ctlWidthA5
             // 
             ((System.Windows.Forms.Control)(this.ctlWidthA5)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA5.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DataType = ObcomLib.DataTypes.DSPLong;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).Label = "Bandwidth";
-            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlWidthA5)).Location = new System.Drawing.Point(128, 328);
             this.ctlWidthA5.MaxDecPlaces = 3;
             this.ctlWidthA5.MaxText = "";
@@ -635,14 +635,14 @@ namespace DspNetPlus
             // ctlUDSpin40
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin40)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin40.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin40)).Location = new System.Drawing.Point(56, 328);
             this.ctlUDSpin40.MaxDecPlaces = 3;
             this.ctlUDSpin40.MaxText = "";
@@ -668,14 +668,14 @@ namespace DspNetPlus
             // ctlUDSpin41
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin41)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin41.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin41)).Location = new System.Drawing.Point(56, 352);
             this.ctlUDSpin41.MaxDecPlaces = 3;
             this.ctlUDSpin41.MaxText = "";
@@ -701,14 +701,14 @@ namespace DspNetPlus
             // ctlUDSpin42
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin42)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin42.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin42)).Location = new System.Drawing.Point(200, 352);
             this.ctlUDSpin42.MaxDecPlaces = 3;
             this.ctlUDSpin42.MaxText = "";
@@ -735,14 +735,14 @@ namespace DspNetPlus
             // ctlWidthA6
             // 
             ((System.Windows.Forms.Control)(this.ctlWidthA6)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA6.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DataType = ObcomLib.DataTypes.DSPLong;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).Label = "Bandwidth";
-            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlWidthA6)).Location = new System.Drawing.Point(128, 352);
             this.ctlWidthA6.MaxDecPlaces = 3;
             this.ctlWidthA6.MaxText = "";
@@ -769,14 +769,14 @@ namespace DspNetPlus
             // ctlUDSpin1
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin1)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin1.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DataType = ObcomLib.DataTypes.DSPChar;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DestinationObject = 46;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).Label = "Freq";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin1)).Location = new System.Drawing.Point(56, 216);
             this.ctlUDSpin1.MaxDecPlaces = 3;
             this.ctlUDSpin1.MaxText = "";
@@ -801,14 +801,14 @@ namespace DspNetPlus
             // ctlUDSpin5
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin5)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).BandwidthUnit = ControlLib.BandwidthUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin5.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DataType = ObcomLib.DataTypes.DSPShort;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DelayUnit = ControlLib.DelayUnits.None;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DestinationObject = 46;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).Label = "Gain";
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).LabelPosition = ControlLib.LabelPositions.Above;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpin5)).Location = new System.Drawing.Point(200, 216);
             this.ctlUDSpin5.MaxDecPlaces = 3;
             this.ctlUDSpin5.MaxText = "";

@@ -45,7 +45,7 @@ namespace DspNetPlus
 			ctlButtonPushPush11.ColorFlash1 = System.Drawing.Color.Empty;
 			ctlButtonPushPush11.ColorFlash2 = System.Drawing.Color.Empty;
 			ctlButtonPushPush11.ColorUnchecked = System.Drawing.SystemColors.Control;
-			((ctlControlBase)ctlButtonPushPush11).DataType = ObcomLib.DataTypes.Logic;
+			((ctlControlBase)ctlButtonPushPush11).DataType = ObcomLib.DataTypes.t4Bits;
 			((ctlControlBase)ctlButtonPushPush11).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlButtonPushPush11).DestinationObject = 78;
 			((ctlControlBase)ctlButtonPushPush11).ExcludeFromChecksum = false;
@@ -56,7 +56,7 @@ namespace DspNetPlus
 			((ctlControlBase)ctlButtonPushPush11).LabelPosition = ControlLib.LabelPositions.Right;
 			ctlButtonPushPush11.LedCheckedColour = (System.Drawing.Color.Red);
 			ctlButtonPushPush11.LedPosition = ControlPrimitives.LedPosition.Right;
-			ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Lamp;
+			ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Round;
 			ctlButtonPushPush11.LedSize = new System.Drawing.Size(8, 8);
 			ctlButtonPushPush11.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			ctlButtonPushPush11.LegendChecked = "Rev.";
@@ -79,7 +79,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin102).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin102).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin102.BoxWidth = 0;
-			((ctlControlBase)ctlUDSpin102).DataType = ObcomLib.DataTypes.Word;
+			((ctlControlBase)ctlUDSpin102).DataType = ObcomLib.DataTypes.t16Bits;
 			((ctlControlBase)ctlUDSpin102).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin102).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin102).Label = "Amp comp";
@@ -176,7 +176,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin89).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin89).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin89.BoxWidth = 0;
-			((ctlControlBase)ctlUDSpin89).DataType = ObcomLib.DataTypes.Word;
+			((ctlControlBase)ctlUDSpin89).DataType = ObcomLib.DataTypes.t16Bits;
 			((ctlControlBase)ctlUDSpin89).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin89).DestinationObject = 58;
 			((ctlControlBase)ctlUDSpin89).Label = "Amp comp";
@@ -212,7 +212,7 @@ namespace DspNetPlus
 			ctlButtonPushPush1.ColorFlash1 = System.Drawing.Color.Empty;
 			ctlButtonPushPush1.ColorFlash2 = System.Drawing.Color.Empty;
 			ctlButtonPushPush1.ColorUnchecked = System.Drawing.SystemColors.Control;
-			((ctlControlBase)ctlButtonPushPush1).DataType = ObcomLib.DataTypes.Logic;
+			((ctlControlBase)ctlButtonPushPush1).DataType = ObcomLib.DataTypes.t4Bits;
 			((ctlControlBase)ctlButtonPushPush1).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlButtonPushPush1).DestinationObject = 58;
 			((ctlControlBase)ctlButtonPushPush1).ExcludeFromChecksum = false;
@@ -223,7 +223,7 @@ namespace DspNetPlus
 			((ctlControlBase)ctlButtonPushPush1).LabelPosition = (ControlLib.LabelPositions)0;
 			ctlButtonPushPush1.LedCheckedColour = (System.Drawing.Color.Red);
 			ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Right;
-			ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Lamp;
+			ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Round;
 			ctlButtonPushPush1.LedSize = new System.Drawing.Size(8, 8);
 			ctlButtonPushPush1.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			ctlButtonPushPush1.LegendChecked = "Rev.";
@@ -261,7 +261,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin62).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin62).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin62.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin62).DataType = ObcomLib.DataTypes.Float;
+			((ctlControlBase)ctlUDSpin62).DataType = ObcomLib.DataTypes.tNone;
 			((ctlControlBase)ctlUDSpin62).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin62).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin62).Label = "Warn TempCo";
@@ -289,7 +289,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin60).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin60).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin60.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin60).DataType = ObcomLib.DataTypes.Integer;
+			((ctlControlBase)ctlUDSpin60).DataType = ObcomLib.DataTypes.t16Bits;
 			((ctlControlBase)ctlUDSpin60).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin60).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin60).Label = "Sensor V / I";
@@ -321,7 +321,7 @@ namespace DspNetPlus
 				0};
 			((ctlControlBase)dc).Blob = be;
 			((ctlControlText)ctlNumberText3).ControlWidth = 40;
-			((ctlControlBase)ctlNumberText3).DataType = ObcomLib.DataTypes.Float;
+			((ctlControlBase)ctlNumberText3).DataType = ObcomLib.DataTypes.tNone;
 			((ctlControlBase)ctlNumberText3).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlNumberText3).DestinationObject = 78;
 			((ctlControlBase)ctlNumberText3).ExcludeFromChecksum = false;
@@ -350,7 +350,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin55).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin55).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin55.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin55).DataType = ObcomLib.DataTypes.Float;
+			((ctlControlBase)ctlUDSpin55).DataType = ObcomLib.DataTypes.tNone;
 			((ctlControlBase)ctlUDSpin55).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin55).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin55).Label = "Warning";
@@ -378,7 +378,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin56).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin56).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin56.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin56).DataType = ObcomLib.DataTypes.Float;
+			((ctlControlBase)ctlUDSpin56).DataType = ObcomLib.DataTypes.tNone;
 			((ctlControlBase)ctlUDSpin56).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin56).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin56).Label = "Danger";
@@ -474,7 +474,7 @@ namespace DspNetPlus
 			((Control)ctlDropDownVoice).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlDropDownVoice).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlDropDownVoice.BoxWidth = 76;
-			((ctlControlBase)ctlDropDownVoice).DataType = ObcomLib.DataTypes.DropDown;
+			((ctlControlBase)ctlDropDownVoice).DataType = ObcomLib.DataTypes.t8Bits;
 			((ctlControlBase)ctlDropDownVoice).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlDropDownVoice).DestinationObject = 1;
 			((ctlControlBase)ctlDropDownVoice).ExcludeFromSerialization = true;
@@ -539,7 +539,7 @@ namespace DspNetPlus
 			ctlFaderInputGain.Power = 2.5D;
 			ctlFaderInputGain.PowerTaper = false;
 			ctlFaderInputGain.ReadOnly = false;
-			ctlFaderInputGain.ScaleStyle = ControlLib.ScaleStyles.LeftOrBottom;
+			ctlFaderInputGain.ScaleStyle = ControlLib.ScaleStyles.Left;
 			ControlLib.ctlFader de = ctlFaderInputGain;
 			string[] bg = new string[] {
 				"+15",
@@ -574,7 +574,7 @@ namespace DspNetPlus
 			ctlButtonPushPush12.ColorFlash1 = System.Drawing.Color.Empty;
 			ctlButtonPushPush12.ColorFlash2 = System.Drawing.Color.Empty;
 			ctlButtonPushPush12.ColorUnchecked = (System.Drawing.Color.Lime);
-			((ctlControlBase)ctlButtonPushPush12).DataType = ObcomLib.DataTypes.Logic;
+			((ctlControlBase)ctlButtonPushPush12).DataType = ObcomLib.DataTypes.t4Bits;
 			((ctlControlBase)ctlButtonPushPush12).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlButtonPushPush12).DestinationObject = 10;
 			((ctlControlBase)ctlButtonPushPush12).ExcludeFromChecksum = false;
@@ -585,7 +585,7 @@ namespace DspNetPlus
 			((ctlControlBase)ctlButtonPushPush12).LabelPosition = ControlLib.LabelPositions.Centre;
 			ctlButtonPushPush12.LedCheckedColour = (System.Drawing.Color.Red);
 			ctlButtonPushPush12.LedPosition = ControlPrimitives.LedPosition.Right;
-			ctlButtonPushPush12.LedShape = ControlPrimitives.LedShape.Lamp;
+			ctlButtonPushPush12.LedShape = ControlPrimitives.LedShape.Round;
 			ctlButtonPushPush12.LedSize = new System.Drawing.Size(8, 8);
 			ctlButtonPushPush12.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			ctlButtonPushPush12.LegendChecked = "Mute";
@@ -648,12 +648,12 @@ namespace DspNetPlus
 			((ctlControlBase)ctlMeterVerticalLimA_HF).LabelPosition = ControlLib.LabelPositions.Right;
 			((Control)ctlMeterVerticalLimA_HF).Location = new System.Drawing.Point(82, 17);
 			ctlMeterVerticalLimA_HF.MaskColor = System.Drawing.Color.Black;
-			ctlMeterVerticalLimA_HF.MeterBorderStyle = ControlLib.MeterBorderStyle.NoBorder;
+			ctlMeterVerticalLimA_HF.MeterBorderStyle = ControlLib.MeterBorderStyle.None;
 			((ctlControlBase)ctlMeterVerticalLimA_HF).MethodName = null;
 			ctlMeterVerticalLimA_HF.MiddleColor = (System.Drawing.Color.Lime);
 			ctlMeterVerticalLimA_HF.MiddleColourFraction = 0.66F;
 			((Control)ctlMeterVerticalLimA_HF).Name = "ctlMeterVerticalLimA_HF";
-			ctlMeterVerticalLimA_HF.NoOfColors = ControlLib.MeterColors.SingleColour;
+			ctlMeterVerticalLimA_HF.NoOfColors = ControlLib.MeterColors.One;
 			ctlMeterVerticalLimA_HF.NumberOfTicks = 4;
 			ctlMeterVerticalLimA_HF.NumSegments = 16;
 			((ctlControlBase)ctlMeterVerticalLimA_HF).ObcomGranularity = 1;
@@ -662,7 +662,7 @@ namespace DspNetPlus
 			((ctlControlBase)ctlMeterVerticalLimA_HF).Parameter = -2000;
 			((ctlControlBase)ctlMeterVerticalLimA_HF).PathName = "Out1";
 			ctlMeterVerticalLimA_HF.ReleaseTime = 300;
-			ctlMeterVerticalLimA_HF.ScalePosition = ControlLib.ScalePositions.OnMeterRight;
+			ctlMeterVerticalLimA_HF.ScalePosition = ControlLib.ScalePositions.Right;
 			ControlLib.ctlMeterVertical df = ctlMeterVerticalLimA_HF;
 			string[] bh = new string[] {
 				"+10",
@@ -705,12 +705,12 @@ namespace DspNetPlus
 			((ctlControlBase)ctlMeterVerticalLimB_HF).LabelPosition = ControlLib.LabelPositions.Right;
 			((Control)ctlMeterVerticalLimB_HF).Location = new System.Drawing.Point(93, 17);
 			ctlMeterVerticalLimB_HF.MaskColor = System.Drawing.Color.Black;
-			ctlMeterVerticalLimB_HF.MeterBorderStyle = ControlLib.MeterBorderStyle.NoBorder;
+			ctlMeterVerticalLimB_HF.MeterBorderStyle = ControlLib.MeterBorderStyle.None;
 			((ctlControlBase)ctlMeterVerticalLimB_HF).MethodName = null;
 			ctlMeterVerticalLimB_HF.MiddleColor = (System.Drawing.Color.Lime);
 			ctlMeterVerticalLimB_HF.MiddleColourFraction = 0.66F;
 			((Control)ctlMeterVerticalLimB_HF).Name = "ctlMeterVerticalLimB_HF";
-			ctlMeterVerticalLimB_HF.NoOfColors = ControlLib.MeterColors.SingleColour;
+			ctlMeterVerticalLimB_HF.NoOfColors = ControlLib.MeterColors.One;
 			ctlMeterVerticalLimB_HF.NumberOfTicks = 4;
 			ctlMeterVerticalLimB_HF.NumSegments = 16;
 			((ctlControlBase)ctlMeterVerticalLimB_HF).ObcomGranularity = 1;
@@ -719,7 +719,7 @@ namespace DspNetPlus
 			((ctlControlBase)ctlMeterVerticalLimB_HF).Parameter = -2000;
 			((ctlControlBase)ctlMeterVerticalLimB_HF).PathName = "Out2";
 			ctlMeterVerticalLimB_HF.ReleaseTime = 300;
-			ctlMeterVerticalLimB_HF.ScalePosition = ControlLib.ScalePositions.OnMeterRight;
+			ctlMeterVerticalLimB_HF.ScalePosition = ControlLib.ScalePositions.Right;
 			ControlLib.ctlMeterVertical dg = ctlMeterVerticalLimB_HF;
 			string[] bi = new string[] {
 				"+10",

@@ -245,7 +245,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeB.ButtonShape = ((ControlPrimitives.ButtonShape)(3));
 			this.ctlButtonPushPushVxModeB.CheckButtonColour = true;
 			this.ctlButtonPushPushVxModeB.Checked = false;
-			this.ctlButtonPushPushVxModeB.CheckedStyle = ControlPrimitives.CheckedStyle.Background;
+			this.ctlButtonPushPushVxModeB.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlButtonPushPushVxModeB.ColorChecked = System.Drawing.Color.Red;
 			this.ctlButtonPushPushVxModeB.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeB.ColorFlash2 = System.Drawing.Color.Empty;
@@ -259,7 +259,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeB.Label = "Mode";
 			this.ctlButtonPushPushVxModeB.LabelPosition = ((ControlLib.LabelPositions)(2));
 			this.ctlButtonPushPushVxModeB.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPushVxModeB.LedPosition = ControlPrimitives.LedPosition.Above;
+			this.ctlButtonPushPushVxModeB.LedPosition = ControlPrimitives.LedPosition.Left;
 			this.ctlButtonPushPushVxModeB.LedShape = ControlPrimitives.LedShape.Square;
 			this.ctlButtonPushPushVxModeB.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPushVxModeB.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -469,7 +469,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeA.ButtonShape = ((ControlPrimitives.ButtonShape)(3));
 			this.ctlButtonPushPushVxModeA.CheckButtonColour = true;
 			this.ctlButtonPushPushVxModeA.Checked = false;
-			this.ctlButtonPushPushVxModeA.CheckedStyle = ControlPrimitives.CheckedStyle.Background;
+			this.ctlButtonPushPushVxModeA.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlButtonPushPushVxModeA.ColorChecked = System.Drawing.Color.Red;
 			this.ctlButtonPushPushVxModeA.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeA.ColorFlash2 = System.Drawing.Color.Empty;
@@ -483,7 +483,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeA.Label = "Mode";
 			this.ctlButtonPushPushVxModeA.LabelPosition = ((ControlLib.LabelPositions)(2));
 			this.ctlButtonPushPushVxModeA.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPushVxModeA.LedPosition = ControlPrimitives.LedPosition.Above;
+			this.ctlButtonPushPushVxModeA.LedPosition = ControlPrimitives.LedPosition.Left;
 			this.ctlButtonPushPushVxModeA.LedShape = ControlPrimitives.LedShape.Square;
 			this.ctlButtonPushPushVxModeA.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPushVxModeA.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;

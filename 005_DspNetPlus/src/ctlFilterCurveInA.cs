@@ -61,7 +61,7 @@ namespace DspNetPlus
             InitializeComponent();
            
             // This must follow InitializeComponent, because cResponsePanel1 is null until then.
-            base.InitialiseBase(cResponsePanel1 , FilterCurveLib.cResponsePanel.GraphTypes.Spectrum);
+            base.InitialiseBase(cResponsePanel1 , FilterCurveLib.cResponsePanel.GraphTypes.None);
             
         }
 
@@ -172,7 +172,7 @@ namespace DspNetPlus
 			this.cCurve2.ExportCurveColor = System.Drawing.Color.Blue;
 			this.cCurve2.ExportCurveColor = System.Drawing.Color.Blue;
 			this.cCurve2.Fill = true;
-			this.cCurve2.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve2.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve2.ForeColor = System.Drawing.Color.Blue;
 			this.cCurve2.LegendOrder = 0;
 			this.cCurve2.LegendText = "";
@@ -201,7 +201,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp3.Draggable = true;
 			this.cShelfFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp3.DragHandleLegend = "L";
-			this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp3.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp3.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp3.EndFreq = 20000;
@@ -243,7 +243,7 @@ namespace DspNetPlus
 			this.cCurve3.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve3.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve3.Fill = true;
-			this.cCurve3.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve3.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve3.ForeColor = System.Drawing.Color.Red;
 			this.cCurve3.LegendOrder = 0;
 			this.cCurve3.LegendText = "";
@@ -272,7 +272,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp4.Draggable = true;
 			this.cShelfFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp4.DragHandleLegend = "H";
-			this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp4.DragHandleStartTabIndex = 9;
 			this.cShelfFiltResp4.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp4.EndFreq = 20000;
@@ -314,7 +314,7 @@ namespace DspNetPlus
 			this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
 			this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
 			this.cCurve4.Fill = true;
-			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve4.ForeColor = System.Drawing.Color.Orange;
 			this.cCurve4.LegendOrder = 0;
 			this.cCurve4.LegendText = "";
@@ -342,7 +342,7 @@ namespace DspNetPlus
 			this.cBellFiltResp5.Draggable = true;
 			this.cBellFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp5.DragHandleLegend = "1";
-			this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp5.DragHandleStartTabIndex = 1;
 			this.cBellFiltResp5.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp5.EndFreq = 20000;
@@ -382,7 +382,7 @@ namespace DspNetPlus
 			this.cCurve5.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.Fill = true;
-			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve5.ForeColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.LegendOrder = 0;
 			this.cCurve5.LegendText = "";
@@ -410,7 +410,7 @@ namespace DspNetPlus
 			this.cBellFiltResp6.Draggable = true;
 			this.cBellFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp6.DragHandleLegend = "2";
-			this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp6.DragHandleStartTabIndex = 2;
 			this.cBellFiltResp6.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp6.EndFreq = 20000;
@@ -450,7 +450,7 @@ namespace DspNetPlus
 			this.cCurve6.ExportCurveColor = System.Drawing.Color.Cyan;
 			this.cCurve6.ExportCurveColor = System.Drawing.Color.Cyan;
 			this.cCurve6.Fill = true;
-			this.cCurve6.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve6.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve6.ForeColor = System.Drawing.Color.Cyan;
 			this.cCurve6.LegendOrder = 0;
 			this.cCurve6.LegendText = "";
@@ -478,7 +478,7 @@ namespace DspNetPlus
 			this.cBellFiltResp7.Draggable = true;
 			this.cBellFiltResp7.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp7.DragHandleLegend = "3";
-			this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp7.DragHandleStartTabIndex = 3;
 			this.cBellFiltResp7.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp7.EndFreq = 20000;
@@ -518,7 +518,7 @@ namespace DspNetPlus
 			this.cCurve7.ExportCurveColor = System.Drawing.Color.Lime;
 			this.cCurve7.ExportCurveColor = System.Drawing.Color.Lime;
 			this.cCurve7.Fill = true;
-			this.cCurve7.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve7.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve7.ForeColor = System.Drawing.Color.Lime;
 			this.cCurve7.LegendOrder = 0;
 			this.cCurve7.LegendText = "";
@@ -546,7 +546,7 @@ namespace DspNetPlus
 			this.cBellFiltResp8.Draggable = true;
 			this.cBellFiltResp8.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp8.DragHandleLegend = "4";
-			this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp8.DragHandleStartTabIndex = 4;
 			this.cBellFiltResp8.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp8.EndFreq = 20000;
@@ -595,7 +595,7 @@ namespace DspNetPlus
 			this.cCurve8.ExportCurveColor = System.Drawing.Color.Silver;
 			this.cCurve8.ExportCurveColor = System.Drawing.Color.Silver;
 			this.cCurve8.Fill = false;
-			this.cCurve8.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve8.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve8.ForeColor = System.Drawing.Color.White;
 			this.cCurve8.LegendOrder = 0;
 			this.cCurve8.LegendText = "";
@@ -623,7 +623,7 @@ namespace DspNetPlus
 			this.cBellFiltResp4.Draggable = false;
 			this.cBellFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp4.DragHandleLegend = "2";
-			this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp4.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp4.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp4.EndFreq = 20000;
@@ -664,7 +664,7 @@ namespace DspNetPlus
 			this.cBellFiltResp3.Draggable = false;
 			this.cBellFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp3.DragHandleLegend = "2";
-			this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp3.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp3.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp3.EndFreq = 20000;
@@ -705,7 +705,7 @@ namespace DspNetPlus
 			this.cBellFiltResp2.Draggable = false;
 			this.cBellFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp2.DragHandleLegend = "2";
-			this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp2.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp2.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp2.EndFreq = 20000;
@@ -746,7 +746,7 @@ namespace DspNetPlus
 			this.cBellFiltResp1.Draggable = false;
 			this.cBellFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp1.DragHandleLegend = "2";
-			this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp1.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp1.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp1.EndFreq = 20000;
@@ -788,7 +788,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp1.Draggable = false;
 			this.cShelfFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp1.DragHandleLegend = "2";
-			this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp1.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp1.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp1.EndFreq = 20000;
@@ -832,7 +832,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp2.Draggable = false;
 			this.cShelfFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp2.DragHandleLegend = "2";
-			this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp2.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp2.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp2.EndFreq = 20000;
@@ -875,7 +875,7 @@ namespace DspNetPlus
 			this.cBellFiltResp11.Draggable = false;
 			this.cBellFiltResp11.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp11.DragHandleLegend = "2";
-			this.cBellFiltResp11.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp11.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp11.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp11.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp11.EndFreq = 20000;
@@ -916,7 +916,7 @@ namespace DspNetPlus
 			this.cBellFiltResp12.Draggable = false;
 			this.cBellFiltResp12.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp12.DragHandleLegend = "2";
-			this.cBellFiltResp12.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp12.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp12.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp12.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp12.EndFreq = 20000;
@@ -957,7 +957,7 @@ namespace DspNetPlus
 			this.cBellFiltResp15.Draggable = false;
 			this.cBellFiltResp15.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp15.DragHandleLegend = "2";
-			this.cBellFiltResp15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp15.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp15.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp15.EndFreq = 20000;
@@ -998,7 +998,7 @@ namespace DspNetPlus
 			this.cBellFiltResp16.Draggable = false;
 			this.cBellFiltResp16.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp16.DragHandleLegend = "2";
-			this.cBellFiltResp16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp16.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp16.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp16.EndFreq = 20000;
@@ -1038,7 +1038,7 @@ namespace DspNetPlus
 			this.cCurve1.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.cCurve1.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.cCurve1.Fill = true;
-			this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve1.ForeColor = System.Drawing.Color.Yellow;
 			this.cCurve1.LegendOrder = 0;
 			this.cCurve1.LegendText = "";
@@ -1066,7 +1066,7 @@ namespace DspNetPlus
 			this.cBellFiltResp9.Draggable = true;
 			this.cBellFiltResp9.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp9.DragHandleLegend = "5";
-			this.cBellFiltResp9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp9.DragHandleStartTabIndex = 5;
 			this.cBellFiltResp9.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp9.EndFreq = 20000;
@@ -1106,7 +1106,7 @@ namespace DspNetPlus
 			this.cCurve9.ExportCurveColor = System.Drawing.Color.Magenta;
 			this.cCurve9.ExportCurveColor = System.Drawing.Color.Magenta;
 			this.cCurve9.Fill = true;
-			this.cCurve9.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve9.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve9.ForeColor = System.Drawing.Color.Magenta;
 			this.cCurve9.LegendOrder = 0;
 			this.cCurve9.LegendText = "";
@@ -1134,7 +1134,7 @@ namespace DspNetPlus
 			this.cBellFiltResp10.Draggable = true;
 			this.cBellFiltResp10.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp10.DragHandleLegend = "6";
-			this.cBellFiltResp10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp10.DragHandleStartTabIndex = 6;
 			this.cBellFiltResp10.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp10.EndFreq = 20000;
@@ -1174,7 +1174,7 @@ namespace DspNetPlus
 			this.cCurve10.ExportCurveColor = System.Drawing.Color.Tan;
 			this.cCurve10.ExportCurveColor = System.Drawing.Color.Tan;
 			this.cCurve10.Fill = true;
-			this.cCurve10.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve10.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve10.ForeColor = System.Drawing.Color.Tan;
 			this.cCurve10.LegendOrder = 0;
 			this.cCurve10.LegendText = "";
@@ -1202,7 +1202,7 @@ namespace DspNetPlus
 			this.cBellFiltResp13.Draggable = true;
 			this.cBellFiltResp13.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp13.DragHandleLegend = "7";
-			this.cBellFiltResp13.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp13.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp13.DragHandleStartTabIndex = 7;
 			this.cBellFiltResp13.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp13.EndFreq = 20000;
@@ -1242,7 +1242,7 @@ namespace DspNetPlus
 			this.cCurve11.ExportCurveColor = System.Drawing.Color.Green;
 			this.cCurve11.ExportCurveColor = System.Drawing.Color.Green;
 			this.cCurve11.Fill = true;
-			this.cCurve11.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve11.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve11.ForeColor = System.Drawing.Color.Green;
 			this.cCurve11.LegendOrder = 0;
 			this.cCurve11.LegendText = "";
@@ -1270,7 +1270,7 @@ namespace DspNetPlus
 			this.cBellFiltResp14.Draggable = true;
 			this.cBellFiltResp14.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp14.DragHandleLegend = "8";
-			this.cBellFiltResp14.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp14.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp14.DragHandleStartTabIndex = 8;
 			this.cBellFiltResp14.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp14.EndFreq = 20000;
@@ -1321,7 +1321,7 @@ namespace DspNetPlus
 			this.cCurve12.ExportCurveColor = System.Drawing.Color.Black;
 			this.cCurve12.ExportCurveColor = System.Drawing.Color.Black;
 			this.cCurve12.Fill = false;
-			this.cCurve12.FillStyle = FilterCurveLib.FillStyles.Normal;
+			this.cCurve12.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve12.ForeColor = System.Drawing.Color.White;
 			this.cCurve12.LegendOrder = 0;
 			this.cCurve12.LegendText = "";
@@ -1349,7 +1349,7 @@ namespace DspNetPlus
 			this.cFiltRespXover2.Draggable = false;
 			this.cFiltRespXover2.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover2.DragHandleLegend = "L";
-			this.cFiltRespXover2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cFiltRespXover2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover2.DragHandleStartTabIndex = 11;
 			this.cFiltRespXover2.DragHandleTransparency = (byte)(160);
 			this.cFiltRespXover2.EndFreq = 20000;
@@ -1379,7 +1379,7 @@ namespace DspNetPlus
 			this.cFiltRespXover3.Draggable = false;
 			this.cFiltRespXover3.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover3.DragHandleLegend = "H";
-			this.cFiltRespXover3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cFiltRespXover3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover3.DragHandleStartTabIndex = 10;
 			this.cFiltRespXover3.DragHandleTransparency = (byte)(160);
 			this.cFiltRespXover3.EndFreq = 20000;
@@ -1409,7 +1409,7 @@ namespace DspNetPlus
 			this.cBellFiltResp17.Draggable = false;
 			this.cBellFiltResp17.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp17.DragHandleLegend = "2";
-			this.cBellFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp17.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp17.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp17.EndFreq = 20000;
@@ -1450,7 +1450,7 @@ namespace DspNetPlus
 			this.cBellFiltResp18.Draggable = false;
 			this.cBellFiltResp18.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp18.DragHandleLegend = "2";
-			this.cBellFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp18.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp18.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp18.EndFreq = 20000;
@@ -1491,7 +1491,7 @@ namespace DspNetPlus
 			this.cBellFiltResp19.Draggable = false;
 			this.cBellFiltResp19.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp19.DragHandleLegend = "2";
-			this.cBellFiltResp19.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp19.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp19.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp19.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp19.EndFreq = 20000;
@@ -1532,7 +1532,7 @@ namespace DspNetPlus
 			this.cBellFiltResp20.Draggable = false;
 			this.cBellFiltResp20.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp20.DragHandleLegend = "2";
-			this.cBellFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp20.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp20.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp20.EndFreq = 20000;
@@ -1574,7 +1574,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp5.Draggable = false;
 			this.cShelfFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp5.DragHandleLegend = "2";
-			this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp5.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp5.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp5.EndFreq = 20000;
@@ -1618,7 +1618,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp6.Draggable = false;
 			this.cShelfFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp6.DragHandleLegend = "2";
-			this.cShelfFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cShelfFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp6.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp6.DragHandleTransparency = (byte)(160);
 			this.cShelfFiltResp6.EndFreq = 20000;
@@ -1661,7 +1661,7 @@ namespace DspNetPlus
 			this.cBellFiltResp21.Draggable = false;
 			this.cBellFiltResp21.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp21.DragHandleLegend = "2";
-			this.cBellFiltResp21.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp21.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp21.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp21.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp21.EndFreq = 20000;
@@ -1702,7 +1702,7 @@ namespace DspNetPlus
 			this.cBellFiltResp22.Draggable = false;
 			this.cBellFiltResp22.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp22.DragHandleLegend = "2";
-			this.cBellFiltResp22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp22.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp22.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp22.EndFreq = 20000;
@@ -1743,7 +1743,7 @@ namespace DspNetPlus
 			this.cBellFiltResp23.Draggable = false;
 			this.cBellFiltResp23.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp23.DragHandleLegend = "2";
-			this.cBellFiltResp23.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp23.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp23.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp23.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp23.EndFreq = 20000;
@@ -1784,7 +1784,7 @@ namespace DspNetPlus
 			this.cBellFiltResp24.Draggable = false;
 			this.cBellFiltResp24.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp24.DragHandleLegend = "2";
-			this.cBellFiltResp24.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.cBellFiltResp24.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp24.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp24.DragHandleTransparency = (byte)(160);
 			this.cBellFiltResp24.EndFreq = 20000;

@@ -44,7 +44,7 @@ namespace DspNetPlus
 			: base()
 		{
 			this.InitializeComponent();
-			this.InitialiseBase(this.cResponsePanel1, FilterCurveLib.cResponsePanel.GraphTypes.Graph);
+			this.InitialiseBase(this.cResponsePanel1, FilterCurveLib.cResponsePanel.GraphTypes.None);
 			return;
 		}
 
@@ -138,7 +138,7 @@ namespace DspNetPlus
 			this.cCurve2.ExportCurveColor = System.Drawing.Color.Blue;
 			this.cCurve2.ExportCurveColor = System.Drawing.Color.Blue;
 			this.cCurve2.Fill = true;
-			this.cCurve2.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve2.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve2.ForeColor = System.Drawing.Color.Blue;
 			this.cCurve2.LegendOrder = 0;
 			this.cCurve2.LegendText = "";
@@ -167,7 +167,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp3.Draggable = true;
 			this.cShelfFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp3.DragHandleLegend = "L";
-			this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp3.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp3.DragHandleTransparency = 160;
 			this.cShelfFiltResp3.EndFreq = 20000;
@@ -209,7 +209,7 @@ namespace DspNetPlus
 			this.cCurve3.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve3.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve3.Fill = true;
-			this.cCurve3.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve3.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve3.ForeColor = System.Drawing.Color.Red;
 			this.cCurve3.LegendOrder = 0;
 			this.cCurve3.LegendText = "";
@@ -238,7 +238,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp4.Draggable = true;
 			this.cShelfFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp4.DragHandleLegend = "H";
-			this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp4.DragHandleStartTabIndex = 7;
 			this.cShelfFiltResp4.DragHandleTransparency = 160;
 			this.cShelfFiltResp4.EndFreq = 20000;
@@ -280,7 +280,7 @@ namespace DspNetPlus
 			this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
 			this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
 			this.cCurve4.Fill = true;
-			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve4.ForeColor = System.Drawing.Color.Orange;
 			this.cCurve4.LegendOrder = 0;
 			this.cCurve4.LegendText = "";
@@ -308,7 +308,7 @@ namespace DspNetPlus
 			this.cBellFiltResp5.Draggable = true;
 			this.cBellFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp5.DragHandleLegend = "1";
-			this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp5.DragHandleStartTabIndex = 1;
 			this.cBellFiltResp5.DragHandleTransparency = 160;
 			this.cBellFiltResp5.EndFreq = 20000;
@@ -348,7 +348,7 @@ namespace DspNetPlus
 			this.cCurve5.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.Fill = true;
-			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve5.ForeColor = System.Drawing.Color.MediumPurple;
 			this.cCurve5.LegendOrder = 0;
 			this.cCurve5.LegendText = "";
@@ -376,7 +376,7 @@ namespace DspNetPlus
 			this.cBellFiltResp6.Draggable = true;
 			this.cBellFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp6.DragHandleLegend = "2";
-			this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp6.DragHandleStartTabIndex = 2;
 			this.cBellFiltResp6.DragHandleTransparency = 160;
 			this.cBellFiltResp6.EndFreq = 20000;
@@ -416,7 +416,7 @@ namespace DspNetPlus
 			this.cCurve6.ExportCurveColor = System.Drawing.Color.Cyan;
 			this.cCurve6.ExportCurveColor = System.Drawing.Color.Cyan;
 			this.cCurve6.Fill = true;
-			this.cCurve6.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve6.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve6.ForeColor = System.Drawing.Color.Cyan;
 			this.cCurve6.LegendOrder = 0;
 			this.cCurve6.LegendText = "";
@@ -444,7 +444,7 @@ namespace DspNetPlus
 			this.cBellFiltResp7.Draggable = true;
 			this.cBellFiltResp7.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp7.DragHandleLegend = "3";
-			this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp7.DragHandleStartTabIndex = 3;
 			this.cBellFiltResp7.DragHandleTransparency = 160;
 			this.cBellFiltResp7.EndFreq = 20000;
@@ -484,7 +484,7 @@ namespace DspNetPlus
 			this.cCurve7.ExportCurveColor = System.Drawing.Color.Lime;
 			this.cCurve7.ExportCurveColor = System.Drawing.Color.Lime;
 			this.cCurve7.Fill = true;
-			this.cCurve7.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve7.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve7.ForeColor = System.Drawing.Color.Lime;
 			this.cCurve7.LegendOrder = 0;
 			this.cCurve7.LegendText = "";
@@ -512,7 +512,7 @@ namespace DspNetPlus
 			this.cBellFiltResp8.Draggable = true;
 			this.cBellFiltResp8.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp8.DragHandleLegend = "4";
-			this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp8.DragHandleStartTabIndex = 4;
 			this.cBellFiltResp8.DragHandleTransparency = 160;
 			this.cBellFiltResp8.EndFreq = 20000;
@@ -559,7 +559,7 @@ namespace DspNetPlus
 			this.cCurve8.ExportCurveColor = System.Drawing.Color.Silver;
 			this.cCurve8.ExportCurveColor = System.Drawing.Color.Silver;
 			this.cCurve8.Fill = false;
-			this.cCurve8.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve8.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve8.ForeColor = System.Drawing.Color.White;
 			this.cCurve8.LegendOrder = 0;
 			this.cCurve8.LegendText = "";
@@ -587,7 +587,7 @@ namespace DspNetPlus
 			this.cBellFiltResp4.Draggable = false;
 			this.cBellFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp4.DragHandleLegend = "2";
-			this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp4.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp4.DragHandleTransparency = 160;
 			this.cBellFiltResp4.EndFreq = 20000;
@@ -628,7 +628,7 @@ namespace DspNetPlus
 			this.cBellFiltResp3.Draggable = false;
 			this.cBellFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp3.DragHandleLegend = "2";
-			this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp3.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp3.DragHandleTransparency = 160;
 			this.cBellFiltResp3.EndFreq = 20000;
@@ -669,7 +669,7 @@ namespace DspNetPlus
 			this.cBellFiltResp2.Draggable = false;
 			this.cBellFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp2.DragHandleLegend = "2";
-			this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp2.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp2.DragHandleTransparency = 160;
 			this.cBellFiltResp2.EndFreq = 20000;
@@ -710,7 +710,7 @@ namespace DspNetPlus
 			this.cBellFiltResp1.Draggable = false;
 			this.cBellFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp1.DragHandleLegend = "2";
-			this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp1.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp1.DragHandleTransparency = 160;
 			this.cBellFiltResp1.EndFreq = 20000;
@@ -752,7 +752,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp1.Draggable = false;
 			this.cShelfFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp1.DragHandleLegend = "2";
-			this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp1.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp1.DragHandleTransparency = 160;
 			this.cShelfFiltResp1.EndFreq = 20000;
@@ -796,7 +796,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp2.Draggable = false;
 			this.cShelfFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp2.DragHandleLegend = "2";
-			this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp2.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp2.DragHandleTransparency = 160;
 			this.cShelfFiltResp2.EndFreq = 20000;
@@ -839,7 +839,7 @@ namespace DspNetPlus
 			this.cBellFiltResp11.Draggable = false;
 			this.cBellFiltResp11.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp11.DragHandleLegend = "2";
-			this.cBellFiltResp11.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp11.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp11.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp11.DragHandleTransparency = 160;
 			this.cBellFiltResp11.EndFreq = 20000;
@@ -880,7 +880,7 @@ namespace DspNetPlus
 			this.cBellFiltResp12.Draggable = false;
 			this.cBellFiltResp12.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp12.DragHandleLegend = "2";
-			this.cBellFiltResp12.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp12.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp12.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp12.DragHandleTransparency = 160;
 			this.cBellFiltResp12.EndFreq = 20000;
@@ -920,7 +920,7 @@ namespace DspNetPlus
 			this.cCurve1.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.cCurve1.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.cCurve1.Fill = true;
-			this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve1.ForeColor = System.Drawing.Color.Yellow;
 			this.cCurve1.LegendOrder = 0;
 			this.cCurve1.LegendText = "";
@@ -948,7 +948,7 @@ namespace DspNetPlus
 			this.cBellFiltResp9.Draggable = true;
 			this.cBellFiltResp9.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp9.DragHandleLegend = "5";
-			this.cBellFiltResp9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp9.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp9.DragHandleStartTabIndex = 5;
 			this.cBellFiltResp9.DragHandleTransparency = 160;
 			this.cBellFiltResp9.EndFreq = 20000;
@@ -988,7 +988,7 @@ namespace DspNetPlus
 			this.cCurve9.ExportCurveColor = System.Drawing.Color.Magenta;
 			this.cCurve9.ExportCurveColor = System.Drawing.Color.Magenta;
 			this.cCurve9.Fill = true;
-			this.cCurve9.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve9.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve9.ForeColor = System.Drawing.Color.Magenta;
 			this.cCurve9.LegendOrder = 0;
 			this.cCurve9.LegendText = "";
@@ -1016,7 +1016,7 @@ namespace DspNetPlus
 			this.cBellFiltResp10.Draggable = true;
 			this.cBellFiltResp10.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp10.DragHandleLegend = "6";
-			this.cBellFiltResp10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp10.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp10.DragHandleStartTabIndex = 6;
 			this.cBellFiltResp10.DragHandleTransparency = 160;
 			this.cBellFiltResp10.EndFreq = 20000;
@@ -1065,7 +1065,7 @@ namespace DspNetPlus
 			this.cCurve10.ExportCurveColor = System.Drawing.Color.Black;
 			this.cCurve10.ExportCurveColor = System.Drawing.Color.Black;
 			this.cCurve10.Fill = false;
-			this.cCurve10.FillStyle = FilterCurveLib.FillStyles.Full;
+			this.cCurve10.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve10.ForeColor = System.Drawing.Color.White;
 			this.cCurve10.LegendOrder = 0;
 			this.cCurve10.LegendText = "";
@@ -1093,7 +1093,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverHPB.Draggable = true;
 			this.cFiltRespXoverHPB.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverHPB.DragHandleLegend = "H";
-			this.cFiltRespXoverHPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cFiltRespXoverHPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverHPB.DragHandleStartTabIndex = 8;
 			this.cFiltRespXoverHPB.DragHandleTransparency = 160;
 			this.cFiltRespXoverHPB.EndFreq = 20000;
@@ -1123,7 +1123,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLPB.Draggable = true;
 			this.cFiltRespXoverLPB.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverLPB.DragHandleLegend = "L";
-			this.cFiltRespXoverLPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cFiltRespXoverLPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLPB.DragHandleStartTabIndex = 9;
 			this.cFiltRespXoverLPB.DragHandleTransparency = 160;
 			this.cFiltRespXoverLPB.EndFreq = 20000;
@@ -1153,7 +1153,7 @@ namespace DspNetPlus
 			this.cBellFiltResp13.Draggable = false;
 			this.cBellFiltResp13.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp13.DragHandleLegend = "2";
-			this.cBellFiltResp13.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp13.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp13.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp13.DragHandleTransparency = 160;
 			this.cBellFiltResp13.EndFreq = 20000;
@@ -1194,7 +1194,7 @@ namespace DspNetPlus
 			this.cBellFiltResp14.Draggable = false;
 			this.cBellFiltResp14.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp14.DragHandleLegend = "2";
-			this.cBellFiltResp14.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp14.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp14.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp14.DragHandleTransparency = 160;
 			this.cBellFiltResp14.EndFreq = 20000;
@@ -1235,7 +1235,7 @@ namespace DspNetPlus
 			this.cBellFiltResp15.Draggable = false;
 			this.cBellFiltResp15.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp15.DragHandleLegend = "2";
-			this.cBellFiltResp15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp15.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp15.DragHandleTransparency = 160;
 			this.cBellFiltResp15.EndFreq = 20000;
@@ -1276,7 +1276,7 @@ namespace DspNetPlus
 			this.cBellFiltResp16.Draggable = false;
 			this.cBellFiltResp16.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp16.DragHandleLegend = "2";
-			this.cBellFiltResp16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp16.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp16.DragHandleTransparency = 160;
 			this.cBellFiltResp16.EndFreq = 20000;
@@ -1318,7 +1318,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp5.Draggable = false;
 			this.cShelfFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp5.DragHandleLegend = "2";
-			this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp5.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp5.DragHandleTransparency = 160;
 			this.cShelfFiltResp5.EndFreq = 20000;
@@ -1362,7 +1362,7 @@ namespace DspNetPlus
 			this.cShelfFiltResp6.Draggable = false;
 			this.cShelfFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp6.DragHandleLegend = "2";
-			this.cShelfFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cShelfFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp6.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp6.DragHandleTransparency = 160;
 			this.cShelfFiltResp6.EndFreq = 20000;
@@ -1405,7 +1405,7 @@ namespace DspNetPlus
 			this.cBellFiltResp17.Draggable = false;
 			this.cBellFiltResp17.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp17.DragHandleLegend = "2";
-			this.cBellFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp17.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp17.DragHandleTransparency = 160;
 			this.cBellFiltResp17.EndFreq = 20000;
@@ -1446,7 +1446,7 @@ namespace DspNetPlus
 			this.cBellFiltResp18.Draggable = false;
 			this.cBellFiltResp18.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cBellFiltResp18.DragHandleLegend = "2";
-			this.cBellFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letters;
+			this.cBellFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cBellFiltResp18.DragHandleStartTabIndex = 0;
 			this.cBellFiltResp18.DragHandleTransparency = 160;
 			this.cBellFiltResp18.EndFreq = 20000;

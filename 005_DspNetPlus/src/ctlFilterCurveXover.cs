@@ -32,7 +32,7 @@ namespace DspNetPlus
 
 			// The base class is bound to the response panel before any curve is shown, so the
 			// curves draw on this panel.
-			InitialiseBase(cResponsePanel1, FilterCurveLib.cResponsePanel.GraphTypes.Filter);
+			InitialiseBase(cResponsePanel1, FilterCurveLib.cResponsePanel.GraphTypes.None);
 
 			// Only the two limiter low-pass responses get their added gain reset to zero here; the
 			// high-pass ones keep the designer value.
@@ -129,7 +129,7 @@ namespace DspNetPlus
 			this.cCurveXoverA.CurveColor = System.Drawing.Color.SpringGreen;
 			this.cCurveXoverA.ExportCurveColor = System.Drawing.Color.SpringGreen;
 			this.cCurveXoverA.Fill = true;
-			this.cCurveXoverA.FillStyle = FilterCurveLib.FillStyles.FromColor;
+			this.cCurveXoverA.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurveXoverA.ForeColor = System.Drawing.Color.SpringGreen;
 			this.cCurveXoverA.LegendOrder = 0;
 			this.cCurveXoverA.LegendText = "Xover A";
@@ -153,7 +153,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverHPA.Draggable = true;
 			this.cFiltRespXoverHPA.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverHPA.DragHandleLegend = "A";
-			this.cFiltRespXoverHPA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverHPA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverHPA.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverHPA.DragHandleTransparency = 160;
 			this.cFiltRespXoverHPA.EndFreq = 20000;
@@ -186,7 +186,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLPA.Draggable = true;
 			this.cFiltRespXoverLPA.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverLPA.DragHandleLegend = "A";
-			this.cFiltRespXoverLPA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLPA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLPA.DragHandleStartTabIndex = 1;
 			this.cFiltRespXoverLPA.DragHandleTransparency = 160;
 			this.cFiltRespXoverLPA.EndFreq = 20000;
@@ -219,7 +219,7 @@ namespace DspNetPlus
 			this.cCurveXoverB.CurveColor = System.Drawing.Color.MediumOrchid;
 			this.cCurveXoverB.ExportCurveColor = System.Drawing.Color.MediumOrchid;
 			this.cCurveXoverB.Fill = true;
-			this.cCurveXoverB.FillStyle = FilterCurveLib.FillStyles.FromColor;
+			this.cCurveXoverB.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurveXoverB.ForeColor = System.Drawing.Color.MediumOrchid;
 			this.cCurveXoverB.LegendOrder = 1;
 			this.cCurveXoverB.LegendText = "Xover B";
@@ -243,7 +243,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverHPB.Draggable = true;
 			this.cFiltRespXoverHPB.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverHPB.DragHandleLegend = "B";
-			this.cFiltRespXoverHPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverHPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverHPB.DragHandleStartTabIndex = 2;
 			this.cFiltRespXoverHPB.DragHandleTransparency = 160;
 			this.cFiltRespXoverHPB.EndFreq = 20000;
@@ -276,7 +276,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLPB.Draggable = true;
 			this.cFiltRespXoverLPB.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXoverLPB.DragHandleLegend = "B";
-			this.cFiltRespXoverLPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLPB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLPB.DragHandleStartTabIndex = 3;
 			this.cFiltRespXoverLPB.DragHandleTransparency = 160;
 			this.cFiltRespXoverLPB.EndFreq = 20000;
@@ -309,7 +309,7 @@ namespace DspNetPlus
 			this.cCurveLimA.CurveColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
 			this.cCurveLimA.ExportCurveColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
 			this.cCurveLimA.Fill = false;
-			this.cCurveLimA.FillStyle = FilterCurveLib.FillStyles.FromColor;
+			this.cCurveLimA.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurveLimA.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
 			this.cCurveLimA.LegendOrder = 0;
 			this.cCurveLimA.LegendText = "Lim A";
@@ -333,7 +333,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLimLpA.Draggable = false;
 			this.cFiltRespXoverLimLpA.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverLimLpA.DragHandleLegend = "La";
-			this.cFiltRespXoverLimLpA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLimLpA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLimLpA.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverLimLpA.DragHandleTransparency = 255;
 			this.cFiltRespXoverLimLpA.EndFreq = 20000;
@@ -373,7 +373,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLimHpA.Draggable = false;
 			this.cFiltRespXoverLimHpA.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverLimHpA.DragHandleLegend = "";
-			this.cFiltRespXoverLimHpA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLimHpA.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLimHpA.DragHandleStartTabIndex = 1;
 			this.cFiltRespXoverLimHpA.DragHandleTransparency = 255;
 			this.cFiltRespXoverLimHpA.EndFreq = 20000;
@@ -413,7 +413,7 @@ namespace DspNetPlus
 			this.cCurveLimB.CurveColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
 			this.cCurveLimB.ExportCurveColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
 			this.cCurveLimB.Fill = false;
-			this.cCurveLimB.FillStyle = FilterCurveLib.FillStyles.FromColor;
+			this.cCurveLimB.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurveLimB.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
 			this.cCurveLimB.LegendOrder = 0;
 			this.cCurveLimB.LegendText = "Lim B";
@@ -437,7 +437,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLimLpB.Draggable = false;
 			this.cFiltRespXoverLimLpB.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverLimLpB.DragHandleLegend = "La";
-			this.cFiltRespXoverLimLpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLimLpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLimLpB.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverLimLpB.DragHandleTransparency = 255;
 			this.cFiltRespXoverLimLpB.EndFreq = 20000;
@@ -477,7 +477,7 @@ namespace DspNetPlus
 			this.cFiltRespXoverLimHpB.Draggable = false;
 			this.cFiltRespXoverLimHpB.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverLimHpB.DragHandleLegend = "";
-			this.cFiltRespXoverLimHpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Filled;
+			this.cFiltRespXoverLimHpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLimHpB.DragHandleStartTabIndex = 1;
 			this.cFiltRespXoverLimHpB.DragHandleTransparency = 255;
 			this.cFiltRespXoverLimHpB.EndFreq = 20000;

@@ -79,11 +79,11 @@ namespace PanelXpodTest
             ModelCollection mCollection = new ModelCollection();
 
             mCollection.Add(new cModel(
-                PodConst.ModelTypes.POD_TEST,
+                PodConst.ModelTypes.XPodTest,
                 "",
                 "",
                 "",
-                Branding.Themes.EVTALIN,
+                Branding.Themes.Evtalin,
                "EvtalinIcon.ico",
                 0,
                 0,
@@ -206,7 +206,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker1.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker1.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker1.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker1.TabIndex = 2;
             this.ctlBoundsChecker1.Tag = "ObControl";
             this.ctlBoundsChecker1.TriggerButtonWidth = 104;
@@ -257,7 +257,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker2.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker2.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker2.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker2.TabIndex = 3;
             this.ctlBoundsChecker2.Tag = "ObControl";
             this.ctlBoundsChecker2.TriggerButtonWidth = 104;
@@ -308,7 +308,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker3.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker3.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker3.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker3.TabIndex = 4;
             this.ctlBoundsChecker3.Tag = "ObControl";
             this.ctlBoundsChecker3.TriggerButtonWidth = 104;
@@ -359,7 +359,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker4.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker4.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker4.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker4.TabIndex = 5;
             this.ctlBoundsChecker4.Tag = "ObControl";
             this.ctlBoundsChecker4.TriggerButtonWidth = 104;
@@ -410,7 +410,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker5.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker5.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker5.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker5.TabIndex = 7;
             this.ctlBoundsChecker5.Tag = "ObControl";
             this.ctlBoundsChecker5.TriggerButtonWidth = 104;
@@ -461,7 +461,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker6.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker6.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker6.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker6.TabIndex = 9;
             this.ctlBoundsChecker6.Tag = "ObControl";
             this.ctlBoundsChecker6.TriggerButtonWidth = 104;
@@ -624,7 +624,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker7.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker7.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker7.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker7.TabIndex = 11;
             this.ctlBoundsChecker7.Tag = "ObControl";
             this.ctlBoundsChecker7.TriggerButtonWidth = 104;
@@ -675,7 +675,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker8.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker8.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker8.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker8.TabIndex = 13;
             this.ctlBoundsChecker8.Tag = "ObControl";
             this.ctlBoundsChecker8.TriggerButtonWidth = 104;
@@ -841,7 +841,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker10.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker10.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker10.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker10.TabIndex = 15;
             this.ctlBoundsChecker10.Tag = "ObControl";
             this.ctlBoundsChecker10.TriggerButtonWidth = 104;
@@ -892,7 +892,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker11.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker11.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker11.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker11.TabIndex = 1;
             this.ctlBoundsChecker11.Tag = "ObControl";
             this.ctlBoundsChecker11.TriggerButtonWidth = 104;
@@ -943,7 +943,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker12.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker12.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker12.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker12.TabIndex = 18;
             this.ctlBoundsChecker12.Tag = "ObControl";
             this.ctlBoundsChecker12.TriggerButtonWidth = 104;
@@ -1023,7 +1023,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker13.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker13.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker13.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker13.TabIndex = 20;
             this.ctlBoundsChecker13.Tag = "ObControl";
             this.ctlBoundsChecker13.TriggerButtonWidth = 104;
@@ -1161,7 +1161,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker14.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker14.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker14.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker14.TabIndex = 22;
             this.ctlBoundsChecker14.Tag = "ObControl";
             this.ctlBoundsChecker14.TriggerButtonWidth = 104;
@@ -1212,7 +1212,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker15.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker15.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker15.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker15.TabIndex = 25;
             this.ctlBoundsChecker15.Tag = "ObControl";
             this.ctlBoundsChecker15.TriggerButtonWidth = 104;
@@ -1292,7 +1292,7 @@ namespace PanelXpodTest
                 true,
                 true};
             this.ctlBoundsChecker16.Size = new System.Drawing.Size(312, 24);
-            this.ctlBoundsChecker16.TestState = ControlLib.ctlBoundsChecker.TestStates.NONE;
+            this.ctlBoundsChecker16.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
             this.ctlBoundsChecker16.TabIndex = 27;
             this.ctlBoundsChecker16.Tag = "ObControl";
             this.ctlBoundsChecker16.TriggerButtonWidth = 104;
@@ -1589,7 +1589,7 @@ namespace PanelXpodTest
                 if (ctl is ctlBoundsChecker)
                 {
                     ctlBoundsChecker ctl2 = (ctlBoundsChecker)ctl;
-                    ctl2.TestState = ctlBoundsChecker.TestStates.NONE;
+                    ctl2.TestState = ctlBoundsChecker.TestStates.Idle;
                 }
             }
         }

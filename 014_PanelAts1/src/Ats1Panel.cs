@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ControlPanelLib;
 using ControlLib;
 using ControlPrimitives;
+using GroupBoxEx = ControlLib.spnlGroupBox;
 
 namespace PanelAts1
 {
@@ -133,7 +134,7 @@ namespace PanelAts1
 		{
 			ModelCollection collection = new ModelCollection();
 
-			collection.Add(new cModel((PodConst.PodConst.ModelTypes)1683, "", "", "", Branding.Themes.EVTALIN, "EvtalinIcon.ico", 0, 0, false));
+			collection.Add(new cModel((PodConst.PodConst.ModelTypes)1683, "", "", "", Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, 0, false));
 
 			return collection;
 		}
@@ -169,15 +170,15 @@ namespace PanelAts1
 				{
 					bool bSerialize;
 
-					// The order of these tests matters. CheckDataThenSerialize, and a locked slot
-					// under SerializeIfLockedAndDataAvailable, serialize even when the slot is
+					// The order of these tests matters. All, and a locked slot
+					// under None, serialize even when the slot is
 					// empty, because they are tested before PresetIsEmpty. Every other mode never
 					// serializes an empty slot.
-					if (serializationType == PresetSerializationTypes.CheckDataThenSerialize)
+					if (serializationType == PresetSerializationTypes.All)
 					{
 						bSerialize = true;
 					}
-					else if (serializationType == PresetSerializationTypes.SerializeIfLockedAndDataAvailable && spnlPresetPanel1.IsLocked(preset))
+					else if (serializationType == PresetSerializationTypes.None && spnlPresetPanel1.IsLocked(preset))
 					{
 						bSerialize = true;
 					}
@@ -185,11 +186,11 @@ namespace PanelAts1
 					{
 						bSerialize = false;
 					}
-					else if (serializationType == PresetSerializationTypes.SerializeIfDataAvailable)
+					else if (serializationType == PresetSerializationTypes.AllNotEmpty)
 					{
 						bSerialize = true;
 					}
-					else if (serializationType == PresetSerializationTypes.SerializeIfLockedAndData)
+					else if (serializationType == PresetSerializationTypes.None)
 					{
 						bSerialize = spnlPresetPanel1.IsLocked(preset);
 					}

@@ -52,18 +52,18 @@ namespace PanelRefresher
             // ctlXlrOutput1
             // 
             this.ctlXlrOutput1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlXlrOutput1.BandwidthUnit = ControlLib.BandwidthUnits.NotApplicable;
+            this.ctlXlrOutput1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlXlrOutput1.BoxWidth = 0;
-            this.ctlXlrOutput1.ButtonShape = ControlPrimitives.ButtonShape.RoundCorners;
+            this.ctlXlrOutput1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlXlrOutput1.CheckButtonColour = true;
             this.ctlXlrOutput1.Checked = false;
-            this.ctlXlrOutput1.CheckedStyle = ControlPrimitives.CheckedStyle.Indicator;
+            this.ctlXlrOutput1.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlXlrOutput1.ColorChecked = System.Drawing.Color.Empty;
             this.ctlXlrOutput1.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlXlrOutput1.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlXlrOutput1.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlXlrOutput1.DataType = ObcomLib.DataTypes.File;
-            this.ctlXlrOutput1.DelayUnit = ControlLib.DelayUnits.NotApplicable;
+            this.ctlXlrOutput1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlXlrOutput1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlXlrOutput1.DestinationObject = ((ushort)(0));
             this.ctlXlrOutput1.ExcludeFromChecksum = false;
             this.ctlXlrOutput1.Flashing = false;
@@ -87,7 +87,7 @@ namespace PanelRefresher
             this.ctlXlrOutput1.Parameter = ((ushort)(0));
             this.ctlXlrOutput1.PathName = "Out1";
             this.ctlXlrOutput1.PositioningOrder = ((ushort)(3));
-            this.ctlXlrOutput1.ScanRate = ObcomLib.ScanRates.Background;
+            this.ctlXlrOutput1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlXlrOutput1.SectionName = "Routing";
             this.ctlXlrOutput1.ShowFocusRectangle = true;
             this.ctlXlrOutput1.ShowLabel = false;
@@ -101,18 +101,18 @@ namespace PanelRefresher
             // ctlXlrOutput3
             // 
             this.ctlXlrOutput3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlXlrOutput3.BandwidthUnit = ControlLib.BandwidthUnits.NotApplicable;
+            this.ctlXlrOutput3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlXlrOutput3.BoxWidth = 0;
-            this.ctlXlrOutput3.ButtonShape = ControlPrimitives.ButtonShape.RoundCorners;
+            this.ctlXlrOutput3.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlXlrOutput3.CheckButtonColour = true;
             this.ctlXlrOutput3.Checked = false;
-            this.ctlXlrOutput3.CheckedStyle = ControlPrimitives.CheckedStyle.Indicator;
+            this.ctlXlrOutput3.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlXlrOutput3.ColorChecked = System.Drawing.Color.Empty;
             this.ctlXlrOutput3.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlXlrOutput3.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlXlrOutput3.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlXlrOutput3.DataType = ObcomLib.DataTypes.File;
-            this.ctlXlrOutput3.DelayUnit = ControlLib.DelayUnits.NotApplicable;
+            this.ctlXlrOutput3.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlXlrOutput3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlXlrOutput3.DestinationObject = ((ushort)(0));
             this.ctlXlrOutput3.ExcludeFromChecksum = false;
             this.ctlXlrOutput3.Flashing = false;
@@ -136,7 +136,7 @@ namespace PanelRefresher
             this.ctlXlrOutput3.Parameter = ((ushort)(0));
             this.ctlXlrOutput3.PathName = "Out1";
             this.ctlXlrOutput3.PositioningOrder = ((ushort)(3));
-            this.ctlXlrOutput3.ScanRate = ObcomLib.ScanRates.Background;
+            this.ctlXlrOutput3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlXlrOutput3.SectionName = "Routing";
             this.ctlXlrOutput3.ShowFocusRectangle = true;
             this.ctlXlrOutput3.ShowLabel = false;
@@ -150,18 +150,18 @@ namespace PanelRefresher
             // ctlXlrOutput5
             // 
             this.ctlXlrOutput5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlXlrOutput5.BandwidthUnit = ControlLib.BandwidthUnits.NotApplicable;
+            this.ctlXlrOutput5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlXlrOutput5.BoxWidth = 0;
-            this.ctlXlrOutput5.ButtonShape = ControlPrimitives.ButtonShape.RoundCorners;
+            this.ctlXlrOutput5.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlXlrOutput5.CheckButtonColour = true;
             this.ctlXlrOutput5.Checked = false;
-            this.ctlXlrOutput5.CheckedStyle = ControlPrimitives.CheckedStyle.Indicator;
+            this.ctlXlrOutput5.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlXlrOutput5.ColorChecked = System.Drawing.Color.Empty;
             this.ctlXlrOutput5.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlXlrOutput5.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlXlrOutput5.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlXlrOutput5.DataType = ObcomLib.DataTypes.File;
-            this.ctlXlrOutput5.DelayUnit = ControlLib.DelayUnits.NotApplicable;
+            this.ctlXlrOutput5.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlXlrOutput5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlXlrOutput5.DestinationObject = ((ushort)(0));
             this.ctlXlrOutput5.ExcludeFromChecksum = false;
             this.ctlXlrOutput5.Flashing = false;
@@ -185,7 +185,7 @@ namespace PanelRefresher
             this.ctlXlrOutput5.Parameter = ((ushort)(0));
             this.ctlXlrOutput5.PathName = "Out1";
             this.ctlXlrOutput5.PositioningOrder = ((ushort)(3));
-            this.ctlXlrOutput5.ScanRate = ObcomLib.ScanRates.Background;
+            this.ctlXlrOutput5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlXlrOutput5.SectionName = "Routing";
             this.ctlXlrOutput5.ShowFocusRectangle = true;
             this.ctlXlrOutput5.ShowLabel = false;
@@ -199,18 +199,18 @@ namespace PanelRefresher
             // ctlXlrOutput7
             // 
             this.ctlXlrOutput7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlXlrOutput7.BandwidthUnit = ControlLib.BandwidthUnits.NotApplicable;
+            this.ctlXlrOutput7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlXlrOutput7.BoxWidth = 0;
-            this.ctlXlrOutput7.ButtonShape = ControlPrimitives.ButtonShape.RoundCorners;
+            this.ctlXlrOutput7.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlXlrOutput7.CheckButtonColour = true;
             this.ctlXlrOutput7.Checked = false;
-            this.ctlXlrOutput7.CheckedStyle = ControlPrimitives.CheckedStyle.Indicator;
+            this.ctlXlrOutput7.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlXlrOutput7.ColorChecked = System.Drawing.Color.Empty;
             this.ctlXlrOutput7.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlXlrOutput7.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlXlrOutput7.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlXlrOutput7.DataType = ObcomLib.DataTypes.File;
-            this.ctlXlrOutput7.DelayUnit = ControlLib.DelayUnits.NotApplicable;
+            this.ctlXlrOutput7.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlXlrOutput7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlXlrOutput7.DestinationObject = ((ushort)(0));
             this.ctlXlrOutput7.ExcludeFromChecksum = false;
             this.ctlXlrOutput7.Flashing = false;
@@ -234,7 +234,7 @@ namespace PanelRefresher
             this.ctlXlrOutput7.Parameter = ((ushort)(0));
             this.ctlXlrOutput7.PathName = "Out1";
             this.ctlXlrOutput7.PositioningOrder = ((ushort)(3));
-            this.ctlXlrOutput7.ScanRate = ObcomLib.ScanRates.Background;
+            this.ctlXlrOutput7.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlXlrOutput7.SectionName = "Routing";
             this.ctlXlrOutput7.ShowFocusRectangle = true;
             this.ctlXlrOutput7.ShowLabel = false;

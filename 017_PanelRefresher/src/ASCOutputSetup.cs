@@ -22,10 +22,10 @@ namespace PanelRefresher
             ctlXlrOutput7.DestinationObject = 335;
 			// Enabled state is read once here, from the current or requested view mode; it is not
 			// updated later in this class.
-			ctlXlrOutput1.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Configuration;
-			ctlXlrOutput3.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Configuration;
-			ctlXlrOutput5.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Configuration;
-			ctlXlrOutput7.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Configuration;
+			ctlXlrOutput1.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
+			ctlXlrOutput3.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
+			ctlXlrOutput5.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
+			ctlXlrOutput7.Enabled = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
         }
 
         /// <summary>

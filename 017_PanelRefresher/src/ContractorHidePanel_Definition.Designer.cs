@@ -108,12 +108,12 @@ namespace PanelRefresher
             this.btnHideAllInputs.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnHideAllInputs.Checked = false;
             this.btnHideAllInputs.CheckedLegend = "Hide All";
-            this.btnHideAllInputs.CheckedStyle = ControlPrimitives.CheckedStyle.LedOnly;
+            this.btnHideAllInputs.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnHideAllInputs.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnHideAllInputs.ForeColor = System.Drawing.Color.Gray;
             this.btnHideAllInputs.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnHideAllInputs.LedPosition = ControlPrimitives.LedPosition.Middle;
-            this.btnHideAllInputs.LedShape = ControlPrimitives.LedShape.Squre;
+            this.btnHideAllInputs.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.btnHideAllInputs.LedShape = ControlPrimitives.LedShape.Square;
             this.btnHideAllInputs.LedSize = new System.Drawing.Size(10, 10);
             this.btnHideAllInputs.LedUnCheckedColour = System.Drawing.SystemColors.Control;
             this.btnHideAllInputs.Location = new System.Drawing.Point(95, 140);
@@ -133,13 +133,13 @@ namespace PanelRefresher
             this.btnUnhideAllInputs.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnUnhideAllInputs.Checked = false;
             this.btnUnhideAllInputs.CheckedLegend = "UnHide All";
-            this.btnUnhideAllInputs.CheckedStyle = ControlPrimitives.CheckedStyle.LedOnly;
+            this.btnUnhideAllInputs.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnUnhideAllInputs.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnUnhideAllInputs.ForeColor = System.Drawing.Color.Gray;
             this.btnUnhideAllInputs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnUnhideAllInputs.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnUnhideAllInputs.LedPosition = ControlPrimitives.LedPosition.Middle;
-            this.btnUnhideAllInputs.LedShape = ControlPrimitives.LedShape.Squre;
+            this.btnUnhideAllInputs.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.btnUnhideAllInputs.LedShape = ControlPrimitives.LedShape.Square;
             this.btnUnhideAllInputs.LedSize = new System.Drawing.Size(10, 10);
             this.btnUnhideAllInputs.LedUnCheckedColour = System.Drawing.SystemColors.Control;
             this.btnUnhideAllInputs.Location = new System.Drawing.Point(175, 140);
@@ -159,12 +159,12 @@ namespace PanelRefresher
             this.btnHideAllOutputs.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnHideAllOutputs.Checked = false;
             this.btnHideAllOutputs.CheckedLegend = "Hide All";
-            this.btnHideAllOutputs.CheckedStyle = ControlPrimitives.CheckedStyle.LedOnly;
+            this.btnHideAllOutputs.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnHideAllOutputs.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnHideAllOutputs.ForeColor = System.Drawing.Color.Gray;
             this.btnHideAllOutputs.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnHideAllOutputs.LedPosition = ControlPrimitives.LedPosition.Middle;
-            this.btnHideAllOutputs.LedShape = ControlPrimitives.LedShape.Squre;
+            this.btnHideAllOutputs.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.btnHideAllOutputs.LedShape = ControlPrimitives.LedShape.Square;
             this.btnHideAllOutputs.LedSize = new System.Drawing.Size(10, 10);
             this.btnHideAllOutputs.LedUnCheckedColour = System.Drawing.SystemColors.Control;
             this.btnHideAllOutputs.Location = new System.Drawing.Point(95, 400);
@@ -184,13 +184,13 @@ namespace PanelRefresher
             this.btnUnhideAllOutputs.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.btnUnhideAllOutputs.Checked = false;
             this.btnUnhideAllOutputs.CheckedLegend = "UnHide All";
-            this.btnUnhideAllOutputs.CheckedStyle = ControlPrimitives.CheckedStyle.LedOnly;
+            this.btnUnhideAllOutputs.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.btnUnhideAllOutputs.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnUnhideAllOutputs.ForeColor = System.Drawing.Color.Gray;
             this.btnUnhideAllOutputs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnUnhideAllOutputs.LedCheckedColour = System.Drawing.Color.Red;
-            this.btnUnhideAllOutputs.LedPosition = ControlPrimitives.LedPosition.Middle;
-            this.btnUnhideAllOutputs.LedShape = ControlPrimitives.LedShape.Squre;
+            this.btnUnhideAllOutputs.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.btnUnhideAllOutputs.LedShape = ControlPrimitives.LedShape.Square;
             this.btnUnhideAllOutputs.LedSize = new System.Drawing.Size(10, 10);
             this.btnUnhideAllOutputs.LedUnCheckedColour = System.Drawing.SystemColors.Control;
             this.btnUnhideAllOutputs.Location = new System.Drawing.Point(175, 400);
@@ -224,10 +224,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide64
             // 
             this.ctlCheckBoxHide64.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide64.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide64.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide64.Changed = false;
-            this.ctlCheckBoxHide64.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide64.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide64.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide64.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide64.DestinationObject = 288;
             this.ctlCheckBoxHide64.DestToHide = 288;
             this.ctlCheckBoxHide64.IsLayered = false;
@@ -246,7 +246,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide64.Parameter = 0;
             this.ctlCheckBoxHide64.PathName = "Out5";
             this.ctlCheckBoxHide64.PositioningOrder = 0;
-            this.ctlCheckBoxHide64.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide64.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide64.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide64.ShowContractor = false;
             this.ctlCheckBoxHide64.Size = new System.Drawing.Size(88, 14);
@@ -256,10 +256,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide65
             // 
             this.ctlCheckBoxHide65.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide65.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide65.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide65.Changed = false;
-            this.ctlCheckBoxHide65.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide65.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide65.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide65.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide65.DestinationObject = 288;
             this.ctlCheckBoxHide65.DestToHide = 288;
             this.ctlCheckBoxHide65.IsLayered = false;
@@ -278,7 +278,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide65.Parameter = 0;
             this.ctlCheckBoxHide65.PathName = "Out5";
             this.ctlCheckBoxHide65.PositioningOrder = 0;
-            this.ctlCheckBoxHide65.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide65.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide65.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide65.ShowContractor = false;
             this.ctlCheckBoxHide65.Size = new System.Drawing.Size(88, 14);
@@ -288,9 +288,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide66
             // 
             this.ctlCheckBoxHide66.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide66.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide66.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide66.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide66.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide66.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide66.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide66.DestinationObject = 288;
             this.ctlCheckBoxHide66.DestToHide = 288;
             this.ctlCheckBoxHide66.IsLayered = false;
@@ -309,7 +309,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide66.Parameter = 0;
             this.ctlCheckBoxHide66.PathName = "Out5";
             this.ctlCheckBoxHide66.PositioningOrder = 0;
-            this.ctlCheckBoxHide66.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide66.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide66.SectionName = "Gain";
             this.ctlCheckBoxHide66.ShowContractor = false;
             this.ctlCheckBoxHide66.Size = new System.Drawing.Size(40, 14);
@@ -319,10 +319,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide67
             // 
             this.ctlCheckBoxHide67.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide67.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide67.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide67.Changed = false;
-            this.ctlCheckBoxHide67.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide67.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide67.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide67.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide67.DestinationObject = 288;
             this.ctlCheckBoxHide67.DestToHide = 288;
             this.ctlCheckBoxHide67.IsLayered = false;
@@ -341,7 +341,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide67.Parameter = 0;
             this.ctlCheckBoxHide67.PathName = "Out5";
             this.ctlCheckBoxHide67.PositioningOrder = 0;
-            this.ctlCheckBoxHide67.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide67.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide67.SectionName = "Delay";
             this.ctlCheckBoxHide67.ShowContractor = false;
             this.ctlCheckBoxHide67.Size = new System.Drawing.Size(80, 14);
@@ -351,10 +351,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide68
             // 
             this.ctlCheckBoxHide68.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide68.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide68.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide68.Changed = false;
-            this.ctlCheckBoxHide68.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide68.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide68.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide68.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide68.DestinationObject = 288;
             this.ctlCheckBoxHide68.DestToHide = 288;
             this.ctlCheckBoxHide68.IsLayered = false;
@@ -373,7 +373,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide68.Parameter = 0;
             this.ctlCheckBoxHide68.PathName = "Out5";
             this.ctlCheckBoxHide68.PositioningOrder = 0;
-            this.ctlCheckBoxHide68.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide68.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide68.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide68.ShowContractor = false;
             this.ctlCheckBoxHide68.Size = new System.Drawing.Size(72, 14);
@@ -400,10 +400,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide46
             // 
             this.ctlCheckBoxHide46.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide46.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide46.Changed = false;
-            this.ctlCheckBoxHide46.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide46.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide46.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide46.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide46.DestinationObject = 363;
             this.ctlCheckBoxHide46.DestToHide = 363;
             this.ctlCheckBoxHide46.IsLayered = false;
@@ -422,7 +422,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide46.Parameter = 0;
             this.ctlCheckBoxHide46.PathName = "Out8";
             this.ctlCheckBoxHide46.PositioningOrder = 0;
-            this.ctlCheckBoxHide46.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide46.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide46.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide46.ShowContractor = false;
             this.ctlCheckBoxHide46.Size = new System.Drawing.Size(88, 14);
@@ -432,10 +432,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide47
             // 
             this.ctlCheckBoxHide47.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide47.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide47.Changed = false;
-            this.ctlCheckBoxHide47.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide47.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide47.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide47.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide47.DestinationObject = 363;
             this.ctlCheckBoxHide47.DestToHide = 363;
             this.ctlCheckBoxHide47.IsLayered = false;
@@ -454,7 +454,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide47.Parameter = 0;
             this.ctlCheckBoxHide47.PathName = "Out8";
             this.ctlCheckBoxHide47.PositioningOrder = 0;
-            this.ctlCheckBoxHide47.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide47.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide47.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide47.ShowContractor = false;
             this.ctlCheckBoxHide47.Size = new System.Drawing.Size(88, 14);
@@ -464,9 +464,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide48
             // 
             this.ctlCheckBoxHide48.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide48.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide48.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide48.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide48.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide48.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide48.DestinationObject = 363;
             this.ctlCheckBoxHide48.DestToHide = 363;
             this.ctlCheckBoxHide48.IsLayered = false;
@@ -485,7 +485,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide48.Parameter = 0;
             this.ctlCheckBoxHide48.PathName = "Out8";
             this.ctlCheckBoxHide48.PositioningOrder = 0;
-            this.ctlCheckBoxHide48.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide48.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide48.SectionName = "Gain";
             this.ctlCheckBoxHide48.ShowContractor = false;
             this.ctlCheckBoxHide48.Size = new System.Drawing.Size(40, 14);
@@ -495,10 +495,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide49
             // 
             this.ctlCheckBoxHide49.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide49.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide49.Changed = false;
-            this.ctlCheckBoxHide49.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide49.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide49.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide49.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide49.DestinationObject = 363;
             this.ctlCheckBoxHide49.DestToHide = 363;
             this.ctlCheckBoxHide49.IsLayered = false;
@@ -517,7 +517,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide49.Parameter = 0;
             this.ctlCheckBoxHide49.PathName = "Out8";
             this.ctlCheckBoxHide49.PositioningOrder = 0;
-            this.ctlCheckBoxHide49.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide49.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide49.SectionName = "Delay";
             this.ctlCheckBoxHide49.ShowContractor = false;
             this.ctlCheckBoxHide49.Size = new System.Drawing.Size(80, 14);
@@ -527,10 +527,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide50
             // 
             this.ctlCheckBoxHide50.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide50.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide50.Changed = false;
-            this.ctlCheckBoxHide50.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide50.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide50.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide50.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide50.DestinationObject = 363;
             this.ctlCheckBoxHide50.DestToHide = 363;
             this.ctlCheckBoxHide50.IsLayered = false;
@@ -549,7 +549,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide50.Parameter = 0;
             this.ctlCheckBoxHide50.PathName = "Out8";
             this.ctlCheckBoxHide50.PositioningOrder = 0;
-            this.ctlCheckBoxHide50.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide50.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide50.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide50.ShowContractor = false;
             this.ctlCheckBoxHide50.Size = new System.Drawing.Size(72, 14);
@@ -576,10 +576,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide27
             // 
             this.ctlCheckBoxHide27.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide27.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide27.Changed = false;
-            this.ctlCheckBoxHide27.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide27.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide27.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide27.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide27.DestinationObject = 338;
             this.ctlCheckBoxHide27.DestToHide = 338;
             this.ctlCheckBoxHide27.IsLayered = false;
@@ -598,7 +598,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide27.Parameter = 0;
             this.ctlCheckBoxHide27.PathName = "Out7";
             this.ctlCheckBoxHide27.PositioningOrder = 0;
-            this.ctlCheckBoxHide27.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide27.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide27.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide27.ShowContractor = false;
             this.ctlCheckBoxHide27.Size = new System.Drawing.Size(88, 14);
@@ -608,10 +608,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide28
             // 
             this.ctlCheckBoxHide28.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide28.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide28.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide28.Changed = false;
-            this.ctlCheckBoxHide28.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide28.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide28.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide28.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide28.DestinationObject = 338;
             this.ctlCheckBoxHide28.DestToHide = 338;
             this.ctlCheckBoxHide28.IsLayered = false;
@@ -630,7 +630,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide28.Parameter = 0;
             this.ctlCheckBoxHide28.PathName = "Out7";
             this.ctlCheckBoxHide28.PositioningOrder = 0;
-            this.ctlCheckBoxHide28.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide28.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide28.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide28.ShowContractor = false;
             this.ctlCheckBoxHide28.Size = new System.Drawing.Size(88, 14);
@@ -640,9 +640,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide29
             // 
             this.ctlCheckBoxHide29.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide29.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide29.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide29.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide29.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide29.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide29.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide29.DestinationObject = 338;
             this.ctlCheckBoxHide29.DestToHide = 338;
             this.ctlCheckBoxHide29.IsLayered = false;
@@ -661,7 +661,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide29.Parameter = 0;
             this.ctlCheckBoxHide29.PathName = "Out7";
             this.ctlCheckBoxHide29.PositioningOrder = 0;
-            this.ctlCheckBoxHide29.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide29.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide29.SectionName = "Gain";
             this.ctlCheckBoxHide29.ShowContractor = false;
             this.ctlCheckBoxHide29.Size = new System.Drawing.Size(40, 14);
@@ -671,10 +671,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide30
             // 
             this.ctlCheckBoxHide30.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide30.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide30.Changed = false;
-            this.ctlCheckBoxHide30.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide30.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide30.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide30.DestinationObject = 338;
             this.ctlCheckBoxHide30.DestToHide = 338;
             this.ctlCheckBoxHide30.IsLayered = false;
@@ -693,7 +693,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide30.Parameter = 0;
             this.ctlCheckBoxHide30.PathName = "Out7";
             this.ctlCheckBoxHide30.PositioningOrder = 0;
-            this.ctlCheckBoxHide30.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide30.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide30.SectionName = "Delay";
             this.ctlCheckBoxHide30.ShowContractor = false;
             this.ctlCheckBoxHide30.Size = new System.Drawing.Size(80, 14);
@@ -703,10 +703,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide31
             // 
             this.ctlCheckBoxHide31.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide31.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide31.Changed = false;
-            this.ctlCheckBoxHide31.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide31.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide31.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide31.DestinationObject = 338;
             this.ctlCheckBoxHide31.DestToHide = 338;
             this.ctlCheckBoxHide31.IsLayered = false;
@@ -725,7 +725,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide31.Parameter = 0;
             this.ctlCheckBoxHide31.PathName = "Out7";
             this.ctlCheckBoxHide31.PositioningOrder = 0;
-            this.ctlCheckBoxHide31.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide31.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide31.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide31.ShowContractor = false;
             this.ctlCheckBoxHide31.Size = new System.Drawing.Size(72, 14);
@@ -752,10 +752,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide33
             // 
             this.ctlCheckBoxHide33.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide33.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide33.Changed = false;
-            this.ctlCheckBoxHide33.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide33.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide33.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide33.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide33.DestinationObject = 213;
             this.ctlCheckBoxHide33.DestToHide = 213;
             this.ctlCheckBoxHide33.IsLayered = false;
@@ -774,7 +774,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide33.Parameter = 0;
             this.ctlCheckBoxHide33.PathName = "Out2";
             this.ctlCheckBoxHide33.PositioningOrder = 0;
-            this.ctlCheckBoxHide33.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide33.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide33.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide33.ShowContractor = false;
             this.ctlCheckBoxHide33.Size = new System.Drawing.Size(88, 14);
@@ -784,10 +784,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide34
             // 
             this.ctlCheckBoxHide34.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide34.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide34.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide34.Changed = false;
-            this.ctlCheckBoxHide34.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide34.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide34.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide34.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide34.DestinationObject = 213;
             this.ctlCheckBoxHide34.DestToHide = 213;
             this.ctlCheckBoxHide34.IsLayered = false;
@@ -806,7 +806,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide34.Parameter = 0;
             this.ctlCheckBoxHide34.PathName = "Out2";
             this.ctlCheckBoxHide34.PositioningOrder = 0;
-            this.ctlCheckBoxHide34.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide34.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide34.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide34.ShowContractor = false;
             this.ctlCheckBoxHide34.Size = new System.Drawing.Size(88, 14);
@@ -816,9 +816,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide36
             // 
             this.ctlCheckBoxHide36.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide36.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide36.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide36.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide36.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide36.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide36.DestinationObject = 213;
             this.ctlCheckBoxHide36.DestToHide = 213;
             this.ctlCheckBoxHide36.IsLayered = false;
@@ -837,7 +837,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide36.Parameter = 0;
             this.ctlCheckBoxHide36.PathName = "Out2";
             this.ctlCheckBoxHide36.PositioningOrder = 0;
-            this.ctlCheckBoxHide36.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide36.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide36.SectionName = "Gain";
             this.ctlCheckBoxHide36.ShowContractor = false;
             this.ctlCheckBoxHide36.Size = new System.Drawing.Size(40, 14);
@@ -847,10 +847,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide37
             // 
             this.ctlCheckBoxHide37.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide37.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide37.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide37.Changed = false;
-            this.ctlCheckBoxHide37.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide37.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide37.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide37.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide37.DestinationObject = 213;
             this.ctlCheckBoxHide37.DestToHide = 213;
             this.ctlCheckBoxHide37.IsLayered = false;
@@ -869,7 +869,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide37.Parameter = 0;
             this.ctlCheckBoxHide37.PathName = "Out2";
             this.ctlCheckBoxHide37.PositioningOrder = 0;
-            this.ctlCheckBoxHide37.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide37.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide37.SectionName = "Delay";
             this.ctlCheckBoxHide37.ShowContractor = false;
             this.ctlCheckBoxHide37.Size = new System.Drawing.Size(80, 14);
@@ -879,10 +879,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide38
             // 
             this.ctlCheckBoxHide38.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide38.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide38.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide38.Changed = false;
-            this.ctlCheckBoxHide38.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide38.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide38.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide38.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide38.DestinationObject = 213;
             this.ctlCheckBoxHide38.DestToHide = 213;
             this.ctlCheckBoxHide38.IsLayered = false;
@@ -901,7 +901,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide38.Parameter = 0;
             this.ctlCheckBoxHide38.PathName = "Out2";
             this.ctlCheckBoxHide38.PositioningOrder = 0;
-            this.ctlCheckBoxHide38.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide38.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide38.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide38.ShowContractor = false;
             this.ctlCheckBoxHide38.Size = new System.Drawing.Size(72, 14);
@@ -928,10 +928,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide40
             // 
             this.ctlCheckBoxHide40.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide40.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide40.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide40.Changed = false;
-            this.ctlCheckBoxHide40.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide40.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide40.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide40.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide40.DestinationObject = 313;
             this.ctlCheckBoxHide40.DestToHide = 313;
             this.ctlCheckBoxHide40.IsLayered = false;
@@ -950,7 +950,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide40.Parameter = 0;
             this.ctlCheckBoxHide40.PathName = "Out6";
             this.ctlCheckBoxHide40.PositioningOrder = 0;
-            this.ctlCheckBoxHide40.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide40.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide40.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide40.ShowContractor = false;
             this.ctlCheckBoxHide40.Size = new System.Drawing.Size(88, 14);
@@ -960,10 +960,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide41
             // 
             this.ctlCheckBoxHide41.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide41.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide41.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide41.Changed = false;
-            this.ctlCheckBoxHide41.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide41.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide41.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide41.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide41.DestinationObject = 313;
             this.ctlCheckBoxHide41.DestToHide = 313;
             this.ctlCheckBoxHide41.IsLayered = false;
@@ -982,7 +982,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide41.Parameter = 0;
             this.ctlCheckBoxHide41.PathName = "Out6";
             this.ctlCheckBoxHide41.PositioningOrder = 0;
-            this.ctlCheckBoxHide41.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide41.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide41.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide41.ShowContractor = false;
             this.ctlCheckBoxHide41.Size = new System.Drawing.Size(88, 14);
@@ -992,9 +992,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide42
             // 
             this.ctlCheckBoxHide42.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide42.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide42.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide42.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide42.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide42.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide42.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide42.DestinationObject = 313;
             this.ctlCheckBoxHide42.DestToHide = 313;
             this.ctlCheckBoxHide42.IsLayered = false;
@@ -1013,7 +1013,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide42.Parameter = 0;
             this.ctlCheckBoxHide42.PathName = "Out6";
             this.ctlCheckBoxHide42.PositioningOrder = 0;
-            this.ctlCheckBoxHide42.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide42.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide42.SectionName = "Gain";
             this.ctlCheckBoxHide42.ShowContractor = false;
             this.ctlCheckBoxHide42.Size = new System.Drawing.Size(40, 14);
@@ -1023,10 +1023,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide43
             // 
             this.ctlCheckBoxHide43.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide43.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide43.Changed = false;
-            this.ctlCheckBoxHide43.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide43.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide43.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide43.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide43.DestinationObject = 313;
             this.ctlCheckBoxHide43.DestToHide = 313;
             this.ctlCheckBoxHide43.IsLayered = false;
@@ -1045,7 +1045,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide43.Parameter = 0;
             this.ctlCheckBoxHide43.PathName = "Out6";
             this.ctlCheckBoxHide43.PositioningOrder = 0;
-            this.ctlCheckBoxHide43.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide43.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide43.SectionName = "Delay";
             this.ctlCheckBoxHide43.ShowContractor = false;
             this.ctlCheckBoxHide43.Size = new System.Drawing.Size(80, 14);
@@ -1055,10 +1055,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide44
             // 
             this.ctlCheckBoxHide44.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide44.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide44.Changed = false;
-            this.ctlCheckBoxHide44.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide44.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide44.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide44.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide44.DestinationObject = 313;
             this.ctlCheckBoxHide44.DestToHide = 313;
             this.ctlCheckBoxHide44.IsLayered = false;
@@ -1077,7 +1077,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide44.Parameter = 0;
             this.ctlCheckBoxHide44.PathName = "Out6";
             this.ctlCheckBoxHide44.PositioningOrder = 0;
-            this.ctlCheckBoxHide44.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide44.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide44.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide44.ShowContractor = false;
             this.ctlCheckBoxHide44.Size = new System.Drawing.Size(72, 14);
@@ -1104,10 +1104,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide52
             // 
             this.ctlCheckBoxHide52.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide52.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide52.Changed = false;
-            this.ctlCheckBoxHide52.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide52.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide52.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide52.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide52.DestinationObject = 263;
             this.ctlCheckBoxHide52.DestToHide = 263;
             this.ctlCheckBoxHide52.IsLayered = false;
@@ -1126,7 +1126,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide52.Parameter = 0;
             this.ctlCheckBoxHide52.PathName = "Out4";
             this.ctlCheckBoxHide52.PositioningOrder = 0;
-            this.ctlCheckBoxHide52.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide52.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide52.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide52.ShowContractor = false;
             this.ctlCheckBoxHide52.Size = new System.Drawing.Size(88, 14);
@@ -1136,10 +1136,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide53
             // 
             this.ctlCheckBoxHide53.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide53.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide53.Changed = false;
-            this.ctlCheckBoxHide53.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide53.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide53.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide53.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide53.DestinationObject = 263;
             this.ctlCheckBoxHide53.DestToHide = 263;
             this.ctlCheckBoxHide53.IsLayered = false;
@@ -1158,7 +1158,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide53.Parameter = 0;
             this.ctlCheckBoxHide53.PathName = "Out4";
             this.ctlCheckBoxHide53.PositioningOrder = 0;
-            this.ctlCheckBoxHide53.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide53.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide53.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide53.ShowContractor = false;
             this.ctlCheckBoxHide53.Size = new System.Drawing.Size(88, 14);
@@ -1168,9 +1168,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide54
             // 
             this.ctlCheckBoxHide54.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide54.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide54.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide54.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide54.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide54.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide54.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide54.DestinationObject = 263;
             this.ctlCheckBoxHide54.DestToHide = 263;
             this.ctlCheckBoxHide54.IsLayered = false;
@@ -1189,7 +1189,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide54.Parameter = 0;
             this.ctlCheckBoxHide54.PathName = "Out4";
             this.ctlCheckBoxHide54.PositioningOrder = 0;
-            this.ctlCheckBoxHide54.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide54.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide54.SectionName = "Gain";
             this.ctlCheckBoxHide54.ShowContractor = false;
             this.ctlCheckBoxHide54.Size = new System.Drawing.Size(40, 14);
@@ -1199,10 +1199,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide55
             // 
             this.ctlCheckBoxHide55.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide55.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide55.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide55.Changed = false;
-            this.ctlCheckBoxHide55.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide55.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide55.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide55.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide55.DestinationObject = 263;
             this.ctlCheckBoxHide55.DestToHide = 263;
             this.ctlCheckBoxHide55.IsLayered = false;
@@ -1221,7 +1221,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide55.Parameter = 0;
             this.ctlCheckBoxHide55.PathName = "Out4";
             this.ctlCheckBoxHide55.PositioningOrder = 0;
-            this.ctlCheckBoxHide55.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide55.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide55.SectionName = "Delay";
             this.ctlCheckBoxHide55.ShowContractor = false;
             this.ctlCheckBoxHide55.Size = new System.Drawing.Size(80, 14);
@@ -1231,10 +1231,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide56
             // 
             this.ctlCheckBoxHide56.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide56.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide56.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide56.Changed = false;
-            this.ctlCheckBoxHide56.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide56.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide56.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide56.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide56.DestinationObject = 263;
             this.ctlCheckBoxHide56.DestToHide = 263;
             this.ctlCheckBoxHide56.IsLayered = false;
@@ -1253,7 +1253,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide56.Parameter = 0;
             this.ctlCheckBoxHide56.PathName = "Out4";
             this.ctlCheckBoxHide56.PositioningOrder = 0;
-            this.ctlCheckBoxHide56.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide56.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide56.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide56.ShowContractor = false;
             this.ctlCheckBoxHide56.Size = new System.Drawing.Size(72, 14);
@@ -1280,10 +1280,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide58
             // 
             this.ctlCheckBoxHide58.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide58.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide58.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide58.Changed = false;
-            this.ctlCheckBoxHide58.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide58.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide58.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide58.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide58.DestinationObject = 238;
             this.ctlCheckBoxHide58.DestToHide = 238;
             this.ctlCheckBoxHide58.IsLayered = false;
@@ -1302,7 +1302,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide58.Parameter = 0;
             this.ctlCheckBoxHide58.PathName = "Out3";
             this.ctlCheckBoxHide58.PositioningOrder = 0;
-            this.ctlCheckBoxHide58.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide58.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide58.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide58.ShowContractor = false;
             this.ctlCheckBoxHide58.Size = new System.Drawing.Size(88, 14);
@@ -1312,10 +1312,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide59
             // 
             this.ctlCheckBoxHide59.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide59.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide59.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide59.Changed = false;
-            this.ctlCheckBoxHide59.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide59.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide59.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide59.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide59.DestinationObject = 238;
             this.ctlCheckBoxHide59.DestToHide = 238;
             this.ctlCheckBoxHide59.IsLayered = false;
@@ -1334,7 +1334,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide59.Parameter = 0;
             this.ctlCheckBoxHide59.PathName = "Out3";
             this.ctlCheckBoxHide59.PositioningOrder = 0;
-            this.ctlCheckBoxHide59.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide59.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide59.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide59.ShowContractor = false;
             this.ctlCheckBoxHide59.Size = new System.Drawing.Size(88, 14);
@@ -1344,9 +1344,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide60
             // 
             this.ctlCheckBoxHide60.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide60.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide60.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide60.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide60.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide60.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide60.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide60.DestinationObject = 238;
             this.ctlCheckBoxHide60.DestToHide = 238;
             this.ctlCheckBoxHide60.IsLayered = false;
@@ -1365,7 +1365,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide60.Parameter = 0;
             this.ctlCheckBoxHide60.PathName = "Out3";
             this.ctlCheckBoxHide60.PositioningOrder = 0;
-            this.ctlCheckBoxHide60.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide60.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide60.SectionName = "Gain";
             this.ctlCheckBoxHide60.ShowContractor = false;
             this.ctlCheckBoxHide60.Size = new System.Drawing.Size(40, 14);
@@ -1375,10 +1375,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide61
             // 
             this.ctlCheckBoxHide61.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide61.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide61.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide61.Changed = false;
-            this.ctlCheckBoxHide61.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide61.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide61.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide61.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide61.DestinationObject = 238;
             this.ctlCheckBoxHide61.DestToHide = 238;
             this.ctlCheckBoxHide61.IsLayered = false;
@@ -1397,7 +1397,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide61.Parameter = 0;
             this.ctlCheckBoxHide61.PathName = "Out3";
             this.ctlCheckBoxHide61.PositioningOrder = 0;
-            this.ctlCheckBoxHide61.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide61.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide61.SectionName = "Delay";
             this.ctlCheckBoxHide61.ShowContractor = false;
             this.ctlCheckBoxHide61.Size = new System.Drawing.Size(80, 14);
@@ -1407,10 +1407,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide62
             // 
             this.ctlCheckBoxHide62.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide62.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide62.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide62.Changed = false;
-            this.ctlCheckBoxHide62.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide62.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide62.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide62.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide62.DestinationObject = 238;
             this.ctlCheckBoxHide62.DestToHide = 238;
             this.ctlCheckBoxHide62.IsLayered = false;
@@ -1429,7 +1429,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide62.Parameter = 0;
             this.ctlCheckBoxHide62.PathName = "Out3";
             this.ctlCheckBoxHide62.PositioningOrder = 0;
-            this.ctlCheckBoxHide62.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide62.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide62.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide62.ShowContractor = false;
             this.ctlCheckBoxHide62.Size = new System.Drawing.Size(72, 14);
@@ -1456,10 +1456,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide20
             // 
             this.ctlCheckBoxHide20.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide20.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide20.Changed = false;
-            this.ctlCheckBoxHide20.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide20.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide20.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide20.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide20.DestinationObject = 188;
             this.ctlCheckBoxHide20.DestToHide = 188;
             this.ctlCheckBoxHide20.IsLayered = false;
@@ -1478,7 +1478,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide20.Parameter = 0;
             this.ctlCheckBoxHide20.PathName = "Out1";
             this.ctlCheckBoxHide20.PositioningOrder = 0;
-            this.ctlCheckBoxHide20.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide20.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide20.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide20.ShowContractor = false;
             this.ctlCheckBoxHide20.Size = new System.Drawing.Size(88, 14);
@@ -1488,10 +1488,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide21
             // 
             this.ctlCheckBoxHide21.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide21.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide21.Changed = false;
-            this.ctlCheckBoxHide21.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide21.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide21.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide21.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide21.DestinationObject = 188;
             this.ctlCheckBoxHide21.DestToHide = 188;
             this.ctlCheckBoxHide21.IsLayered = false;
@@ -1510,7 +1510,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide21.Parameter = 0;
             this.ctlCheckBoxHide21.PathName = "Out1";
             this.ctlCheckBoxHide21.PositioningOrder = 0;
-            this.ctlCheckBoxHide21.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide21.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide21.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide21.ShowContractor = false;
             this.ctlCheckBoxHide21.Size = new System.Drawing.Size(88, 14);
@@ -1520,9 +1520,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide22
             // 
             this.ctlCheckBoxHide22.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide22.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide22.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide22.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide22.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide22.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide22.DestinationObject = 188;
             this.ctlCheckBoxHide22.DestToHide = 188;
             this.ctlCheckBoxHide22.IsLayered = false;
@@ -1541,7 +1541,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide22.Parameter = 0;
             this.ctlCheckBoxHide22.PathName = "Out1";
             this.ctlCheckBoxHide22.PositioningOrder = 0;
-            this.ctlCheckBoxHide22.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide22.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide22.SectionName = "Gain";
             this.ctlCheckBoxHide22.ShowContractor = false;
             this.ctlCheckBoxHide22.Size = new System.Drawing.Size(40, 14);
@@ -1551,10 +1551,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide23
             // 
             this.ctlCheckBoxHide23.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide23.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide23.Changed = false;
-            this.ctlCheckBoxHide23.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide23.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide23.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide23.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide23.DestinationObject = 188;
             this.ctlCheckBoxHide23.DestToHide = 188;
             this.ctlCheckBoxHide23.IsLayered = false;
@@ -1573,7 +1573,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide23.Parameter = 0;
             this.ctlCheckBoxHide23.PathName = "Out1";
             this.ctlCheckBoxHide23.PositioningOrder = 0;
-            this.ctlCheckBoxHide23.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide23.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide23.SectionName = "Delay";
             this.ctlCheckBoxHide23.ShowContractor = false;
             this.ctlCheckBoxHide23.Size = new System.Drawing.Size(80, 14);
@@ -1583,10 +1583,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide24
             // 
             this.ctlCheckBoxHide24.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide24.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide24.Changed = false;
-            this.ctlCheckBoxHide24.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide24.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide24.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide24.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide24.DestinationObject = 188;
             this.ctlCheckBoxHide24.DestToHide = 188;
             this.ctlCheckBoxHide24.IsLayered = false;
@@ -1605,7 +1605,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide24.Parameter = 0;
             this.ctlCheckBoxHide24.PathName = "Out1";
             this.ctlCheckBoxHide24.PositioningOrder = 0;
-            this.ctlCheckBoxHide24.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide24.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide24.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide24.ShowContractor = false;
             this.ctlCheckBoxHide24.Size = new System.Drawing.Size(72, 14);
@@ -1632,10 +1632,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide17
             // 
             this.ctlCheckBoxHide17.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide17.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide17.Changed = false;
-            this.ctlCheckBoxHide17.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide17.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide17.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide17.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide17.DestinationObject = 68;
             this.ctlCheckBoxHide17.DestToHide = 68;
             this.ctlCheckBoxHide17.IsLayered = false;
@@ -1654,7 +1654,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide17.Parameter = 0;
             this.ctlCheckBoxHide17.PathName = "InC";
             this.ctlCheckBoxHide17.PositioningOrder = 0;
-            this.ctlCheckBoxHide17.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide17.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide17.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide17.ShowContractor = false;
             this.ctlCheckBoxHide17.Size = new System.Drawing.Size(88, 14);
@@ -1664,10 +1664,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide11
             // 
             this.ctlCheckBoxHide11.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide11.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide11.Changed = false;
-            this.ctlCheckBoxHide11.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide11.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide11.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide11.DestinationObject = 68;
             this.ctlCheckBoxHide11.DestToHide = 68;
             this.ctlCheckBoxHide11.IsLayered = false;
@@ -1686,7 +1686,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide11.Parameter = 0;
             this.ctlCheckBoxHide11.PathName = "InC";
             this.ctlCheckBoxHide11.PositioningOrder = 0;
-            this.ctlCheckBoxHide11.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide11.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide11.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide11.ShowContractor = false;
             this.ctlCheckBoxHide11.Size = new System.Drawing.Size(88, 14);
@@ -1696,9 +1696,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide12
             // 
             this.ctlCheckBoxHide12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide12.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide12.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide12.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide12.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide12.DestinationObject = 68;
             this.ctlCheckBoxHide12.DestToHide = 68;
             this.ctlCheckBoxHide12.IsLayered = false;
@@ -1717,7 +1717,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide12.Parameter = 0;
             this.ctlCheckBoxHide12.PathName = "InC";
             this.ctlCheckBoxHide12.PositioningOrder = 0;
-            this.ctlCheckBoxHide12.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide12.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide12.SectionName = "Gain";
             this.ctlCheckBoxHide12.ShowContractor = false;
             this.ctlCheckBoxHide12.Size = new System.Drawing.Size(40, 14);
@@ -1727,10 +1727,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide13
             // 
             this.ctlCheckBoxHide13.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide13.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide13.Changed = false;
-            this.ctlCheckBoxHide13.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide13.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide13.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide13.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide13.DestinationObject = 68;
             this.ctlCheckBoxHide13.DestToHide = 68;
             this.ctlCheckBoxHide13.IsLayered = false;
@@ -1749,7 +1749,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide13.Parameter = 0;
             this.ctlCheckBoxHide13.PathName = "InC";
             this.ctlCheckBoxHide13.PositioningOrder = 0;
-            this.ctlCheckBoxHide13.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide13.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide13.SectionName = "Delay";
             this.ctlCheckBoxHide13.ShowContractor = false;
             this.ctlCheckBoxHide13.Size = new System.Drawing.Size(80, 14);
@@ -1759,10 +1759,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide14
             // 
             this.ctlCheckBoxHide14.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide14.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide14.Changed = false;
-            this.ctlCheckBoxHide14.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide14.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide14.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide14.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide14.DestinationObject = 68;
             this.ctlCheckBoxHide14.DestToHide = 68;
             this.ctlCheckBoxHide14.IsLayered = false;
@@ -1781,7 +1781,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide14.Parameter = 0;
             this.ctlCheckBoxHide14.PathName = "InC";
             this.ctlCheckBoxHide14.PositioningOrder = 0;
-            this.ctlCheckBoxHide14.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide14.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide14.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide14.ShowContractor = false;
             this.ctlCheckBoxHide14.Size = new System.Drawing.Size(72, 14);
@@ -1808,10 +1808,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide19
             // 
             this.ctlCheckBoxHide19.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide19.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide19.Changed = false;
-            this.ctlCheckBoxHide19.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide19.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide19.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide19.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide19.DestinationObject = 88;
             this.ctlCheckBoxHide19.DestToHide = 88;
             this.ctlCheckBoxHide19.IsLayered = false;
@@ -1830,7 +1830,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide19.Parameter = 0;
             this.ctlCheckBoxHide19.PathName = "InD";
             this.ctlCheckBoxHide19.PositioningOrder = 0;
-            this.ctlCheckBoxHide19.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide19.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide19.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide19.ShowContractor = false;
             this.ctlCheckBoxHide19.Size = new System.Drawing.Size(60, 14);
@@ -1840,10 +1840,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide5
             // 
             this.ctlCheckBoxHide5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide5.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide5.Changed = false;
-            this.ctlCheckBoxHide5.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide5.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide5.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide5.DestinationObject = 88;
             this.ctlCheckBoxHide5.DestToHide = 88;
             this.ctlCheckBoxHide5.IsLayered = false;
@@ -1862,7 +1862,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide5.Parameter = 0;
             this.ctlCheckBoxHide5.PathName = "InD";
             this.ctlCheckBoxHide5.PositioningOrder = 0;
-            this.ctlCheckBoxHide5.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide5.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide5.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide5.ShowContractor = false;
             this.ctlCheckBoxHide5.Size = new System.Drawing.Size(88, 14);
@@ -1872,9 +1872,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide8
             // 
             this.ctlCheckBoxHide8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide8.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide8.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide8.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide8.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide8.DestinationObject = 88;
             this.ctlCheckBoxHide8.DestToHide = 88;
             this.ctlCheckBoxHide8.IsLayered = false;
@@ -1893,7 +1893,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide8.Parameter = 0;
             this.ctlCheckBoxHide8.PathName = "InD";
             this.ctlCheckBoxHide8.PositioningOrder = 0;
-            this.ctlCheckBoxHide8.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide8.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide8.SectionName = "Gain";
             this.ctlCheckBoxHide8.ShowContractor = false;
             this.ctlCheckBoxHide8.Size = new System.Drawing.Size(40, 14);
@@ -1903,10 +1903,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide9
             // 
             this.ctlCheckBoxHide9.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide9.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide9.Changed = false;
-            this.ctlCheckBoxHide9.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide9.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide9.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide9.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide9.DestinationObject = 88;
             this.ctlCheckBoxHide9.DestToHide = 88;
             this.ctlCheckBoxHide9.IsLayered = false;
@@ -1925,7 +1925,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide9.Parameter = 0;
             this.ctlCheckBoxHide9.PathName = "InD";
             this.ctlCheckBoxHide9.PositioningOrder = 0;
-            this.ctlCheckBoxHide9.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide9.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide9.SectionName = "Delay";
             this.ctlCheckBoxHide9.ShowContractor = false;
             this.ctlCheckBoxHide9.Size = new System.Drawing.Size(80, 14);
@@ -1935,10 +1935,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide10
             // 
             this.ctlCheckBoxHide10.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide10.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide10.Changed = false;
-            this.ctlCheckBoxHide10.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide10.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide10.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide10.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide10.DestinationObject = 88;
             this.ctlCheckBoxHide10.DestToHide = 88;
             this.ctlCheckBoxHide10.IsLayered = false;
@@ -1957,7 +1957,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide10.Parameter = 0;
             this.ctlCheckBoxHide10.PathName = "InD";
             this.ctlCheckBoxHide10.PositioningOrder = 0;
-            this.ctlCheckBoxHide10.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide10.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide10.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide10.ShowContractor = false;
             this.ctlCheckBoxHide10.Size = new System.Drawing.Size(72, 14);
@@ -1984,10 +1984,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide16
             // 
             this.ctlCheckBoxHide16.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide16.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide16.Changed = false;
-            this.ctlCheckBoxHide16.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide16.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide16.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide16.DestinationObject = 48;
             this.ctlCheckBoxHide16.DestToHide = 48;
             this.ctlCheckBoxHide16.IsLayered = false;
@@ -2006,7 +2006,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide16.Parameter = 0;
             this.ctlCheckBoxHide16.PathName = "InB";
             this.ctlCheckBoxHide16.PositioningOrder = 0;
-            this.ctlCheckBoxHide16.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide16.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide16.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide16.ShowContractor = false;
             this.ctlCheckBoxHide16.Size = new System.Drawing.Size(88, 14);
@@ -2016,10 +2016,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide1
             // 
             this.ctlCheckBoxHide1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide1.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide1.Changed = false;
-            this.ctlCheckBoxHide1.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide1.DestinationObject = 48;
             this.ctlCheckBoxHide1.DestToHide = 48;
             this.ctlCheckBoxHide1.IsLayered = false;
@@ -2038,7 +2038,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide1.Parameter = 0;
             this.ctlCheckBoxHide1.PathName = "InB";
             this.ctlCheckBoxHide1.PositioningOrder = 0;
-            this.ctlCheckBoxHide1.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide1.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide1.ShowContractor = false;
             this.ctlCheckBoxHide1.Size = new System.Drawing.Size(88, 14);
@@ -2048,9 +2048,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide2
             // 
             this.ctlCheckBoxHide2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide2.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide2.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide2.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide2.DestinationObject = 48;
             this.ctlCheckBoxHide2.DestToHide = 48;
             this.ctlCheckBoxHide2.IsLayered = false;
@@ -2069,7 +2069,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide2.Parameter = 0;
             this.ctlCheckBoxHide2.PathName = "InB";
             this.ctlCheckBoxHide2.PositioningOrder = 0;
-            this.ctlCheckBoxHide2.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide2.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide2.SectionName = "Gain";
             this.ctlCheckBoxHide2.ShowContractor = false;
             this.ctlCheckBoxHide2.Size = new System.Drawing.Size(40, 14);
@@ -2079,10 +2079,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide3
             // 
             this.ctlCheckBoxHide3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide3.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide3.Changed = false;
-            this.ctlCheckBoxHide3.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide3.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide3.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide3.DestinationObject = 48;
             this.ctlCheckBoxHide3.DestToHide = 48;
             this.ctlCheckBoxHide3.IsLayered = false;
@@ -2101,7 +2101,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide3.Parameter = 0;
             this.ctlCheckBoxHide3.PathName = "InB";
             this.ctlCheckBoxHide3.PositioningOrder = 0;
-            this.ctlCheckBoxHide3.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide3.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide3.SectionName = "Delay";
             this.ctlCheckBoxHide3.ShowContractor = false;
             this.ctlCheckBoxHide3.Size = new System.Drawing.Size(80, 14);
@@ -2111,10 +2111,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide4
             // 
             this.ctlCheckBoxHide4.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide4.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide4.Changed = false;
-            this.ctlCheckBoxHide4.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide4.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide4.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide4.DestinationObject = 48;
             this.ctlCheckBoxHide4.DestToHide = 48;
             this.ctlCheckBoxHide4.IsLayered = false;
@@ -2133,7 +2133,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide4.Parameter = 0;
             this.ctlCheckBoxHide4.PathName = "InB";
             this.ctlCheckBoxHide4.PositioningOrder = 0;
-            this.ctlCheckBoxHide4.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide4.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide4.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide4.ShowContractor = false;
             this.ctlCheckBoxHide4.Size = new System.Drawing.Size(72, 14);
@@ -2160,10 +2160,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide15
             // 
             this.ctlCheckBoxHide15.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide15.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide15.Changed = false;
-            this.ctlCheckBoxHide15.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide15.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide15.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide15.DestinationObject = 28;
             this.ctlCheckBoxHide15.DestToHide = 28;
             this.ctlCheckBoxHide15.IsLayered = false;
@@ -2182,7 +2182,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide15.Parameter = 0;
             this.ctlCheckBoxHide15.PathName = "InA";
             this.ctlCheckBoxHide15.PositioningOrder = 0;
-            this.ctlCheckBoxHide15.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide15.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide15.SectionName = "FilterHP,FilterLP,Limiter";
             this.ctlCheckBoxHide15.ShowContractor = false;
             this.ctlCheckBoxHide15.Size = new System.Drawing.Size(88, 14);
@@ -2192,10 +2192,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide18
             // 
             this.ctlCheckBoxHide18.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide18.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide18.Changed = false;
-            this.ctlCheckBoxHide18.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide18.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide18.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide18.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide18.DestinationObject = 28;
             this.ctlCheckBoxHide18.DestToHide = 28;
             this.ctlCheckBoxHide18.IsLayered = false;
@@ -2214,7 +2214,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide18.Parameter = 0;
             this.ctlCheckBoxHide18.PathName = "InA";
             this.ctlCheckBoxHide18.PositioningOrder = 0;
-            this.ctlCheckBoxHide18.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide18.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide18.SectionName = "Parametric1,Parametric2,Parametric3,Parametric4,Parametric5,Parametric6,Parametric7,Parametric8";
             this.ctlCheckBoxHide18.ShowContractor = false;
             this.ctlCheckBoxHide18.Size = new System.Drawing.Size(88, 14);
@@ -2224,9 +2224,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide6
             // 
             this.ctlCheckBoxHide6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide6.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
-            this.ctlCheckBoxHide6.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide6.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide6.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide6.DestinationObject = 28;
             this.ctlCheckBoxHide6.DestToHide = 28;
             this.ctlCheckBoxHide6.IsLayered = false;
@@ -2245,7 +2245,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide6.Parameter = 0;
             this.ctlCheckBoxHide6.PathName = "InA";
             this.ctlCheckBoxHide6.PositioningOrder = 0;
-            this.ctlCheckBoxHide6.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide6.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide6.SectionName = "Gain";
             this.ctlCheckBoxHide6.ShowContractor = false;
             this.ctlCheckBoxHide6.Size = new System.Drawing.Size(40, 14);
@@ -2255,10 +2255,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide7
             // 
             this.ctlCheckBoxHide7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide7.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide7.Changed = false;
-            this.ctlCheckBoxHide7.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide7.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide7.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide7.DestinationObject = 28;
             this.ctlCheckBoxHide7.DestToHide = 28;
             this.ctlCheckBoxHide7.IsLayered = false;
@@ -2277,7 +2277,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide7.Parameter = 0;
             this.ctlCheckBoxHide7.PathName = "InA";
             this.ctlCheckBoxHide7.PositioningOrder = 0;
-            this.ctlCheckBoxHide7.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide7.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide7.SectionName = "Delay";
             this.ctlCheckBoxHide7.ShowContractor = false;
             this.ctlCheckBoxHide7.Size = new System.Drawing.Size(80, 14);
@@ -2287,10 +2287,10 @@ namespace PanelRefresher
             // ctlCheckBoxHide35
             // 
             this.ctlCheckBoxHide35.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide35.BandwidthUnit = ControlLib.BandwidthUnits.Seconds;
+            this.ctlCheckBoxHide35.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlCheckBoxHide35.Changed = false;
-            this.ctlCheckBoxHide35.DataType = ObcomLib.DataTypes.BOOLEAN;
-            this.ctlCheckBoxHide35.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlCheckBoxHide35.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide35.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide35.DestinationObject = 28;
             this.ctlCheckBoxHide35.DestToHide = 28;
             this.ctlCheckBoxHide35.IsLayered = false;
@@ -2309,7 +2309,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide35.Parameter = 0;
             this.ctlCheckBoxHide35.PathName = "InA";
             this.ctlCheckBoxHide35.PositioningOrder = 0;
-            this.ctlCheckBoxHide35.ScanRate = ObcomLib.ScanRates.StandardRate;
+            this.ctlCheckBoxHide35.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlCheckBoxHide35.SectionName = "ShelfLow,ShelfLowa,ShelfLowb,ShelfHigh";
             this.ctlCheckBoxHide35.ShowContractor = false;
             this.ctlCheckBoxHide35.Size = new System.Drawing.Size(72, 14);

@@ -1,5 +1,22 @@
 namespace PanelRefresher
 {
+    #region ControlSetTemplate
+
+    /// <summary>
+    /// The control sets a control strip shows; the strip hides every other control.
+    /// </summary>
+    internal class ControlSetTemplate
+    {
+        internal ControlSetTemplate()
+        {
+            ControlSets = new System.Collections.Generic.List<ControlSetTypes>();
+        }
+
+        internal System.Collections.Generic.List<ControlSetTypes> ControlSets { get; private set; }
+    }
+
+    #endregion
+
     #region ControlSetTemplateTypes
 
     /// <summary>

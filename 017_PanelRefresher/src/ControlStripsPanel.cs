@@ -337,7 +337,7 @@ namespace PanelRefresher {
             return (InputControlStrips.FirstOrDefault(inputStrip => inputStrip.ChannelNumber == channelNumber));
         }
 
-        internal int GetNumOutputsForInput(CtlControlStrip inputStrip, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.Main)
+        internal int GetNumOutputsForInput(CtlControlStrip inputStrip, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.All)
         {
             return GetOutputStripsForInputStrip(inputStrip, requiredOutputTypes).Count;
         }
@@ -361,7 +361,7 @@ namespace PanelRefresher {
             return 0;
         }
 
-        internal List<CtlControlStrip> GetOutputStripsForInputStripIndex(int inputStripIndex, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.Main)
+        internal List<CtlControlStrip> GetOutputStripsForInputStripIndex(int inputStripIndex, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.All)
         {
             return InputControlStrips.Where(inputStrip => inputStrip.ChannelNumber == inputStripIndex)
                                      .Select(inputStrip => GetOutputStripsForInputStrip(inputStrip, requiredOutputTypes)).FirstOrDefault();
@@ -372,9 +372,9 @@ namespace PanelRefresher {
         /// no module. Other requests count every output whose 1-based InputSourceParameter names
         /// this input, without bridge partners.
         /// </summary>
-        internal List<CtlControlStrip> GetOutputStripsForInputStrip(CtlControlStrip inputstrip, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.Main)
+        internal List<CtlControlStrip> GetOutputStripsForInputStrip(CtlControlStrip inputstrip, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.All)
         {
-            if (ctlControlPanelBase.IsASC(PanelMetrics.Model) || requiredOutputTypes == PodConst.PodConst.OutputTypes.Main)
+            if (ctlControlPanelBase.IsASC(PanelMetrics.Model) || requiredOutputTypes == PodConst.PodConst.OutputTypes.All)
             {
                 return AudioModules.Where(module => module.InputStrip == inputstrip)
                                    .Select(module => module.OutputStrips.ToList())
@@ -620,7 +620,7 @@ namespace PanelRefresher {
 
                 // In module view every strip is first revealed so the concealment below is worked
                 // out again from scratch.
-                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModuleView) RevealStrips();
+                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView) RevealStrips();
 
                 foreach (CtlControlStrip inputStrip in InputControlStrips)
                 {
@@ -797,11 +797,11 @@ namespace PanelRefresher {
                         {
                             if (dismissing)
                             {
-                                obcomInControlStrip.SetMethodGetAssignmentType(methodKey, cMethod.GetAssignmentTypes.User);
-                                presetNumberControl.ScanRate = ScanRates.Unscanned;
+                                obcomInControlStrip.SetMethodGetAssignmentType(methodKey, cMethod.GetAssignmentTypes.None);
+                                presetNumberControl.ScanRate = ScanRates.Never;
                                 presetNumberControl.Indicator = true;
-                                obcomInControlStrip.SetMethodGetAssignmentType(methodKey, cMethod.GetAssignmentTypes.Primary);
-                                presetNumberControl.ScanRate = ScanRates.High;
+                                obcomInControlStrip.SetMethodGetAssignmentType(methodKey, cMethod.GetAssignmentTypes.Periodic);
+                                presetNumberControl.ScanRate = ScanRates.Fast;
                             }
                             else
                             {

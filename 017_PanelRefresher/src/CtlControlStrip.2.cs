@@ -117,7 +117,7 @@ namespace PanelRefresher {
             csInputMeterAndButtons.StripControls.Add(ctlMute);
             // The link buttons join this set only if the stereo-only view is active or requested
             // when the sets are built. Changing the view later does not add or remove them.
-            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.StereoOnly) {
+            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) {
                csInputMeterAndButtons.StripControls.Add(ctlButtonPushPushStereoModeLinkAB);
                csInputMeterAndButtons.StripControls.Add(ctlButtonPushPushStereoModeLinkCD);
                csInputMeterAndButtons.StripControls.Add(ctlButtonPushPushStereoModeLinkEF);
@@ -242,8 +242,8 @@ namespace PanelRefresher {
             // request and is then unchecked at once, even when nobody listens. A click that leaves
             // it unchecked does nothing.
             if (ctlCrossoverBtn.Checked) {
-                if (dp != null) {
-                    dp(this, new GraphPanelRequestEventArgs(NginGraphPanel.GraphPanelTypes.Filters, ChannelNumber));
+                if (ShowGraphControlEvent != null) {
+                    ShowGraphControlEvent(this, new GraphPanelRequestEventArgs(NginGraphPanel.GraphPanelTypes.Filters, ChannelNumber));
                 }
                 ctlCrossoverBtn.Checked = false;
             }
@@ -255,8 +255,8 @@ namespace PanelRefresher {
             // ctlDropDownSelect controls.
             PrevRoutingSourceNumber = RoutingSourceNumber;
             RoutingSourceNumber = ctlSource.Parameter;
-            if (dn != null) {
-                dn(this,
+            if (RoutingChangedEvent != null) {
+                RoutingChangedEvent(this,
                    new RoutingChangedEventArgs(PrevRoutingSourceNumber, RoutingSourceNumber,
                                                (ctlDropDownSelect)sender));
             }
@@ -297,7 +297,7 @@ namespace PanelRefresher {
                     default:
                         // Controls whose section is not matched are painted red and traced.
                         // Controls with DataType Unknown are skipped silently.
-                        if (ctl.DataType != DataTypes.Unknown) {
+                        if (ctl.DataType != DataTypes.tNone) {
                             ctl.BackColor = Color.Red;
                             PodConst.PodConst.TraceWriteLine(
                                 $"{"PanelRefresher.CtlControlStrip.SetControlObjects"}: Unknown SectionName: '{ctl.SectionName}', Method={ctl.Method}, MethodName={ctl.MethodName}, PathName={ctl.PathName}, Label={ctl.Label}, DestinationObject={ctl.DestinationObject}");
@@ -384,7 +384,7 @@ namespace PanelRefresher {
                     case StrRouting:
                         ctl.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
                         // Routing controls on output strips are also polled at 2 Hz.
-                        ctl.ScanRate = ScanRates.ScanRate2Hz;
+                        ctl.ScanRate = ScanRates.Med;
                         break;
                     case StrBandInfo:
                         ctl.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetBandInfo;
@@ -412,7 +412,7 @@ namespace PanelRefresher {
                     case StrPreset:
                         break;
                     default:
-                        if (ctl.DataType != DataTypes.Unknown) {
+                        if (ctl.DataType != DataTypes.tNone) {
                             ctl.BackColor = Color.Red;
                             PodConst.PodConst.TraceWriteLine(
                                 $"{"PanelRefresher.CtlControlStrip.SetControlObjects"}: Unknown SectionName: '{ctl.SectionName}', Method={ctl.Method}, MethodName={ctl.MethodName}, PathName={ctl.PathName}, Label={ctl.Label}, DestinationObject={ctl.DestinationObject}");
@@ -430,7 +430,7 @@ namespace PanelRefresher {
             // The output source range runs from 0 to the number of device inputs. The item strings
             // come from the same input count.
             ctlSource.ObcomMax = deviceInputs;
-            ctlSource.ItemStrings = ControlPanelNgin.GetOutputSourceItemStrings(deviceInputs);
+            ctlSource.ItemStrings = ControlPanelNgin.GetOutputSourceItemStrings(deviceInputs, deviceOutputs);
 
             ctlSource.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
             switch (xoverMultipler) {

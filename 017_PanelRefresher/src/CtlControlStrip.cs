@@ -242,7 +242,7 @@ namespace PanelRefresher
                 else
                 {
                     ctlSource.Label = ChannelSourceTextSource;
-                    ctlSource.ReadOnly = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Contractor;
+                    ctlSource.ReadOnly = cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView;
                 }
                 
             }
@@ -554,7 +554,7 @@ namespace PanelRefresher
 
                 // The source selector is left out of serialization only on an input strip that
                 // sits on an input panel.
-                ctlSource.ExcludeFromSerialization = IsInput && PanelMetrics.PanelType == PanelTypes.Input;
+                ctlSource.ExcludeFromSerialization = IsInput && PanelMetrics.PanelType == PanelTypes.None;
             }
         }
 
@@ -783,7 +783,7 @@ namespace PanelRefresher
 		// Handle the preset control events
 		internal void ctlPresetPanel_PresetNumberEvent(object sender, PresetNumberEventArgs e)
 		{
-			if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Connected)
+			if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote)
 			{
 				PresetName = e.PresetName;
 			}

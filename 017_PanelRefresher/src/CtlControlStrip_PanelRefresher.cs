@@ -9,7 +9,6 @@ namespace PanelRefresher {
     using ControlPanelLib;
     using PresetLib;
 
-    [ToolboxItem(true)]
     public sealed partial class CtlControlStrip : UserControl, ISubPanel, IEvtalinControl, IComparable<CtlControlStrip>
     {
         /// <summary>

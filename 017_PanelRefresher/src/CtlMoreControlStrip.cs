@@ -101,17 +101,17 @@ namespace PanelRefresher
             // ctlFreeTextPresetName
             // 
             ctlFreeTextPresetName.BackColor = Color.Transparent;
-            ctlFreeTextPresetName.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlFreeTextPresetName.BandwidthUnit = BandwidthUnits.Octaves;
             ctlFreeTextPresetName.Blob = new byte[] { 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32 };
             ctlFreeTextPresetName.BoxWidth = 60;
             ctlFreeTextPresetName.Changed = false;
             ctlFreeTextPresetName.DataType = ObcomLib.DataTypes.AsciiBlobTenEightRHS;
-            ctlFreeTextPresetName.DelayUnit = DelayUnits.Samples;
+            ctlFreeTextPresetName.DelayUnit = DelayUnits.time;
             ctlFreeTextPresetName.DestinationObject = 0;
             ctlFreeTextPresetName.ExcludeFromSerialization = true;
             ctlFreeTextPresetName.Indicator = true;
             ctlFreeTextPresetName.Label = StrPreset;
-            ctlFreeTextPresetName.LabelPosition = LabelPositions.Top;
+            ctlFreeTextPresetName.LabelPosition = LabelPositions.TopCentre;
             ctlFreeTextPresetName.Location = new Point(0, 272);
             ctlFreeTextPresetName.Method = 1;
             ctlFreeTextPresetName.MethodName = StrName;
@@ -135,11 +135,11 @@ namespace PanelRefresher
             ctlNumberBoxPreset.AddValue = 0;
             ctlNumberBoxPreset.AlwaysSync = true;
             ctlNumberBoxPreset.BackColor = Color.Transparent;
-            ctlNumberBoxPreset.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlNumberBoxPreset.BandwidthUnit = BandwidthUnits.Octaves;
             ctlNumberBoxPreset.BoxWidth = 30;
             ctlNumberBoxPreset.Changed = false;
             ctlNumberBoxPreset.DataType = ObcomLib.DataTypes.UintTwoBytesOneLsbRHS;
-            ctlNumberBoxPreset.DelayUnit = DelayUnits.Samples;
+            ctlNumberBoxPreset.DelayUnit = DelayUnits.time;
             ctlNumberBoxPreset.DestinationObject = 1;
             ctlNumberBoxPreset.ExcludeFromSerialization = true;
             ctlNumberBoxPreset.HexDisplay = false;
@@ -167,17 +167,17 @@ namespace PanelRefresher
             // 
             ctlInputNumSelect.AlwaysSync = true;
             ctlInputNumSelect.BackColor = Color.Transparent;
-            ctlInputNumSelect.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlInputNumSelect.BandwidthUnit = BandwidthUnits.Octaves;
             ctlInputNumSelect.BoxWidth = 0;
             ctlInputNumSelect.Changed = true;
             ctlInputNumSelect.DataType = ObcomLib.DataTypes.UintOneByte;
-            ctlInputNumSelect.DelayUnit = DelayUnits.Samples;
+            ctlInputNumSelect.DelayUnit = DelayUnits.time;
             ctlInputNumSelect.DestinationObject = 0;
             ctlInputNumSelect.ExcludeFromChecksum = false;
             ctlInputNumSelect.ForeColor = Color.White;
             ctlInputNumSelect.ItemStrings = new[] { "1", "2", "1+2", "3", "4", "3+4" };
             ctlInputNumSelect.Label = "Source";
-            ctlInputNumSelect.LabelPosition = LabelPositions.Top;
+            ctlInputNumSelect.LabelPosition = LabelPositions.TopCentre;
             ctlInputNumSelect.Location = new Point(-1, 54);
             ctlInputNumSelect.Method = 4;
             ctlInputNumSelect.MethodName = "InputNum";
@@ -199,16 +199,16 @@ namespace PanelRefresher
             // 
             ctlOemDelay.AlwaysSync = true;
             ctlOemDelay.BackColor = Color.Transparent;
-            ctlOemDelay.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlOemDelay.BandwidthUnit = BandwidthUnits.Octaves;
             ctlOemDelay.BoxWidth = 0;
             ctlOemDelay.Changed = false;
             ctlOemDelay.DataType = ObcomLib.DataTypes.IntTwoBytesRHS;
-            ctlOemDelay.DelayUnit = DelayUnits.Samples;
+            ctlOemDelay.DelayUnit = DelayUnits.time;
             ctlOemDelay.DestinationObject = 0;
             ctlOemDelay.ExcludeFromChecksum = false;
             ctlOemDelay.InPreset = true;
             ctlOemDelay.Label = "OemDelay";
-            ctlOemDelay.LabelPosition = LabelPositions.Top;
+            ctlOemDelay.LabelPosition = LabelPositions.TopCentre;
             ctlOemDelay.Location = new Point(0, 180);
             ctlOemDelay.MaxDecPlaces = 3;
             ctlOemDelay.MaxText = "";
@@ -234,14 +234,14 @@ namespace PanelRefresher
             // ctlNetTrim
             // 
             ctlNetTrim.BackColor = Color.Transparent;
-            ctlNetTrim.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlNetTrim.BandwidthUnit = BandwidthUnits.Octaves;
             ctlNetTrim.BoxWidth = 0;
             ctlNetTrim.Changed = false;
             ctlNetTrim.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbLHS;
-            ctlNetTrim.DelayUnit = DelayUnits.Samples;
+            ctlNetTrim.DelayUnit = DelayUnits.time;
             ctlNetTrim.DestinationObject = 0;
             ctlNetTrim.Label = "Net Trim";
-            ctlNetTrim.LabelPosition = LabelPositions.Top;
+            ctlNetTrim.LabelPosition = LabelPositions.TopCentre;
             ctlNetTrim.Location = new Point(0, 147);
             ctlNetTrim.MaxDecPlaces = 3;
             ctlNetTrim.MaxText = "";
@@ -267,14 +267,14 @@ namespace PanelRefresher
             // ctlAesTrim
             // 
             ctlAesTrim.BackColor = Color.Transparent;
-            ctlAesTrim.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlAesTrim.BandwidthUnit = BandwidthUnits.Octaves;
             ctlAesTrim.BoxWidth = 0;
             ctlAesTrim.Changed = false;
             ctlAesTrim.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbLHS;
-            ctlAesTrim.DelayUnit = DelayUnits.Samples;
+            ctlAesTrim.DelayUnit = DelayUnits.time;
             ctlAesTrim.DestinationObject = 0;
             ctlAesTrim.Label = "AES3 Trim";
-            ctlAesTrim.LabelPosition = LabelPositions.Top;
+            ctlAesTrim.LabelPosition = LabelPositions.TopCentre;
             ctlAesTrim.Location = new Point(0, 116);
             ctlAesTrim.MaxDecPlaces = 3;
             ctlAesTrim.MaxText = "";
@@ -300,25 +300,25 @@ namespace PanelRefresher
             // ctlOutputXlr
             // 
             ctlOutputXlr.BackColor = Color.Transparent;
-            ctlOutputXlr.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlOutputXlr.BandwidthUnit = BandwidthUnits.Octaves;
             ctlOutputXlr.BoxWidth = 0;
-            ctlOutputXlr.ButtonShape = ControlPrimitives.ButtonShape.Rectangle;
+            ctlOutputXlr.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
             ctlOutputXlr.Changed = true;
             ctlOutputXlr.CheckButtonColour = true;
-            ctlOutputXlr.CheckedStyle = ControlPrimitives.CheckedStyle.Normal;
+            ctlOutputXlr.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             ctlOutputXlr.ColorPressed = Color.Yellow;
             ctlOutputXlr.ColorUnPressed = SystemColors.Control;
             ctlOutputXlr.DataType = ObcomLib.DataTypes.UintOneByte;
-            ctlOutputXlr.DelayUnit = DelayUnits.Samples;
+            ctlOutputXlr.DelayUnit = DelayUnits.time;
             ctlOutputXlr.DestinationObject = 0;
             ctlOutputXlr.ExcludeFromChecksum = false;
             ctlOutputXlr.ForeColor = Color.White;
             ctlOutputXlr.HonourThemes = true;
             ctlOutputXlr.Label = "XLR";
-            ctlOutputXlr.LabelPosition = LabelPositions.Top;
+            ctlOutputXlr.LabelPosition = LabelPositions.TopCentre;
             ctlOutputXlr.LedCheckedColour = Color.Red;
             ctlOutputXlr.LedPosition = ControlPrimitives.LedPosition.Left;
-            ctlOutputXlr.LedShape = ControlPrimitives.LedShape.Bar;
+            ctlOutputXlr.LedShape = ControlPrimitives.LedShape.Square;
             ctlOutputXlr.LedSize = new Size(8, 8);
             ctlOutputXlr.LedUnCheckedColour = SystemColors.ControlDark;
             ctlOutputXlr.LegendPressed = "AES3";
@@ -342,17 +342,17 @@ namespace PanelRefresher
             // ctlBandName
             // 
             ctlBandName.BackColor = Color.Transparent;
-            ctlBandName.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlBandName.BandwidthUnit = BandwidthUnits.Octaves;
             ctlBandName.Blob = new byte[] { 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32 };
             ctlBandName.BoxWidth = 0;
             ctlBandName.Changed = false;
             ctlBandName.DataType = ObcomLib.DataTypes.AsciiBlobTenEightRHS;
-            ctlBandName.DelayUnit = DelayUnits.Samples;
+            ctlBandName.DelayUnit = DelayUnits.time;
             ctlBandName.DestinationObject = 0;
             ctlBandName.InPreset = true;
             ctlBandName.IsLayered = true;
             ctlBandName.Label = StrName;
-            ctlBandName.LabelPosition = LabelPositions.Top;
+            ctlBandName.LabelPosition = LabelPositions.TopCentre;
             ctlBandName.Location = new Point(0, 22);
             ctlBandName.MethodName = "BandName";
             ctlBandName.Name = "ctlBandName";
@@ -372,18 +372,18 @@ namespace PanelRefresher
             // 
             ctlOemGain.AlwaysSync = true;
             ctlOemGain.BackColor = Color.Transparent;
-            ctlOemGain.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlOemGain.BandwidthUnit = BandwidthUnits.Octaves;
             ctlOemGain.BoxWidth = 0;
             ctlOemGain.Changed = true;
             ctlOemGain.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbLHS;
-            ctlOemGain.DelayUnit = DelayUnits.Samples;
+            ctlOemGain.DelayUnit = DelayUnits.time;
             ctlOemGain.DestinationObject = 0;
             ctlOemGain.ExcludeFromChecksum = false;
             ctlOemGain.Font = new Font("Arial", 10.6666679F, FontStyle.Regular, GraphicsUnit.Pixel);
             ctlOemGain.ForeColor = Color.FromArgb(214, 232, 245);
             ctlOemGain.InPreset = true;
             ctlOemGain.Label = "OemGain";
-            ctlOemGain.LabelPosition = LabelPositions.Top;
+            ctlOemGain.LabelPosition = LabelPositions.TopCentre;
             ctlOemGain.Location = new Point(0, 212);
             ctlOemGain.MaxDecPlaces = 1;
             ctlOemGain.MaxText = "";
@@ -438,17 +438,17 @@ namespace PanelRefresher
             // ctlLpfShape
             // 
             ctlLpfShape.BackColor = Color.Transparent;
-            ctlLpfShape.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlLpfShape.BandwidthUnit = BandwidthUnits.Octaves;
             ctlLpfShape.BoxWidth = 0;
             ctlLpfShape.Changed = true;
             ctlLpfShape.DataType = ObcomLib.DataTypes.UintOneByte;
-            ctlLpfShape.DelayUnit = DelayUnits.Samples;
+            ctlLpfShape.DelayUnit = DelayUnits.time;
             ctlLpfShape.DestinationObject = 74;
             ctlLpfShape.ExcludeFromChecksum = false;
             ctlLpfShape.InPreset = true;
             ctlLpfShape.ItemStrings = new[] { "1st Order", "12dB Bessel", "12dB Butterworth", "12dB Linkwitz-Riley", "18dB Bessel", "18dB Butterworth", "24dB Bessel", "24dB Butterworth", "24dB Linkwitz-Riley", "4th Hardman" };
             ctlLpfShape.Label = "LP Shape";
-            ctlLpfShape.LabelPosition = LabelPositions.Top;
+            ctlLpfShape.LabelPosition = LabelPositions.TopCentre;
             ctlLpfShape.Location = new Point(1, 470);
             ctlLpfShape.Method = 1;
             ctlLpfShape.MethodName = "Shape";
@@ -469,16 +469,16 @@ namespace PanelRefresher
             // ctlLpfFreq
             // 
             ctlLpfFreq.BackColor = Color.Transparent;
-            ctlLpfFreq.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlLpfFreq.BandwidthUnit = BandwidthUnits.Octaves;
             ctlLpfFreq.BoxWidth = 0;
             ctlLpfFreq.Changed = true;
             ctlLpfFreq.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbRHS;
-            ctlLpfFreq.DelayUnit = DelayUnits.Samples;
+            ctlLpfFreq.DelayUnit = DelayUnits.time;
             ctlLpfFreq.DestinationObject = 74;
             ctlLpfFreq.ExcludeFromChecksum = false;
             ctlLpfFreq.InPreset = true;
             ctlLpfFreq.Label = "LP Freq";
-            ctlLpfFreq.LabelPosition = LabelPositions.Top;
+            ctlLpfFreq.LabelPosition = LabelPositions.TopCentre;
             ctlLpfFreq.Location = new Point(1, 434);
             ctlLpfFreq.MaxDecPlaces = 3;
             ctlLpfFreq.MaxText = "Out";
@@ -503,16 +503,16 @@ namespace PanelRefresher
             // ctlHpfFreq
             // 
             ctlHpfFreq.BackColor = Color.Transparent;
-            ctlHpfFreq.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlHpfFreq.BandwidthUnit = BandwidthUnits.Octaves;
             ctlHpfFreq.BoxWidth = 0;
             ctlHpfFreq.Changed = true;
             ctlHpfFreq.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbRHS;
-            ctlHpfFreq.DelayUnit = DelayUnits.Samples;
+            ctlHpfFreq.DelayUnit = DelayUnits.time;
             ctlHpfFreq.DestinationObject = 73;
             ctlHpfFreq.ExcludeFromChecksum = false;
             ctlHpfFreq.InPreset = true;
             ctlHpfFreq.Label = "HP Freq";
-            ctlHpfFreq.LabelPosition = LabelPositions.Top;
+            ctlHpfFreq.LabelPosition = LabelPositions.TopCentre;
             ctlHpfFreq.Location = new Point(1, 511);
             ctlHpfFreq.MaxDecPlaces = 3;
             ctlHpfFreq.MaxText = "";
@@ -537,18 +537,18 @@ namespace PanelRefresher
             // ctlHpfShape
             // 
             ctlHpfShape.BackColor = Color.Transparent;
-            ctlHpfShape.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlHpfShape.BandwidthUnit = BandwidthUnits.Octaves;
             ctlHpfShape.BoxWidth = 0;
             ctlHpfShape.Changed = true;
             ctlHpfShape.DataType = ObcomLib.DataTypes.UintOneByte;
-            ctlHpfShape.DelayUnit = DelayUnits.Samples;
+            ctlHpfShape.DelayUnit = DelayUnits.time;
             ctlHpfShape.DestinationObject = 73;
             ctlHpfShape.ExcludeFromChecksum = false;
             ctlHpfShape.Font = new Font("Microsoft Sans Serif", 8.25F);
             ctlHpfShape.InPreset = true;
             ctlHpfShape.ItemStrings = new[] { "1st Order", "12dB Bessel", "12dB Butterworth", "12dB Linkwitz-Riley", "18dB Bessel", "18dB Butterworth", "24dB Bessel", "24dB Butterworth", "24dB Linkwitz-Riley", "4th Hardman" };
             ctlHpfShape.Label = "HP Shape";
-            ctlHpfShape.LabelPosition = LabelPositions.Top;
+            ctlHpfShape.LabelPosition = LabelPositions.TopCentre;
             ctlHpfShape.Location = new Point(1, 536);
             ctlHpfShape.Method = 1;
             ctlHpfShape.MethodName = "Shape";
@@ -569,16 +569,16 @@ namespace PanelRefresher
             // ctlUDSpin15
             // 
             ctlUDSpin15.BackColor = Color.Transparent;
-            ctlUDSpin15.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlUDSpin15.BandwidthUnit = BandwidthUnits.Octaves;
             ctlUDSpin15.BoxWidth = 0;
             ctlUDSpin15.Changed = true;
             ctlUDSpin15.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbRHS;
-            ctlUDSpin15.DelayUnit = DelayUnits.Samples;
+            ctlUDSpin15.DelayUnit = DelayUnits.time;
             ctlUDSpin15.DestinationObject = 74;
             ctlUDSpin15.ExcludeFromChecksum = false;
             ctlUDSpin15.InPreset = true;
             ctlUDSpin15.Label = "LP Freq";
-            ctlUDSpin15.LabelPosition = LabelPositions.Top;
+            ctlUDSpin15.LabelPosition = LabelPositions.TopCentre;
             ctlUDSpin15.Location = new Point(1, 434);
             ctlUDSpin15.MaxDecPlaces = 3;
             ctlUDSpin15.MaxText = "Out";
@@ -603,16 +603,16 @@ namespace PanelRefresher
             // ctlUDSpin16
             // 
             ctlUDSpin16.BackColor = Color.Transparent;
-            ctlUDSpin16.BandwidthUnit = BandwidthUnits.Dolby;
+            ctlUDSpin16.BandwidthUnit = BandwidthUnits.Octaves;
             ctlUDSpin16.BoxWidth = 0;
             ctlUDSpin16.Changed = true;
             ctlUDSpin16.DataType = ObcomLib.DataTypes.IntTwoBytesOneLsbRHS;
-            ctlUDSpin16.DelayUnit = DelayUnits.Samples;
+            ctlUDSpin16.DelayUnit = DelayUnits.time;
             ctlUDSpin16.DestinationObject = 73;
             ctlUDSpin16.ExcludeFromChecksum = false;
             ctlUDSpin16.InPreset = true;
             ctlUDSpin16.Label = "HP Freq";
-            ctlUDSpin16.LabelPosition = LabelPositions.Top;
+            ctlUDSpin16.LabelPosition = LabelPositions.TopCentre;
             ctlUDSpin16.Location = new Point(1, 511);
             ctlUDSpin16.MaxDecPlaces = 3;
             ctlUDSpin16.MaxText = "";

@@ -15,7 +15,7 @@ namespace PanelRefresher
             this.cShelfFiltResp41.DragHandleAPFMode = false;
             this.cShelfFiltResp41.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp41.DragHandleLegend = "2";
-            this.cShelfFiltResp41.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cShelfFiltResp41.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp41.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp41.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp41.DragHandleTransparency = 160;
@@ -68,7 +68,7 @@ namespace PanelRefresher
             this.cShelfFiltResp42.DragHandleAPFMode = false;
             this.cShelfFiltResp42.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp42.DragHandleLegend = "2";
-            this.cShelfFiltResp42.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cShelfFiltResp42.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp42.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp42.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp42.DragHandleTransparency = 160;
@@ -119,7 +119,7 @@ namespace PanelRefresher
             this.cBellFiltResp111.DragHandleAPFMode = false;
             this.cBellFiltResp111.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp111.DragHandleLegend = "5";
-            this.cBellFiltResp111.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp111.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp111.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp111.DragHandleStartTabIndex = 0;
             this.cBellFiltResp111.DragHandleTransparency = 160;
@@ -168,7 +168,7 @@ namespace PanelRefresher
             this.cBellFiltResp112.DragHandleAPFMode = false;
             this.cBellFiltResp112.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp112.DragHandleLegend = "6";
-            this.cBellFiltResp112.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp112.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp112.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp112.DragHandleStartTabIndex = 0;
             this.cBellFiltResp112.DragHandleTransparency = 160;
@@ -214,8 +214,7 @@ namespace PanelRefresher
             this.cCurve85.CurveColor = System.Drawing.Color.Cyan;
             this.cCurve85.ExportCurveColor = System.Drawing.Color.Cyan;
             this.cCurve85.Fill = true;
-            this.cCurve85.FilledCurve = false;
-            this.cCurve85.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve85.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve85.ForeColor = System.Drawing.Color.Cyan;
             this.cCurve85.LegendOrder = 3;
             this.cCurve85.LegendText = "bell 3";
@@ -239,7 +238,7 @@ namespace PanelRefresher
             this.cBellFiltResp113.DragHandleAPFMode = false;
             this.cBellFiltResp113.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp113.DragHandleLegend = "3";
-            this.cBellFiltResp113.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp113.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp113.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp113.DragHandleStartTabIndex = 3;
             this.cBellFiltResp113.DragHandleTransparency = 160;
@@ -285,8 +284,7 @@ namespace PanelRefresher
             this.cCurve86.CurveColor = System.Drawing.Color.Yellow;
             this.cCurve86.ExportCurveColor = System.Drawing.Color.Yellow;
             this.cCurve86.Fill = true;
-            this.cCurve86.FilledCurve = false;
-            this.cCurve86.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve86.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve86.ForeColor = System.Drawing.Color.Yellow;
             this.cCurve86.LegendOrder = 5;
             this.cCurve86.LegendText = "bell 5";
@@ -310,7 +308,7 @@ namespace PanelRefresher
             this.cBellFiltResp114.DragHandleAPFMode = false;
             this.cBellFiltResp114.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp114.DragHandleLegend = "5";
-            this.cBellFiltResp114.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp114.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp114.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp114.DragHandleStartTabIndex = 5;
             this.cBellFiltResp114.DragHandleTransparency = 160;
@@ -356,8 +354,7 @@ namespace PanelRefresher
             this.cCurve87.CurveColor = System.Drawing.Color.Red;
             this.cCurve87.ExportCurveColor = System.Drawing.Color.Red;
             this.cCurve87.Fill = true;
-            this.cCurve87.FilledCurve = false;
-            this.cCurve87.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve87.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve87.ForeColor = System.Drawing.Color.Red;
             this.cCurve87.LegendOrder = 10;
             this.cCurve87.LegendText = "high shelf";
@@ -383,7 +380,7 @@ namespace PanelRefresher
             this.cShelfFiltResp43.DragHandleAPFMode = false;
             this.cShelfFiltResp43.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp43.DragHandleLegend = "H";
-            this.cShelfFiltResp43.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cShelfFiltResp43.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp43.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp43.DragHandleStartTabIndex = 7;
             this.cShelfFiltResp43.DragHandleTransparency = 160;
@@ -431,8 +428,7 @@ namespace PanelRefresher
             this.cCurve88.CurveColor = System.Drawing.Color.Lime;
             this.cCurve88.ExportCurveColor = System.Drawing.Color.Lime;
             this.cCurve88.Fill = true;
-            this.cCurve88.FilledCurve = false;
-            this.cCurve88.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve88.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve88.ForeColor = System.Drawing.Color.Lime;
             this.cCurve88.LegendOrder = 4;
             this.cCurve88.LegendText = "bell 4";
@@ -456,7 +452,7 @@ namespace PanelRefresher
             this.cBellFiltResp115.DragHandleAPFMode = false;
             this.cBellFiltResp115.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp115.DragHandleLegend = "4";
-            this.cBellFiltResp115.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp115.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp115.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp115.DragHandleStartTabIndex = 4;
             this.cBellFiltResp115.DragHandleTransparency = 160;
@@ -502,8 +498,7 @@ namespace PanelRefresher
             this.cCurve89.CurveColor = System.Drawing.Color.MediumPurple;
             this.cCurve89.ExportCurveColor = System.Drawing.Color.MediumPurple;
             this.cCurve89.Fill = true;
-            this.cCurve89.FilledCurve = false;
-            this.cCurve89.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve89.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve89.ForeColor = System.Drawing.Color.MediumPurple;
             this.cCurve89.LegendOrder = 2;
             this.cCurve89.LegendText = "bell 2";
@@ -527,7 +522,7 @@ namespace PanelRefresher
             this.cBellFiltResp116.DragHandleAPFMode = false;
             this.cBellFiltResp116.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp116.DragHandleLegend = "2";
-            this.cBellFiltResp116.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp116.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp116.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp116.DragHandleStartTabIndex = 2;
             this.cBellFiltResp116.DragHandleTransparency = 160;
@@ -573,8 +568,7 @@ namespace PanelRefresher
             this.cCurve90.CurveColor = System.Drawing.Color.Red;
             this.cCurve90.ExportCurveColor = System.Drawing.Color.Red;
             this.cCurve90.Fill = true;
-            this.cCurve90.FilledCurve = false;
-            this.cCurve90.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve90.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve90.ForeColor = System.Drawing.Color.Red;
             this.cCurve90.LegendOrder = 10;
             this.cCurve90.LegendText = "high shelf";
@@ -600,7 +594,7 @@ namespace PanelRefresher
             this.cShelfFiltResp44.DragHandleAPFMode = false;
             this.cShelfFiltResp44.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp44.DragHandleLegend = "H";
-            this.cShelfFiltResp44.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cShelfFiltResp44.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp44.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp44.DragHandleStartTabIndex = 7;
             this.cShelfFiltResp44.DragHandleTransparency = 160;
@@ -648,8 +642,7 @@ namespace PanelRefresher
             this.cCurve91.CurveColor = System.Drawing.Color.Magenta;
             this.cCurve91.ExportCurveColor = System.Drawing.Color.Magenta;
             this.cCurve91.Fill = true;
-            this.cCurve91.FilledCurve = false;
-            this.cCurve91.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve91.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve91.ForeColor = System.Drawing.Color.Magenta;
             this.cCurve91.LegendOrder = 6;
             this.cCurve91.LegendText = "bell 6";
@@ -673,7 +666,7 @@ namespace PanelRefresher
             this.cBellFiltResp117.DragHandleAPFMode = false;
             this.cBellFiltResp117.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp117.DragHandleLegend = "6";
-            this.cBellFiltResp117.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp117.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp117.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp117.DragHandleStartTabIndex = 6;
             this.cBellFiltResp117.DragHandleTransparency = 160;
@@ -719,8 +712,7 @@ namespace PanelRefresher
             this.cCurve92.CurveColor = System.Drawing.Color.Orange;
             this.cCurve92.ExportCurveColor = System.Drawing.Color.Orange;
             this.cCurve92.Fill = true;
-            this.cCurve92.FilledCurve = false;
-            this.cCurve92.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve92.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve92.ForeColor = System.Drawing.Color.Orange;
             this.cCurve92.LegendOrder = 1;
             this.cCurve92.LegendText = "bell 1";
@@ -744,7 +736,7 @@ namespace PanelRefresher
             this.cBellFiltResp118.DragHandleAPFMode = false;
             this.cBellFiltResp118.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp118.DragHandleLegend = "1";
-            this.cBellFiltResp118.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp118.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp118.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp118.DragHandleStartTabIndex = 1;
             this.cBellFiltResp118.DragHandleTransparency = 160;
@@ -790,8 +782,7 @@ namespace PanelRefresher
             this.cCurve93.CurveColor = System.Drawing.Color.Cyan;
             this.cCurve93.ExportCurveColor = System.Drawing.Color.Cyan;
             this.cCurve93.Fill = true;
-            this.cCurve93.FilledCurve = false;
-            this.cCurve93.FillStyle = global::FilterCurveLib.FillStyles.Solid;
+            this.cCurve93.FillStyle = global::FilterCurveLib.FillStyles.Centre;
             this.cCurve93.ForeColor = System.Drawing.Color.Cyan;
             this.cCurve93.LegendOrder = 3;
             this.cCurve93.LegendText = "bell 3";
@@ -815,7 +806,7 @@ namespace PanelRefresher
             this.cBellFiltResp119.DragHandleAPFMode = false;
             this.cBellFiltResp119.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp119.DragHandleLegend = "3";
-            this.cBellFiltResp119.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Full;
+            this.cBellFiltResp119.DragHandleLegendStyle = global::FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp119.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp119.DragHandleStartTabIndex = 3;
             this.cBellFiltResp119.DragHandleTransparency = 160;

@@ -51,16 +51,16 @@ namespace PanelRefresher
             this.SuspendLayout();
             // ctlLabelLeft
             this.ctlLabelLeft.BackColor = System.Drawing.Color.FromArgb(108, 146, 255);
-            this.ctlLabelLeft.BandwidthUnit = ControlLib.BandwidthUnits.NONE;
+            this.ctlLabelLeft.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlLabelLeft.Blob = new byte[12];
             this.ctlLabelLeft.ControlWidth = 1;
-            this.ctlLabelLeft.DataType = ObcomLib.DataTypes.UNKNOWN;
-            this.ctlLabelLeft.DelayUnit = ControlLib.DelayUnits.NONE;
+            this.ctlLabelLeft.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlLabelLeft.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlLabelLeft.DestinationObject = 0;
             this.ctlLabelLeft.ForeColor = System.Drawing.Color.White;
             this.ctlLabelLeft.HonourThemes = true;
             this.ctlLabelLeft.Label = "A";
-            this.ctlLabelLeft.LabelPosition = ControlLib.LabelPositions.LABELTOP;
+            this.ctlLabelLeft.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlLabelLeft.Location = new System.Drawing.Point(0, 0);
             this.ctlLabelLeft.MethodName = null;
             this.ctlLabelLeft.Name = "ctlLabelLeft";

@@ -338,7 +338,7 @@ namespace PanelRefresher
 
                 // Slot 0 is shown only in the multiple-devices view; the loop below sets the same
                 // value again for it.
-                _inputRoutingPanels[0].Visible = (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.MultipleDevices);
+                _inputRoutingPanels[0].Visible = (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.DevicesView);
 
                 // Make sure each output channel ends up with an output routing panel:
                 {
@@ -396,7 +396,7 @@ namespace PanelRefresher
                                 inputRoutingPanel.ChannelName = ConvertInputIndexToChannelName(inputIndex);
                             }
 
-                            if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.MultipleDevices) // Show all input modules
+                            if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.DevicesView) // Show all input modules
                             {
                                 inputRoutingPanel.Visible = (true);
                             }
@@ -422,7 +422,7 @@ namespace PanelRefresher
         {
             // Recall is not blocked here; in offline mode the user is only warned, with the
             // calling trace appended to the message.
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.OfflineMode)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
             {
                 string warningMessage = "Component preset recall not available in offline mode";
                 bool appendCallingTraceToMessage = true;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
 using ControlPrimitives;
-using PanelRefresher.NginGraphPanel;
+using static PanelRefresher.NginGraphPanel;
 using SystemLogging;
 using PodConst;
 using StackLib;
@@ -260,7 +260,7 @@ namespace PanelRefresher
                 var button = _channelButtons[i];
 
                 // Hide or show
-                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Combined) button.Visible = (i == thisInput);
+                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView) button.Visible = (i == thisInput);
                 // Disable input buttons unless in PEQ mode or an input is now selected
                 button.Enabled = (GraphPanelType == GraphPanelTypes.ParametricEq || IsInput(CurrentChannelIndex));
                 // Remove any current explicit selections
@@ -279,7 +279,7 @@ namespace PanelRefresher
                 int j = i + 4;
                 var button = _channelButtons[j];
                 // Hide or show
-                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Combined)
+                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
                     button.Visible = (OutputSources[i] == thisInput);
                 // Disable output buttons unless in PEQ mode or an output is now selected
                 button.Enabled = ((GraphPanelType == GraphPanelTypes.ParametricEq) || IsOutput(CurrentChannelIndex));

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
 using ControlPrimitives;
-using PanelRefresher.NginGraphPanel;
+using static PanelRefresher.NginGraphPanel;
 using SystemLogging;
 using PodConst;
 using StackLib;
@@ -59,17 +59,17 @@ namespace PanelRefresher
             // naviButtonOut8
             // 
             naviButtonOut8.BackColor = Color.Transparent;
-            naviButtonOut8.ButtonShape = ButtonShape.Square;
+            naviButtonOut8.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut8.Checked = false;
             naviButtonOut8.CheckedLegend = "8";
-            naviButtonOut8.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut8.CheckedStyle = CheckedStyle.Led;
             naviButtonOut8.ColourChecked = Color.Empty;
             naviButtonOut8.ColourModuleMember = Color.Empty;
             naviButtonOut8.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut8.HonourThemes = true;
             naviButtonOut8.HoverColor = Color.Empty;
             naviButtonOut8.LedCheckedColour = Color.Red;
-            naviButtonOut8.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut8.LedPosition = LedPosition.Left;
             naviButtonOut8.LedShape = LedShape.Round;
             naviButtonOut8.LedSize = new Size(10, 10);
             naviButtonOut8.LedUnCheckedColour = SystemColors.Control;
@@ -93,17 +93,17 @@ namespace PanelRefresher
             // naviButtonOut7
             // 
             naviButtonOut7.BackColor = Color.Transparent;
-            naviButtonOut7.ButtonShape = ButtonShape.Square;
+            naviButtonOut7.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut7.Checked = false;
             naviButtonOut7.CheckedLegend = "7";
-            naviButtonOut7.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut7.CheckedStyle = CheckedStyle.Led;
             naviButtonOut7.ColourChecked = Color.Empty;
             naviButtonOut7.ColourModuleMember = Color.Empty;
             naviButtonOut7.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut7.HonourThemes = true;
             naviButtonOut7.HoverColor = Color.Empty;
             naviButtonOut7.LedCheckedColour = Color.Red;
-            naviButtonOut7.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut7.LedPosition = LedPosition.Left;
             naviButtonOut7.LedShape = LedShape.Round;
             naviButtonOut7.LedSize = new Size(10, 10);
             naviButtonOut7.LedUnCheckedColour = SystemColors.Control;
@@ -127,17 +127,17 @@ namespace PanelRefresher
             // naviButtonOut6
             // 
             naviButtonOut6.BackColor = Color.Transparent;
-            naviButtonOut6.ButtonShape = ButtonShape.Square;
+            naviButtonOut6.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut6.Checked = false;
             naviButtonOut6.CheckedLegend = "6";
-            naviButtonOut6.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut6.CheckedStyle = CheckedStyle.Led;
             naviButtonOut6.ColourChecked = Color.Empty;
             naviButtonOut6.ColourModuleMember = Color.Empty;
             naviButtonOut6.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut6.HonourThemes = true;
             naviButtonOut6.HoverColor = Color.Empty;
             naviButtonOut6.LedCheckedColour = Color.Red;
-            naviButtonOut6.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut6.LedPosition = LedPosition.Left;
             naviButtonOut6.LedShape = LedShape.Round;
             naviButtonOut6.LedSize = new Size(10, 10);
             naviButtonOut6.LedUnCheckedColour = SystemColors.Control;
@@ -161,17 +161,17 @@ namespace PanelRefresher
             // naviButtonOut5
             // 
             naviButtonOut5.BackColor = Color.Transparent;
-            naviButtonOut5.ButtonShape = ButtonShape.Square;
+            naviButtonOut5.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut5.Checked = false;
             naviButtonOut5.CheckedLegend = "5";
-            naviButtonOut5.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut5.CheckedStyle = CheckedStyle.Led;
             naviButtonOut5.ColourChecked = Color.Empty;
             naviButtonOut5.ColourModuleMember = Color.Empty;
             naviButtonOut5.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut5.HonourThemes = true;
             naviButtonOut5.HoverColor = Color.Empty;
             naviButtonOut5.LedCheckedColour = Color.Red;
-            naviButtonOut5.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut5.LedPosition = LedPosition.Left;
             naviButtonOut5.LedShape = LedShape.Round;
             naviButtonOut5.LedSize = new Size(10, 10);
             naviButtonOut5.LedUnCheckedColour = SystemColors.Control;
@@ -195,17 +195,17 @@ namespace PanelRefresher
             // naviButtonOut4
             // 
             naviButtonOut4.BackColor = Color.Transparent;
-            naviButtonOut4.ButtonShape = ButtonShape.Square;
+            naviButtonOut4.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut4.Checked = false;
             naviButtonOut4.CheckedLegend = "4";
-            naviButtonOut4.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut4.CheckedStyle = CheckedStyle.Led;
             naviButtonOut4.ColourChecked = Color.Empty;
             naviButtonOut4.ColourModuleMember = Color.Empty;
             naviButtonOut4.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut4.HonourThemes = true;
             naviButtonOut4.HoverColor = Color.Empty;
             naviButtonOut4.LedCheckedColour = Color.Red;
-            naviButtonOut4.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut4.LedPosition = LedPosition.Left;
             naviButtonOut4.LedShape = LedShape.Round;
             naviButtonOut4.LedSize = new Size(10, 10);
             naviButtonOut4.LedUnCheckedColour = SystemColors.Control;
@@ -229,17 +229,17 @@ namespace PanelRefresher
             // naviButtonOut3
             // 
             naviButtonOut3.BackColor = Color.Transparent;
-            naviButtonOut3.ButtonShape = ButtonShape.Square;
+            naviButtonOut3.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut3.Checked = false;
             naviButtonOut3.CheckedLegend = "3";
-            naviButtonOut3.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut3.CheckedStyle = CheckedStyle.Led;
             naviButtonOut3.ColourChecked = Color.Empty;
             naviButtonOut3.ColourModuleMember = Color.Empty;
             naviButtonOut3.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut3.HonourThemes = true;
             naviButtonOut3.HoverColor = Color.Empty;
             naviButtonOut3.LedCheckedColour = Color.Red;
-            naviButtonOut3.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut3.LedPosition = LedPosition.Left;
             naviButtonOut3.LedShape = LedShape.Round;
             naviButtonOut3.LedSize = new Size(10, 10);
             naviButtonOut3.LedUnCheckedColour = SystemColors.Control;
@@ -263,17 +263,17 @@ namespace PanelRefresher
             // naviButtonOut2
             // 
             naviButtonOut2.BackColor = Color.Transparent;
-            naviButtonOut2.ButtonShape = ButtonShape.Square;
+            naviButtonOut2.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut2.Checked = false;
             naviButtonOut2.CheckedLegend = "2";
-            naviButtonOut2.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut2.CheckedStyle = CheckedStyle.Led;
             naviButtonOut2.ColourChecked = Color.Empty;
             naviButtonOut2.ColourModuleMember = Color.Empty;
             naviButtonOut2.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut2.HonourThemes = true;
             naviButtonOut2.HoverColor = Color.Empty;
             naviButtonOut2.LedCheckedColour = Color.Red;
-            naviButtonOut2.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut2.LedPosition = LedPosition.Left;
             naviButtonOut2.LedShape = LedShape.Round;
             naviButtonOut2.LedSize = new Size(10, 10);
             naviButtonOut2.LedUnCheckedColour = SystemColors.Control;
@@ -297,17 +297,17 @@ namespace PanelRefresher
             // naviButtonOut1
             // 
             naviButtonOut1.BackColor = Color.Transparent;
-            naviButtonOut1.ButtonShape = ButtonShape.Square;
+            naviButtonOut1.ButtonShape = ButtonShape.Rectangular;
             naviButtonOut1.Checked = false;
             naviButtonOut1.CheckedLegend = "1";
-            naviButtonOut1.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonOut1.CheckedStyle = CheckedStyle.Led;
             naviButtonOut1.ColourChecked = Color.Empty;
             naviButtonOut1.ColourModuleMember = Color.Empty;
             naviButtonOut1.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonOut1.HonourThemes = true;
             naviButtonOut1.HoverColor = Color.Empty;
             naviButtonOut1.LedCheckedColour = Color.Red;
-            naviButtonOut1.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonOut1.LedPosition = LedPosition.Left;
             naviButtonOut1.LedShape = LedShape.Round;
             naviButtonOut1.LedSize = new Size(10, 10);
             naviButtonOut1.LedUnCheckedColour = SystemColors.Control;
@@ -331,17 +331,17 @@ namespace PanelRefresher
             // naviButtonInD
             // 
             naviButtonInD.BackColor = Color.Transparent;
-            naviButtonInD.ButtonShape = ButtonShape.Square;
+            naviButtonInD.ButtonShape = ButtonShape.Rectangular;
             naviButtonInD.Checked = false;
             naviButtonInD.CheckedLegend = "D";
-            naviButtonInD.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonInD.CheckedStyle = CheckedStyle.Led;
             naviButtonInD.ColourChecked = Color.Empty;
             naviButtonInD.ColourModuleMember = Color.Empty;
             naviButtonInD.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonInD.HonourThemes = true;
             naviButtonInD.HoverColor = Color.Empty;
             naviButtonInD.LedCheckedColour = Color.Red;
-            naviButtonInD.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonInD.LedPosition = LedPosition.Left;
             naviButtonInD.LedShape = LedShape.Round;
             naviButtonInD.LedSize = new Size(10, 10);
             naviButtonInD.LedUnCheckedColour = SystemColors.Control;
@@ -365,17 +365,17 @@ namespace PanelRefresher
             // naviButtonInC
             // 
             naviButtonInC.BackColor = Color.Transparent;
-            naviButtonInC.ButtonShape = ButtonShape.Square;
+            naviButtonInC.ButtonShape = ButtonShape.Rectangular;
             naviButtonInC.Checked = false;
             naviButtonInC.CheckedLegend = "C";
-            naviButtonInC.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonInC.CheckedStyle = CheckedStyle.Led;
             naviButtonInC.ColourChecked = Color.Empty;
             naviButtonInC.ColourModuleMember = Color.Empty;
             naviButtonInC.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonInC.HonourThemes = true;
             naviButtonInC.HoverColor = Color.Empty;
             naviButtonInC.LedCheckedColour = Color.Red;
-            naviButtonInC.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonInC.LedPosition = LedPosition.Left;
             naviButtonInC.LedShape = LedShape.Round;
             naviButtonInC.LedSize = new Size(10, 10);
             naviButtonInC.LedUnCheckedColour = SystemColors.Control;
@@ -399,17 +399,17 @@ namespace PanelRefresher
             // naviButtonInA
             // 
             naviButtonInA.BackColor = Color.Transparent;
-            naviButtonInA.ButtonShape = ButtonShape.Square;
+            naviButtonInA.ButtonShape = ButtonShape.Rectangular;
             naviButtonInA.Checked = false;
             naviButtonInA.CheckedLegend = "A";
-            naviButtonInA.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonInA.CheckedStyle = CheckedStyle.Led;
             naviButtonInA.ColourChecked = Color.Empty;
             naviButtonInA.ColourModuleMember = Color.Empty;
             naviButtonInA.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonInA.HonourThemes = true;
             naviButtonInA.HoverColor = Color.Empty;
             naviButtonInA.LedCheckedColour = Color.Red;
-            naviButtonInA.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonInA.LedPosition = LedPosition.Left;
             naviButtonInA.LedShape = LedShape.Round;
             naviButtonInA.LedSize = new Size(10, 10);
             naviButtonInA.LedUnCheckedColour = SystemColors.Control;
@@ -433,17 +433,17 @@ namespace PanelRefresher
             // naviButtonInB
             // 
             naviButtonInB.BackColor = Color.Transparent;
-            naviButtonInB.ButtonShape = ButtonShape.Square;
+            naviButtonInB.ButtonShape = ButtonShape.Rectangular;
             naviButtonInB.Checked = false;
             naviButtonInB.CheckedLegend = "B";
-            naviButtonInB.CheckedStyle = CheckedStyle.LedOnly;
+            naviButtonInB.CheckedStyle = CheckedStyle.Led;
             naviButtonInB.ColourChecked = Color.Empty;
             naviButtonInB.ColourModuleMember = Color.Empty;
             naviButtonInB.Font = new Font("Microsoft Sans Serif", 10.6667F, FontStyle.Regular, GraphicsUnit.Pixel);
             naviButtonInB.HonourThemes = true;
             naviButtonInB.HoverColor = Color.Empty;
             naviButtonInB.LedCheckedColour = Color.Red;
-            naviButtonInB.LedPosition = LedPosition.TopLeftCorner;
+            naviButtonInB.LedPosition = LedPosition.Left;
             naviButtonInB.LedShape = LedShape.Round;
             naviButtonInB.LedSize = new Size(10, 10);
             naviButtonInB.LedUnCheckedColour = SystemColors.Control;

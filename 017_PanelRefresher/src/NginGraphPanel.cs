@@ -69,7 +69,7 @@ namespace PanelRefresher
             set
             {
                 _panelMetrics = value;
-                if (_panelMetrics.Model.ModelType != ModelType.AseqHd)
+                if (_panelMetrics.Model.ModelType != PodConst.PodConst.ModelTypes.None)
                 {
                     AddBridgedPartnerLabel();
                 }

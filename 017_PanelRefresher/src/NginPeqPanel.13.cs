@@ -35,14 +35,14 @@ namespace PanelRefresher
         // ctlUDSpin123
         // 
         this.ctlUDSpin123.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin123.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin123.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin123.BoxWidth = 0;
-        ctlUDSpin123.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin123.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin123.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin123.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin123.DestinationObject = 122;
         ctlUDSpin123.InPreset = true;
         ctlUDSpin123.Label = "Label";
-        ctlUDSpin123.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin123.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin123.Location = new System.Drawing.Point(636, 70);
         this.ctlUDSpin123.MaxDecPlaces = 3;
         this.ctlUDSpin123.MaxText = "";
@@ -58,7 +58,7 @@ namespace PanelRefresher
         ctlUDSpin123.Parameter = (System.UInt16)0;
         ctlUDSpin123.PathName = "InF";
         this.ctlUDSpin123.ReadOnly = false;
-        ctlUDSpin123.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin123.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin123.SectionName = "Parametric6";
         ctlUDSpin123.ShowLabel = false;
         this.ctlUDSpin123.Size = new System.Drawing.Size(60, 21);
@@ -73,10 +73,10 @@ namespace PanelRefresher
         eqIcon13.FontFiddleFactor = 1f;
         this.eqIcon13.ForeColor = System.Drawing.Color.Orange;
         eqIcon13.Legend = "1";
-        eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon13.Location = new System.Drawing.Point(301, 15);
         this.eqIcon13.Name = "eqIcon13";
-        eqIcon13.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon13.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon13.Size = new System.Drawing.Size(24, 16);
         this.eqIcon13.TabIndex = 117;
         this.eqIcon13.TabStop = false;
@@ -84,14 +84,14 @@ namespace PanelRefresher
         // ctlUDSpin124
         // 
         this.ctlUDSpin124.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin124.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin124.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin124.BoxWidth = 0;
-        ctlUDSpin124.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin124.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin124.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin124.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin124.DestinationObject = 120;
         ctlUDSpin124.InPreset = true;
         ctlUDSpin124.Label = "Label";
-        ctlUDSpin124.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin124.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin124.Location = new System.Drawing.Point(496, 70);
         this.ctlUDSpin124.MaxDecPlaces = 3;
         this.ctlUDSpin124.MaxText = "";
@@ -107,7 +107,7 @@ namespace PanelRefresher
         ctlUDSpin124.Parameter = (System.UInt16)0;
         ctlUDSpin124.PathName = "InF";
         this.ctlUDSpin124.ReadOnly = false;
-        ctlUDSpin124.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin124.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin124.SectionName = "Parametric4";
         ctlUDSpin124.ShowLabel = false;
         this.ctlUDSpin124.Size = new System.Drawing.Size(60, 21);
@@ -122,10 +122,10 @@ namespace PanelRefresher
         eqIcon14.FontFiddleFactor = 1f;
         this.eqIcon14.ForeColor = System.Drawing.Color.MediumPurple;
         eqIcon14.Legend = "2";
-        eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon14.Location = new System.Drawing.Point(371, 15);
         this.eqIcon14.Name = "eqIcon14";
-        eqIcon14.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon14.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon14.Size = new System.Drawing.Size(24, 16);
         this.eqIcon14.TabIndex = 118;
         this.eqIcon14.TabStop = false;
@@ -133,14 +133,14 @@ namespace PanelRefresher
         // ctlUDSpin125
         // 
         this.ctlUDSpin125.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin125.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin125.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin125.BoxWidth = 0;
-        ctlUDSpin125.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin125.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin125.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin125.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin125.DestinationObject = 119;
         ctlUDSpin125.InPreset = true;
         ctlUDSpin125.Label = "Label";
-        ctlUDSpin125.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin125.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin125.Location = new System.Drawing.Point(426, 70);
         this.ctlUDSpin125.MaxDecPlaces = 3;
         this.ctlUDSpin125.MaxText = "";
@@ -156,7 +156,7 @@ namespace PanelRefresher
         ctlUDSpin125.Parameter = (System.UInt16)0;
         ctlUDSpin125.PathName = "InF";
         this.ctlUDSpin125.ReadOnly = false;
-        ctlUDSpin125.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin125.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin125.SectionName = "Parametric3";
         ctlUDSpin125.ShowLabel = false;
         this.ctlUDSpin125.Size = new System.Drawing.Size(60, 21);
@@ -171,10 +171,10 @@ namespace PanelRefresher
         eqIcon15.FontFiddleFactor = 1f;
         this.eqIcon15.ForeColor = System.Drawing.Color.Cyan;
         eqIcon15.Legend = "3";
-        eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon15.Location = new System.Drawing.Point(441, 15);
         this.eqIcon15.Name = "eqIcon15";
-        eqIcon15.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon15.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon15.Size = new System.Drawing.Size(24, 16);
         this.eqIcon15.TabIndex = 113;
         this.eqIcon15.TabStop = false;
@@ -182,14 +182,14 @@ namespace PanelRefresher
         // ctlUDSpin126
         // 
         this.ctlUDSpin126.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin126.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin126.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin126.BoxWidth = 0;
-        ctlUDSpin126.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin126.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin126.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin126.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin126.DestinationObject = 118;
         ctlUDSpin126.InPreset = true;
         ctlUDSpin126.Label = "Label";
-        ctlUDSpin126.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin126.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin126.Location = new System.Drawing.Point(356, 70);
         this.ctlUDSpin126.MaxDecPlaces = 3;
         this.ctlUDSpin126.MaxText = "";
@@ -205,7 +205,7 @@ namespace PanelRefresher
         ctlUDSpin126.Parameter = (System.UInt16)0;
         ctlUDSpin126.PathName = "InF";
         this.ctlUDSpin126.ReadOnly = false;
-        ctlUDSpin126.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin126.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin126.SectionName = "Parametric2";
         ctlUDSpin126.ShowLabel = false;
         this.ctlUDSpin126.Size = new System.Drawing.Size(60, 21);
@@ -220,10 +220,10 @@ namespace PanelRefresher
         eqIcon16.FontFiddleFactor = 1f;
         this.eqIcon16.ForeColor = System.Drawing.Color.Lime;
         eqIcon16.Legend = "4";
-        eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon16.Location = new System.Drawing.Point(511, 15);
         this.eqIcon16.Name = "eqIcon16";
-        eqIcon16.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon16.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon16.Size = new System.Drawing.Size(24, 16);
         this.eqIcon16.TabIndex = 116;
         this.eqIcon16.TabStop = false;
@@ -231,14 +231,14 @@ namespace PanelRefresher
         // ctlUDSpin127
         // 
         this.ctlUDSpin127.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin127.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin127.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin127.BoxWidth = 0;
-        ctlUDSpin127.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin127.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin127.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin127.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin127.DestinationObject = 121;
         ctlUDSpin127.InPreset = true;
         ctlUDSpin127.Label = "Label";
-        ctlUDSpin127.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin127.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin127.Location = new System.Drawing.Point(566, 70);
         this.ctlUDSpin127.MaxDecPlaces = 3;
         this.ctlUDSpin127.MaxText = "";
@@ -254,7 +254,7 @@ namespace PanelRefresher
         ctlUDSpin127.Parameter = (System.UInt16)0;
         ctlUDSpin127.PathName = "InF";
         this.ctlUDSpin127.ReadOnly = false;
-        ctlUDSpin127.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin127.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin127.SectionName = "Parametric5";
         ctlUDSpin127.ShowLabel = false;
         this.ctlUDSpin127.Size = new System.Drawing.Size(60, 21);
@@ -269,10 +269,10 @@ namespace PanelRefresher
         eqIcon17.FontFiddleFactor = 1f;
         this.eqIcon17.ForeColor = System.Drawing.Color.Yellow;
         eqIcon17.Legend = "5";
-        eqIcon17.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon17.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon17.Location = new System.Drawing.Point(586, 15);
         this.eqIcon17.Name = "eqIcon17";
-        eqIcon17.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon17.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon17.Size = new System.Drawing.Size(24, 16);
         this.eqIcon17.TabIndex = 114;
         this.eqIcon17.TabStop = false;
@@ -280,10 +280,10 @@ namespace PanelRefresher
         // ctlUDSpin128
         // 
         this.ctlUDSpin128.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin128.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin128.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin128.BoxWidth = 60;
-        ctlUDSpin128.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin128.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin128.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin128.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin128.DestinationObject = 117;
         ctlUDSpin128.InPreset = true;
         ctlUDSpin128.Label = "gain";
@@ -303,7 +303,7 @@ namespace PanelRefresher
         ctlUDSpin128.Parameter = (System.UInt16)0;
         ctlUDSpin128.PathName = "InF";
         this.ctlUDSpin128.ReadOnly = false;
-        ctlUDSpin128.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin128.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin128.SectionName = "Parametric1";
         this.ctlUDSpin128.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin128.Suffix = null;
@@ -317,10 +317,10 @@ namespace PanelRefresher
         eqIcon18.FontFiddleFactor = 1f;
         this.eqIcon18.ForeColor = System.Drawing.Color.Magenta;
         eqIcon18.Legend = "6";
-        eqIcon18.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIcon18.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIcon18.Location = new System.Drawing.Point(651, 15);
         this.eqIcon18.Name = "eqIcon18";
-        eqIcon18.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIcon18.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIcon18.Size = new System.Drawing.Size(24, 16);
         this.eqIcon18.TabIndex = 115;
         this.eqIcon18.TabStop = false;
@@ -328,14 +328,14 @@ namespace PanelRefresher
         // ctlUDSpin129
         // 
         this.ctlUDSpin129.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin129.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin129.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin129.BoxWidth = 0;
-        ctlUDSpin129.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin129.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin129.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin129.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin129.DestinationObject = 122;
         ctlUDSpin129.InPreset = true;
         ctlUDSpin129.Label = "Label";
-        ctlUDSpin129.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin129.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin129.Location = new System.Drawing.Point(636, 100);
         this.ctlUDSpin129.MaxDecPlaces = 3;
         this.ctlUDSpin129.MaxText = "";
@@ -351,7 +351,7 @@ namespace PanelRefresher
         ctlUDSpin129.Parameter = (System.UInt16)0;
         ctlUDSpin129.PathName = "InF";
         this.ctlUDSpin129.ReadOnly = false;
-        ctlUDSpin129.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin129.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin129.SectionName = "Parametric6";
         ctlUDSpin129.ShowLabel = false;
         this.ctlUDSpin129.Size = new System.Drawing.Size(60, 21);
@@ -362,14 +362,14 @@ namespace PanelRefresher
         // ctlUDSpin130
         // 
         this.ctlUDSpin130.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin130.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin130.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin130.BoxWidth = 0;
-        ctlUDSpin130.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin130.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin130.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin130.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin130.DestinationObject = 121;
         ctlUDSpin130.InPreset = true;
         ctlUDSpin130.Label = "Label";
-        ctlUDSpin130.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin130.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin130.Location = new System.Drawing.Point(566, 100);
         this.ctlUDSpin130.MaxDecPlaces = 3;
         this.ctlUDSpin130.MaxText = "";
@@ -385,7 +385,7 @@ namespace PanelRefresher
         ctlUDSpin130.Parameter = (System.UInt16)0;
         ctlUDSpin130.PathName = "InF";
         this.ctlUDSpin130.ReadOnly = false;
-        ctlUDSpin130.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin130.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin130.SectionName = "Parametric5";
         ctlUDSpin130.ShowLabel = false;
         this.ctlUDSpin130.Size = new System.Drawing.Size(60, 21);
@@ -396,14 +396,14 @@ namespace PanelRefresher
         // ctlUDSpin131
         // 
         this.ctlUDSpin131.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin131.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin131.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin131.BoxWidth = 0;
-        ctlUDSpin131.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin131.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin131.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin131.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin131.DestinationObject = 120;
         ctlUDSpin131.InPreset = true;
         ctlUDSpin131.Label = "Label";
-        ctlUDSpin131.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin131.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin131.Location = new System.Drawing.Point(496, 100);
         this.ctlUDSpin131.MaxDecPlaces = 3;
         this.ctlUDSpin131.MaxText = "";
@@ -419,7 +419,7 @@ namespace PanelRefresher
         ctlUDSpin131.Parameter = (System.UInt16)0;
         ctlUDSpin131.PathName = "InF";
         this.ctlUDSpin131.ReadOnly = false;
-        ctlUDSpin131.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin131.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin131.SectionName = "Parametric4";
         ctlUDSpin131.ShowLabel = false;
         this.ctlUDSpin131.Size = new System.Drawing.Size(60, 21);
@@ -430,14 +430,14 @@ namespace PanelRefresher
         // ctlUDSpin132
         // 
         this.ctlUDSpin132.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin132.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin132.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin132.BoxWidth = 0;
-        ctlUDSpin132.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin132.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin132.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin132.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin132.DestinationObject = 118;
         ctlUDSpin132.InPreset = true;
         ctlUDSpin132.Label = "Label";
-        ctlUDSpin132.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin132.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin132.Location = new System.Drawing.Point(356, 100);
         this.ctlUDSpin132.MaxDecPlaces = 3;
         this.ctlUDSpin132.MaxText = "";
@@ -453,7 +453,7 @@ namespace PanelRefresher
         ctlUDSpin132.Parameter = (System.UInt16)0;
         ctlUDSpin132.PathName = "InF";
         this.ctlUDSpin132.ReadOnly = false;
-        ctlUDSpin132.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin132.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin132.SectionName = "Parametric2";
         ctlUDSpin132.ShowLabel = false;
         this.ctlUDSpin132.Size = new System.Drawing.Size(60, 21);
@@ -464,14 +464,14 @@ namespace PanelRefresher
         // ctlUDSpin135
         // 
         this.ctlUDSpin135.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin135.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin135.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin135.BoxWidth = 0;
-        ctlUDSpin135.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin135.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin135.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin135.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin135.DestinationObject = 119;
         ctlUDSpin135.InPreset = true;
         ctlUDSpin135.Label = "Label";
-        ctlUDSpin135.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin135.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin135.Location = new System.Drawing.Point(426, 100);
         this.ctlUDSpin135.MaxDecPlaces = 3;
         this.ctlUDSpin135.MaxText = "";
@@ -487,7 +487,7 @@ namespace PanelRefresher
         ctlUDSpin135.Parameter = (System.UInt16)0;
         ctlUDSpin135.PathName = "InF";
         this.ctlUDSpin135.ReadOnly = false;
-        ctlUDSpin135.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin135.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin135.SectionName = "Parametric3";
         ctlUDSpin135.ShowLabel = false;
         this.ctlUDSpin135.Size = new System.Drawing.Size(60, 21);
@@ -510,10 +510,10 @@ namespace PanelRefresher
         // ctlUDSpin138
         // 
         this.ctlUDSpin138.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin138.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin138.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin138.BoxWidth = 60;
-        ctlUDSpin138.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin138.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin138.DataType = ObcomLib.DataTypes.t8Bits;
+        ctlUDSpin138.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin138.DestinationObject = 114;
         ctlUDSpin138.InPreset = true;
         ctlUDSpin138.Label = "slope";
@@ -533,7 +533,7 @@ namespace PanelRefresher
         ctlUDSpin138.Parameter = (System.UInt16)2400;
         ctlUDSpin138.PathName = "InF";
         this.ctlUDSpin138.ReadOnly = false;
-        ctlUDSpin138.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin138.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin138.SectionName = "ShelfLow";
         this.ctlUDSpin138.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin138.Suffix = null;
@@ -623,17 +623,17 @@ namespace PanelRefresher
         // ctlFreeTextLabel15
         // 
         this.ctlFreeTextLabel15.BackColor = System.Drawing.Color.Transparent;
-        ctlFreeTextLabel15.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlFreeTextLabel15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         byte[] __ctlFreeTextLabel15_Blob = new byte[12];
 		ctlFreeTextLabel15.Blob = __ctlFreeTextLabel15_Blob;
 		ctlFreeTextLabel15.ControlWidth = (System.UInt16)0;
-        ctlFreeTextLabel15.DataType = ObcomLib.DataTypes.Byte;
-        ctlFreeTextLabel15.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlFreeTextLabel15.DataType = ObcomLib.DataTypes.tNone;
+        ctlFreeTextLabel15.DelayUnit = ControlLib.DelayUnits.time;
         ctlFreeTextLabel15.DestinationObject = ((ushort)(0));
         this.ctlFreeTextLabel15.ForeColor = System.Drawing.Color.White;
         ctlFreeTextLabel15.HonourThemes = true;
         ctlFreeTextLabel15.Label = "< flatten";
-        ctlFreeTextLabel15.LabelPosition = ControlLib.LabelPositions.None;
+        ctlFreeTextLabel15.LabelPosition = ControlLib.LabelPositions.TopLeft;
         this.ctlFreeTextLabel15.Location = new System.Drawing.Point(814, 16);
         ctlFreeTextLabel15.MethodName = null;
         ctlFreeTextLabel15.Name = "ctlFreeTextLabel15";
@@ -650,18 +650,18 @@ namespace PanelRefresher
         // ctlButtonPushPush6
         // 
         this.ctlButtonPushPush6.BackColor = System.Drawing.Color.Transparent;
-        ctlButtonPushPush6.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlButtonPushPush6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlButtonPushPush6.BoxWidth = 45;
-        this.ctlButtonPushPush6.ButtonShape = ControlPrimitives.ButtonShape.Puckbutton;
+        this.ctlButtonPushPush6.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
         this.ctlButtonPushPush6.CheckButtonColour = true;
         this.ctlButtonPushPush6.Checked = false;
-        this.ctlButtonPushPush6.CheckedStyle = ControlPrimitives.CheckedStyle.FillColour;
+        this.ctlButtonPushPush6.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
         this.ctlButtonPushPush6.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(204)))), ((int)(((byte)(0)))));
         this.ctlButtonPushPush6.ColorFlash1 = System.Drawing.Color.Empty;
         this.ctlButtonPushPush6.ColorFlash2 = System.Drawing.Color.Empty;
         this.ctlButtonPushPush6.ColorUnchecked = System.Drawing.Color.Empty;
-        ctlButtonPushPush6.DataType = ObcomLib.DataTypes.Enum;
-        ctlButtonPushPush6.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlButtonPushPush6.DataType = ObcomLib.DataTypes.t4Bits;
+        ctlButtonPushPush6.DelayUnit = ControlLib.DelayUnits.time;
         ctlButtonPushPush6.DestinationObject = 136;
         ctlButtonPushPush6.ExcludeFromChecksum = false;
         this.ctlButtonPushPush6.Flashing = false;
@@ -671,8 +671,8 @@ namespace PanelRefresher
         ctlButtonPushPush6.Label = "enable";
         ctlButtonPushPush6.LabelPosition = ControlLib.LabelPositions.Left;
         this.ctlButtonPushPush6.LedCheckedColour = System.Drawing.Color.Red;
-        this.ctlButtonPushPush6.LedPosition = ControlPrimitives.LedPosition.RightMiddle;
-        this.ctlButtonPushPush6.LedShape = ControlPrimitives.LedShape.Circular;
+        this.ctlButtonPushPush6.LedPosition = ControlPrimitives.LedPosition.Right;
+        this.ctlButtonPushPush6.LedShape = ControlPrimitives.LedShape.Round;
         this.ctlButtonPushPush6.LedSize = new System.Drawing.Size(8, 8);
         this.ctlButtonPushPush6.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
         this.ctlButtonPushPush6.LegendChecked = "ON";
@@ -685,7 +685,7 @@ namespace PanelRefresher
         ctlButtonPushPush6.Parameter = ((ushort)(0));
         ctlButtonPushPush6.PathName = "InG";
         this.ctlButtonPushPush6.PositioningOrder = ((uint)(10u));
-        ctlButtonPushPush6.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlButtonPushPush6.ScanRate = ObcomLib.ScanRates.Slow;
         ctlButtonPushPush6.SectionName = "ShelfHigh";
         this.ctlButtonPushPush6.ShowFocusRectangle = true;
         this.ctlButtonPushPush6.Size = new System.Drawing.Size(91, 24);
@@ -698,10 +698,10 @@ namespace PanelRefresher
         // ctlUDSpin139
         // 
         this.ctlUDSpin139.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin139.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin139.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin139.BoxWidth = 60;
-        ctlUDSpin139.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin139.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin139.DataType = ObcomLib.DataTypes.t8Bits;
+        ctlUDSpin139.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin139.DestinationObject = 135;
         ctlUDSpin139.InPreset = true;
         ctlUDSpin139.Label = "slope";
@@ -721,7 +721,7 @@ namespace PanelRefresher
         ctlUDSpin139.Parameter = (System.UInt16)2400;
         ctlUDSpin139.PathName = "InG";
         this.ctlUDSpin139.ReadOnly = false;
-        ctlUDSpin139.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin139.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin139.SectionName = "ShelfLowb";
         this.ctlUDSpin139.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin139.Suffix = null;
@@ -741,10 +741,10 @@ namespace PanelRefresher
         // ctlUDSpin140
         // 
         this.ctlUDSpin140.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin140.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin140.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin140.BoxWidth = 60;
-        ctlUDSpin140.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin140.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin140.DataType = ObcomLib.DataTypes.tHz;
+        ctlUDSpin140.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin140.DestinationObject = 135;
         ctlUDSpin140.InPreset = true;
         ctlUDSpin140.Label = "freq";
@@ -763,7 +763,7 @@ namespace PanelRefresher
         ctlUDSpin140.Parameter = -5204;
         ctlUDSpin140.PathName = "InG";
         this.ctlUDSpin140.ReadOnly = false;
-        ctlUDSpin140.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin140.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin140.SectionName = "ShelfLowb";
         this.ctlUDSpin140.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin140.Suffix = null;
@@ -773,10 +773,10 @@ namespace PanelRefresher
         // ctlUDSpin141
         // 
         this.ctlUDSpin141.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin141.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin141.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin141.BoxWidth = 60;
-        ctlUDSpin141.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin141.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin141.DataType = ObcomLib.DataTypes.tHz;
+        ctlUDSpin141.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin141.DestinationObject = 134;
         ctlUDSpin141.InPreset = true;
         ctlUDSpin141.Label = "freq";
@@ -795,7 +795,7 @@ namespace PanelRefresher
         ctlUDSpin141.Parameter = -6092;
         ctlUDSpin141.PathName = "InG";
         this.ctlUDSpin141.ReadOnly = false;
-        ctlUDSpin141.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin141.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin141.SectionName = "ShelfLow";
         this.ctlUDSpin141.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin141.Suffix = null;
@@ -805,10 +805,10 @@ namespace PanelRefresher
         // ctlUDSpinGainInGLo2
         // 
         this.ctlUDSpinGainInGLo2.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpinGainInGLo2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpinGainInGLo2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpinGainInGLo2.BoxWidth = 60;
-        ctlUDSpinGainInGLo2.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpinGainInGLo2.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpinGainInGLo2.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpinGainInGLo2.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpinGainInGLo2.DestinationObject = 155;
         ctlUDSpinGainInGLo2.InPreset = true;
         ctlUDSpinGainInGLo2.Label = "gain";
@@ -828,7 +828,7 @@ namespace PanelRefresher
         ctlUDSpinGainInGLo2.Parameter = (System.UInt16)0;
         ctlUDSpinGainInGLo2.PathName = "InG";
         this.ctlUDSpinGainInGLo2.ReadOnly = false;
-        ctlUDSpinGainInGLo2.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpinGainInGLo2.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpinGainInGLo2.SectionName = "ParametricLow2";
         this.ctlUDSpinGainInGLo2.Size = new System.Drawing.Size(92, 21);
         ctlUDSpinGainInGLo2.Suffix = null;
@@ -838,10 +838,10 @@ namespace PanelRefresher
         // ctlUDSpinGainInGLo1
         // 
         this.ctlUDSpinGainInGLo1.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpinGainInGLo1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpinGainInGLo1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpinGainInGLo1.BoxWidth = 60;
-        ctlUDSpinGainInGLo1.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpinGainInGLo1.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpinGainInGLo1.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpinGainInGLo1.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpinGainInGLo1.DestinationObject = 145;
         ctlUDSpinGainInGLo1.InPreset = true;
         ctlUDSpinGainInGLo1.Label = "gain";
@@ -861,7 +861,7 @@ namespace PanelRefresher
         ctlUDSpinGainInGLo1.Parameter = (System.UInt16)0;
         ctlUDSpinGainInGLo1.PathName = "InG";
         this.ctlUDSpinGainInGLo1.ReadOnly = false;
-        ctlUDSpinGainInGLo1.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpinGainInGLo1.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpinGainInGLo1.SectionName = "ParametricLow1";
         this.ctlUDSpinGainInGLo1.Size = new System.Drawing.Size(92, 21);
         ctlUDSpinGainInGLo1.Suffix = null;
@@ -871,10 +871,10 @@ namespace PanelRefresher
         // ctlUDSpin144
         // 
         this.ctlUDSpin144.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin144.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin144.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin144.BoxWidth = 60;
-        ctlUDSpin144.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin144.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin144.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin144.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin144.DestinationObject = 136;
         ctlUDSpin144.InPreset = true;
         ctlUDSpin144.Label = "levHigh";
@@ -894,7 +894,7 @@ namespace PanelRefresher
         ctlUDSpin144.Parameter = (System.UInt16)0;
         ctlUDSpin144.PathName = "InG";
         this.ctlUDSpin144.ReadOnly = false;
-        ctlUDSpin144.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin144.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin144.SectionName = "ShelfHigh";
         this.ctlUDSpin144.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin144.Suffix = null;
@@ -904,10 +904,10 @@ namespace PanelRefresher
         // ctlUDSpinGainInGHi
         // 
         this.ctlUDSpinGainInGHi.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpinGainInGHi.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpinGainInGHi.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpinGainInGHi.BoxWidth = 60;
-        ctlUDSpinGainInGHi.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpinGainInGHi.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpinGainInGHi.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpinGainInGHi.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpinGainInGHi.DestinationObject = 150;
         ctlUDSpinGainInGHi.InPreset = true;
         ctlUDSpinGainInGHi.Label = "gain";
@@ -927,7 +927,7 @@ namespace PanelRefresher
         ctlUDSpinGainInGHi.Parameter = (System.UInt16)0;
         ctlUDSpinGainInGHi.PathName = "InG";
         this.ctlUDSpinGainInGHi.ReadOnly = false;
-        ctlUDSpinGainInGHi.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpinGainInGHi.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpinGainInGHi.SectionName = "ParametricHigh";
         this.ctlUDSpinGainInGHi.Size = new System.Drawing.Size(92, 21);
         ctlUDSpinGainInGHi.Suffix = null;
@@ -965,10 +965,10 @@ namespace PanelRefresher
         eqIconInGLo2.FontFiddleFactor = 1f;
         this.eqIconInGLo2.ForeColor = System.Drawing.Color.Lime;
         eqIconInGLo2.Legend = "1";
-        eqIconInGLo2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGLo2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGLo2.Location = new System.Drawing.Point(579, 14);
         this.eqIconInGLo2.Name = "eqIconInGLo2";
-        eqIconInGLo2.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGLo2.Shape = FilterCurveLib.EqIconShapes.LoShelf;
         this.eqIconInGLo2.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGLo2.TabIndex = 117;
         this.eqIconInGLo2.TabStop = false;
@@ -992,10 +992,10 @@ namespace PanelRefresher
         eqIconInGLo1.FontFiddleFactor = 1f;
         this.eqIconInGLo1.ForeColor = System.Drawing.Color.Cyan;
         eqIconInGLo1.Legend = "2";
-        eqIconInGLo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGLo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGLo1.Location = new System.Drawing.Point(443, 14);
         this.eqIconInGLo1.Name = "eqIconInGLo1";
-        eqIconInGLo1.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGLo1.Shape = FilterCurveLib.EqIconShapes.LoShelf;
         this.eqIconInGLo1.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGLo1.TabIndex = 113;
         this.eqIconInGLo1.TabStop = false;
@@ -1007,10 +1007,10 @@ namespace PanelRefresher
         eqIconInGHi.FontFiddleFactor = 1f;
         this.eqIconInGHi.ForeColor = System.Drawing.Color.Magenta;
         eqIconInGHi.Legend = "5";
-        eqIconInGHi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGHi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGHi.Location = new System.Drawing.Point(709, 14);
         this.eqIconInGHi.Name = "eqIconInGHi";
-        eqIconInGHi.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGHi.Shape = FilterCurveLib.EqIconShapes.HiShelf;
         this.eqIconInGHi.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGHi.TabIndex = 115;
         this.eqIconInGHi.TabStop = false;
@@ -1018,14 +1018,14 @@ namespace PanelRefresher
         // ctlUDSpin146
         // 
         this.ctlUDSpin146.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin146.BoxWidth = 0;
-        ctlUDSpin146.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin146.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin146.DestinationObject = 141;
         ctlUDSpin146.InPreset = true;
         ctlUDSpin146.Label = "Label";
-        ctlUDSpin146.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin146.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin146.Location = new System.Drawing.Point(284, 100);
         this.ctlUDSpin146.MaxDecPlaces = 3;
         this.ctlUDSpin146.MaxText = "";
@@ -1041,7 +1041,7 @@ namespace PanelRefresher
         ctlUDSpin146.Parameter = (System.UInt16)0;
         ctlUDSpin146.PathName = "InG";
         this.ctlUDSpin146.ReadOnly = false;
-        ctlUDSpin146.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin146.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin146.SectionName = "Parametric1";
         ctlUDSpin146.ShowLabel = false;
         this.ctlUDSpin146.Size = new System.Drawing.Size(60, 21);
@@ -1052,14 +1052,14 @@ namespace PanelRefresher
         // ctlUDSpin147
         // 
         this.ctlUDSpin147.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin147.BoxWidth = 0;
-        ctlUDSpin147.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin147.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin147.DestinationObject = 143;
         ctlUDSpin147.InPreset = true;
         ctlUDSpin147.Label = "Label";
-        ctlUDSpin147.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin147.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin147.Location = new System.Drawing.Point(426, 100);
         this.ctlUDSpin147.MaxDecPlaces = 3;
         this.ctlUDSpin147.MaxText = "";
@@ -1075,7 +1075,7 @@ namespace PanelRefresher
         ctlUDSpin147.Parameter = (System.UInt16)0;
         ctlUDSpin147.PathName = "InG";
         this.ctlUDSpin147.ReadOnly = false;
-        ctlUDSpin147.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin147.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin147.SectionName = "ParametricLow2";
         ctlUDSpin147.ShowLabel = false;
         this.ctlUDSpin147.Size = new System.Drawing.Size(60, 21);
@@ -1086,14 +1086,14 @@ namespace PanelRefresher
         // ctlUDSpin148
         // 
         this.ctlUDSpin148.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin148.BoxWidth = 0;
-        ctlUDSpin148.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin148.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin148.DestinationObject = 142;
         ctlUDSpin148.InPreset = true;
         ctlUDSpin148.Label = "Label";
-        ctlUDSpin148.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin148.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin148.Location = new System.Drawing.Point(356, 100);
         this.ctlUDSpin148.MaxDecPlaces = 3;
         this.ctlUDSpin148.MaxText = "";
@@ -1109,7 +1109,7 @@ namespace PanelRefresher
         ctlUDSpin148.Parameter = (System.UInt16)0;
         ctlUDSpin148.PathName = "InG";
         this.ctlUDSpin148.ReadOnly = false;
-        ctlUDSpin148.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin148.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin148.SectionName = "ParametricLow1";
         ctlUDSpin148.ShowLabel = false;
         this.ctlUDSpin148.Size = new System.Drawing.Size(60, 21);
@@ -1120,14 +1120,14 @@ namespace PanelRefresher
         // ctlUDSpin149
         // 
         this.ctlUDSpin149.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin149.BoxWidth = 0;
-        ctlUDSpin149.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin149.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin149.DestinationObject = 144;
         ctlUDSpin149.InPreset = true;
         ctlUDSpin149.Label = "Label";
-        ctlUDSpin149.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin149.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin149.Location = new System.Drawing.Point(566, 100);
         this.ctlUDSpin149.MaxDecPlaces = 3;
         this.ctlUDSpin149.MaxText = "";
@@ -1143,7 +1143,7 @@ namespace PanelRefresher
         ctlUDSpin149.Parameter = (System.UInt16)0;
         ctlUDSpin149.PathName = "InG";
         this.ctlUDSpin149.ReadOnly = false;
-        ctlUDSpin149.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin149.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin149.SectionName = "ParametricLow3";
         ctlUDSpin149.ShowLabel = false;
         this.ctlUDSpin149.Size = new System.Drawing.Size(60, 21);
@@ -1154,14 +1154,14 @@ namespace PanelRefresher
         // ctlUDSpin150
         // 
         this.ctlUDSpin150.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin150.BoxWidth = 0;
-        ctlUDSpin150.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin150.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin150.DestinationObject = 146;
         ctlUDSpin150.InPreset = true;
         ctlUDSpin150.Label = "Label";
-        ctlUDSpin150.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin150.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin150.Location = new System.Drawing.Point(496, 100);
         this.ctlUDSpin150.MaxDecPlaces = 3;
         this.ctlUDSpin150.MaxText = "";
@@ -1177,7 +1177,7 @@ namespace PanelRefresher
         ctlUDSpin150.Parameter = (System.UInt16)0;
         ctlUDSpin150.PathName = "InG";
         this.ctlUDSpin150.ReadOnly = false;
-        ctlUDSpin150.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin150.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin150.SectionName = "ParametricLow4";
         ctlUDSpin150.ShowLabel = false;
         this.ctlUDSpin150.Size = new System.Drawing.Size(60, 21);
@@ -1188,14 +1188,14 @@ namespace PanelRefresher
         // ctlUDSpin151
         // 
         this.ctlUDSpin151.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin151.BoxWidth = 0;
-        ctlUDSpin151.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin151.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin151.DestinationObject = 136;
         ctlUDSpin151.InPreset = true;
         ctlUDSpin151.Label = "Label";
-        ctlUDSpin151.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin151.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin151.Location = new System.Drawing.Point(709, 70);
         this.ctlUDSpin151.MaxDecPlaces = 3;
         this.ctlUDSpin151.MaxText = "";
@@ -1211,7 +1211,7 @@ namespace PanelRefresher
         ctlUDSpin151.Parameter = (System.UInt16)0;
         ctlUDSpin151.PathName = "InG";
         this.ctlUDSpin151.ReadOnly = false;
-        ctlUDSpin151.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin151.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin151.SectionName = "ShelfHigh";
         ctlUDSpin151.ShowLabel = false;
         this.ctlUDSpin151.Size = new System.Drawing.Size(60, 21);
@@ -1222,14 +1222,14 @@ namespace PanelRefresher
         // ctlUDSpin152
         // 
         this.ctlUDSpin152.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin152.BoxWidth = 0;
-        ctlUDSpin152.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin152.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin152.DestinationObject = 142;
         ctlUDSpin152.InPreset = true;
         ctlUDSpin152.Label = "Label";
-        ctlUDSpin152.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin152.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin152.Location = new System.Drawing.Point(356, 100);
         this.ctlUDSpin152.MaxDecPlaces = 3;
         this.ctlUDSpin152.MaxText = "";
@@ -1245,7 +1245,7 @@ namespace PanelRefresher
         ctlUDSpin152.Parameter = (System.UInt16)0;
         ctlUDSpin152.PathName = "InG";
         this.ctlUDSpin152.ReadOnly = false;
-        ctlUDSpin152.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin152.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin152.SectionName = "ParametricLow1";
         ctlUDSpin152.ShowLabel = false;
         this.ctlUDSpin152.Size = new System.Drawing.Size(60, 21);
@@ -1256,14 +1256,14 @@ namespace PanelRefresher
         // ctlUDSpin153
         // 
         this.ctlUDSpin153.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin153.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin153.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin153.BoxWidth = 0;
-        ctlUDSpin153.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin153.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin153.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin153.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin153.DestinationObject = 152;
         ctlUDSpin153.InPreset = true;
         ctlUDSpin153.Label = "Label";
-        ctlUDSpin153.LabelPosition = ControlLib.LabelPositions.None;
+        ctlUDSpin153.LabelPosition = ControlLib.LabelPositions.TopLeft;
         this.ctlUDSpin153.Location = new System.Drawing.Point(675, 30);
         this.ctlUDSpin153.MaxDecPlaces = 3;
         this.ctlUDSpin153.MaxText = "";
@@ -1279,7 +1279,7 @@ namespace PanelRefresher
         ctlUDSpin153.Parameter = (System.UInt16)0;
         ctlUDSpin153.PathName = "InG";
         this.ctlUDSpin153.ReadOnly = false;
-        ctlUDSpin153.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin153.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin153.SectionName = "ShelfHigh";
         ctlUDSpin153.ShowLabel = false;
         this.ctlUDSpin153.Size = new System.Drawing.Size(147, 21);
@@ -1294,10 +1294,10 @@ namespace PanelRefresher
         eqIconInGBand1.FontFiddleFactor = 1f;
         this.eqIconInGBand1.ForeColor = System.Drawing.Color.Lime;
         eqIconInGBand1.Legend = "2";
-        eqIconInGBand1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand1.Location = new System.Drawing.Point(373, 73);
         this.eqIconInGBand1.Name = "eqIconInGBand1";
-        eqIconInGBand1.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand1.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand1.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand1.TabIndex = 116;
         this.eqIconInGBand1.TabStop = false;
@@ -1305,10 +1305,10 @@ namespace PanelRefresher
         // ctlUDSpin154
         // 
         this.ctlUDSpin154.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin154.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin154.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin154.BoxWidth = 60;
-        ctlUDSpin154.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin154.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin154.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin154.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin154.DestinationObject = 129;
         ctlUDSpin154.InPreset = true;
         ctlUDSpin154.Label = "gain";
@@ -1328,7 +1328,7 @@ namespace PanelRefresher
         ctlUDSpin154.Parameter = (System.UInt16)0;
         ctlUDSpin154.PathName = "InG";
         this.ctlUDSpin154.ReadOnly = false;
-        ctlUDSpin154.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin154.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin154.SectionName = "ParametricLow1";
         this.ctlUDSpin154.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin154.Suffix = null;
@@ -1342,10 +1342,10 @@ namespace PanelRefresher
         eqIconInGBand2.FontFiddleFactor = 1f;
         this.eqIconInGBand2.ForeColor = System.Drawing.Color.Yellow;
         eqIconInGBand2.Legend = "4";
-        eqIconInGBand2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand2.Location = new System.Drawing.Point(524, 73);
         this.eqIconInGBand2.Name = "eqIconInGBand2";
-        eqIconInGBand2.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand2.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand2.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand2.TabIndex = 115;
         this.eqIconInGBand2.TabStop = false;
@@ -1353,14 +1353,14 @@ namespace PanelRefresher
         // ctlUDSpin155
         // 
         this.ctlUDSpin155.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin155.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin155.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin155.BoxWidth = 0;
-        ctlUDSpin155.DataType = ObcomLib.DataTypes.UnsignedLong;
-        ctlUDSpin155.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin155.DataType = ObcomLib.DataTypes.tOct;
+        ctlUDSpin155.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin155.DestinationObject = 146;
         ctlUDSpin155.InPreset = true;
         ctlUDSpin155.Label = "Label";
-        ctlUDSpin155.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin155.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin155.Location = new System.Drawing.Point(496, 70);
         this.ctlUDSpin155.MaxDecPlaces = 3;
         this.ctlUDSpin155.MaxText = "";
@@ -1376,7 +1376,7 @@ namespace PanelRefresher
         ctlUDSpin155.Parameter = (System.UInt16)0;
         ctlUDSpin155.PathName = "InG";
         this.ctlUDSpin155.ReadOnly = false;
-        ctlUDSpin155.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin155.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin155.SectionName = "ParametricLow4";
         ctlUDSpin155.ShowLabel = false;
         this.ctlUDSpin155.Size = new System.Drawing.Size(60, 21);
@@ -1391,10 +1391,10 @@ namespace PanelRefresher
         eqIconInGBand3.FontFiddleFactor = 1f;
         this.eqIconInGBand3.ForeColor = System.Drawing.Color.MediumPurple;
         eqIconInGBand3.Legend = "3";
-        eqIconInGBand3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand3.Location = new System.Drawing.Point(330, 73);
         this.eqIconInGBand3.Name = "eqIconInGBand3";
-        eqIconInGBand3.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand3.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand3.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand3.TabIndex = 114;
         this.eqIconInGBand3.TabStop = false;
@@ -1402,10 +1402,10 @@ namespace PanelRefresher
         // ctlUDSpin156
         // 
         this.ctlUDSpin156.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin156.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin156.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin156.BoxWidth = 60;
-        ctlUDSpin156.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin156.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin156.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin156.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin156.DestinationObject = 132;
         ctlUDSpin156.InPreset = true;
         ctlUDSpin156.Label = "gain";
@@ -1425,7 +1425,7 @@ namespace PanelRefresher
         ctlUDSpin156.Parameter = (System.UInt16)0;
         ctlUDSpin156.PathName = "InG";
         this.ctlUDSpin156.ReadOnly = false;
-        ctlUDSpin156.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin156.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin156.SectionName = "ParametricLow3";
         this.ctlUDSpin156.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin156.Suffix = null;
@@ -1439,10 +1439,10 @@ namespace PanelRefresher
         eqIconInGBand4.FontFiddleFactor = 1f;
         this.eqIconInGBand4.ForeColor = System.Drawing.Color.Orange;
         eqIconInGBand4.Legend = "1";
-        eqIconInGBand4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand4.Location = new System.Drawing.Point(435, 14);
         this.eqIconInGBand4.Name = "eqIconInGBand4";
-        eqIconInGBand4.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand4.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand4.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand4.TabIndex = 117;
         this.eqIconInGBand4.TabStop = false;
@@ -1450,10 +1450,10 @@ namespace PanelRefresher
         // ctlUDSpin157
         // 
         this.ctlUDSpin157.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin157.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin157.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin157.BoxWidth = 60;
-        ctlUDSpin157.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin157.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin157.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin157.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin157.DestinationObject = 131;
         ctlUDSpin157.InPreset = true;
         ctlUDSpin157.Label = "gain";
@@ -1473,7 +1473,7 @@ namespace PanelRefresher
         ctlUDSpin157.Parameter = (System.UInt16)0;
         ctlUDSpin157.PathName = "InG";
         this.ctlUDSpin157.ReadOnly = false;
-        ctlUDSpin157.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin157.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin157.SectionName = "ParametricLow2";
         this.ctlUDSpin157.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin157.Suffix = null;
@@ -1487,10 +1487,10 @@ namespace PanelRefresher
         eqIconInGBand5.FontFiddleFactor = 1f;
         this.eqIconInGBand5.ForeColor = System.Drawing.Color.Cyan;
         eqIconInGBand5.Legend = "3";
-        eqIconInGBand5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand5.Location = new System.Drawing.Point(570, 14);
         this.eqIconInGBand5.Name = "eqIconInGBand5";
-        eqIconInGBand5.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand5.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand5.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand5.TabIndex = 118;
         this.eqIconInGBand5.TabStop = false;
@@ -1498,10 +1498,10 @@ namespace PanelRefresher
         // ctlUDSpin158
         // 
         this.ctlUDSpin158.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin158.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin158.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin158.BoxWidth = 60;
-        ctlUDSpin158.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin158.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin158.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin158.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin158.DestinationObject = 133;
         ctlUDSpin158.InPreset = true;
         ctlUDSpin158.Label = "gain";
@@ -1521,7 +1521,7 @@ namespace PanelRefresher
         ctlUDSpin158.Parameter = (System.UInt16)0;
         ctlUDSpin158.PathName = "InG";
         this.ctlUDSpin158.ReadOnly = false;
-        ctlUDSpin158.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin158.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin158.SectionName = "ParametricLow2";
         this.ctlUDSpin158.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin158.Suffix = null;
@@ -1535,10 +1535,10 @@ namespace PanelRefresher
         eqIconInGBand6.FontFiddleFactor = 1f;
         this.eqIconInGBand6.ForeColor = System.Drawing.Color.Magenta;
         eqIconInGBand6.Legend = "5";
-        eqIconInGBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+        eqIconInGBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         this.eqIconInGBand6.Location = new System.Drawing.Point(635, 14);
         this.eqIconInGBand6.Name = "eqIconInGBand6";
-        eqIconInGBand6.Shape = FilterCurveLib.EqIconShapes.Alternative;
+        eqIconInGBand6.Shape = FilterCurveLib.EqIconShapes.Bell;
         this.eqIconInGBand6.Size = new System.Drawing.Size(24, 16);
         this.eqIconInGBand6.TabIndex = 119;
         this.eqIconInGBand6.TabStop = false;
@@ -1546,14 +1546,14 @@ namespace PanelRefresher
         // ctlUDSpin159
         // 
         this.ctlUDSpin159.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin159.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin159.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin159.BoxWidth = 0;
-        ctlUDSpin159.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin159.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin159.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin159.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin159.DestinationObject = 144;
         ctlUDSpin159.InPreset = true;
         ctlUDSpin159.Label = "Label";
-        ctlUDSpin159.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin159.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin159.Location = new System.Drawing.Point(566, 70);
         this.ctlUDSpin159.MaxDecPlaces = 3;
         this.ctlUDSpin159.MaxText = "";
@@ -1569,7 +1569,7 @@ namespace PanelRefresher
         ctlUDSpin159.Parameter = (System.UInt16)0;
         ctlUDSpin159.PathName = "InG";
         this.ctlUDSpin159.ReadOnly = false;
-        ctlUDSpin159.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin159.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin159.SectionName = "ParametricLow3";
         ctlUDSpin159.ShowLabel = false;
         this.ctlUDSpin159.Size = new System.Drawing.Size(60, 21);
@@ -1580,14 +1580,14 @@ namespace PanelRefresher
         // ctlUDSpin160
         // 
         this.ctlUDSpin160.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin160.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin160.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin160.BoxWidth = 0;
-        ctlUDSpin160.DataType = ObcomLib.DataTypes.Integer;
-        ctlUDSpin160.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin160.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin160.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin160.DestinationObject = 152;
         ctlUDSpin160.InPreset = true;
         ctlUDSpin160.Label = "Label";
-        ctlUDSpin160.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin160.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin160.Location = new System.Drawing.Point(601, 39);
         this.ctlUDSpin160.MaxDecPlaces = 3;
         this.ctlUDSpin160.MaxText = "";
@@ -1603,7 +1603,7 @@ namespace PanelRefresher
         ctlUDSpin160.Parameter = (System.UInt16)0;
         ctlUDSpin160.PathName = "InG";
         this.ctlUDSpin160.ReadOnly = false;
-        ctlUDSpin160.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin160.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin160.SectionName = "ShelfHigh";
         ctlUDSpin160.ShowLabel = false;
         this.ctlUDSpin160.Size = new System.Drawing.Size(60, 21);
@@ -1614,14 +1614,14 @@ namespace PanelRefresher
         // ctlUDSpin161
         // 
         this.ctlUDSpin161.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin161.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin161.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin161.BoxWidth = 0;
-        ctlUDSpin161.DataType = ObcomLib.DataTypes.UnsignedShort;
-        ctlUDSpin161.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin161.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin161.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin161.DestinationObject = 153;
         ctlUDSpin161.InPreset = true;
         ctlUDSpin161.Label = "Label";
-        ctlUDSpin161.LabelPosition = ControlLib.LabelPositions.Above;
+        ctlUDSpin161.LabelPosition = ControlLib.LabelPositions.TopCentre;
         this.ctlUDSpin161.Location = new System.Drawing.Point(637, 39);
         this.ctlUDSpin161.MaxDecPlaces = 3;
         this.ctlUDSpin161.MaxText = "";
@@ -1637,7 +1637,7 @@ namespace PanelRefresher
         ctlUDSpin161.Parameter = (System.UInt16)0;
         ctlUDSpin161.PathName = "InG";
         this.ctlUDSpin161.ReadOnly = false;
-        ctlUDSpin161.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin161.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin161.SectionName = "ShelfHigh";
         ctlUDSpin161.ShowLabel = false;
         this.ctlUDSpin161.Size = new System.Drawing.Size(60, 21);
@@ -1648,14 +1648,14 @@ namespace PanelRefresher
         // ctlUDSpin162
         // 
         this.ctlUDSpin162.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin162.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin162.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin162.BoxWidth = 0;
-        ctlUDSpin162.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin162.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin162.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin162.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin162.DestinationObject = 154;
         ctlUDSpin162.InPreset = true;
         ctlUDSpin162.Label = "Label";
-        ctlUDSpin162.LabelPosition = ControlLib.LabelPositions.None;
+        ctlUDSpin162.LabelPosition = ControlLib.LabelPositions.TopLeft;
         this.ctlUDSpin162.Location = new System.Drawing.Point(747, 39);
         this.ctlUDSpin162.MaxDecPlaces = 3;
         this.ctlUDSpin162.MaxText = "";
@@ -1671,7 +1671,7 @@ namespace PanelRefresher
         ctlUDSpin162.Parameter = (System.UInt16)0;
         ctlUDSpin162.PathName = "InG";
         this.ctlUDSpin162.ReadOnly = false;
-        ctlUDSpin162.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin162.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin162.SectionName = "ShelfHigh";
         ctlUDSpin162.ShowLabel = false;
         this.ctlUDSpin162.Size = new System.Drawing.Size(102, 21);
@@ -1682,10 +1682,10 @@ namespace PanelRefresher
         // ctlUDSpin165
         // 
         this.ctlUDSpin165.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin165.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin165.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin165.BoxWidth = 60;
-        ctlUDSpin165.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin165.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin165.DataType = ObcomLib.DataTypes.tHz;
+        ctlUDSpin165.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin165.DestinationObject = 137;
         ctlUDSpin165.InPreset = true;
         ctlUDSpin165.Label = "freq";
@@ -1704,7 +1704,7 @@ namespace PanelRefresher
         ctlUDSpin165.Parameter = (System.UInt16)0;
         ctlUDSpin165.PathName = "InG";
         this.ctlUDSpin165.ReadOnly = false;
-        ctlUDSpin165.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin165.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin165.SectionName = "ShelfHigh";
         this.ctlUDSpin165.Size = new System.Drawing.Size(92, 21);
         ctlUDSpin165.Suffix = null;
@@ -1724,10 +1724,10 @@ namespace PanelRefresher
         // ctlUDSpin168
         // 
         this.ctlUDSpin168.BackColor = System.Drawing.Color.Transparent;
-        ctlUDSpin168.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+        ctlUDSpin168.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin168.BoxWidth = 60;
-        ctlUDSpin168.DataType = ObcomLib.DataTypes.UnsignedByte;
-        ctlUDSpin168.DelayUnit = ControlLib.DelayUnits.ByAbsoluteValue;
+        ctlUDSpin168.DataType = ObcomLib.DataTypes.tdB;
+        ctlUDSpin168.DelayUnit = ControlLib.DelayUnits.time;
         ctlUDSpin168.DestinationObject = 151;
         ctlUDSpin168.InPreset = true;
         ctlUDSpin168.Label = "throw";
@@ -1747,7 +1747,7 @@ namespace PanelRefresher
         ctlUDSpin168.Parameter = (System.UInt16)0;
         ctlUDSpin168.PathName = "InG";
         this.ctlUDSpin168.ReadOnly = false;
-        ctlUDSpin168.ScanRate = ObcomLib.ScanRates.PanelAction;
+        ctlUDSpin168.ScanRate = ObcomLib.ScanRates.Slow;
         ctlUDSpin168.SectionName = "ShelfHigh";
         this.ctlUDSpin168.Size = new System.Drawing.Size(100, 21);
         ctlUDSpin168.Suffix = null;

@@ -194,9 +194,9 @@ namespace PanelRefresher
 			var btnBridge = new ctlButtonPushPush
             {
                 AlwaysSync = true,
-                BandwidthUnit = BandwidthUnits.UNITLESS,
+                BandwidthUnit = BandwidthUnits.Octaves,
                 Checked = false,
-                DataType = DataTypes.int32,
+                DataType = DataTypes.t32Bits,
                 DestinationObject = amplifierObjectNumber,
                 Location = new System.Drawing.Point(0, 0),
                 Method = 10,
@@ -207,7 +207,7 @@ namespace PanelRefresher
                 ObcomMin = 0,
                 Parameter = 0,
                 PathName = "Out" + outputChannelIndex,
-                ScanRate = ScanRates.Nominal,
+                ScanRate = ScanRates.Med,
                 SectionName = "Amplifier",
                 Size = new System.Drawing.Size(1, 1),
                 Tag = "ObControl",

@@ -3,9 +3,6 @@ namespace PanelRefresher {
     using ControlLib;
     using ControlPanelLib;
     using FilterCurveLib;
-    using NativeHelpers;
-    using Obcom;
-    using Obcom.Forms;
     using ObcomLib;
     using PodConst;
     using PresetLib;
@@ -56,13 +53,13 @@ namespace PanelRefresher {
                 // Parameter changes what this message sets.
                 var msg = new sMsg(0) {
                     Destination = 0xff000000 | sourceModuleIndex,
-                    DataType = DataTypes.Float32,
+                    DataType = DataTypes.t32Bits,
                     Data = null,
                     AllowExternal = true,
                     Layer = layerNumber,
                     MethodCode = eMethodCodes.Set,
                     Mindex = (ushort)1,
-                    ObcomType = DataTypes.Float32,
+                    ObcomType = DataTypes.t32Bits,
                     OriginalSource = uint.MaxValue,
                     Parameter = (short)ctlMute.Parameter,
                     Source = 0,

@@ -21,12 +21,12 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width1.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width1.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width1.BoxWidth = 60;
-            this.ctlUDSpinEq6Width1.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width1.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width1.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width1.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width1.DestinationObject = 302;
             this.ctlUDSpinEq6Width1.InPreset = true;
             this.ctlUDSpinEq6Width1.Label = "width";
-            this.ctlUDSpinEq6Width1.LabelPosition = LabelPositions.Above;
+            this.ctlUDSpinEq6Width1.LabelPosition = LabelPositions.TopCentre;
             this.ctlUDSpinEq6Width1.Location = new System.Drawing.Point(118, 70);
             this.ctlUDSpinEq6Width1.MaxDecPlaces = 3;
             this.ctlUDSpinEq6Width1.MaxText = "";
@@ -42,7 +42,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width1.Parameter = 0;
             this.ctlUDSpinEq6Width1.PathName = "Out6";
             this.ctlUDSpinEq6Width1.ReadOnly = false;
-            this.ctlUDSpinEq6Width1.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width1.SectionName = "Parametric1";
             this.ctlUDSpinEq6Width1.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpinEq6Width1.Suffix = null;
@@ -52,8 +52,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width6.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width6.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width6.BoxWidth = 0;
-            this.ctlUDSpinEq6Width6.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width6.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width6.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width6.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width6.DestinationObject = 307;
             this.ctlUDSpinEq6Width6.InPreset = true;
             this.ctlUDSpinEq6Width6.Label = "Label";
@@ -73,7 +73,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width6.Parameter = 0;
             this.ctlUDSpinEq6Width6.PathName = "Out6";
             this.ctlUDSpinEq6Width6.ReadOnly = false;
-            this.ctlUDSpinEq6Width6.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width6.SectionName = "Parametric6";
             this.ctlUDSpinEq6Width6.ShowLabel = false;
             this.ctlUDSpinEq6Width6.Size = new System.Drawing.Size(60, 21);
@@ -86,10 +86,10 @@ namespace PanelRefresher
             this.eqIconEq6Band1.FontFiddleFactor = 1F;
             this.eqIconEq6Band1.ForeColor = System.Drawing.Color.Orange;
             this.eqIconEq6Band1.Legend = "1";
-            this.eqIconEq6Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band1.Location = new System.Drawing.Point(165, 15);
             this.eqIconEq6Band1.Name = "eqIconEq6Band1";
-            this.eqIconEq6Band1.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band1.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band1.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band1.TabIndex = 117;
             this.eqIconEq6Band1.TabStop = false;
@@ -97,8 +97,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width4.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width4.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width4.BoxWidth = 0;
-            this.ctlUDSpinEq6Width4.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width4.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width4.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width4.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width4.DestinationObject = 305;
             this.ctlUDSpinEq6Width4.InPreset = true;
             this.ctlUDSpinEq6Width4.Label = "Label";
@@ -118,7 +118,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width4.Parameter = 0;
             this.ctlUDSpinEq6Width4.PathName = "Out6";
             this.ctlUDSpinEq6Width4.ReadOnly = false;
-            this.ctlUDSpinEq6Width4.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width4.SectionName = "Parametric4";
             this.ctlUDSpinEq6Width4.ShowLabel = false;
             this.ctlUDSpinEq6Width4.Size = new System.Drawing.Size(60, 21);
@@ -131,10 +131,10 @@ namespace PanelRefresher
             this.eqIconEq6Band2.FontFiddleFactor = 1F;
             this.eqIconEq6Band2.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIconEq6Band2.Legend = "2";
-            this.eqIconEq6Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band2.Location = new System.Drawing.Point(235, 15);
             this.eqIconEq6Band2.Name = "eqIconEq6Band2";
-            this.eqIconEq6Band2.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band2.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band2.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band2.TabIndex = 118;
             this.eqIconEq6Band2.TabStop = false;
@@ -142,8 +142,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width3.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width3.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width3.BoxWidth = 0;
-            this.ctlUDSpinEq6Width3.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width3.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width3.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width3.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width3.DestinationObject = 304;
             this.ctlUDSpinEq6Width3.InPreset = true;
             this.ctlUDSpinEq6Width3.Label = "Label";
@@ -163,7 +163,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width3.Parameter = 0;
             this.ctlUDSpinEq6Width3.PathName = "Out6";
             this.ctlUDSpinEq6Width3.ReadOnly = false;
-            this.ctlUDSpinEq6Width3.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width3.SectionName = "Parametric3";
             this.ctlUDSpinEq6Width3.ShowLabel = false;
             this.ctlUDSpinEq6Width3.Size = new System.Drawing.Size(60, 21);
@@ -176,10 +176,10 @@ namespace PanelRefresher
             this.eqIconEq6Band3.FontFiddleFactor = 1F;
             this.eqIconEq6Band3.ForeColor = System.Drawing.Color.Cyan;
             this.eqIconEq6Band3.Legend = "3";
-            this.eqIconEq6Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band3.Location = new System.Drawing.Point(305, 15);
             this.eqIconEq6Band3.Name = "eqIconEq6Band3";
-            this.eqIconEq6Band3.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band3.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band3.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band3.TabIndex = 113;
             this.eqIconEq6Band3.TabStop = false;
@@ -187,8 +187,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width2.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width2.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width2.BoxWidth = 0;
-            this.ctlUDSpinEq6Width2.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width2.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width2.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width2.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width2.DestinationObject = 303;
             this.ctlUDSpinEq6Width2.InPreset = true;
             this.ctlUDSpinEq6Width2.Label = "Label";
@@ -208,7 +208,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width2.Parameter = 0;
             this.ctlUDSpinEq6Width2.PathName = "Out6";
             this.ctlUDSpinEq6Width2.ReadOnly = false;
-            this.ctlUDSpinEq6Width2.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width2.SectionName = "Parametric2";
             this.ctlUDSpinEq6Width2.ShowLabel = false;
             this.ctlUDSpinEq6Width2.Size = new System.Drawing.Size(60, 21);
@@ -221,10 +221,10 @@ namespace PanelRefresher
             this.eqIconEq6Band4.FontFiddleFactor = 1F;
             this.eqIconEq6Band4.ForeColor = System.Drawing.Color.Lime;
             this.eqIconEq6Band4.Legend = "4";
-            this.eqIconEq6Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band4.Location = new System.Drawing.Point(375, 15);
             this.eqIconEq6Band4.Name = "eqIconEq6Band4";
-            this.eqIconEq6Band4.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band4.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band4.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band4.TabIndex = 116;
             this.eqIconEq6Band4.TabStop = false;
@@ -232,8 +232,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width5.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Width5.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Width5.BoxWidth = 0;
-            this.ctlUDSpinEq6Width5.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq6Width5.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Width5.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq6Width5.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Width5.DestinationObject = 306;
             this.ctlUDSpinEq6Width5.InPreset = true;
             this.ctlUDSpinEq6Width5.Label = "Label";
@@ -253,7 +253,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Width5.Parameter = 0;
             this.ctlUDSpinEq6Width5.PathName = "Out6";
             this.ctlUDSpinEq6Width5.ReadOnly = false;
-            this.ctlUDSpinEq6Width5.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Width5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Width5.SectionName = "Parametric5";
             this.ctlUDSpinEq6Width5.ShowLabel = false;
             this.ctlUDSpinEq6Width5.Size = new System.Drawing.Size(60, 21);
@@ -266,10 +266,10 @@ namespace PanelRefresher
             this.eqIconEq6Band5.FontFiddleFactor = 1F;
             this.eqIconEq6Band5.ForeColor = System.Drawing.Color.Yellow;
             this.eqIconEq6Band5.Legend = "5";
-            this.eqIconEq6Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band5.Location = new System.Drawing.Point(445, 15);
             this.eqIconEq6Band5.Name = "eqIconEq6Band5";
-            this.eqIconEq6Band5.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band5.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band5.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band5.TabIndex = 114;
             this.eqIconEq6Band5.TabStop = false;
@@ -277,12 +277,12 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain1.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain1.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain1.BoxWidth = 60;
-            this.ctlUDSpinEq6Gain1.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain1.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain1.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain1.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain1.DestinationObject = 302;
             this.ctlUDSpinEq6Gain1.InPreset = true;
             this.ctlUDSpinEq6Gain1.Label = "gain";
-            this.ctlUDSpinEq6Gain1.LabelPosition = LabelPositions.Above;
+            this.ctlUDSpinEq6Gain1.LabelPosition = LabelPositions.TopCentre;
             this.ctlUDSpinEq6Gain1.Location = new System.Drawing.Point(118, 100);
             this.ctlUDSpinEq6Gain1.MaxDecPlaces = 3;
             this.ctlUDSpinEq6Gain1.MaxText = "";
@@ -298,7 +298,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain1.Parameter = 0;
             this.ctlUDSpinEq6Gain1.PathName = "Out6";
             this.ctlUDSpinEq6Gain1.ReadOnly = false;
-            this.ctlUDSpinEq6Gain1.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain1.SectionName = "Parametric1";
             this.ctlUDSpinEq6Gain1.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpinEq6Gain1.Suffix = null;
@@ -310,10 +310,10 @@ namespace PanelRefresher
             this.eqIconEq6Band6.FontFiddleFactor = 1F;
             this.eqIconEq6Band6.ForeColor = System.Drawing.Color.Magenta;
             this.eqIconEq6Band6.Legend = "6";
-            this.eqIconEq6Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Lowercase;
+            this.eqIconEq6Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconEq6Band6.Location = new System.Drawing.Point(515, 15);
             this.eqIconEq6Band6.Name = "eqIconEq6Band6";
-            this.eqIconEq6Band6.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq6Band6.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconEq6Band6.Size = new System.Drawing.Size(24, 16);
             this.eqIconEq6Band6.TabIndex = 115;
             this.eqIconEq6Band6.TabStop = false;
@@ -321,8 +321,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain6.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain6.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain6.BoxWidth = 0;
-            this.ctlUDSpinEq6Gain6.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain6.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain6.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain6.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain6.DestinationObject = 307;
             this.ctlUDSpinEq6Gain6.InPreset = true;
             this.ctlUDSpinEq6Gain6.Label = "Label";
@@ -342,7 +342,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain6.Parameter = 0;
             this.ctlUDSpinEq6Gain6.PathName = "Out6";
             this.ctlUDSpinEq6Gain6.ReadOnly = false;
-            this.ctlUDSpinEq6Gain6.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain6.SectionName = "Parametric6";
             this.ctlUDSpinEq6Gain6.ShowLabel = false;
             this.ctlUDSpinEq6Gain6.Size = new System.Drawing.Size(60, 21);
@@ -353,8 +353,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain5.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain5.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain5.BoxWidth = 0;
-            this.ctlUDSpinEq6Gain5.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain5.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain5.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain5.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain5.DestinationObject = 306;
             this.ctlUDSpinEq6Gain5.InPreset = true;
             this.ctlUDSpinEq6Gain5.Label = "Label";
@@ -374,7 +374,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain5.Parameter = 0;
             this.ctlUDSpinEq6Gain5.PathName = "Out6";
             this.ctlUDSpinEq6Gain5.ReadOnly = false;
-            this.ctlUDSpinEq6Gain5.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain5.SectionName = "Parametric5";
             this.ctlUDSpinEq6Gain5.ShowLabel = false;
             this.ctlUDSpinEq6Gain5.Size = new System.Drawing.Size(60, 21);
@@ -385,8 +385,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain4.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain4.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain4.BoxWidth = 0;
-            this.ctlUDSpinEq6Gain4.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain4.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain4.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain4.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain4.DestinationObject = 305;
             this.ctlUDSpinEq6Gain4.InPreset = true;
             this.ctlUDSpinEq6Gain4.Label = "Label";
@@ -406,7 +406,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain4.Parameter = 0;
             this.ctlUDSpinEq6Gain4.PathName = "Out6";
             this.ctlUDSpinEq6Gain4.ReadOnly = false;
-            this.ctlUDSpinEq6Gain4.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain4.SectionName = "Parametric4";
             this.ctlUDSpinEq6Gain4.ShowLabel = false;
             this.ctlUDSpinEq6Gain4.Size = new System.Drawing.Size(60, 21);
@@ -417,8 +417,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain2.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain2.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain2.BoxWidth = 0;
-            this.ctlUDSpinEq6Gain2.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain2.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain2.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain2.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain2.DestinationObject = 303;
             this.ctlUDSpinEq6Gain2.InPreset = true;
             this.ctlUDSpinEq6Gain2.Label = "Label";
@@ -438,7 +438,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain2.Parameter = 0;
             this.ctlUDSpinEq6Gain2.PathName = "Out6";
             this.ctlUDSpinEq6Gain2.ReadOnly = false;
-            this.ctlUDSpinEq6Gain2.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain2.SectionName = "Parametric2";
             this.ctlUDSpinEq6Gain2.ShowLabel = false;
             this.ctlUDSpinEq6Gain2.Size = new System.Drawing.Size(60, 21);
@@ -449,8 +449,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain3.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq6Gain3.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq6Gain3.BoxWidth = 0;
-            this.ctlUDSpinEq6Gain3.DataType = DataTypes.HyperbolicDouble;
-            this.ctlUDSpinEq6Gain3.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq6Gain3.DataType = DataTypes.tdB;
+            this.ctlUDSpinEq6Gain3.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq6Gain3.DestinationObject = 304;
             this.ctlUDSpinEq6Gain3.InPreset = true;
             this.ctlUDSpinEq6Gain3.Label = "Label";
@@ -470,7 +470,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq6Gain3.Parameter = 0;
             this.ctlUDSpinEq6Gain3.PathName = "Out6";
             this.ctlUDSpinEq6Gain3.ReadOnly = false;
-            this.ctlUDSpinEq6Gain3.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq6Gain3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq6Gain3.SectionName = "Parametric3";
             this.ctlUDSpinEq6Gain3.ShowLabel = false;
             this.ctlUDSpinEq6Gain3.Size = new System.Drawing.Size(60, 21);
@@ -546,13 +546,13 @@ namespace PanelRefresher
         (byte)0,
         (byte)0};
             this.labelBypassOut4.ControlWidth = 0;
-            this.labelBypassOut4.DataType = DataTypes.Unsigned;
-            this.labelBypassOut4.DelayUnit = DelayUnits.Metres;
+            this.labelBypassOut4.DataType = DataTypes.tNone;
+            this.labelBypassOut4.DelayUnit = DelayUnits.MetricDistance;
             this.labelBypassOut4.DestinationObject = 0;
             this.labelBypassOut4.ForeColor = System.Drawing.Color.White;
             this.labelBypassOut4.HonourThemes = true;
             this.labelBypassOut4.Label = "< flatten";
-            this.labelBypassOut4.LabelPosition = LabelPositions.None;
+            this.labelBypassOut4.LabelPosition = LabelPositions.TopLeft;
             this.labelBypassOut4.Location = new System.Drawing.Point(814, 16);
             this.labelBypassOut4.MethodName = null;
             this.labelBypassOut4.Name = "labelBypassOut4";
@@ -569,8 +569,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Freq8.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq4Freq8.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq4Freq8.BoxWidth = 0;
-            this.ctlUDSpinEq4Freq8.DataType = DataTypes.HyperbolicUnsignedDouble;
-            this.ctlUDSpinEq4Freq8.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq4Freq8.DataType = DataTypes.tHz;
+            this.ctlUDSpinEq4Freq8.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq4Freq8.DestinationObject = 259;
             this.ctlUDSpinEq4Freq8.InPreset = true;
             this.ctlUDSpinEq4Freq8.Label = "Label";
@@ -589,7 +589,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Freq8.Parameter = 4000;
             this.ctlUDSpinEq4Freq8.PathName = "Out4";
             this.ctlUDSpinEq4Freq8.ReadOnly = false;
-            this.ctlUDSpinEq4Freq8.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq4Freq8.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq4Freq8.SectionName = "Parametric8";
             this.ctlUDSpinEq4Freq8.ShowLabel = false;
             this.ctlUDSpinEq4Freq8.Size = new System.Drawing.Size(60, 21);
@@ -600,8 +600,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Freq7.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq4Freq7.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq4Freq7.BoxWidth = 0;
-            this.ctlUDSpinEq4Freq7.DataType = DataTypes.HyperbolicUnsignedDouble;
-            this.ctlUDSpinEq4Freq7.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq4Freq7.DataType = DataTypes.tHz;
+            this.ctlUDSpinEq4Freq7.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq4Freq7.DestinationObject = 258;
             this.ctlUDSpinEq4Freq7.InPreset = true;
             this.ctlUDSpinEq4Freq7.Label = "Label";
@@ -620,7 +620,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Freq7.Parameter = 2857;
             this.ctlUDSpinEq4Freq7.PathName = "Out4";
             this.ctlUDSpinEq4Freq7.ReadOnly = false;
-            this.ctlUDSpinEq4Freq7.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq4Freq7.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq4Freq7.SectionName = "Parametric7";
             this.ctlUDSpinEq4Freq7.ShowLabel = false;
             this.ctlUDSpinEq4Freq7.Size = new System.Drawing.Size(60, 21);
@@ -631,8 +631,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Width8.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq4Width8.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq4Width8.BoxWidth = 0;
-            this.ctlUDSpinEq4Width8.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq4Width8.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq4Width8.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq4Width8.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq4Width8.DestinationObject = 259;
             this.ctlUDSpinEq4Width8.InPreset = true;
             this.ctlUDSpinEq4Width8.Label = "Label";
@@ -652,7 +652,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Width8.Parameter = 0;
             this.ctlUDSpinEq4Width8.PathName = "Out4";
             this.ctlUDSpinEq4Width8.ReadOnly = false;
-            this.ctlUDSpinEq4Width8.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq4Width8.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq4Width8.SectionName = "Parametric8";
             this.ctlUDSpinEq4Width8.ShowLabel = false;
             this.ctlUDSpinEq4Width8.Size = new System.Drawing.Size(60, 21);
@@ -663,8 +663,8 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Width7.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpinEq4Width7.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpinEq4Width7.BoxWidth = 0;
-            this.ctlUDSpinEq4Width7.DataType = DataTypes.HyperbolicInteger;
-            this.ctlUDSpinEq4Width7.DelayUnit = DelayUnits.Metres;
+            this.ctlUDSpinEq4Width7.DataType = DataTypes.tOct;
+            this.ctlUDSpinEq4Width7.DelayUnit = DelayUnits.MetricDistance;
             this.ctlUDSpinEq4Width7.DestinationObject = 258;
             this.ctlUDSpinEq4Width7.InPreset = true;
             this.ctlUDSpinEq4Width7.Label = "Label";
@@ -684,7 +684,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq4Width7.Parameter = 0;
             this.ctlUDSpinEq4Width7.PathName = "Out4";
             this.ctlUDSpinEq4Width7.ReadOnly = false;
-            this.ctlUDSpinEq4Width7.ScanRate = ObcomLib.ScanRates.Minute;
+            this.ctlUDSpinEq4Width7.ScanRate = ObcomLib.ScanRates.Slow;
         }
 
         #endregion

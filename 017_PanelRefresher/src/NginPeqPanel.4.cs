@@ -42,7 +42,7 @@ namespace PanelRefresher
 			this.eqIconEq4Band7.FontFiddleFactor = 1f;
 			this.eqIconEq4Band7.ForeColor = System.Drawing.Color.Salmon;
 			this.eqIconEq4Band7.Legend = "7";
-			this.eqIconEq4Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconEq4Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band7.Location = new System.Drawing.Point(585, 15);
 			this.eqIconEq4Band7.Name = "eqIconEq4Band7";
 			this.eqIconEq4Band7.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -58,7 +58,7 @@ namespace PanelRefresher
 			this.eqIconEq4Band8.FontFiddleFactor = 1f;
 			this.eqIconEq4Band8.ForeColor = System.Drawing.Color.CornflowerBlue;
 			this.eqIconEq4Band8.Legend = "8";
-			this.eqIconEq4Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconEq4Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band8.Location = new System.Drawing.Point(655, 15);
 			this.eqIconEq4Band8.Name = "eqIconEq4Band8";
 			this.eqIconEq4Band8.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -70,10 +70,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain8
 			// 
 			this.ctlUDSpinEq4Gain8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain8.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain8.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpinEq4Gain8.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Gain8.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain8.DestinationObject = 259;
 			this.ctlUDSpinEq4Gain8.InPreset = true;
 			this.ctlUDSpinEq4Gain8.Label = "Label";
@@ -93,7 +93,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain8.Parameter = 0;
 			this.ctlUDSpinEq4Gain8.PathName = "Out4";
 			this.ctlUDSpinEq4Gain8.ReadOnly = false;
-			this.ctlUDSpinEq4Gain8.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Gain8.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Gain8.SectionName = "Parametric8";
 			this.ctlUDSpinEq4Gain8.ShowLabel = false;
 			this.ctlUDSpinEq4Gain8.Size = new System.Drawing.Size(60, 21);
@@ -105,10 +105,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain7
 			// 
 			this.ctlUDSpinEq4Gain7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain7.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain7.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain7.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpinEq4Gain7.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Gain7.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain7.DestinationObject = 258;
 			this.ctlUDSpinEq4Gain7.InPreset = true;
 			this.ctlUDSpinEq4Gain7.Label = "Label";
@@ -128,7 +128,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain7.Parameter = 0;
 			this.ctlUDSpinEq4Gain7.PathName = "Out4";
 			this.ctlUDSpinEq4Gain7.ReadOnly = false;
-			this.ctlUDSpinEq4Gain7.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Gain7.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Gain7.SectionName = "Parametric7";
 			this.ctlUDSpinEq4Gain7.ShowLabel = false;
 			this.ctlUDSpinEq4Gain7.Size = new System.Drawing.Size(60, 21);
@@ -140,10 +140,10 @@ namespace PanelRefresher
 			// ctlUDSpin223
 			// 
 			this.ctlUDSpin223.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin223.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin223.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin223.BoxWidth = 60;
-			this.ctlUDSpin223.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpin223.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin223.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin223.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin223.DestinationObject = 250;
 			this.ctlUDSpin223.InPreset = true;
 			this.ctlUDSpin223.Label = "freq";
@@ -162,7 +162,7 @@ namespace PanelRefresher
 			this.ctlUDSpin223.Parameter = -5204;
 			this.ctlUDSpin223.PathName = "Out4";
 			this.ctlUDSpin223.ReadOnly = false;
-			this.ctlUDSpin223.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpin223.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin223.SectionName = "ShelfLow";
 			this.ctlUDSpin223.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin223.Suffix = null;
@@ -173,10 +173,10 @@ namespace PanelRefresher
 			// ctlUDSpin224
 			// 
 			this.ctlUDSpin224.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin224.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin224.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin224.BoxWidth = 60;
-			this.ctlUDSpin224.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpin224.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin224.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin224.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin224.DestinationObject = 250;
 			this.ctlUDSpin224.InPreset = true;
 			this.ctlUDSpin224.Label = "slope";
@@ -196,7 +196,7 @@ namespace PanelRefresher
 			this.ctlUDSpin224.Parameter = 2400;
 			this.ctlUDSpin224.PathName = "Out4";
 			this.ctlUDSpin224.ReadOnly = false;
-			this.ctlUDSpin224.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpin224.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin224.SectionName = "ShelfLow";
 			this.ctlUDSpin224.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin224.Suffix = null;
@@ -207,10 +207,10 @@ namespace PanelRefresher
 			// ctlUDSpinGainOut4Lo1
 			// 
 			this.ctlUDSpinGainOut4Lo1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinGainOut4Lo1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinGainOut4Lo1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut4Lo1.BoxWidth = 60;
-			this.ctlUDSpinGainOut4Lo1.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpinGainOut4Lo1.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinGainOut4Lo1.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinGainOut4Lo1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinGainOut4Lo1.DestinationObject = 250;
 			this.ctlUDSpinGainOut4Lo1.InPreset = true;
 			this.ctlUDSpinGainOut4Lo1.Label = "gain";
@@ -230,7 +230,7 @@ namespace PanelRefresher
 			this.ctlUDSpinGainOut4Lo1.Parameter = 0;
 			this.ctlUDSpinGainOut4Lo1.PathName = "Out4";
 			this.ctlUDSpinGainOut4Lo1.ReadOnly = false;
-			this.ctlUDSpinGainOut4Lo1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinGainOut4Lo1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinGainOut4Lo1.SectionName = "ShelfLow";
 			this.ctlUDSpinGainOut4Lo1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinGainOut4Lo1.Suffix = null;
@@ -241,10 +241,10 @@ namespace PanelRefresher
 			// ctlUDSpin226
 			// 
 			this.ctlUDSpin226.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin226.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin226.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin226.BoxWidth = 60;
-			this.ctlUDSpin226.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpin226.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin226.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin226.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin226.DestinationObject = 251;
 			this.ctlUDSpin226.InPreset = true;
 			this.ctlUDSpin226.Label = "freq";
@@ -263,7 +263,7 @@ namespace PanelRefresher
 			this.ctlUDSpin226.Parameter = 4704;
 			this.ctlUDSpin226.PathName = "Out4";
 			this.ctlUDSpin226.ReadOnly = false;
-			this.ctlUDSpin226.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpin226.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin226.SectionName = "ShelfHigh";
 			this.ctlUDSpin226.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin226.Suffix = null;
@@ -274,10 +274,10 @@ namespace PanelRefresher
 			// ctlUDSpin227
 			// 
 			this.ctlUDSpin227.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin227.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin227.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin227.BoxWidth = 60;
-			this.ctlUDSpin227.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpin227.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin227.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin227.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin227.DestinationObject = 251;
 			this.ctlUDSpin227.InPreset = true;
 			this.ctlUDSpin227.Label = "slope";
@@ -297,7 +297,7 @@ namespace PanelRefresher
 			this.ctlUDSpin227.Parameter = 2400;
 			this.ctlUDSpin227.PathName = "Out4";
 			this.ctlUDSpin227.ReadOnly = false;
-			this.ctlUDSpin227.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpin227.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin227.SectionName = "ShelfHigh";
 			this.ctlUDSpin227.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin227.Suffix = null;
@@ -308,10 +308,10 @@ namespace PanelRefresher
 			// ctlUDSpinGainOut4Hi
 			// 
 			this.ctlUDSpinGainOut4Hi.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinGainOut4Hi.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinGainOut4Hi.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut4Hi.BoxWidth = 60;
-			this.ctlUDSpinGainOut4Hi.DataType = ObcomLib.DataTypes.SingleFloat;
-			this.ctlUDSpinGainOut4Hi.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinGainOut4Hi.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinGainOut4Hi.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinGainOut4Hi.DestinationObject = 251;
 			this.ctlUDSpinGainOut4Hi.InPreset = true;
 			this.ctlUDSpinGainOut4Hi.Label = "gain";
@@ -331,7 +331,7 @@ namespace PanelRefresher
 			this.ctlUDSpinGainOut4Hi.Parameter = 0;
 			this.ctlUDSpinGainOut4Hi.PathName = "Out4";
 			this.ctlUDSpinGainOut4Hi.ReadOnly = false;
-			this.ctlUDSpinGainOut4Hi.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinGainOut4Hi.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinGainOut4Hi.SectionName = "ShelfHigh";
 			this.ctlUDSpinGainOut4Hi.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinGainOut4Hi.Suffix = null;
@@ -364,10 +364,10 @@ namespace PanelRefresher
 			this.eqIconOut4Lo1.FontFiddleFactor = 1f;
 			this.eqIconOut4Lo1.ForeColor = System.Drawing.Color.Blue;
 			this.eqIconOut4Lo1.Legend = "L";
-			this.eqIconOut4Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconOut4Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconOut4Lo1.Location = new System.Drawing.Point(60, 15);
 			this.eqIconOut4Lo1.Name = "eqIconOut4Lo1";
-			this.eqIconOut4Lo1.Shape = FilterCurveLib.EqIconShapes.LowPass;
+			this.eqIconOut4Lo1.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 			this.eqIconOut4Lo1.Size = new System.Drawing.Size(24, 16);
 			this.eqIconOut4Lo1.TabIndex = 119;
 			this.eqIconOut4Lo1.TabStop = false;
@@ -380,10 +380,10 @@ namespace PanelRefresher
 			this.eqIconOut4Hi.FontFiddleFactor = 1f;
 			this.eqIconOut4Hi.ForeColor = System.Drawing.Color.Red;
 			this.eqIconOut4Hi.Legend = "H";
-			this.eqIconOut4Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconOut4Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconOut4Hi.Location = new System.Drawing.Point(765, 15);
 			this.eqIconOut4Hi.Name = "eqIconOut4Hi";
-			this.eqIconOut4Hi.Shape = FilterCurveLib.EqIconShapes.HighPass;
+			this.eqIconOut4Hi.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 			this.eqIconOut4Hi.Size = new System.Drawing.Size(24, 16);
 			this.eqIconOut4Hi.TabIndex = 127;
 			this.eqIconOut4Hi.TabStop = false;
@@ -392,10 +392,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq1
 			// 
 			this.ctlUDSpinEq4Freq1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq1.BoxWidth = 60;
-			this.ctlUDSpinEq4Freq1.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq1.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq1.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq1.DestinationObject = 252;
 			this.ctlUDSpinEq4Freq1.InPreset = true;
 			this.ctlUDSpinEq4Freq1.Label = "freq";
@@ -414,7 +414,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq1.Parameter = -4000;
 			this.ctlUDSpinEq4Freq1.PathName = "Out4";
 			this.ctlUDSpinEq4Freq1.ReadOnly = false;
-			this.ctlUDSpinEq4Freq1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq1.SectionName = "Parametric1";
 			this.ctlUDSpinEq4Freq1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinEq4Freq1.Suffix = null;
@@ -425,10 +425,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq6
 			// 
 			this.ctlUDSpinEq4Freq6.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq6.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq6.BoxWidth = 0;
-			this.ctlUDSpinEq4Freq6.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq6.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq6.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq6.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq6.DestinationObject = 257;
 			this.ctlUDSpinEq4Freq6.InPreset = true;
 			this.ctlUDSpinEq4Freq6.Label = "Label";
@@ -447,7 +447,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq6.Parameter = 1714;
 			this.ctlUDSpinEq4Freq6.PathName = "Out4";
 			this.ctlUDSpinEq4Freq6.ReadOnly = false;
-			this.ctlUDSpinEq4Freq6.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq6.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq6.SectionName = "Parametric6";
 			this.ctlUDSpinEq4Freq6.ShowLabel = false;
 			this.ctlUDSpinEq4Freq6.Size = new System.Drawing.Size(60, 21);
@@ -459,10 +459,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq4
 			// 
 			this.ctlUDSpinEq4Freq4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq4.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq4.BoxWidth = 0;
-			this.ctlUDSpinEq4Freq4.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq4.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq4.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq4.DestinationObject = 255;
 			this.ctlUDSpinEq4Freq4.InPreset = true;
 			this.ctlUDSpinEq4Freq4.Label = "Label";
@@ -481,7 +481,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq4.Parameter = -571;
 			this.ctlUDSpinEq4Freq4.PathName = "Out4";
 			this.ctlUDSpinEq4Freq4.ReadOnly = false;
-			this.ctlUDSpinEq4Freq4.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq4.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq4.SectionName = "Parametric4";
 			this.ctlUDSpinEq4Freq4.ShowLabel = false;
 			this.ctlUDSpinEq4Freq4.Size = new System.Drawing.Size(60, 21);
@@ -493,10 +493,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq3
 			// 
 			this.ctlUDSpinEq4Freq3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq3.BoxWidth = 0;
-			this.ctlUDSpinEq4Freq3.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq3.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq3.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq3.DestinationObject = 254;
 			this.ctlUDSpinEq4Freq3.InPreset = true;
 			this.ctlUDSpinEq4Freq3.Label = "Label";
@@ -515,7 +515,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq3.Parameter = -1714;
 			this.ctlUDSpinEq4Freq3.PathName = "Out4";
 			this.ctlUDSpinEq4Freq3.ReadOnly = false;
-			this.ctlUDSpinEq4Freq3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq3.SectionName = "Parametric3";
 			this.ctlUDSpinEq4Freq3.ShowLabel = false;
 			this.ctlUDSpinEq4Freq3.Size = new System.Drawing.Size(60, 21);
@@ -527,10 +527,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq2
 			// 
 			this.ctlUDSpinEq4Freq2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq2.BoxWidth = 0;
-			this.ctlUDSpinEq4Freq2.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq2.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq2.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq2.DestinationObject = 253;
 			this.ctlUDSpinEq4Freq2.InPreset = true;
 			this.ctlUDSpinEq4Freq2.Label = "Label";
@@ -549,7 +549,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq2.Parameter = -2857;
 			this.ctlUDSpinEq4Freq2.PathName = "Out4";
 			this.ctlUDSpinEq4Freq2.ReadOnly = false;
-			this.ctlUDSpinEq4Freq2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq2.SectionName = "Parametric2";
 			this.ctlUDSpinEq4Freq2.ShowLabel = false;
 			this.ctlUDSpinEq4Freq2.Size = new System.Drawing.Size(60, 21);
@@ -561,10 +561,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Freq5
 			// 
 			this.ctlUDSpinEq4Freq5.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Freq5.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Freq5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Freq5.BoxWidth = 0;
-			this.ctlUDSpinEq4Freq5.DataType = ObcomLib.DataTypes.UInt16;
-			this.ctlUDSpinEq4Freq5.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Freq5.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq4Freq5.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Freq5.DestinationObject = 256;
 			this.ctlUDSpinEq4Freq5.InPreset = true;
 			this.ctlUDSpinEq4Freq5.Label = "Label";
@@ -583,7 +583,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Freq5.Parameter = 571;
 			this.ctlUDSpinEq4Freq5.PathName = "Out4";
 			this.ctlUDSpinEq4Freq5.ReadOnly = false;
-			this.ctlUDSpinEq4Freq5.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Freq5.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Freq5.SectionName = "Parametric5";
 			this.ctlUDSpinEq4Freq5.ShowLabel = false;
 			this.ctlUDSpinEq4Freq5.Size = new System.Drawing.Size(60, 21);
@@ -595,10 +595,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width1
 			// 
 			this.ctlUDSpinEq4Width1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width1.BoxWidth = 60;
-			this.ctlUDSpinEq4Width1.DataType = ObcomLib.DataTypes.Int16;
-			this.ctlUDSpinEq4Width1.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Width1.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width1.DestinationObject = 252;
 			this.ctlUDSpinEq4Width1.InPreset = true;
 			this.ctlUDSpinEq4Width1.Label = "width";
@@ -618,7 +618,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width1.Parameter = 0;
 			this.ctlUDSpinEq4Width1.PathName = "Out4";
 			this.ctlUDSpinEq4Width1.ReadOnly = false;
-			this.ctlUDSpinEq4Width1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Width1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Width1.SectionName = "Parametric1";
 			this.ctlUDSpinEq4Width1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinEq4Width1.Suffix = null;
@@ -629,10 +629,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width6
 			// 
 			this.ctlUDSpinEq4Width6.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width6.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width6.BoxWidth = 0;
-			this.ctlUDSpinEq4Width6.DataType = ObcomLib.DataTypes.Int16;
-			this.ctlUDSpinEq4Width6.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Width6.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width6.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width6.DestinationObject = 257;
 			this.ctlUDSpinEq4Width6.InPreset = true;
 			this.ctlUDSpinEq4Width6.Label = "Label";
@@ -652,7 +652,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width6.Parameter = 0;
 			this.ctlUDSpinEq4Width6.PathName = "Out4";
 			this.ctlUDSpinEq4Width6.ReadOnly = false;
-			this.ctlUDSpinEq4Width6.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Width6.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Width6.SectionName = "Parametric6";
 			this.ctlUDSpinEq4Width6.ShowLabel = false;
 			this.ctlUDSpinEq4Width6.Size = new System.Drawing.Size(60, 21);
@@ -668,7 +668,7 @@ namespace PanelRefresher
 			this.eqIconEq4Band1.FontFiddleFactor = 1f;
 			this.eqIconEq4Band1.ForeColor = System.Drawing.Color.Orange;
 			this.eqIconEq4Band1.Legend = "1";
-			this.eqIconEq4Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconEq4Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band1.Location = new System.Drawing.Point(165, 15);
 			this.eqIconEq4Band1.Name = "eqIconEq4Band1";
 			this.eqIconEq4Band1.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -680,10 +680,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width4
 			// 
 			this.ctlUDSpinEq4Width4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width4.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width4.BoxWidth = 0;
-			this.ctlUDSpinEq4Width4.DataType = ObcomLib.DataTypes.Int16;
-			this.ctlUDSpinEq4Width4.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Width4.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width4.DestinationObject = 255;
 			this.ctlUDSpinEq4Width4.InPreset = true;
 			this.ctlUDSpinEq4Width4.Label = "Label";
@@ -703,7 +703,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width4.Parameter = 0;
 			this.ctlUDSpinEq4Width4.PathName = "Out4";
 			this.ctlUDSpinEq4Width4.ReadOnly = false;
-			this.ctlUDSpinEq4Width4.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Width4.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Width4.SectionName = "Parametric4";
 			this.ctlUDSpinEq4Width4.ShowLabel = false;
 			this.ctlUDSpinEq4Width4.Size = new System.Drawing.Size(60, 21);
@@ -719,7 +719,7 @@ namespace PanelRefresher
 			this.eqIconEq4Band2.FontFiddleFactor = 1f;
 			this.eqIconEq4Band2.ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIconEq4Band2.Legend = "2";
-			this.eqIconEq4Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconEq4Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band2.Location = new System.Drawing.Point(235, 15);
 			this.eqIconEq4Band2.Name = "eqIconEq4Band2";
 			this.eqIconEq4Band2.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -731,10 +731,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width3
 			// 
 			this.ctlUDSpinEq4Width3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width3.BoxWidth = 0;
-			this.ctlUDSpinEq4Width3.DataType = ObcomLib.DataTypes.Int16;
-			this.ctlUDSpinEq4Width3.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Width3.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width3.DestinationObject = 254;
 			this.ctlUDSpinEq4Width3.InPreset = true;
 			this.ctlUDSpinEq4Width3.Label = "Label";
@@ -754,7 +754,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width3.Parameter = 0;
 			this.ctlUDSpinEq4Width3.PathName = "Out4";
 			this.ctlUDSpinEq4Width3.ReadOnly = false;
-			this.ctlUDSpinEq4Width3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Width3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinEq4Width3.SectionName = "Parametric3";
 			this.ctlUDSpinEq4Width3.ShowLabel = false;
 			this.ctlUDSpinEq4Width3.Size = new System.Drawing.Size(60, 21);
@@ -770,7 +770,7 @@ namespace PanelRefresher
 			this.eqIconEq4Band3.FontFiddleFactor = 1f;
 			this.eqIconEq4Band3.ForeColor = System.Drawing.Color.Cyan;
 			this.eqIconEq4Band3.Legend = "3";
-			this.eqIconEq4Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Pie;
+			this.eqIconEq4Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band3.Location = new System.Drawing.Point(305, 15);
 			this.eqIconEq4Band3.Name = "eqIconEq4Band3";
 			this.eqIconEq4Band3.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -782,10 +782,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width2
 			// 
 			this.ctlUDSpinEq4Width2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width2.BoxWidth = 0;
-			this.ctlUDSpinEq4Width2.DataType = ObcomLib.DataTypes.Int16;
-			this.ctlUDSpinEq4Width2.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq4Width2.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width2.DestinationObject = 253;
 			this.ctlUDSpinEq4Width2.InPreset = true;
 			this.ctlUDSpinEq4Width2.Label = "Label";
@@ -805,7 +805,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width2.Parameter = 0;
 			this.ctlUDSpinEq4Width2.PathName = "Out4";
 			this.ctlUDSpinEq4Width2.ReadOnly = false;
-			this.ctlUDSpinEq4Width2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinEq4Width2.ScanRate = ObcomLib.ScanRates.Med;
 		}
    }
 }

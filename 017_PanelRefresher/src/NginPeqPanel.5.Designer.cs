@@ -20,7 +20,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).Parameter = ((short)(4704));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).PathName = "Out2";
 			this.ctlUDSpin136.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).SectionName = "ShelfHigh";
 			this.ctlUDSpin136.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpin136)).Suffix = null;
@@ -30,14 +30,14 @@ namespace PanelRefresher
 			// ctlUDSpin137
 			// 
 			this.ctlUDSpin137.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin137.BoxWidth = 60;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).DestinationObject = ((byte)(201));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).Label = "slope";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).LabelPosition = ControlLib.LabelPositions.Top;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin137.Location = new System.Drawing.Point(713, 70);
 			this.ctlUDSpin137.MaxDecPlaces = 3;
 			this.ctlUDSpin137.MaxText = "";
@@ -53,7 +53,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).Parameter = ((short)(2400));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).PathName = "Out2";
 			this.ctlUDSpin137.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).SectionName = "ShelfHigh";
 			this.ctlUDSpin137.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpin137)).Suffix = null;
@@ -63,14 +63,14 @@ namespace PanelRefresher
 			// ctlUDSpinGainOut2Hi
 			// 
 			this.ctlUDSpinGainOut2Hi.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut2Hi.BoxWidth = 60;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).DestinationObject = ((byte)(201));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).Label = "gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).LabelPosition = ControlLib.LabelPositions.Top;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinGainOut2Hi.Location = new System.Drawing.Point(713, 100);
 			this.ctlUDSpinGainOut2Hi.MaxDecPlaces = 3;
 			this.ctlUDSpinGainOut2Hi.MaxText = "";
@@ -86,7 +86,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).PathName = "Out2";
 			this.ctlUDSpinGainOut2Hi.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).SectionName = "ShelfHigh";
 			this.ctlUDSpinGainOut2Hi.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpinGainOut2Hi)).Suffix = null;
@@ -116,10 +116,10 @@ namespace PanelRefresher
 			this.eqIconOut2Lo1.FontFiddleFactor = 1F;
 			this.eqIconOut2Lo1.ForeColor = System.Drawing.Color.Blue;
 			this.eqIconOut2Lo1.Legend = "L";
-			this.eqIconOut2Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconOut2Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconOut2Lo1.Location = new System.Drawing.Point(60, 15);
 			this.eqIconOut2Lo1.Name = "eqIconOut2Lo1";
-			this.eqIconOut2Lo1.Shape = FilterCurveLib.EqIconShapes.Peak1;
+			this.eqIconOut2Lo1.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 			this.eqIconOut2Lo1.Size = new System.Drawing.Size(24, 16);
 			this.eqIconOut2Lo1.TabIndex = 119;
 			this.eqIconOut2Lo1.TabStop = false;
@@ -131,10 +131,10 @@ namespace PanelRefresher
 			this.eqIconOut2Hi.FontFiddleFactor = 1F;
 			this.eqIconOut2Hi.ForeColor = System.Drawing.Color.Red;
 			this.eqIconOut2Hi.Legend = "H";
-			this.eqIconOut2Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconOut2Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconOut2Hi.Location = new System.Drawing.Point(765, 15);
 			this.eqIconOut2Hi.Name = "eqIconOut2Hi";
-			this.eqIconOut2Hi.Shape = FilterCurveLib.EqIconShapes.Shelf2;
+			this.eqIconOut2Hi.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 			this.eqIconOut2Hi.Size = new System.Drawing.Size(24, 16);
 			this.eqIconOut2Hi.TabIndex = 127;
 			this.eqIconOut2Hi.TabStop = false;
@@ -142,14 +142,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq1
 			// 
 			this.ctlUDSpinEq2Freq1.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq1.BoxWidth = 60;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).DestinationObject = ((byte)(202));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).Label = "freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).LabelPosition = ControlLib.LabelPositions.Top;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq2Freq1.Location = new System.Drawing.Point(118, 40);
 			this.ctlUDSpinEq2Freq1.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Freq1.MaxText = "";
@@ -164,7 +164,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).Parameter = ((short)(-4000));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq1.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).SectionName = "Parametric1";
 			this.ctlUDSpinEq2Freq1.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq1)).Suffix = null;
@@ -174,10 +174,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq6
 			// 
 			this.ctlUDSpinEq2Freq6.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq6.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).DestinationObject = ((byte)(207));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).Label = "Label";
@@ -196,7 +196,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).Parameter = ((short)(1714));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq6.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).SectionName = "Parametric6";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq6)).ShowLabel = false;
 			this.ctlUDSpinEq2Freq6.Size = new System.Drawing.Size(60, 21);
@@ -207,10 +207,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq4
 			// 
 			this.ctlUDSpinEq2Freq4.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq4.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).DestinationObject = ((byte)(205));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).Label = "Label";
@@ -229,7 +229,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).Parameter = ((short)(-571));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq4.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq4)).ShowLabel = false;
 			this.ctlUDSpinEq2Freq4.Size = new System.Drawing.Size(60, 21);
@@ -240,10 +240,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq3
 			// 
 			this.ctlUDSpinEq2Freq3.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq3.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).DestinationObject = ((byte)(204));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).Label = "Label";
@@ -262,7 +262,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).Parameter = ((short)(-1714));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq3.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq3)).ShowLabel = false;
 			this.ctlUDSpinEq2Freq3.Size = new System.Drawing.Size(60, 21);
@@ -273,10 +273,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq2
 			// 
 			this.ctlUDSpinEq2Freq2.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq2.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).DestinationObject = ((byte)(203));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).Label = "Label";
@@ -295,7 +295,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).Parameter = ((short)(-2857));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq2.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq2)).ShowLabel = false;
 			this.ctlUDSpinEq2Freq2.Size = new System.Drawing.Size(60, 21);
@@ -306,10 +306,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq5
 			// 
 			this.ctlUDSpinEq2Freq5.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq5.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).DataType = ObcomLib.DataTypes.Normal;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).DataType = ObcomLib.DataTypes.tHz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).DestinationObject = ((byte)(206));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).Label = "Label";
@@ -328,7 +328,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).Parameter = ((short)(571));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).PathName = "Out2";
 			this.ctlUDSpinEq2Freq5.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Freq5)).ShowLabel = false;
 			this.ctlUDSpinEq2Freq5.Size = new System.Drawing.Size(60, 21);
@@ -339,14 +339,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width1
 			// 
 			this.ctlUDSpinEq2Width1.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width1.BoxWidth = 60;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).DestinationObject = ((byte)(202));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).Label = "width";
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).LabelPosition = ControlLib.LabelPositions.Top;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq2Width1.Location = new System.Drawing.Point(118, 70);
 			this.ctlUDSpinEq2Width1.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Width1.MaxText = "";
@@ -362,7 +362,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).PathName = "Out2";
 			this.ctlUDSpinEq2Width1.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).SectionName = "Parametric1";
 			this.ctlUDSpinEq2Width1.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width1)).Suffix = null;
@@ -372,10 +372,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width6
 			// 
 			this.ctlUDSpinEq2Width6.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width6.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).DestinationObject = ((byte)(207));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).Label = "Label";
@@ -395,7 +395,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).PathName = "Out2";
 			this.ctlUDSpinEq2Width6.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).SectionName = "Parametric6";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width6)).ShowLabel = false;
 			this.ctlUDSpinEq2Width6.Size = new System.Drawing.Size(60, 21);
@@ -410,10 +410,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band1.FontFiddleFactor = 1F;
 			this.eqIconEq2Band1.ForeColor = System.Drawing.Color.Orange;
 			this.eqIconEq2Band1.Legend = "1";
-			this.eqIconEq2Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band1.Location = new System.Drawing.Point(165, 15);
 			this.eqIconEq2Band1.Name = "eqIconEq2Band1";
-			this.eqIconEq2Band1.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band1.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band1.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band1.TabIndex = 117;
 			this.eqIconEq2Band1.TabStop = false;
@@ -421,10 +421,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width4
 			// 
 			this.ctlUDSpinEq2Width4.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width4.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).DestinationObject = ((byte)(205));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).Label = "Label";
@@ -444,7 +444,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).PathName = "Out2";
 			this.ctlUDSpinEq2Width4.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width4)).ShowLabel = false;
 			this.ctlUDSpinEq2Width4.Size = new System.Drawing.Size(60, 21);
@@ -459,10 +459,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band2.FontFiddleFactor = 1F;
 			this.eqIconEq2Band2.ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIconEq2Band2.Legend = "2";
-			this.eqIconEq2Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band2.Location = new System.Drawing.Point(235, 15);
 			this.eqIconEq2Band2.Name = "eqIconEq2Band2";
-			this.eqIconEq2Band2.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band2.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band2.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band2.TabIndex = 118;
 			this.eqIconEq2Band2.TabStop = false;
@@ -470,10 +470,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width3
 			// 
 			this.ctlUDSpinEq2Width3.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width3.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).DestinationObject = ((byte)(204));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).Label = "Label";
@@ -493,7 +493,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).PathName = "Out2";
 			this.ctlUDSpinEq2Width3.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width3)).ShowLabel = false;
 			this.ctlUDSpinEq2Width3.Size = new System.Drawing.Size(60, 21);
@@ -508,10 +508,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band3.FontFiddleFactor = 1F;
 			this.eqIconEq2Band3.ForeColor = System.Drawing.Color.Cyan;
 			this.eqIconEq2Band3.Legend = "3";
-			this.eqIconEq2Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band3.Location = new System.Drawing.Point(305, 15);
 			this.eqIconEq2Band3.Name = "eqIconEq2Band3";
-			this.eqIconEq2Band3.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band3.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band3.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band3.TabIndex = 113;
 			this.eqIconEq2Band3.TabStop = false;
@@ -519,10 +519,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width2
 			// 
 			this.ctlUDSpinEq2Width2.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width2.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).DestinationObject = ((byte)(203));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).Label = "Label";
@@ -542,7 +542,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).PathName = "Out2";
 			this.ctlUDSpinEq2Width2.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width2)).ShowLabel = false;
 			this.ctlUDSpinEq2Width2.Size = new System.Drawing.Size(60, 21);
@@ -557,10 +557,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band4.FontFiddleFactor = 1F;
 			this.eqIconEq2Band4.ForeColor = System.Drawing.Color.Lime;
 			this.eqIconEq2Band4.Legend = "4";
-			this.eqIconEq2Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band4.Location = new System.Drawing.Point(375, 15);
 			this.eqIconEq2Band4.Name = "eqIconEq2Band4";
-			this.eqIconEq2Band4.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band4.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band4.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band4.TabIndex = 116;
 			this.eqIconEq2Band4.TabStop = false;
@@ -568,10 +568,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width5
 			// 
 			this.ctlUDSpinEq2Width5.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width5.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).DataType = ObcomLib.DataTypes.Bandwidth;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).DataType = ObcomLib.DataTypes.tOct;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).DestinationObject = ((byte)(206));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).Label = "Label";
@@ -591,7 +591,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).PathName = "Out2";
 			this.ctlUDSpinEq2Width5.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Width5)).ShowLabel = false;
 			this.ctlUDSpinEq2Width5.Size = new System.Drawing.Size(60, 21);
@@ -606,10 +606,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band5.FontFiddleFactor = 1F;
 			this.eqIconEq2Band5.ForeColor = System.Drawing.Color.Yellow;
 			this.eqIconEq2Band5.Legend = "5";
-			this.eqIconEq2Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band5.Location = new System.Drawing.Point(445, 15);
 			this.eqIconEq2Band5.Name = "eqIconEq2Band5";
-			this.eqIconEq2Band5.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band5.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band5.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band5.TabIndex = 114;
 			this.eqIconEq2Band5.TabStop = false;
@@ -617,14 +617,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain1
 			// 
 			this.ctlUDSpinEq2Gain1.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain1.BoxWidth = 60;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).DestinationObject = ((byte)(202));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).Label = "gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).LabelPosition = ControlLib.LabelPositions.Top;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq2Gain1.Location = new System.Drawing.Point(118, 100);
 			this.ctlUDSpinEq2Gain1.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Gain1.MaxText = "";
@@ -640,7 +640,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).PathName = "Out2";
 			this.ctlUDSpinEq2Gain1.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).SectionName = "Parametric1";
 			this.ctlUDSpinEq2Gain1.Size = new System.Drawing.Size(92, 21);
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain1)).Suffix = null;
@@ -654,10 +654,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band6.FontFiddleFactor = 1F;
 			this.eqIconEq2Band6.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIconEq2Band6.Legend = "6";
-			this.eqIconEq2Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+			this.eqIconEq2Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band6.Location = new System.Drawing.Point(515, 15);
 			this.eqIconEq2Band6.Name = "eqIconEq2Band6";
-			this.eqIconEq2Band6.Shape = FilterCurveLib.EqIconShapes.Zero;
+			this.eqIconEq2Band6.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band6.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band6.TabIndex = 115;
 			this.eqIconEq2Band6.TabStop = false;
@@ -665,10 +665,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain6
 			// 
 			this.ctlUDSpinEq2Gain6.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain6.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).DestinationObject = ((byte)(207));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).Label = "Label";
@@ -688,7 +688,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).PathName = "Out2";
 			this.ctlUDSpinEq2Gain6.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).SectionName = "Parametric6";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain6)).ShowLabel = false;
 			this.ctlUDSpinEq2Gain6.Size = new System.Drawing.Size(60, 21);
@@ -699,10 +699,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain5
 			// 
 			this.ctlUDSpinEq2Gain5.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain5.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).DestinationObject = ((byte)(206));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).Label = "Label";
@@ -722,7 +722,7 @@ namespace PanelRefresher
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).Parameter = ((short)(0));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).PathName = "Out2";
 			this.ctlUDSpinEq2Gain5.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).ScanRate = ObcomLib.ScanRates.Periodic;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).ScanRate = ObcomLib.ScanRates.Slow;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain5)).ShowLabel = false;
 			this.ctlUDSpinEq2Gain5.Size = new System.Drawing.Size(60, 21);
@@ -733,10 +733,10 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain4
 			// 
 			this.ctlUDSpinEq2Gain4.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain4.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).DataType = ObcomLib.DataTypes.Wide;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).DelayUnit = ControlLib.DelayUnits.MilliSec;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).DataType = ObcomLib.DataTypes.tdB;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).DestinationObject = ((byte)(205));
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).InPreset = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinEq2Gain4)).Label = "Label";

@@ -34,10 +34,10 @@ namespace PanelRefresher
 			this.eqIconEq4Band4.FontFiddleFactor = 1.0F;
 			this.eqIconEq4Band4.ForeColor = System.Drawing.Color.Lime;
 			this.eqIconEq4Band4.Legend = "4";
-			this.eqIconEq4Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.legendJustToTheLeft;
+			this.eqIconEq4Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band4.Location = new System.Drawing.Point(375, 15);
 			this.eqIconEq4Band4.Name = "eqIconEq4Band4";
-			this.eqIconEq4Band4.Shape = FilterCurveLib.EqIconShapes.eqIconShapeParametric;
+			this.eqIconEq4Band4.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq4Band4.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq4Band4.TabIndex = 116;
 			this.eqIconEq4Band4.TabStop = false;
@@ -45,14 +45,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Width5
 			// 
 			this.ctlUDSpinEq4Width5.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Width5.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Width5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Width5.BoxWidth = 0;
-			this.ctlUDSpinEq4Width5.DataType = ObcomLib.DataTypes.Uns_16;
-			this.ctlUDSpinEq4Width5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Width5.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq4Width5.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Width5.DestinationObject = 256;
 			this.ctlUDSpinEq4Width5.InPreset = true;
 			this.ctlUDSpinEq4Width5.Label = "Label";
-			this.ctlUDSpinEq4Width5.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Width5.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Width5.Location = new System.Drawing.Point(430, 70);
 			this.ctlUDSpinEq4Width5.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Width5.MaxText = "";
@@ -68,7 +68,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Width5.Parameter = 0;
 			this.ctlUDSpinEq4Width5.PathName = "Out4";
 			this.ctlUDSpinEq4Width5.ReadOnly = false;
-			this.ctlUDSpinEq4Width5.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Width5.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Width5.SectionName = "Parametric5";
 			this.ctlUDSpinEq4Width5.ShowLabel = false;
 			this.ctlUDSpinEq4Width5.Size = new System.Drawing.Size(60, 21);
@@ -83,10 +83,10 @@ namespace PanelRefresher
 			this.eqIconEq4Band5.FontFiddleFactor = 1.0F;
 			this.eqIconEq4Band5.ForeColor = System.Drawing.Color.Yellow;
 			this.eqIconEq4Band5.Legend = "5";
-			this.eqIconEq4Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.legendJustToTheLeft;
+			this.eqIconEq4Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band5.Location = new System.Drawing.Point(445, 15);
 			this.eqIconEq4Band5.Name = "eqIconEq4Band5";
-			this.eqIconEq4Band5.Shape = FilterCurveLib.EqIconShapes.eqIconShapeParametric;
+			this.eqIconEq4Band5.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq4Band5.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq4Band5.TabIndex = 114;
 			this.eqIconEq4Band5.TabStop = false;
@@ -94,14 +94,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain1
 			// 
 			this.ctlUDSpinEq4Gain1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain1.BoxWidth = 60;
-			this.ctlUDSpinEq4Gain1.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain1.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain1.DestinationObject = 252;
 			this.ctlUDSpinEq4Gain1.InPreset = true;
 			this.ctlUDSpinEq4Gain1.Label = "gain";
-			this.ctlUDSpinEq4Gain1.LabelPosition = ControlLib.LabelPositions.labelAbove;
+			this.ctlUDSpinEq4Gain1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq4Gain1.Location = new System.Drawing.Point(118, 100);
 			this.ctlUDSpinEq4Gain1.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain1.MaxText = "";
@@ -117,7 +117,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain1.Parameter = 0;
 			this.ctlUDSpinEq4Gain1.PathName = "Out4";
 			this.ctlUDSpinEq4Gain1.ReadOnly = false;
-			this.ctlUDSpinEq4Gain1.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain1.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain1.SectionName = "Parametric1";
 			this.ctlUDSpinEq4Gain1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinEq4Gain1.Suffix = null;
@@ -131,10 +131,10 @@ namespace PanelRefresher
 			this.eqIconEq4Band6.FontFiddleFactor = 1.0F;
 			this.eqIconEq4Band6.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIconEq4Band6.Legend = "6";
-			this.eqIconEq4Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.legendJustToTheLeft;
+			this.eqIconEq4Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq4Band6.Location = new System.Drawing.Point(515, 15);
 			this.eqIconEq4Band6.Name = "eqIconEq4Band6";
-			this.eqIconEq4Band6.Shape = FilterCurveLib.EqIconShapes.eqIconShapeParametric;
+			this.eqIconEq4Band6.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq4Band6.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq4Band6.TabIndex = 115;
 			this.eqIconEq4Band6.TabStop = false;
@@ -142,14 +142,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain6
 			// 
 			this.ctlUDSpinEq4Gain6.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain6.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain6.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain6.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain6.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain6.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain6.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain6.DestinationObject = 257;
 			this.ctlUDSpinEq4Gain6.InPreset = true;
 			this.ctlUDSpinEq4Gain6.Label = "Label";
-			this.ctlUDSpinEq4Gain6.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Gain6.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Gain6.Location = new System.Drawing.Point(500, 100);
 			this.ctlUDSpinEq4Gain6.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain6.MaxText = "";
@@ -165,7 +165,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain6.Parameter = 0;
 			this.ctlUDSpinEq4Gain6.PathName = "Out4";
 			this.ctlUDSpinEq4Gain6.ReadOnly = false;
-			this.ctlUDSpinEq4Gain6.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain6.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain6.SectionName = "Parametric6";
 			this.ctlUDSpinEq4Gain6.ShowLabel = false;
 			this.ctlUDSpinEq4Gain6.Size = new System.Drawing.Size(60, 21);
@@ -176,14 +176,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain5
 			// 
 			this.ctlUDSpinEq4Gain5.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain5.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain5.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain5.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain5.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain5.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain5.DestinationObject = 256;
 			this.ctlUDSpinEq4Gain5.InPreset = true;
 			this.ctlUDSpinEq4Gain5.Label = "Label";
-			this.ctlUDSpinEq4Gain5.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Gain5.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Gain5.Location = new System.Drawing.Point(430, 100);
 			this.ctlUDSpinEq4Gain5.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain5.MaxText = "";
@@ -199,7 +199,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain5.Parameter = 0;
 			this.ctlUDSpinEq4Gain5.PathName = "Out4";
 			this.ctlUDSpinEq4Gain5.ReadOnly = false;
-			this.ctlUDSpinEq4Gain5.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain5.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain5.SectionName = "Parametric5";
 			this.ctlUDSpinEq4Gain5.ShowLabel = false;
 			this.ctlUDSpinEq4Gain5.Size = new System.Drawing.Size(60, 21);
@@ -210,14 +210,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain4
 			// 
 			this.ctlUDSpinEq4Gain4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain4.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain4.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain4.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain4.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain4.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain4.DestinationObject = 255;
 			this.ctlUDSpinEq4Gain4.InPreset = true;
 			this.ctlUDSpinEq4Gain4.Label = "Label";
-			this.ctlUDSpinEq4Gain4.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Gain4.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Gain4.Location = new System.Drawing.Point(360, 100);
 			this.ctlUDSpinEq4Gain4.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain4.MaxText = "";
@@ -233,7 +233,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain4.Parameter = 0;
 			this.ctlUDSpinEq4Gain4.PathName = "Out4";
 			this.ctlUDSpinEq4Gain4.ReadOnly = false;
-			this.ctlUDSpinEq4Gain4.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain4.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain4.SectionName = "Parametric4";
 			this.ctlUDSpinEq4Gain4.ShowLabel = false;
 			this.ctlUDSpinEq4Gain4.Size = new System.Drawing.Size(60, 21);
@@ -244,14 +244,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain2
 			// 
 			this.ctlUDSpinEq4Gain2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain2.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain2.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain2.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain2.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain2.DestinationObject = 253;
 			this.ctlUDSpinEq4Gain2.InPreset = true;
 			this.ctlUDSpinEq4Gain2.Label = "Label";
-			this.ctlUDSpinEq4Gain2.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Gain2.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Gain2.Location = new System.Drawing.Point(220, 100);
 			this.ctlUDSpinEq4Gain2.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain2.MaxText = "";
@@ -267,7 +267,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain2.Parameter = 0;
 			this.ctlUDSpinEq4Gain2.PathName = "Out4";
 			this.ctlUDSpinEq4Gain2.ReadOnly = false;
-			this.ctlUDSpinEq4Gain2.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain2.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain2.SectionName = "Parametric2";
 			this.ctlUDSpinEq4Gain2.ShowLabel = false;
 			this.ctlUDSpinEq4Gain2.Size = new System.Drawing.Size(60, 21);
@@ -278,14 +278,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq4Gain3
 			// 
 			this.ctlUDSpinEq4Gain3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq4Gain3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq4Gain3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq4Gain3.BoxWidth = 0;
-			this.ctlUDSpinEq4Gain3.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq4Gain3.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq4Gain3.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq4Gain3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq4Gain3.DestinationObject = 254;
 			this.ctlUDSpinEq4Gain3.InPreset = true;
 			this.ctlUDSpinEq4Gain3.Label = "Label";
-			this.ctlUDSpinEq4Gain3.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq4Gain3.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq4Gain3.Location = new System.Drawing.Point(290, 100);
 			this.ctlUDSpinEq4Gain3.MaxDecPlaces = 3;
 			this.ctlUDSpinEq4Gain3.MaxText = "";
@@ -301,7 +301,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq4Gain3.Parameter = 0;
 			this.ctlUDSpinEq4Gain3.PathName = "Out4";
 			this.ctlUDSpinEq4Gain3.ReadOnly = false;
-			this.ctlUDSpinEq4Gain3.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq4Gain3.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq4Gain3.SectionName = "Parametric3";
 			this.ctlUDSpinEq4Gain3.ShowLabel = false;
 			this.ctlUDSpinEq4Gain3.Size = new System.Drawing.Size(60, 21);
@@ -367,7 +367,7 @@ namespace PanelRefresher
 			// labelBypassOut2
 			// 
 			this.labelBypassOut2.BackColor = System.Drawing.Color.Transparent;
-			this.labelBypassOut2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.labelBypassOut2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.labelBypassOut2.Blob = new byte[] {
 															   (byte)0,
 															   (byte)0,
@@ -383,12 +383,12 @@ namespace PanelRefresher
 															   (byte)0};
 			this.labelBypassOut2.ControlWidth = 0;
 			this.labelBypassOut2.DataType = ObcomLib.DataTypes.Blob;
-			this.labelBypassOut2.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.labelBypassOut2.DelayUnit = ControlLib.DelayUnits.time;
 			this.labelBypassOut2.DestinationObject = 0;
 			this.labelBypassOut2.ForeColor = System.Drawing.Color.White;
 			this.labelBypassOut2.HonourThemes = true;
 			this.labelBypassOut2.Label = "< flatten";
-			this.labelBypassOut2.LabelPosition = ControlLib.LabelPositions.labelNone;
+			this.labelBypassOut2.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.labelBypassOut2.Location = new System.Drawing.Point(814, 16);
 			this.labelBypassOut2.MethodName = null;
 			this.labelBypassOut2.Name = "labelBypassOut2";
@@ -405,14 +405,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq8
 			// 
 			this.ctlUDSpinEq2Freq8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Freq8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Freq8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq8.BoxWidth = 0;
-			this.ctlUDSpinEq2Freq8.DataType = ObcomLib.DataTypes.Frequency;
-			this.ctlUDSpinEq2Freq8.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Freq8.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq2Freq8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Freq8.DestinationObject = 209;
 			this.ctlUDSpinEq2Freq8.InPreset = true;
 			this.ctlUDSpinEq2Freq8.Label = "Label";
-			this.ctlUDSpinEq2Freq8.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Freq8.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Freq8.Location = new System.Drawing.Point(640, 40);
 			this.ctlUDSpinEq2Freq8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Freq8.MaxText = "";
@@ -427,7 +427,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Freq8.Parameter = 4000;
 			this.ctlUDSpinEq2Freq8.PathName = "Out2";
 			this.ctlUDSpinEq2Freq8.ReadOnly = false;
-			this.ctlUDSpinEq2Freq8.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Freq8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Freq8.SectionName = "Parametric8";
 			this.ctlUDSpinEq2Freq8.ShowLabel = false;
 			this.ctlUDSpinEq2Freq8.Size = new System.Drawing.Size(60, 21);
@@ -438,14 +438,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Freq7
 			// 
 			this.ctlUDSpinEq2Freq7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Freq7.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Freq7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Freq7.BoxWidth = 0;
-			this.ctlUDSpinEq2Freq7.DataType = ObcomLib.DataTypes.Frequency;
-			this.ctlUDSpinEq2Freq7.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Freq7.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq2Freq7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Freq7.DestinationObject = 208;
 			this.ctlUDSpinEq2Freq7.InPreset = true;
 			this.ctlUDSpinEq2Freq7.Label = "Label";
-			this.ctlUDSpinEq2Freq7.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Freq7.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Freq7.Location = new System.Drawing.Point(570, 40);
 			this.ctlUDSpinEq2Freq7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Freq7.MaxText = "";
@@ -460,7 +460,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Freq7.Parameter = 2857;
 			this.ctlUDSpinEq2Freq7.PathName = "Out2";
 			this.ctlUDSpinEq2Freq7.ReadOnly = false;
-			this.ctlUDSpinEq2Freq7.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Freq7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Freq7.SectionName = "Parametric7";
 			this.ctlUDSpinEq2Freq7.ShowLabel = false;
 			this.ctlUDSpinEq2Freq7.Size = new System.Drawing.Size(60, 21);
@@ -471,14 +471,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width8
 			// 
 			this.ctlUDSpinEq2Width8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Width8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Width8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width8.BoxWidth = 0;
-			this.ctlUDSpinEq2Width8.DataType = ObcomLib.DataTypes.Uns_16;
-			this.ctlUDSpinEq2Width8.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Width8.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq2Width8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Width8.DestinationObject = 209;
 			this.ctlUDSpinEq2Width8.InPreset = true;
 			this.ctlUDSpinEq2Width8.Label = "Label";
-			this.ctlUDSpinEq2Width8.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Width8.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Width8.Location = new System.Drawing.Point(640, 70);
 			this.ctlUDSpinEq2Width8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Width8.MaxText = "";
@@ -494,7 +494,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Width8.Parameter = 0;
 			this.ctlUDSpinEq2Width8.PathName = "Out2";
 			this.ctlUDSpinEq2Width8.ReadOnly = false;
-			this.ctlUDSpinEq2Width8.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Width8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Width8.SectionName = "Parametric8";
 			this.ctlUDSpinEq2Width8.ShowLabel = false;
 			this.ctlUDSpinEq2Width8.Size = new System.Drawing.Size(60, 21);
@@ -505,14 +505,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Width7
 			// 
 			this.ctlUDSpinEq2Width7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Width7.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Width7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Width7.BoxWidth = 0;
-			this.ctlUDSpinEq2Width7.DataType = ObcomLib.DataTypes.Uns_16;
-			this.ctlUDSpinEq2Width7.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Width7.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq2Width7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Width7.DestinationObject = 208;
 			this.ctlUDSpinEq2Width7.InPreset = true;
 			this.ctlUDSpinEq2Width7.Label = "Label";
-			this.ctlUDSpinEq2Width7.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Width7.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Width7.Location = new System.Drawing.Point(570, 70);
 			this.ctlUDSpinEq2Width7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Width7.MaxText = "";
@@ -528,7 +528,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Width7.Parameter = 0;
 			this.ctlUDSpinEq2Width7.PathName = "Out2";
 			this.ctlUDSpinEq2Width7.ReadOnly = false;
-			this.ctlUDSpinEq2Width7.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Width7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Width7.SectionName = "Parametric7";
 			this.ctlUDSpinEq2Width7.ShowLabel = false;
 			this.ctlUDSpinEq2Width7.Size = new System.Drawing.Size(60, 21);
@@ -543,10 +543,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band7.FontFiddleFactor = 1.0F;
 			this.eqIconEq2Band7.ForeColor = System.Drawing.Color.Salmon;
 			this.eqIconEq2Band7.Legend = "7";
-			this.eqIconEq2Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.legendJustToTheLeft;
+			this.eqIconEq2Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band7.Location = new System.Drawing.Point(585, 15);
 			this.eqIconEq2Band7.Name = "eqIconEq2Band7";
-			this.eqIconEq2Band7.Shape = FilterCurveLib.EqIconShapes.eqIconShapeParametric;
+			this.eqIconEq2Band7.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band7.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band7.TabIndex = 151;
 			this.eqIconEq2Band7.TabStop = false;
@@ -558,10 +558,10 @@ namespace PanelRefresher
 			this.eqIconEq2Band8.FontFiddleFactor = 1.0F;
 			this.eqIconEq2Band8.ForeColor = System.Drawing.Color.CornflowerBlue;
 			this.eqIconEq2Band8.Legend = "8";
-			this.eqIconEq2Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.legendJustToTheLeft;
+			this.eqIconEq2Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq2Band8.Location = new System.Drawing.Point(655, 15);
 			this.eqIconEq2Band8.Name = "eqIconEq2Band8";
-			this.eqIconEq2Band8.Shape = FilterCurveLib.EqIconShapes.eqIconShapeParametric;
+			this.eqIconEq2Band8.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq2Band8.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq2Band8.TabIndex = 152;
 			this.eqIconEq2Band8.TabStop = false;
@@ -569,14 +569,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain8
 			// 
 			this.ctlUDSpinEq2Gain8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Gain8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Gain8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain8.BoxWidth = 0;
-			this.ctlUDSpinEq2Gain8.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq2Gain8.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Gain8.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq2Gain8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Gain8.DestinationObject = 209;
 			this.ctlUDSpinEq2Gain8.InPreset = true;
 			this.ctlUDSpinEq2Gain8.Label = "Label";
-			this.ctlUDSpinEq2Gain8.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Gain8.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Gain8.Location = new System.Drawing.Point(640, 100);
 			this.ctlUDSpinEq2Gain8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Gain8.MaxText = "";
@@ -592,7 +592,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Gain8.Parameter = 0;
 			this.ctlUDSpinEq2Gain8.PathName = "Out2";
 			this.ctlUDSpinEq2Gain8.ReadOnly = false;
-			this.ctlUDSpinEq2Gain8.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Gain8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Gain8.SectionName = "Parametric8";
 			this.ctlUDSpinEq2Gain8.ShowLabel = false;
 			this.ctlUDSpinEq2Gain8.Size = new System.Drawing.Size(60, 21);
@@ -603,14 +603,14 @@ namespace PanelRefresher
 			// ctlUDSpinEq2Gain7
 			// 
 			this.ctlUDSpinEq2Gain7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq2Gain7.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinEq2Gain7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq2Gain7.BoxWidth = 0;
-			this.ctlUDSpinEq2Gain7.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinEq2Gain7.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinEq2Gain7.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq2Gain7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq2Gain7.DestinationObject = 208;
 			this.ctlUDSpinEq2Gain7.InPreset = true;
 			this.ctlUDSpinEq2Gain7.Label = "Label";
-			this.ctlUDSpinEq2Gain7.LabelPosition = ControlLib.LabelPositions.labelLeft;
+			this.ctlUDSpinEq2Gain7.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlUDSpinEq2Gain7.Location = new System.Drawing.Point(570, 100);
 			this.ctlUDSpinEq2Gain7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq2Gain7.MaxText = "";
@@ -626,7 +626,7 @@ namespace PanelRefresher
 			this.ctlUDSpinEq2Gain7.Parameter = 0;
 			this.ctlUDSpinEq2Gain7.PathName = "Out2";
 			this.ctlUDSpinEq2Gain7.ReadOnly = false;
-			this.ctlUDSpinEq2Gain7.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinEq2Gain7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq2Gain7.SectionName = "Parametric7";
 			this.ctlUDSpinEq2Gain7.ShowLabel = false;
 			this.ctlUDSpinEq2Gain7.Size = new System.Drawing.Size(60, 21);
@@ -637,14 +637,14 @@ namespace PanelRefresher
 			// ctlUDSpin133
 			// 
 			this.ctlUDSpin133.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin133.BoxWidth = 60;
-			this.ctlUDSpin133.DataType = ObcomLib.DataTypes.Frequency;
-			this.ctlUDSpin133.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin133.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin133.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin133.DestinationObject = 200;
 			this.ctlUDSpin133.InPreset = true;
 			this.ctlUDSpin133.Label = "freq";
-			this.ctlUDSpin133.LabelPosition = ControlLib.LabelPositions.labelAbove;
+			this.ctlUDSpin133.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin133.Location = new System.Drawing.Point(8, 40);
 			this.ctlUDSpin133.MaxDecPlaces = 3;
 			this.ctlUDSpin133.MaxText = "";
@@ -659,7 +659,7 @@ namespace PanelRefresher
 			this.ctlUDSpin133.Parameter = -5204;
 			this.ctlUDSpin133.PathName = "Out2";
 			this.ctlUDSpin133.ReadOnly = false;
-			this.ctlUDSpin133.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpin133.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin133.SectionName = "ShelfLow";
 			this.ctlUDSpin133.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin133.Suffix = null;
@@ -669,14 +669,14 @@ namespace PanelRefresher
 			// ctlUDSpin134
 			// 
 			this.ctlUDSpin134.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin134.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin134.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin134.BoxWidth = 60;
-			this.ctlUDSpin134.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpin134.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin134.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin134.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin134.DestinationObject = 200;
 			this.ctlUDSpin134.InPreset = true;
 			this.ctlUDSpin134.Label = "slope";
-			this.ctlUDSpin134.LabelPosition = ControlLib.LabelPositions.labelAbove;
+			this.ctlUDSpin134.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin134.Location = new System.Drawing.Point(8, 70);
 			this.ctlUDSpin134.MaxDecPlaces = 3;
 			this.ctlUDSpin134.MaxText = "";
@@ -692,7 +692,7 @@ namespace PanelRefresher
 			this.ctlUDSpin134.Parameter = 2400;
 			this.ctlUDSpin134.PathName = "Out2";
 			this.ctlUDSpin134.ReadOnly = false;
-			this.ctlUDSpin134.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpin134.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin134.SectionName = "ShelfLow";
 			this.ctlUDSpin134.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin134.Suffix = null;
@@ -702,14 +702,14 @@ namespace PanelRefresher
 			// ctlUDSpinGainOut2Lo1
 			// 
 			this.ctlUDSpinGainOut2Lo1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinGainOut2Lo1.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpinGainOut2Lo1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut2Lo1.BoxWidth = 60;
-			this.ctlUDSpinGainOut2Lo1.DataType = ObcomLib.DataTypes.Int_16;
-			this.ctlUDSpinGainOut2Lo1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpinGainOut2Lo1.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinGainOut2Lo1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinGainOut2Lo1.DestinationObject = 200;
 			this.ctlUDSpinGainOut2Lo1.InPreset = true;
 			this.ctlUDSpinGainOut2Lo1.Label = "gain";
-			this.ctlUDSpinGainOut2Lo1.LabelPosition = ControlLib.LabelPositions.labelAbove;
+			this.ctlUDSpinGainOut2Lo1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinGainOut2Lo1.Location = new System.Drawing.Point(8, 100);
 			this.ctlUDSpinGainOut2Lo1.MaxDecPlaces = 3;
 			this.ctlUDSpinGainOut2Lo1.MaxText = "";
@@ -725,7 +725,7 @@ namespace PanelRefresher
 			this.ctlUDSpinGainOut2Lo1.Parameter = 0;
 			this.ctlUDSpinGainOut2Lo1.PathName = "Out2";
 			this.ctlUDSpinGainOut2Lo1.ReadOnly = false;
-			this.ctlUDSpinGainOut2Lo1.ScanRate = ObcomLib.ScanRates.Irregular;
+			this.ctlUDSpinGainOut2Lo1.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinGainOut2Lo1.SectionName = "ShelfLow";
 			this.ctlUDSpinGainOut2Lo1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinGainOut2Lo1.Suffix = null;
@@ -735,14 +735,14 @@ namespace PanelRefresher
 			// ctlUDSpin136
 			// 
 			this.ctlUDSpin136.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin136.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+			this.ctlUDSpin136.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin136.BoxWidth = 60;
-			this.ctlUDSpin136.DataType = ObcomLib.DataTypes.Frequency;
-			this.ctlUDSpin136.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin136.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin136.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin136.DestinationObject = 201;
 			this.ctlUDSpin136.InPreset = true;
 			this.ctlUDSpin136.Label = "freq";
-			this.ctlUDSpin136.LabelPosition = ControlLib.LabelPositions.labelAbove;
+			this.ctlUDSpin136.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin136.Location = new System.Drawing.Point(713, 40);
 			this.ctlUDSpin136.MaxDecPlaces = 3;
 			this.ctlUDSpin136.MaxText = "";

@@ -6,10 +6,10 @@ namespace PanelRefresher {
 			this.eqIconInBBand6.FontFiddleFactor = 1F;
 			this.eqIconInBBand6.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIconInBBand6.Legend = "6";
-			this.eqIconInBBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
+			this.eqIconInBBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconInBBand6.Location = new System.Drawing.Point(651, 15);
 			this.eqIconInBBand6.Name = "eqIconInBBand6";
-			this.eqIconInBBand6.Shape = FilterCurveLib.EqIconShapes.Dots;
+			this.eqIconInBBand6.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconInBBand6.Size = new System.Drawing.Size(24, 16);
 			this.eqIconInBBand6.TabIndex = 115;
 			this.eqIconInBBand6.TabStop = false;
@@ -17,18 +17,18 @@ namespace PanelRefresher {
 			// ctlUDSpin68
 			// 
 			this.ctlUDSpin68.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin68.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin68.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin68.BoxWidth = 0;
-			this.ctlUDSpin68.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin68.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin68.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin68.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin68.DestinationObject = 42;
 			this.ctlUDSpin68.InPreset = true;
 			this.ctlUDSpin68.Label = "Label";
-			this.ctlUDSpin68.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpin68.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin68.Location = new System.Drawing.Point(636, 100);
 			this.ctlUDSpin68.MaxDecPlaces = 3;
 			this.ctlUDSpin68.MaxText = "";
-			this.ctlUDSpin68.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpin68.Method = 2;
 			this.ctlUDSpin68.MethodName = "Gain";
 			this.ctlUDSpin68.MinText = "";
 			this.ctlUDSpin68.Name = "ctlUDSpin68";
@@ -40,7 +40,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin68.Parameter = 0;
 			this.ctlUDSpin68.PathName = "InB";
 			this.ctlUDSpin68.ReadOnly = false;
-			this.ctlUDSpin68.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin68.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin68.SectionName = "Parametric6";
 			this.ctlUDSpin68.ShowLabel = false;
 			this.ctlUDSpin68.Size = new System.Drawing.Size(60, 21);
@@ -51,18 +51,18 @@ namespace PanelRefresher {
 			// ctlUDSpin69
 			// 
 			this.ctlUDSpin69.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin69.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin69.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin69.BoxWidth = 0;
-			this.ctlUDSpin69.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin69.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin69.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin69.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin69.DestinationObject = 41;
 			this.ctlUDSpin69.InPreset = true;
 			this.ctlUDSpin69.Label = "Label";
-			this.ctlUDSpin69.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpin69.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin69.Location = new System.Drawing.Point(566, 100);
 			this.ctlUDSpin69.MaxDecPlaces = 3;
 			this.ctlUDSpin69.MaxText = "";
-			this.ctlUDSpin69.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpin69.Method = 2;
 			this.ctlUDSpin69.MethodName = "Gain";
 			this.ctlUDSpin69.MinText = "";
 			this.ctlUDSpin69.Name = "ctlUDSpin69";
@@ -74,7 +74,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin69.Parameter = 0;
 			this.ctlUDSpin69.PathName = "InB";
 			this.ctlUDSpin69.ReadOnly = false;
-			this.ctlUDSpin69.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin69.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin69.SectionName = "Parametric5";
 			this.ctlUDSpin69.ShowLabel = false;
 			this.ctlUDSpin69.Size = new System.Drawing.Size(60, 21);
@@ -85,18 +85,18 @@ namespace PanelRefresher {
 			// ctlUDSpin70
 			// 
 			this.ctlUDSpin70.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin70.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin70.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin70.BoxWidth = 0;
-			this.ctlUDSpin70.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin70.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin70.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin70.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin70.DestinationObject = 40;
 			this.ctlUDSpin70.InPreset = true;
 			this.ctlUDSpin70.Label = "Label";
-			this.ctlUDSpin70.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpin70.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin70.Location = new System.Drawing.Point(496, 100);
 			this.ctlUDSpin70.MaxDecPlaces = 3;
 			this.ctlUDSpin70.MaxText = "";
-			this.ctlUDSpin70.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpin70.Method = 2;
 			this.ctlUDSpin70.MethodName = "Gain";
 			this.ctlUDSpin70.MinText = "";
 			this.ctlUDSpin70.Name = "ctlUDSpin70";
@@ -108,7 +108,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin70.Parameter = 0;
 			this.ctlUDSpin70.PathName = "InB";
 			this.ctlUDSpin70.ReadOnly = false;
-			this.ctlUDSpin70.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin70.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin70.SectionName = "Parametric4";
 			this.ctlUDSpin70.ShowLabel = false;
 			this.ctlUDSpin70.Size = new System.Drawing.Size(60, 21);
@@ -119,18 +119,18 @@ namespace PanelRefresher {
 			// ctlUDSpin71
 			// 
 			this.ctlUDSpin71.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin71.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin71.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin71.BoxWidth = 0;
-			this.ctlUDSpin71.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin71.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin71.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin71.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin71.DestinationObject = 38;
 			this.ctlUDSpin71.InPreset = true;
 			this.ctlUDSpin71.Label = "Label";
-			this.ctlUDSpin71.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpin71.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin71.Location = new System.Drawing.Point(356, 100);
 			this.ctlUDSpin71.MaxDecPlaces = 3;
 			this.ctlUDSpin71.MaxText = "";
-			this.ctlUDSpin71.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpin71.Method = 2;
 			this.ctlUDSpin71.MethodName = "Gain";
 			this.ctlUDSpin71.MinText = "";
 			this.ctlUDSpin71.Name = "ctlUDSpin71";
@@ -142,7 +142,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin71.Parameter = 0;
 			this.ctlUDSpin71.PathName = "InB";
 			this.ctlUDSpin71.ReadOnly = false;
-			this.ctlUDSpin71.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin71.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin71.SectionName = "Parametric2";
 			this.ctlUDSpin71.ShowLabel = false;
 			this.ctlUDSpin71.Size = new System.Drawing.Size(60, 21);
@@ -153,18 +153,18 @@ namespace PanelRefresher {
 			// ctlUDSpin72
 			// 
 			this.ctlUDSpin72.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin72.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin72.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin72.BoxWidth = 0;
-			this.ctlUDSpin72.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin72.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin72.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin72.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin72.DestinationObject = 39;
 			this.ctlUDSpin72.InPreset = true;
 			this.ctlUDSpin72.Label = "Label";
-			this.ctlUDSpin72.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpin72.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin72.Location = new System.Drawing.Point(426, 100);
 			this.ctlUDSpin72.MaxDecPlaces = 3;
 			this.ctlUDSpin72.MaxText = "";
-			this.ctlUDSpin72.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpin72.Method = 2;
 			this.ctlUDSpin72.MethodName = "Gain";
 			this.ctlUDSpin72.MinText = "";
 			this.ctlUDSpin72.Name = "ctlUDSpin72";
@@ -176,7 +176,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin72.Parameter = 0;
 			this.ctlUDSpin72.PathName = "InB";
 			this.ctlUDSpin72.ReadOnly = false;
-			this.ctlUDSpin72.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin72.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin72.SectionName = "Parametric3";
 			this.ctlUDSpin72.ShowLabel = false;
 			this.ctlUDSpin72.Size = new System.Drawing.Size(60, 21);
@@ -288,7 +288,7 @@ namespace PanelRefresher {
 			// labelBypassOut5
 			// 
 			this.labelBypassOut5.BackColor = System.Drawing.Color.Transparent;
-			this.labelBypassOut5.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.labelBypassOut5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.labelBypassOut5.Blob = new byte[] {
 		((byte)(0)),
 		((byte)(0)),
@@ -303,13 +303,13 @@ namespace PanelRefresher {
 		((byte)(0)),
 		((byte)(0))};
 			this.labelBypassOut5.ControlWidth = 0;
-			this.labelBypassOut5.DataType = ObcomLib.DataTypes.XBits;
-			this.labelBypassOut5.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.labelBypassOut5.DataType = ObcomLib.DataTypes.tNone;
+			this.labelBypassOut5.DelayUnit = ControlLib.DelayUnits.time;
 			this.labelBypassOut5.DestinationObject = 0;
 			this.labelBypassOut5.ForeColor = System.Drawing.Color.White;
 			this.labelBypassOut5.HonourThemes = true;
 			this.labelBypassOut5.Label = "< flatten";
-			this.labelBypassOut5.LabelPosition = ControlLib.LabelPositions.None;
+			this.labelBypassOut5.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.labelBypassOut5.Location = new System.Drawing.Point(814, 16);
 			this.labelBypassOut5.MethodName = null;
 			this.labelBypassOut5.Name = "labelBypassOut5";
@@ -326,14 +326,14 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Freq8
 			// 
 			this.ctlUDSpinEq5Freq8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Freq8.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Freq8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Freq8.BoxWidth = 0;
-			this.ctlUDSpinEq5Freq8.DataType = ObcomLib.DataTypes.XShort;
-			this.ctlUDSpinEq5Freq8.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Freq8.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq5Freq8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Freq8.DestinationObject = ((short)(284));
 			this.ctlUDSpinEq5Freq8.InPreset = true;
 			this.ctlUDSpinEq5Freq8.Label = "Label";
-			this.ctlUDSpinEq5Freq8.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Freq8.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Freq8.Location = new System.Drawing.Point(640, 40);
 			this.ctlUDSpinEq5Freq8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Freq8.MaxText = "";
@@ -348,7 +348,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Freq8.Parameter = 4000;
 			this.ctlUDSpinEq5Freq8.PathName = "Out5";
 			this.ctlUDSpinEq5Freq8.ReadOnly = false;
-			this.ctlUDSpinEq5Freq8.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Freq8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Freq8.SectionName = "Parametric8";
 			this.ctlUDSpinEq5Freq8.ShowLabel = false;
 			this.ctlUDSpinEq5Freq8.Size = new System.Drawing.Size(60, 21);
@@ -359,14 +359,14 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Freq7
 			// 
 			this.ctlUDSpinEq5Freq7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Freq7.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Freq7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Freq7.BoxWidth = 0;
-			this.ctlUDSpinEq5Freq7.DataType = ObcomLib.DataTypes.XShort;
-			this.ctlUDSpinEq5Freq7.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Freq7.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpinEq5Freq7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Freq7.DestinationObject = ((short)(283));
 			this.ctlUDSpinEq5Freq7.InPreset = true;
 			this.ctlUDSpinEq5Freq7.Label = "Label";
-			this.ctlUDSpinEq5Freq7.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Freq7.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Freq7.Location = new System.Drawing.Point(570, 40);
 			this.ctlUDSpinEq5Freq7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Freq7.MaxText = "";
@@ -381,7 +381,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Freq7.Parameter = 2857;
 			this.ctlUDSpinEq5Freq7.PathName = "Out5";
 			this.ctlUDSpinEq5Freq7.ReadOnly = false;
-			this.ctlUDSpinEq5Freq7.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Freq7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Freq7.SectionName = "Parametric7";
 			this.ctlUDSpinEq5Freq7.ShowLabel = false;
 			this.ctlUDSpinEq5Freq7.Size = new System.Drawing.Size(60, 21);
@@ -392,18 +392,18 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Width8
 			// 
 			this.ctlUDSpinEq5Width8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Width8.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Width8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Width8.BoxWidth = 0;
-			this.ctlUDSpinEq5Width8.DataType = ObcomLib.DataTypes.XUShort;
-			this.ctlUDSpinEq5Width8.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Width8.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq5Width8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Width8.DestinationObject = ((short)(284));
 			this.ctlUDSpinEq5Width8.InPreset = true;
 			this.ctlUDSpinEq5Width8.Label = "Label";
-			this.ctlUDSpinEq5Width8.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Width8.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Width8.Location = new System.Drawing.Point(640, 70);
 			this.ctlUDSpinEq5Width8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Width8.MaxText = "";
-			this.ctlUDSpinEq5Width8.Method = ControlLib.spinMethods.Bandwidth;
+			this.ctlUDSpinEq5Width8.Method = 1;
 			this.ctlUDSpinEq5Width8.MethodName = "Bandwidth";
 			this.ctlUDSpinEq5Width8.MinText = "";
 			this.ctlUDSpinEq5Width8.Name = "ctlUDSpinEq5Width8";
@@ -415,7 +415,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Width8.Parameter = 0;
 			this.ctlUDSpinEq5Width8.PathName = "Out5";
 			this.ctlUDSpinEq5Width8.ReadOnly = false;
-			this.ctlUDSpinEq5Width8.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Width8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Width8.SectionName = "Parametric8";
 			this.ctlUDSpinEq5Width8.ShowLabel = false;
 			this.ctlUDSpinEq5Width8.Size = new System.Drawing.Size(60, 21);
@@ -426,18 +426,18 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Width7
 			// 
 			this.ctlUDSpinEq5Width7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Width7.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Width7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Width7.BoxWidth = 0;
-			this.ctlUDSpinEq5Width7.DataType = ObcomLib.DataTypes.XUShort;
-			this.ctlUDSpinEq5Width7.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Width7.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpinEq5Width7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Width7.DestinationObject = ((short)(283));
 			this.ctlUDSpinEq5Width7.InPreset = true;
 			this.ctlUDSpinEq5Width7.Label = "Label";
-			this.ctlUDSpinEq5Width7.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Width7.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Width7.Location = new System.Drawing.Point(570, 70);
 			this.ctlUDSpinEq5Width7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Width7.MaxText = "";
-			this.ctlUDSpinEq5Width7.Method = ControlLib.spinMethods.Bandwidth;
+			this.ctlUDSpinEq5Width7.Method = 1;
 			this.ctlUDSpinEq5Width7.MethodName = "Bandwidth";
 			this.ctlUDSpinEq5Width7.MinText = "";
 			this.ctlUDSpinEq5Width7.Name = "ctlUDSpinEq5Width7";
@@ -449,7 +449,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Width7.Parameter = 0;
 			this.ctlUDSpinEq5Width7.PathName = "Out5";
 			this.ctlUDSpinEq5Width7.ReadOnly = false;
-			this.ctlUDSpinEq5Width7.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Width7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Width7.SectionName = "Parametric7";
 			this.ctlUDSpinEq5Width7.ShowLabel = false;
 			this.ctlUDSpinEq5Width7.Size = new System.Drawing.Size(60, 21);
@@ -464,10 +464,10 @@ namespace PanelRefresher {
 			this.eqIconEq5Band7.FontFiddleFactor = 1F;
 			this.eqIconEq5Band7.ForeColor = System.Drawing.Color.Salmon;
 			this.eqIconEq5Band7.Legend = "7";
-			this.eqIconEq5Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
+			this.eqIconEq5Band7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq5Band7.Location = new System.Drawing.Point(585, 15);
 			this.eqIconEq5Band7.Name = "eqIconEq5Band7";
-			this.eqIconEq5Band7.Shape = FilterCurveLib.EqIconShapes.Dots;
+			this.eqIconEq5Band7.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq5Band7.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq5Band7.TabIndex = 151;
 			this.eqIconEq5Band7.TabStop = false;
@@ -479,10 +479,10 @@ namespace PanelRefresher {
 			this.eqIconEq5Band8.FontFiddleFactor = 1F;
 			this.eqIconEq5Band8.ForeColor = System.Drawing.Color.CornflowerBlue;
 			this.eqIconEq5Band8.Legend = "8";
-			this.eqIconEq5Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Top;
+			this.eqIconEq5Band8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIconEq5Band8.Location = new System.Drawing.Point(655, 15);
 			this.eqIconEq5Band8.Name = "eqIconEq5Band8";
-			this.eqIconEq5Band8.Shape = FilterCurveLib.EqIconShapes.Dots;
+			this.eqIconEq5Band8.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIconEq5Band8.Size = new System.Drawing.Size(24, 16);
 			this.eqIconEq5Band8.TabIndex = 152;
 			this.eqIconEq5Band8.TabStop = false;
@@ -490,18 +490,18 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Gain8
 			// 
 			this.ctlUDSpinEq5Gain8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Gain8.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Gain8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Gain8.BoxWidth = 0;
-			this.ctlUDSpinEq5Gain8.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpinEq5Gain8.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Gain8.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq5Gain8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Gain8.DestinationObject = ((short)(284));
 			this.ctlUDSpinEq5Gain8.InPreset = true;
 			this.ctlUDSpinEq5Gain8.Label = "Label";
-			this.ctlUDSpinEq5Gain8.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Gain8.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Gain8.Location = new System.Drawing.Point(640, 100);
 			this.ctlUDSpinEq5Gain8.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Gain8.MaxText = "";
-			this.ctlUDSpinEq5Gain8.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpinEq5Gain8.Method = 2;
 			this.ctlUDSpinEq5Gain8.MethodName = "Gain";
 			this.ctlUDSpinEq5Gain8.MinText = "All Pass";
 			this.ctlUDSpinEq5Gain8.Name = "ctlUDSpinEq5Gain8";
@@ -513,7 +513,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Gain8.Parameter = 0;
 			this.ctlUDSpinEq5Gain8.PathName = "Out5";
 			this.ctlUDSpinEq5Gain8.ReadOnly = false;
-			this.ctlUDSpinEq5Gain8.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Gain8.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Gain8.SectionName = "Parametric8";
 			this.ctlUDSpinEq5Gain8.ShowLabel = false;
 			this.ctlUDSpinEq5Gain8.Size = new System.Drawing.Size(60, 21);
@@ -524,18 +524,18 @@ namespace PanelRefresher {
 			// ctlUDSpinEq5Gain7
 			// 
 			this.ctlUDSpinEq5Gain7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinEq5Gain7.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinEq5Gain7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinEq5Gain7.BoxWidth = 0;
-			this.ctlUDSpinEq5Gain7.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpinEq5Gain7.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinEq5Gain7.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinEq5Gain7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinEq5Gain7.DestinationObject = ((short)(283));
 			this.ctlUDSpinEq5Gain7.InPreset = true;
 			this.ctlUDSpinEq5Gain7.Label = "Label";
-			this.ctlUDSpinEq5Gain7.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlUDSpinEq5Gain7.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinEq5Gain7.Location = new System.Drawing.Point(570, 100);
 			this.ctlUDSpinEq5Gain7.MaxDecPlaces = 3;
 			this.ctlUDSpinEq5Gain7.MaxText = "";
-			this.ctlUDSpinEq5Gain7.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpinEq5Gain7.Method = 2;
 			this.ctlUDSpinEq5Gain7.MethodName = "Gain";
 			this.ctlUDSpinEq5Gain7.MinText = "All Pass";
 			this.ctlUDSpinEq5Gain7.Name = "ctlUDSpinEq5Gain7";
@@ -547,7 +547,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinEq5Gain7.Parameter = 0;
 			this.ctlUDSpinEq5Gain7.PathName = "Out5";
 			this.ctlUDSpinEq5Gain7.ReadOnly = false;
-			this.ctlUDSpinEq5Gain7.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinEq5Gain7.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinEq5Gain7.SectionName = "Parametric7";
 			this.ctlUDSpinEq5Gain7.ShowLabel = false;
 			this.ctlUDSpinEq5Gain7.Size = new System.Drawing.Size(60, 21);
@@ -558,10 +558,10 @@ namespace PanelRefresher {
 			// ctlUDSpin193
 			// 
 			this.ctlUDSpin193.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin193.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin193.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin193.BoxWidth = 60;
-			this.ctlUDSpin193.DataType = ObcomLib.DataTypes.XShort;
-			this.ctlUDSpin193.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin193.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin193.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin193.DestinationObject = ((short)(275));
 			this.ctlUDSpin193.InPreset = true;
 			this.ctlUDSpin193.Label = "freq";
@@ -580,7 +580,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin193.Parameter = -5204;
 			this.ctlUDSpin193.PathName = "Out5";
 			this.ctlUDSpin193.ReadOnly = false;
-			this.ctlUDSpin193.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin193.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin193.SectionName = "ShelfLow";
 			this.ctlUDSpin193.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin193.Suffix = null;
@@ -590,10 +590,10 @@ namespace PanelRefresher {
 			// ctlUDSpin194
 			// 
 			this.ctlUDSpin194.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin194.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin194.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin194.BoxWidth = 60;
-			this.ctlUDSpin194.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin194.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin194.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin194.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin194.DestinationObject = ((short)(275));
 			this.ctlUDSpin194.InPreset = true;
 			this.ctlUDSpin194.Label = "slope";
@@ -601,7 +601,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin194.Location = new System.Drawing.Point(8, 70);
 			this.ctlUDSpin194.MaxDecPlaces = 3;
 			this.ctlUDSpin194.MaxText = "";
-			this.ctlUDSpin194.Method = ControlLib.spinMethods.Bandwidth;
+			this.ctlUDSpin194.Method = 1;
 			this.ctlUDSpin194.MethodName = "Slope";
 			this.ctlUDSpin194.MinText = "";
 			this.ctlUDSpin194.Name = "ctlUDSpin194";
@@ -613,7 +613,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin194.Parameter = 2400;
 			this.ctlUDSpin194.PathName = "Out5";
 			this.ctlUDSpin194.ReadOnly = false;
-			this.ctlUDSpin194.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin194.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin194.SectionName = "ShelfLow";
 			this.ctlUDSpin194.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin194.Suffix = null;
@@ -623,10 +623,10 @@ namespace PanelRefresher {
 			// ctlUDSpinGainOut5Lo1
 			// 
 			this.ctlUDSpinGainOut5Lo1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinGainOut5Lo1.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinGainOut5Lo1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut5Lo1.BoxWidth = 60;
-			this.ctlUDSpinGainOut5Lo1.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpinGainOut5Lo1.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinGainOut5Lo1.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinGainOut5Lo1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinGainOut5Lo1.DestinationObject = ((short)(275));
 			this.ctlUDSpinGainOut5Lo1.InPreset = true;
 			this.ctlUDSpinGainOut5Lo1.Label = "gain";
@@ -634,7 +634,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinGainOut5Lo1.Location = new System.Drawing.Point(8, 100);
 			this.ctlUDSpinGainOut5Lo1.MaxDecPlaces = 3;
 			this.ctlUDSpinGainOut5Lo1.MaxText = "";
-			this.ctlUDSpinGainOut5Lo1.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpinGainOut5Lo1.Method = 2;
 			this.ctlUDSpinGainOut5Lo1.MethodName = "Gain";
 			this.ctlUDSpinGainOut5Lo1.MinText = "";
 			this.ctlUDSpinGainOut5Lo1.Name = "ctlUDSpinGainOut5Lo1";
@@ -646,7 +646,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinGainOut5Lo1.Parameter = 0;
 			this.ctlUDSpinGainOut5Lo1.PathName = "Out5";
 			this.ctlUDSpinGainOut5Lo1.ReadOnly = false;
-			this.ctlUDSpinGainOut5Lo1.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinGainOut5Lo1.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinGainOut5Lo1.SectionName = "ShelfLow";
 			this.ctlUDSpinGainOut5Lo1.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinGainOut5Lo1.Suffix = null;
@@ -656,10 +656,10 @@ namespace PanelRefresher {
 			// ctlUDSpin196
 			// 
 			this.ctlUDSpin196.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin196.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin196.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin196.BoxWidth = 60;
-			this.ctlUDSpin196.DataType = ObcomLib.DataTypes.XShort;
-			this.ctlUDSpin196.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin196.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin196.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin196.DestinationObject = ((short)(276));
 			this.ctlUDSpin196.InPreset = true;
 			this.ctlUDSpin196.Label = "freq";
@@ -678,7 +678,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin196.Parameter = 4704;
 			this.ctlUDSpin196.PathName = "Out5";
 			this.ctlUDSpin196.ReadOnly = false;
-			this.ctlUDSpin196.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin196.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin196.SectionName = "ShelfHigh";
 			this.ctlUDSpin196.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin196.Suffix = null;
@@ -688,10 +688,10 @@ namespace PanelRefresher {
 			// ctlUDSpin197
 			// 
 			this.ctlUDSpin197.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin197.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpin197.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin197.BoxWidth = 60;
-			this.ctlUDSpin197.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpin197.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpin197.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin197.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin197.DestinationObject = ((short)(276));
 			this.ctlUDSpin197.InPreset = true;
 			this.ctlUDSpin197.Label = "slope";
@@ -699,7 +699,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin197.Location = new System.Drawing.Point(713, 70);
 			this.ctlUDSpin197.MaxDecPlaces = 3;
 			this.ctlUDSpin197.MaxText = "";
-			this.ctlUDSpin197.Method = ControlLib.spinMethods.Bandwidth;
+			this.ctlUDSpin197.Method = 1;
 			this.ctlUDSpin197.MethodName = "Slope";
 			this.ctlUDSpin197.MinText = "";
 			this.ctlUDSpin197.Name = "ctlUDSpin197";
@@ -711,7 +711,7 @@ namespace PanelRefresher {
 			this.ctlUDSpin197.Parameter = 2400;
 			this.ctlUDSpin197.PathName = "Out5";
 			this.ctlUDSpin197.ReadOnly = false;
-			this.ctlUDSpin197.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpin197.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin197.SectionName = "ShelfHigh";
 			this.ctlUDSpin197.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpin197.Suffix = null;
@@ -721,10 +721,10 @@ namespace PanelRefresher {
 			// ctlUDSpinGainOut5Hi
 			// 
 			this.ctlUDSpinGainOut5Hi.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinGainOut5Hi.BandwidthUnit = ControlLib.BandwidthUnits.ERBs;
+			this.ctlUDSpinGainOut5Hi.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinGainOut5Hi.BoxWidth = 60;
-			this.ctlUDSpinGainOut5Hi.DataType = ObcomLib.DataTypes.XAlmostLong;
-			this.ctlUDSpinGainOut5Hi.DelayUnit = ControlLib.DelayUnits.Millisecs;
+			this.ctlUDSpinGainOut5Hi.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpinGainOut5Hi.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinGainOut5Hi.DestinationObject = ((short)(276));
 			this.ctlUDSpinGainOut5Hi.InPreset = true;
 			this.ctlUDSpinGainOut5Hi.Label = "gain";
@@ -732,7 +732,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinGainOut5Hi.Location = new System.Drawing.Point(713, 100);
 			this.ctlUDSpinGainOut5Hi.MaxDecPlaces = 3;
 			this.ctlUDSpinGainOut5Hi.MaxText = "";
-			this.ctlUDSpinGainOut5Hi.Method = ControlLib.spinMethods.Gain;
+			this.ctlUDSpinGainOut5Hi.Method = 2;
 			this.ctlUDSpinGainOut5Hi.MethodName = "Gain";
 			this.ctlUDSpinGainOut5Hi.MinText = "";
 			this.ctlUDSpinGainOut5Hi.Name = "ctlUDSpinGainOut5Hi";
@@ -744,7 +744,7 @@ namespace PanelRefresher {
 			this.ctlUDSpinGainOut5Hi.Parameter = 0;
 			this.ctlUDSpinGainOut5Hi.PathName = "Out5";
 			this.ctlUDSpinGainOut5Hi.ReadOnly = false;
-			this.ctlUDSpinGainOut5Hi.ScanRate = ObcomLib.ScanRates.Background;
+			this.ctlUDSpinGainOut5Hi.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpinGainOut5Hi.SectionName = "ShelfHigh";
 			this.ctlUDSpinGainOut5Hi.Size = new System.Drawing.Size(92, 21);
 			this.ctlUDSpinGainOut5Hi.Suffix = null;

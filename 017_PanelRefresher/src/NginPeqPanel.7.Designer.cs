@@ -8,10 +8,10 @@ namespace PanelRefresher
             this.eqIconOut5Lo1.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).ForeColor = System.Drawing.Color.Blue;
             this.eqIconOut5Lo1.Legend = "L";
-            this.eqIconOut5Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconOut5Lo1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).Location = new System.Drawing.Point(60, 15);
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).Name = "eqIconOut5Lo1";
-            this.eqIconOut5Lo1.Shape = FilterCurveLib.EqIconShapes.LoCh;
+            this.eqIconOut5Lo1.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).TabIndex = 119;
             ((System.Windows.Forms.Control)(this.eqIconOut5Lo1)).TabStop = false;
@@ -23,10 +23,10 @@ namespace PanelRefresher
             this.eqIconOut5Hi.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).ForeColor = System.Drawing.Color.Red;
             this.eqIconOut5Hi.Legend = "H";
-            this.eqIconOut5Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconOut5Hi.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).Location = new System.Drawing.Point(765, 15);
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).Name = "eqIconOut5Hi";
-            this.eqIconOut5Hi.Shape = FilterCurveLib.EqIconShapes.HiCh;
+            this.eqIconOut5Hi.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).TabIndex = 127;
             ((System.Windows.Forms.Control)(this.eqIconOut5Hi)).TabStop = false;
@@ -34,10 +34,10 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq1
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq1)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq1.BoxWidth = 60;
-            this.ctlUDSpinEq5Freq1.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq1.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq1.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq1.DestinationObject = 277;
             this.ctlUDSpinEq5Freq1.InPreset = true;
             this.ctlUDSpinEq5Freq1.Label = "freq";
@@ -56,7 +56,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq1.Parameter = -4000;
             this.ctlUDSpinEq5Freq1.PathName = "Out5";
             this.ctlUDSpinEq5Freq1.ReadOnly = false;
-            this.ctlUDSpinEq5Freq1.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq1.SectionName = "Parametric1";
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq1)).Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpinEq5Freq1.Suffix = null;
@@ -66,14 +66,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq6
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq6)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq6.BoxWidth = 0;
-            this.ctlUDSpinEq5Freq6.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq6.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq6.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq6.DestinationObject = 282;
             this.ctlUDSpinEq5Freq6.InPreset = true;
             this.ctlUDSpinEq5Freq6.Label = "Label";
-            this.ctlUDSpinEq5Freq6.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Freq6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq6)).Location = new System.Drawing.Point(500, 40);
             this.ctlUDSpinEq5Freq6.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Freq6.MaxText = "";
@@ -88,7 +88,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq6.Parameter = 1714;
             this.ctlUDSpinEq5Freq6.PathName = "Out5";
             this.ctlUDSpinEq5Freq6.ReadOnly = false;
-            this.ctlUDSpinEq5Freq6.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq6.SectionName = "Parametric6";
             this.ctlUDSpinEq5Freq6.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq6)).Size = new System.Drawing.Size(60, 21);
@@ -99,14 +99,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq4
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq4)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq4.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq4.BoxWidth = 0;
-            this.ctlUDSpinEq5Freq4.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq4.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq4.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq4.DestinationObject = 280;
             this.ctlUDSpinEq5Freq4.InPreset = true;
             this.ctlUDSpinEq5Freq4.Label = "Label";
-            this.ctlUDSpinEq5Freq4.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Freq4.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq4)).Location = new System.Drawing.Point(360, 40);
             this.ctlUDSpinEq5Freq4.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Freq4.MaxText = "";
@@ -121,7 +121,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq4.Parameter = -571;
             this.ctlUDSpinEq5Freq4.PathName = "Out5";
             this.ctlUDSpinEq5Freq4.ReadOnly = false;
-            this.ctlUDSpinEq5Freq4.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq4.SectionName = "Parametric4";
             this.ctlUDSpinEq5Freq4.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq4)).Size = new System.Drawing.Size(60, 21);
@@ -132,14 +132,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq3
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq3)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq3.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq3.BoxWidth = 0;
-            this.ctlUDSpinEq5Freq3.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq3.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq3.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq3.DestinationObject = 279;
             this.ctlUDSpinEq5Freq3.InPreset = true;
             this.ctlUDSpinEq5Freq3.Label = "Label";
-            this.ctlUDSpinEq5Freq3.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Freq3.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq3)).Location = new System.Drawing.Point(290, 40);
             this.ctlUDSpinEq5Freq3.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Freq3.MaxText = "";
@@ -154,7 +154,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq3.Parameter = -1714;
             this.ctlUDSpinEq5Freq3.PathName = "Out5";
             this.ctlUDSpinEq5Freq3.ReadOnly = false;
-            this.ctlUDSpinEq5Freq3.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq3.SectionName = "Parametric3";
             this.ctlUDSpinEq5Freq3.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq3)).Size = new System.Drawing.Size(60, 21);
@@ -165,14 +165,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq2
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq2)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq2.BoxWidth = 0;
-            this.ctlUDSpinEq5Freq2.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq2.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq2.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq2.DestinationObject = 278;
             this.ctlUDSpinEq5Freq2.InPreset = true;
             this.ctlUDSpinEq5Freq2.Label = "Label";
-            this.ctlUDSpinEq5Freq2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Freq2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq2)).Location = new System.Drawing.Point(220, 40);
             this.ctlUDSpinEq5Freq2.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Freq2.MaxText = "";
@@ -187,7 +187,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq2.Parameter = -2857;
             this.ctlUDSpinEq5Freq2.PathName = "Out5";
             this.ctlUDSpinEq5Freq2.ReadOnly = false;
-            this.ctlUDSpinEq5Freq2.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq2.SectionName = "Parametric2";
             this.ctlUDSpinEq5Freq2.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq2)).Size = new System.Drawing.Size(60, 21);
@@ -198,14 +198,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Freq5
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq5)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Freq5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Freq5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Freq5.BoxWidth = 0;
-            this.ctlUDSpinEq5Freq5.DataType = ObcomLib.DataTypes.THREE_BYTE;
-            this.ctlUDSpinEq5Freq5.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Freq5.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpinEq5Freq5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Freq5.DestinationObject = 281;
             this.ctlUDSpinEq5Freq5.InPreset = true;
             this.ctlUDSpinEq5Freq5.Label = "Label";
-            this.ctlUDSpinEq5Freq5.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Freq5.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq5)).Location = new System.Drawing.Point(430, 40);
             this.ctlUDSpinEq5Freq5.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Freq5.MaxText = "";
@@ -220,7 +220,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Freq5.Parameter = 571;
             this.ctlUDSpinEq5Freq5.PathName = "Out5";
             this.ctlUDSpinEq5Freq5.ReadOnly = false;
-            this.ctlUDSpinEq5Freq5.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Freq5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Freq5.SectionName = "Parametric5";
             this.ctlUDSpinEq5Freq5.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Freq5)).Size = new System.Drawing.Size(60, 21);
@@ -231,10 +231,10 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width1
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width1)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width1.BoxWidth = 60;
-            this.ctlUDSpinEq5Width1.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width1.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width1.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width1.DestinationObject = 277;
             this.ctlUDSpinEq5Width1.InPreset = true;
             this.ctlUDSpinEq5Width1.Label = "width";
@@ -254,7 +254,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width1.Parameter = 0;
             this.ctlUDSpinEq5Width1.PathName = "Out5";
             this.ctlUDSpinEq5Width1.ReadOnly = false;
-            this.ctlUDSpinEq5Width1.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width1.SectionName = "Parametric1";
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width1)).Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpinEq5Width1.Suffix = null;
@@ -264,14 +264,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width6
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width6)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width6.BoxWidth = 0;
-            this.ctlUDSpinEq5Width6.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width6.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width6.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width6.DestinationObject = 282;
             this.ctlUDSpinEq5Width6.InPreset = true;
             this.ctlUDSpinEq5Width6.Label = "Label";
-            this.ctlUDSpinEq5Width6.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Width6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width6)).Location = new System.Drawing.Point(500, 70);
             this.ctlUDSpinEq5Width6.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Width6.MaxText = "";
@@ -287,7 +287,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width6.Parameter = 0;
             this.ctlUDSpinEq5Width6.PathName = "Out5";
             this.ctlUDSpinEq5Width6.ReadOnly = false;
-            this.ctlUDSpinEq5Width6.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width6.SectionName = "Parametric6";
             this.ctlUDSpinEq5Width6.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width6)).Size = new System.Drawing.Size(60, 21);
@@ -302,10 +302,10 @@ namespace PanelRefresher
             this.eqIconEq5Band1.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).ForeColor = System.Drawing.Color.Orange;
             this.eqIconEq5Band1.Legend = "1";
-            this.eqIconEq5Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).Location = new System.Drawing.Point(165, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).Name = "eqIconEq5Band1";
-            this.eqIconEq5Band1.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band1.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).TabIndex = 117;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band1)).TabStop = false;
@@ -313,14 +313,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width4
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width4)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width4.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width4.BoxWidth = 0;
-            this.ctlUDSpinEq5Width4.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width4.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width4.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width4.DestinationObject = 280;
             this.ctlUDSpinEq5Width4.InPreset = true;
             this.ctlUDSpinEq5Width4.Label = "Label";
-            this.ctlUDSpinEq5Width4.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Width4.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width4)).Location = new System.Drawing.Point(360, 70);
             this.ctlUDSpinEq5Width4.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Width4.MaxText = "";
@@ -336,7 +336,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width4.Parameter = 0;
             this.ctlUDSpinEq5Width4.PathName = "Out5";
             this.ctlUDSpinEq5Width4.ReadOnly = false;
-            this.ctlUDSpinEq5Width4.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width4.SectionName = "Parametric4";
             this.ctlUDSpinEq5Width4.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width4)).Size = new System.Drawing.Size(60, 21);
@@ -351,10 +351,10 @@ namespace PanelRefresher
             this.eqIconEq5Band2.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIconEq5Band2.Legend = "2";
-            this.eqIconEq5Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).Location = new System.Drawing.Point(235, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).Name = "eqIconEq5Band2";
-            this.eqIconEq5Band2.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band2.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).TabIndex = 118;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band2)).TabStop = false;
@@ -362,14 +362,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width3
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width3)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width3.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width3.BoxWidth = 0;
-            this.ctlUDSpinEq5Width3.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width3.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width3.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width3.DestinationObject = 279;
             this.ctlUDSpinEq5Width3.InPreset = true;
             this.ctlUDSpinEq5Width3.Label = "Label";
-            this.ctlUDSpinEq5Width3.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Width3.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width3)).Location = new System.Drawing.Point(290, 70);
             this.ctlUDSpinEq5Width3.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Width3.MaxText = "";
@@ -385,7 +385,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width3.Parameter = 0;
             this.ctlUDSpinEq5Width3.PathName = "Out5";
             this.ctlUDSpinEq5Width3.ReadOnly = false;
-            this.ctlUDSpinEq5Width3.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width3.SectionName = "Parametric3";
             this.ctlUDSpinEq5Width3.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width3)).Size = new System.Drawing.Size(60, 21);
@@ -400,10 +400,10 @@ namespace PanelRefresher
             this.eqIconEq5Band3.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).ForeColor = System.Drawing.Color.Cyan;
             this.eqIconEq5Band3.Legend = "3";
-            this.eqIconEq5Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).Location = new System.Drawing.Point(305, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).Name = "eqIconEq5Band3";
-            this.eqIconEq5Band3.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band3.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).TabIndex = 113;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band3)).TabStop = false;
@@ -411,14 +411,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width2
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width2)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width2.BoxWidth = 0;
-            this.ctlUDSpinEq5Width2.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width2.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width2.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width2.DestinationObject = 278;
             this.ctlUDSpinEq5Width2.InPreset = true;
             this.ctlUDSpinEq5Width2.Label = "Label";
-            this.ctlUDSpinEq5Width2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Width2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width2)).Location = new System.Drawing.Point(220, 70);
             this.ctlUDSpinEq5Width2.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Width2.MaxText = "";
@@ -434,7 +434,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width2.Parameter = 0;
             this.ctlUDSpinEq5Width2.PathName = "Out5";
             this.ctlUDSpinEq5Width2.ReadOnly = false;
-            this.ctlUDSpinEq5Width2.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width2.SectionName = "Parametric2";
             this.ctlUDSpinEq5Width2.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width2)).Size = new System.Drawing.Size(60, 21);
@@ -449,10 +449,10 @@ namespace PanelRefresher
             this.eqIconEq5Band4.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).ForeColor = System.Drawing.Color.Lime;
             this.eqIconEq5Band4.Legend = "4";
-            this.eqIconEq5Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).Location = new System.Drawing.Point(375, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).Name = "eqIconEq5Band4";
-            this.eqIconEq5Band4.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band4.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).TabIndex = 116;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band4)).TabStop = false;
@@ -460,14 +460,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Width5
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width5)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Width5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Width5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Width5.BoxWidth = 0;
-            this.ctlUDSpinEq5Width5.DataType = ObcomLib.DataTypes.FOUR_BYTE;
-            this.ctlUDSpinEq5Width5.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Width5.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpinEq5Width5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Width5.DestinationObject = 281;
             this.ctlUDSpinEq5Width5.InPreset = true;
             this.ctlUDSpinEq5Width5.Label = "Label";
-            this.ctlUDSpinEq5Width5.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Width5.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width5)).Location = new System.Drawing.Point(430, 70);
             this.ctlUDSpinEq5Width5.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Width5.MaxText = "";
@@ -483,7 +483,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Width5.Parameter = 0;
             this.ctlUDSpinEq5Width5.PathName = "Out5";
             this.ctlUDSpinEq5Width5.ReadOnly = false;
-            this.ctlUDSpinEq5Width5.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Width5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Width5.SectionName = "Parametric5";
             this.ctlUDSpinEq5Width5.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Width5)).Size = new System.Drawing.Size(60, 21);
@@ -498,10 +498,10 @@ namespace PanelRefresher
             this.eqIconEq5Band5.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).ForeColor = System.Drawing.Color.Yellow;
             this.eqIconEq5Band5.Legend = "5";
-            this.eqIconEq5Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).Location = new System.Drawing.Point(445, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).Name = "eqIconEq5Band5";
-            this.eqIconEq5Band5.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band5.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).TabIndex = 114;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band5)).TabStop = false;
@@ -509,10 +509,10 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain1
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain1)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain1.BoxWidth = 60;
-            this.ctlUDSpinEq5Gain1.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain1.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain1.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain1.DestinationObject = 277;
             this.ctlUDSpinEq5Gain1.InPreset = true;
             this.ctlUDSpinEq5Gain1.Label = "gain";
@@ -532,7 +532,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain1.Parameter = 0;
             this.ctlUDSpinEq5Gain1.PathName = "Out5";
             this.ctlUDSpinEq5Gain1.ReadOnly = false;
-            this.ctlUDSpinEq5Gain1.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain1.SectionName = "Parametric1";
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain1)).Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpinEq5Gain1.Suffix = null;
@@ -546,10 +546,10 @@ namespace PanelRefresher
             this.eqIconEq5Band6.FontFiddleFactor = 1F;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).ForeColor = System.Drawing.Color.Magenta;
             this.eqIconEq5Band6.Legend = "6";
-            this.eqIconEq5Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Line;
+            this.eqIconEq5Band6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).Location = new System.Drawing.Point(515, 15);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).Name = "eqIconEq5Band6";
-            this.eqIconEq5Band6.Shape = FilterCurveLib.EqIconShapes.Parametric;
+            this.eqIconEq5Band6.Shape = FilterCurveLib.EqIconShapes.Bell;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).Size = new System.Drawing.Size(24, 16);
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).TabIndex = 115;
             ((System.Windows.Forms.Control)(this.eqIconEq5Band6)).TabStop = false;
@@ -557,14 +557,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain6
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain6)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain6.BoxWidth = 0;
-            this.ctlUDSpinEq5Gain6.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain6.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain6.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain6.DestinationObject = 282;
             this.ctlUDSpinEq5Gain6.InPreset = true;
             this.ctlUDSpinEq5Gain6.Label = "Label";
-            this.ctlUDSpinEq5Gain6.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Gain6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain6)).Location = new System.Drawing.Point(500, 100);
             this.ctlUDSpinEq5Gain6.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Gain6.MaxText = "";
@@ -580,7 +580,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain6.Parameter = 0;
             this.ctlUDSpinEq5Gain6.PathName = "Out5";
             this.ctlUDSpinEq5Gain6.ReadOnly = false;
-            this.ctlUDSpinEq5Gain6.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain6.SectionName = "Parametric6";
             this.ctlUDSpinEq5Gain6.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain6)).Size = new System.Drawing.Size(60, 21);
@@ -591,14 +591,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain5
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain5)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain5.BoxWidth = 0;
-            this.ctlUDSpinEq5Gain5.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain5.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain5.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain5.DestinationObject = 281;
             this.ctlUDSpinEq5Gain5.InPreset = true;
             this.ctlUDSpinEq5Gain5.Label = "Label";
-            this.ctlUDSpinEq5Gain5.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Gain5.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain5)).Location = new System.Drawing.Point(430, 100);
             this.ctlUDSpinEq5Gain5.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Gain5.MaxText = "";
@@ -614,7 +614,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain5.Parameter = 0;
             this.ctlUDSpinEq5Gain5.PathName = "Out5";
             this.ctlUDSpinEq5Gain5.ReadOnly = false;
-            this.ctlUDSpinEq5Gain5.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain5.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain5.SectionName = "Parametric5";
             this.ctlUDSpinEq5Gain5.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain5)).Size = new System.Drawing.Size(60, 21);
@@ -625,14 +625,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain4
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain4)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain4.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain4.BoxWidth = 0;
-            this.ctlUDSpinEq5Gain4.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain4.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain4.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain4.DestinationObject = 280;
             this.ctlUDSpinEq5Gain4.InPreset = true;
             this.ctlUDSpinEq5Gain4.Label = "Label";
-            this.ctlUDSpinEq5Gain4.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Gain4.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain4)).Location = new System.Drawing.Point(360, 100);
             this.ctlUDSpinEq5Gain4.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Gain4.MaxText = "";
@@ -648,7 +648,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain4.Parameter = 0;
             this.ctlUDSpinEq5Gain4.PathName = "Out5";
             this.ctlUDSpinEq5Gain4.ReadOnly = false;
-            this.ctlUDSpinEq5Gain4.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain4.SectionName = "Parametric4";
             this.ctlUDSpinEq5Gain4.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain4)).Size = new System.Drawing.Size(60, 21);
@@ -659,14 +659,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain2
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain2)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain2.BoxWidth = 0;
-            this.ctlUDSpinEq5Gain2.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain2.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain2.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain2.DestinationObject = 278;
             this.ctlUDSpinEq5Gain2.InPreset = true;
             this.ctlUDSpinEq5Gain2.Label = "Label";
-            this.ctlUDSpinEq5Gain2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Gain2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain2)).Location = new System.Drawing.Point(220, 100);
             this.ctlUDSpinEq5Gain2.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Gain2.MaxText = "";
@@ -682,7 +682,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain2.Parameter = 0;
             this.ctlUDSpinEq5Gain2.PathName = "Out5";
             this.ctlUDSpinEq5Gain2.ReadOnly = false;
-            this.ctlUDSpinEq5Gain2.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain2.SectionName = "Parametric2";
             this.ctlUDSpinEq5Gain2.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain2)).Size = new System.Drawing.Size(60, 21);
@@ -693,14 +693,14 @@ namespace PanelRefresher
             // ctlUDSpinEq5Gain3
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain3)).BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinEq5Gain3.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpinEq5Gain3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinEq5Gain3.BoxWidth = 0;
-            this.ctlUDSpinEq5Gain3.DataType = ObcomLib.DataTypes.FIVE_BYTE;
-            this.ctlUDSpinEq5Gain3.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpinEq5Gain3.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinEq5Gain3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinEq5Gain3.DestinationObject = 279;
             this.ctlUDSpinEq5Gain3.InPreset = true;
             this.ctlUDSpinEq5Gain3.Label = "Label";
-            this.ctlUDSpinEq5Gain3.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinEq5Gain3.LabelPosition = ControlLib.LabelPositions.TopCentre;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain3)).Location = new System.Drawing.Point(290, 100);
             this.ctlUDSpinEq5Gain3.MaxDecPlaces = 3;
             this.ctlUDSpinEq5Gain3.MaxText = "";
@@ -716,7 +716,7 @@ namespace PanelRefresher
             this.ctlUDSpinEq5Gain3.Parameter = 0;
             this.ctlUDSpinEq5Gain3.PathName = "Out5";
             this.ctlUDSpinEq5Gain3.ReadOnly = false;
-            this.ctlUDSpinEq5Gain3.ScanRate = ObcomLib.ScanRates.Parameter;
+            this.ctlUDSpinEq5Gain3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpinEq5Gain3.SectionName = "Parametric3";
             this.ctlUDSpinEq5Gain3.ShowLabel = false;
             ((System.Windows.Forms.Control)(this.ctlUDSpinEq5Gain3)).Size = new System.Drawing.Size(60, 21);

@@ -38,7 +38,7 @@ namespace PanelRefresher
             this.ctlUDSpin11.Parameter = -2408;
             this.ctlUDSpin11.PathName = "InC";
             this.ctlUDSpin11.ReadOnly = false;
-            this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin11.SectionName = "Parametric2";
             this.ctlUDSpin11.ShowLabel = false;
             this.ctlUDSpin11.Size = new System.Drawing.Size(60, 21);
@@ -49,10 +49,10 @@ namespace PanelRefresher
             // ctlUDSpin12
             // 
             this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 0;
-            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_8K;
-            this.ctlUDSpin12.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin12.DelayUnit = DelayUnits.time;
             this.ctlUDSpin12.DestinationObject = 61;
             this.ctlUDSpin12.InPreset = true;
             this.ctlUDSpin12.Label = "Label";
@@ -71,7 +71,7 @@ namespace PanelRefresher
             this.ctlUDSpin12.Parameter = 2408;
             this.ctlUDSpin12.PathName = "InC";
             this.ctlUDSpin12.ReadOnly = false;
-            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin12.SectionName = "Parametric5";
             this.ctlUDSpin12.ShowLabel = false;
             this.ctlUDSpin12.Size = new System.Drawing.Size(60, 21);
@@ -82,14 +82,14 @@ namespace PanelRefresher
             // ctlUDSpin13
             // 
             this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin13.BoxWidth = 60;
-            this.ctlUDSpin13.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin13.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin13.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin13.DelayUnit = DelayUnits.time;
             this.ctlUDSpin13.DestinationObject = 57;
             this.ctlUDSpin13.InPreset = true;
             this.ctlUDSpin13.Label = "width";
-            this.ctlUDSpin13.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin13.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin13.Location = new System.Drawing.Point(254, 70);
             this.ctlUDSpin13.MaxDecPlaces = 3;
             this.ctlUDSpin13.MaxText = "";
@@ -105,7 +105,7 @@ namespace PanelRefresher
             this.ctlUDSpin13.Parameter = 0;
             this.ctlUDSpin13.PathName = "InC";
             this.ctlUDSpin13.ReadOnly = false;
-            this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin13.SectionName = "Parametric1";
             this.ctlUDSpin13.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin13.Suffix = null;
@@ -115,10 +115,10 @@ namespace PanelRefresher
             // ctlUDSpin14
             // 
             this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin14.BoxWidth = 0;
-            this.ctlUDSpin14.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin14.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin14.DelayUnit = DelayUnits.time;
             this.ctlUDSpin14.DestinationObject = 62;
             this.ctlUDSpin14.InPreset = true;
             this.ctlUDSpin14.Label = "Label";
@@ -138,7 +138,7 @@ namespace PanelRefresher
             this.ctlUDSpin14.Parameter = 0;
             this.ctlUDSpin14.PathName = "InC";
             this.ctlUDSpin14.ReadOnly = false;
-            this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin14.SectionName = "Parametric6";
             this.ctlUDSpin14.ShowLabel = false;
             this.ctlUDSpin14.Size = new System.Drawing.Size(60, 21);
@@ -153,10 +153,10 @@ namespace PanelRefresher
             this.eqIconInCBand1.FontFiddleFactor = 1F;
             this.eqIconInCBand1.ForeColor = System.Drawing.Color.Orange;
             this.eqIconInCBand1.Legend = "1";
-            this.eqIconInCBand1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand1.Location = new System.Drawing.Point(301, 15);
             this.eqIconInCBand1.Name = "eqIconInCBand1";
-            this.eqIconInCBand1.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand1.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand1.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand1.TabIndex = 117;
             this.eqIconInCBand1.TabStop = false;
@@ -164,10 +164,10 @@ namespace PanelRefresher
             // ctlUDSpin15
             // 
             this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin15.BoxWidth = 0;
-            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin15.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin15.DelayUnit = DelayUnits.time;
             this.ctlUDSpin15.DestinationObject = 60;
             this.ctlUDSpin15.InPreset = true;
             this.ctlUDSpin15.Label = "Label";
@@ -187,7 +187,7 @@ namespace PanelRefresher
             this.ctlUDSpin15.Parameter = 0;
             this.ctlUDSpin15.PathName = "InC";
             this.ctlUDSpin15.ReadOnly = false;
-            this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin15.SectionName = "Parametric4";
             this.ctlUDSpin15.ShowLabel = false;
             this.ctlUDSpin15.Size = new System.Drawing.Size(60, 21);
@@ -202,10 +202,10 @@ namespace PanelRefresher
             this.eqIconInCBand2.FontFiddleFactor = 1F;
             this.eqIconInCBand2.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIconInCBand2.Legend = "2";
-            this.eqIconInCBand2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand2.Location = new System.Drawing.Point(371, 15);
             this.eqIconInCBand2.Name = "eqIconInCBand2";
-            this.eqIconInCBand2.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand2.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand2.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand2.TabIndex = 118;
             this.eqIconInCBand2.TabStop = false;
@@ -213,10 +213,10 @@ namespace PanelRefresher
             // ctlUDSpin16
             // 
             this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin16.BoxWidth = 0;
-            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin16.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin16.DelayUnit = DelayUnits.time;
             this.ctlUDSpin16.DestinationObject = 59;
             this.ctlUDSpin16.InPreset = true;
             this.ctlUDSpin16.Label = "Label";
@@ -236,7 +236,7 @@ namespace PanelRefresher
             this.ctlUDSpin16.Parameter = 0;
             this.ctlUDSpin16.PathName = "InC";
             this.ctlUDSpin16.ReadOnly = false;
-            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin16.SectionName = "Parametric3";
             this.ctlUDSpin16.ShowLabel = false;
             this.ctlUDSpin16.Size = new System.Drawing.Size(60, 21);
@@ -251,10 +251,10 @@ namespace PanelRefresher
             this.eqIconInCBand3.FontFiddleFactor = 1F;
             this.eqIconInCBand3.ForeColor = System.Drawing.Color.Cyan;
             this.eqIconInCBand3.Legend = "3";
-            this.eqIconInCBand3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand3.Location = new System.Drawing.Point(441, 15);
             this.eqIconInCBand3.Name = "eqIconInCBand3";
-            this.eqIconInCBand3.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand3.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand3.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand3.TabIndex = 113;
             this.eqIconInCBand3.TabStop = false;
@@ -262,10 +262,10 @@ namespace PanelRefresher
             // ctlUDSpin17
             // 
             this.ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin17.BoxWidth = 0;
-            this.ctlUDSpin17.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin17.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin17.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin17.DelayUnit = DelayUnits.time;
             this.ctlUDSpin17.DestinationObject = 58;
             this.ctlUDSpin17.InPreset = true;
             this.ctlUDSpin17.Label = "Label";
@@ -285,7 +285,7 @@ namespace PanelRefresher
             this.ctlUDSpin17.Parameter = 0;
             this.ctlUDSpin17.PathName = "InC";
             this.ctlUDSpin17.ReadOnly = false;
-            this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin17.SectionName = "Parametric2";
             this.ctlUDSpin17.ShowLabel = false;
             this.ctlUDSpin17.Size = new System.Drawing.Size(60, 21);
@@ -300,10 +300,10 @@ namespace PanelRefresher
             this.eqIconInCBand4.FontFiddleFactor = 1F;
             this.eqIconInCBand4.ForeColor = System.Drawing.Color.Lime;
             this.eqIconInCBand4.Legend = "4";
-            this.eqIconInCBand4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand4.Location = new System.Drawing.Point(511, 15);
             this.eqIconInCBand4.Name = "eqIconInCBand4";
-            this.eqIconInCBand4.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand4.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand4.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand4.TabIndex = 116;
             this.eqIconInCBand4.TabStop = false;
@@ -311,10 +311,10 @@ namespace PanelRefresher
             // ctlUDSpin18
             // 
             this.ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin18.BoxWidth = 0;
-            this.ctlUDSpin18.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16K;
-            this.ctlUDSpin18.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin18.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin18.DelayUnit = DelayUnits.time;
             this.ctlUDSpin18.DestinationObject = 61;
             this.ctlUDSpin18.InPreset = true;
             this.ctlUDSpin18.Label = "Label";
@@ -334,7 +334,7 @@ namespace PanelRefresher
             this.ctlUDSpin18.Parameter = 0;
             this.ctlUDSpin18.PathName = "InC";
             this.ctlUDSpin18.ReadOnly = false;
-            this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin18.SectionName = "Parametric5";
             this.ctlUDSpin18.ShowLabel = false;
             this.ctlUDSpin18.Size = new System.Drawing.Size(60, 21);
@@ -349,10 +349,10 @@ namespace PanelRefresher
             this.eqIconInCBand5.FontFiddleFactor = 1F;
             this.eqIconInCBand5.ForeColor = System.Drawing.Color.Yellow;
             this.eqIconInCBand5.Legend = "5";
-            this.eqIconInCBand5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand5.Location = new System.Drawing.Point(586, 15);
             this.eqIconInCBand5.Name = "eqIconInCBand5";
-            this.eqIconInCBand5.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand5.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand5.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand5.TabIndex = 114;
             this.eqIconInCBand5.TabStop = false;
@@ -360,14 +360,14 @@ namespace PanelRefresher
             // ctlUDSpin19
             // 
             this.ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin19.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin19.BoxWidth = 60;
-            this.ctlUDSpin19.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin19.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin19.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin19.DelayUnit = DelayUnits.time;
             this.ctlUDSpin19.DestinationObject = 57;
             this.ctlUDSpin19.InPreset = true;
             this.ctlUDSpin19.Label = "gain";
-            this.ctlUDSpin19.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin19.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin19.Location = new System.Drawing.Point(254, 100);
             this.ctlUDSpin19.MaxDecPlaces = 3;
             this.ctlUDSpin19.MaxText = "";
@@ -383,7 +383,7 @@ namespace PanelRefresher
             this.ctlUDSpin19.Parameter = 0;
             this.ctlUDSpin19.PathName = "InC";
             this.ctlUDSpin19.ReadOnly = false;
-            this.ctlUDSpin19.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin19.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin19.SectionName = "Parametric1";
             this.ctlUDSpin19.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin19.Suffix = null;
@@ -397,10 +397,10 @@ namespace PanelRefresher
             this.eqIconInCBand6.FontFiddleFactor = 1F;
             this.eqIconInCBand6.ForeColor = System.Drawing.Color.Magenta;
             this.eqIconInCBand6.Legend = "6";
-            this.eqIconInCBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Custom;
+            this.eqIconInCBand6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIconInCBand6.Location = new System.Drawing.Point(651, 15);
             this.eqIconInCBand6.Name = "eqIconInCBand6";
-            this.eqIconInCBand6.Shape = FilterCurveLib.EqIconShapes.Round;
+            this.eqIconInCBand6.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIconInCBand6.Size = new System.Drawing.Size(24, 16);
             this.eqIconInCBand6.TabIndex = 115;
             this.eqIconInCBand6.TabStop = false;
@@ -408,10 +408,10 @@ namespace PanelRefresher
             // ctlUDSpin20
             // 
             this.ctlUDSpin20.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin20.BoxWidth = 0;
-            this.ctlUDSpin20.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin20.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin20.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin20.DelayUnit = DelayUnits.time;
             this.ctlUDSpin20.DestinationObject = 62;
             this.ctlUDSpin20.InPreset = true;
             this.ctlUDSpin20.Label = "Label";
@@ -431,7 +431,7 @@ namespace PanelRefresher
             this.ctlUDSpin20.Parameter = 0;
             this.ctlUDSpin20.PathName = "InC";
             this.ctlUDSpin20.ReadOnly = false;
-            this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin20.SectionName = "Parametric6";
             this.ctlUDSpin20.ShowLabel = false;
             this.ctlUDSpin20.Size = new System.Drawing.Size(60, 21);
@@ -442,10 +442,10 @@ namespace PanelRefresher
             // ctlUDSpin21
             // 
             this.ctlUDSpin21.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin21.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin21.BoxWidth = 0;
-            this.ctlUDSpin21.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin21.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin21.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin21.DelayUnit = DelayUnits.time;
             this.ctlUDSpin21.DestinationObject = 61;
             this.ctlUDSpin21.InPreset = true;
             this.ctlUDSpin21.Label = "Label";
@@ -465,7 +465,7 @@ namespace PanelRefresher
             this.ctlUDSpin21.Parameter = 0;
             this.ctlUDSpin21.PathName = "InC";
             this.ctlUDSpin21.ReadOnly = false;
-            this.ctlUDSpin21.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin21.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin21.SectionName = "Parametric5";
             this.ctlUDSpin21.ShowLabel = false;
             this.ctlUDSpin21.Size = new System.Drawing.Size(60, 21);
@@ -476,10 +476,10 @@ namespace PanelRefresher
             // ctlUDSpin22
             // 
             this.ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin22.BoxWidth = 0;
-            this.ctlUDSpin22.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin22.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin22.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin22.DelayUnit = DelayUnits.time;
             this.ctlUDSpin22.DestinationObject = 60;
             this.ctlUDSpin22.InPreset = true;
             this.ctlUDSpin22.Label = "Label";
@@ -499,7 +499,7 @@ namespace PanelRefresher
             this.ctlUDSpin22.Parameter = 0;
             this.ctlUDSpin22.PathName = "InC";
             this.ctlUDSpin22.ReadOnly = false;
-            this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin22.SectionName = "Parametric4";
             this.ctlUDSpin22.ShowLabel = false;
             this.ctlUDSpin22.Size = new System.Drawing.Size(60, 21);
@@ -510,10 +510,10 @@ namespace PanelRefresher
             // ctlUDSpin23
             // 
             this.ctlUDSpin23.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin23.BoxWidth = 0;
-            this.ctlUDSpin23.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin23.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin23.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin23.DelayUnit = DelayUnits.time;
             this.ctlUDSpin23.DestinationObject = 58;
             this.ctlUDSpin23.InPreset = true;
             this.ctlUDSpin23.Label = "Label";
@@ -533,7 +533,7 @@ namespace PanelRefresher
             this.ctlUDSpin23.Parameter = 0;
             this.ctlUDSpin23.PathName = "InC";
             this.ctlUDSpin23.ReadOnly = false;
-            this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin23.SectionName = "Parametric2";
             this.ctlUDSpin23.ShowLabel = false;
             this.ctlUDSpin23.Size = new System.Drawing.Size(60, 21);
@@ -544,10 +544,10 @@ namespace PanelRefresher
             // ctlUDSpin24
             // 
             this.ctlUDSpin24.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin24.BoxWidth = 0;
-            this.ctlUDSpin24.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin24.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin24.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin24.DelayUnit = DelayUnits.time;
             this.ctlUDSpin24.DestinationObject = 59;
             this.ctlUDSpin24.InPreset = true;
             this.ctlUDSpin24.Label = "Label";
@@ -567,7 +567,7 @@ namespace PanelRefresher
             this.ctlUDSpin24.Parameter = 0;
             this.ctlUDSpin24.PathName = "InC";
             this.ctlUDSpin24.ReadOnly = false;
-            this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin24.SectionName = "Parametric3";
             this.ctlUDSpin24.ShowLabel = false;
             this.ctlUDSpin24.Size = new System.Drawing.Size(60, 21);
@@ -670,16 +670,16 @@ namespace PanelRefresher
             // ctlFreeTextLabel12
             // 
             this.ctlFreeTextLabel12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeTextLabel12.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlFreeTextLabel12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeTextLabel12.Blob = new byte[12];
             this.ctlFreeTextLabel12.ControlWidth = 0;
-            this.ctlFreeTextLabel12.DataType = ObcomLib.DataTypes.OB_STRING;
-            this.ctlFreeTextLabel12.DelayUnit = ControlLib.DelayUnits.msec;
+            this.ctlFreeTextLabel12.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlFreeTextLabel12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeTextLabel12.DestinationObject = 0;
             this.ctlFreeTextLabel12.ForeColor = System.Drawing.Color.White;
             this.ctlFreeTextLabel12.HonourThemes = true;
             this.ctlFreeTextLabel12.Label = "< flatten";
-            this.ctlFreeTextLabel12.LabelPosition = ControlLib.LabelPositions.None;
+            this.ctlFreeTextLabel12.LabelPosition = ControlLib.LabelPositions.TopLeft;
             this.ctlFreeTextLabel12.Location = new System.Drawing.Point(814, 16);
             this.ctlFreeTextLabel12.MethodName = null;
             this.ctlFreeTextLabel12.Name = "ctlFreeTextLabel12";
@@ -696,18 +696,18 @@ namespace PanelRefresher
             // ctlButtonPushPush1
             // 
             this.ctlButtonPushPush1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush1.BoxWidth = 45;
             this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush1.CheckButtonColour = true;
             this.ctlButtonPushPush1.Checked = false;
-            this.ctlButtonPushPush1.CheckedStyle = ControlPrimitives.CheckedStyle.BackgroundColor;
+            this.ctlButtonPushPush1.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush1.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(204)))), ((int)(((byte)(0)))));
             this.ctlButtonPushPush1.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush1.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush1.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.OB_ENUM;
-            this.ctlButtonPushPush1.DelayUnit = DelayUnits.msec;
+            this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush1.DelayUnit = DelayUnits.time;
             this.ctlButtonPushPush1.DestinationObject = 36;
             this.ctlButtonPushPush1.ExcludeFromChecksum = false;
             this.ctlButtonPushPush1.Flashing = false;
@@ -715,9 +715,9 @@ namespace PanelRefresher
             this.ctlButtonPushPush1.HonourThemes = true;
             this.ctlButtonPushPush1.InPreset = true;
             this.ctlButtonPushPush1.Label = "enable";
-            this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlButtonPushPush1.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.BottomLeft;
+            this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush1.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush1.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -731,7 +731,7 @@ namespace PanelRefresher
             this.ctlButtonPushPush1.Parameter = 0;
             this.ctlButtonPushPush1.PathName = "InB";
             this.ctlButtonPushPush1.PositioningOrder = 10;
-            this.ctlButtonPushPush1.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlButtonPushPush1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlButtonPushPush1.SectionName = "ShelfHigh";
             this.ctlButtonPushPush1.ShowFocusRectangle = true;
             this.ctlButtonPushPush1.Size = new System.Drawing.Size(91, 24);
@@ -744,14 +744,14 @@ namespace PanelRefresher
             // ctlUDSpin341
             // 
             this.ctlUDSpin341.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin341.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin341.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin341.BoxWidth = 60;
-            this.ctlUDSpin341.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin341.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin341.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin341.DelayUnit = DelayUnits.time;
             this.ctlUDSpin341.DestinationObject = 35;
             this.ctlUDSpin341.InPreset = true;
             this.ctlUDSpin341.Label = "slope";
-            this.ctlUDSpin341.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin341.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin341.Location = new System.Drawing.Point(122, 70);
             this.ctlUDSpin341.MaxDecPlaces = 3;
             this.ctlUDSpin341.MaxText = "";
@@ -767,7 +767,7 @@ namespace PanelRefresher
             this.ctlUDSpin341.Parameter = 2400;
             this.ctlUDSpin341.PathName = "InB";
             this.ctlUDSpin341.ReadOnly = false;
-            this.ctlUDSpin341.ScanRate = ObcomLib.ScanRates.ScanRate1;
+            this.ctlUDSpin341.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin341.SectionName = "ShelfLowb";
             this.ctlUDSpin341.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin341.Suffix = null;
@@ -777,14 +777,14 @@ namespace PanelRefresher
             // ctlUDSpin50
             // 
             this.ctlUDSpin50.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin50.BoxWidth = 60;
-            this.ctlUDSpin50.DataType = ObcomLib.DataTypes.OB_DATA_TYPE_16;
-            this.ctlUDSpin50.DelayUnit = DelayUnits.msec;
+            this.ctlUDSpin50.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin50.DelayUnit = DelayUnits.time;
             this.ctlUDSpin50.DestinationObject = 34;
             this.ctlUDSpin50.InPreset = true;
             this.ctlUDSpin50.Label = "slope";
-            this.ctlUDSpin50.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin50.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin50.Location = new System.Drawing.Point(8, 70);
             this.ctlUDSpin50.MaxDecPlaces = 3;
         }

@@ -80,7 +80,7 @@ namespace PanelRefresher
             ctlPresetPanel.FirstDestination = 380;
             ctlPresetPanel.IgnoreNextPresetNumEvent = false;
             // Live feedback is decided once, from the connection state when the panel is built.
-            ctlPresetPanel.LiveFeedback = (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Online);
+            ctlPresetPanel.LiveFeedback = (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote);
             ctlPresetPanel.MaxNumPresets = 51;
             ctlPresetPanel.MaxNumComponents = 4;
             Load += NginRouting_Load;
@@ -104,7 +104,7 @@ namespace PanelRefresher
 
             // In identification view the preset panel is made read-only; like live feedback, this
             // is only checked at construction.
-            ctlPresetPanel.ReadOnly = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Indentification;
+            ctlPresetPanel.ReadOnly = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Changing;
 
             ctlInputSource.Updated += CtlInputSource_Updated;
         }
@@ -129,7 +129,7 @@ namespace PanelRefresher
         {
             // The warning only appears when storing offline with no .dfa file loaded, because
             // component names are blank in that state.
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline && !DfaFileWasLoaded)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual && !DfaFileWasLoaded)
             {
                 var message =
                     "Please note that storing a preset while offline from a device will not allow component names to be added to the preset (since the component names will be blank at this point).\n\nWe recommend first opening a factory file (file menu > load factory settings) which will have your vendors component name list within it.\n\nAlso note that opening a .dfa file will disturb any settings you have in this panel.";
@@ -416,7 +416,7 @@ namespace PanelRefresher
 
             // While offline, any change to this input's outputs forces the pair out of stereo
             // mode, keeping the offline model from holding a link the new routing may not support.
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
             {
                 var stereo = false;
                 SetStereo(stereo);
@@ -505,7 +505,7 @@ namespace PanelRefresher
 
             // Same offline rule as in AcceptOutputPanel: moving an output panel clears the stereo
             // link for this input's pair.
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
             {
                 var stereo = false;
                 SetStereo(stereo);
@@ -590,7 +590,7 @@ namespace PanelRefresher
         private void ctlPresetPanel_ModulePresetRecalledEvent(object sender, EventArgs e)
         {
             // Recalling a module preset offline also resets the stereo link for this pair to off.
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
             {
                 var stereo = false;
                 SetStereo(stereo);
@@ -623,10 +623,10 @@ namespace PanelRefresher
             ctlInputSource.AlwaysNotify = false;
             ctlInputSource.AlwaysSync = true;
             ctlInputSource.BackColor = System.Drawing.Color.Transparent;
-            ctlInputSource.BandwidthUnit = ControlLib.BandwidthUnits.Unknown;
+            ctlInputSource.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlInputSource.BoxWidth = 0;
-            ctlInputSource.DataType = ObcomLib.DataTypes.OB1;
-            ctlInputSource.DelayUnit = ControlLib.DelayUnits.Unknown;
+            ctlInputSource.DataType = ObcomLib.DataTypes.t8Bits;
+            ctlInputSource.DelayUnit = ControlLib.DelayUnits.time;
             ctlInputSource.DestinationObject = 0;
             ctlInputSource.ExcludeFromChecksum = false;
             ctlInputSource.ForeColor = System.Drawing.Color.White;
@@ -642,7 +642,7 @@ namespace PanelRefresher
             ctlInputSource.PathName = "Out1";
             ctlInputSource.PositioningOrder = 2;
             ctlInputSource.ReadOnly = false;
-            ctlInputSource.ScanRate = ObcomLib.ScanRates.Normal;
+            ctlInputSource.ScanRate = ObcomLib.ScanRates.Med;
             ctlInputSource.SectionName = "Routing";
             ctlInputSource.ShowLabel = false;
             ctlInputSource.Size = new System.Drawing.Size(77, 21);
@@ -668,11 +668,11 @@ namespace PanelRefresher
             // ctlBandName
             // 
             ctlBandName.BackColor = System.Drawing.Color.Transparent;
-            ctlBandName.BandwidthUnit = ControlLib.BandwidthUnits.Unknown;
+            ctlBandName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlBandName.Blob = new byte[] { 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32, 32 };
             ctlBandName.BoxWidth = 0;
             ctlBandName.DataType = ObcomLib.DataTypes.Blob;
-            ctlBandName.DelayUnit = ControlLib.DelayUnits.Unknown;
+            ctlBandName.DelayUnit = ControlLib.DelayUnits.time;
             ctlBandName.DestinationObject = 0;
             ctlBandName.Label = "Name";
             ctlBandName.LabelPosition = ControlLib.LabelPositions.Left;
@@ -683,7 +683,7 @@ namespace PanelRefresher
             ctlBandName.Parameter = 12;
             ctlBandName.PositioningOrder = 2;
             ctlBandName.ReadOnly = false;
-            ctlBandName.ScanRate = ObcomLib.ScanRates.Normal;
+            ctlBandName.ScanRate = ObcomLib.ScanRates.Med;
             ctlBandName.SectionName = "BandInfo";
             ctlBandName.ShowContractor = true;
             ctlBandName.ShowLabel = false;
@@ -696,18 +696,18 @@ namespace PanelRefresher
             // 
             ctlButtonPushPushStereoModeLink.BackColor = System.Drawing.Color.Transparent;
             ctlButtonPushPushStereoModeLink.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            ctlButtonPushPushStereoModeLink.BandwidthUnit = ControlLib.BandwidthUnits.Unknown;
+            ctlButtonPushPushStereoModeLink.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlButtonPushPushStereoModeLink.BoxWidth = 0;
-            ctlButtonPushPushStereoModeLink.ButtonShape = ButtonShape.RoundRectangle;
+            ctlButtonPushPushStereoModeLink.ButtonShape = ButtonShape.Tactile;
             ctlButtonPushPushStereoModeLink.CheckButtonColour = true;
             ctlButtonPushPushStereoModeLink.Checked = false;
-            ctlButtonPushPushStereoModeLink.CheckedStyle = CheckedStyle.Lit;
+            ctlButtonPushPushStereoModeLink.CheckedStyle = CheckedStyle.Led;
             ctlButtonPushPushStereoModeLink.ColorChecked = System.Drawing.Color.Empty;
             ctlButtonPushPushStereoModeLink.ColorFlash1 = System.Drawing.Color.Empty;
             ctlButtonPushPushStereoModeLink.ColorFlash2 = System.Drawing.Color.Empty;
             ctlButtonPushPushStereoModeLink.ColorUnchecked = System.Drawing.Color.Empty;
-            ctlButtonPushPushStereoModeLink.DataType = ObcomLib.DataTypes.OB1;
-            ctlButtonPushPushStereoModeLink.DelayUnit = ControlLib.DelayUnits.Unknown;
+            ctlButtonPushPushStereoModeLink.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlButtonPushPushStereoModeLink.DelayUnit = ControlLib.DelayUnits.time;
             ctlButtonPushPushStereoModeLink.DestinationObject = 3;
             ctlButtonPushPushStereoModeLink.ExcludeFromChecksum = false;
             ctlButtonPushPushStereoModeLink.Flashing = false;
@@ -717,8 +717,8 @@ namespace PanelRefresher
             ctlButtonPushPushStereoModeLink.Label = "Label";
             ctlButtonPushPushStereoModeLink.LabelPosition = ControlLib.LabelPositions.Left;
             ctlButtonPushPushStereoModeLink.LedCheckedColour = System.Drawing.Color.Empty;
-            ctlButtonPushPushStereoModeLink.LedPosition = LedPosition.Center;
-            ctlButtonPushPushStereoModeLink.LedShape = LedShape.Oval;
+            ctlButtonPushPushStereoModeLink.LedPosition = LedPosition.Left;
+            ctlButtonPushPushStereoModeLink.LedShape = LedShape.Round;
             ctlButtonPushPushStereoModeLink.LedSize = new System.Drawing.Size(8, 8);
             ctlButtonPushPushStereoModeLink.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             ctlButtonPushPushStereoModeLink.LegendChecked = "S";
@@ -732,7 +732,7 @@ namespace PanelRefresher
             ctlButtonPushPushStereoModeLink.ObcomMin = 0;
             ctlButtonPushPushStereoModeLink.Parameter = 0;
             ctlButtonPushPushStereoModeLink.PathName = "Device";
-            ctlButtonPushPushStereoModeLink.ScanRate = ObcomLib.ScanRates.Normal;
+            ctlButtonPushPushStereoModeLink.ScanRate = ObcomLib.ScanRates.Med;
             ctlButtonPushPushStereoModeLink.SectionName = "Util";
             ctlButtonPushPushStereoModeLink.ShowFocusRectangle = true;
             ctlButtonPushPushStereoModeLink.ShowLabel = false;

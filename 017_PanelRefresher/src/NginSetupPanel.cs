@@ -56,14 +56,14 @@ namespace PanelRefresher
 
             // In expert view the whole snapshot panel is hidden. Otherwise only recall is hidden,
             // and only for the VstOrPi connect state.
-            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ViewExpert)
+            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Changing)
             {
                 this.SnapshotPanel.Visible = false;
             }
             else
             {
                 // NB: Don't hide if WeldaBex standalone app, because want to allow saving a .dfapreset file (but not recalling preset).
-                if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.VstOrPi)
+                if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
                 {
                     this.SnapshotPanel.HideRecall();
                 }
@@ -244,7 +244,7 @@ namespace PanelRefresher
         }
 
         // Remote control found that we've moved to an Input N
-        internal void MoveOutputPanels(NginDeviceContainer.ObcomObjectsRefresher outputObjectIndex, int newInputNumber)
+        internal void MoveOutputPanels(ControlPanelNgin.ObcomObjectsRefresher outputObjectIndex, int newInputNumber)
         {
             // Sets the route on the output panel whose mute control (method 0) targets the given
             // output object. OutputRoutingPanels is null when there is no layout, and the loop
@@ -559,7 +559,7 @@ namespace PanelRefresher
         public void FileLoaded(PodConst.PodConst.FileTypes fileTypeLoaded)
         {
             // Only a dfa XML load flags the inputs. Other file types leave them unchanged.
-            if (fileTypeLoaded == PodConst.PodConst.FileTypes.File_dfa_xml)
+            if (fileTypeLoaded == PodConst.PodConst.FileTypes.File)
             {
                 foreach (var nginRouting in this.InputRoutingPanels)
                 {

@@ -12,7 +12,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).PathName = "Out1";
             this.ctlUDSpin58.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).SectionName = "ExcursionLim";
             this.ctlUDSpin58.Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).Suffix = null;
@@ -39,7 +39,7 @@ namespace PanelRefresher
             this.evtalinTabPageAmp1.Hidden = false;
             this.evtalinTabPageAmp1.Name = "evtalinTabPageAmp1";
             this.evtalinTabPageAmp1.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPageAmp1.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            this.evtalinTabPageAmp1.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPageAmp1.Tag = "SubPanel";
             this.evtalinTabPageAmp1.Text = "amp";
             // 
@@ -55,10 +55,10 @@ namespace PanelRefresher
             // ctlUDSpinAmpGain1
             // 
             this.ctlUDSpinAmpGain1.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinAmpGain1.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).DestinationObject = 190;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).InPreset = true;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).Label = "amplifier gain";
@@ -78,7 +78,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).Parameter = 5200;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).PathName = "Out1";
             this.ctlUDSpinAmpGain1.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).SectionName = "Amplifier";
             this.ctlUDSpinAmpGain1.Size = new System.Drawing.Size(140, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain1)).Suffix = null;
@@ -98,7 +98,7 @@ namespace PanelRefresher
             this.evtalinTabControl2.Name = "evtalinTabControl2";
             this.evtalinTabControl2.Size = new System.Drawing.Size(340, 119);
             this.evtalinTabControl2.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControl2.TabButtonTheming = ControlLib.TabButtonTheming.DropShadow;
+            this.evtalinTabControl2.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControl2.TabIndex = 95;
             this.evtalinTabControl2.Tag = "SubPanel";
             this.evtalinTabControl2.Text = "Limiter 1";
@@ -118,7 +118,7 @@ namespace PanelRefresher
             this.evtalinTabPage1.Hidden = false;
             this.evtalinTabPage1.Name = "evtalinTabPage1";
             this.evtalinTabPage1.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage1.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            this.evtalinTabPage1.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage1.Tag = "SubPanel";
             this.evtalinTabPage1.Text = "VX";
             // 
@@ -126,19 +126,19 @@ namespace PanelRefresher
             // 
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).AlwaysSync = true;
             this.ctlButtonPushPush8.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush8.BoxWidth = 40;
-            this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.macOSTactile;
+            this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).Changed = true;
             this.ctlButtonPushPush8.CheckButtonColour = true;
             this.ctlButtonPushPush8.Checked = false;
-            this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.Color;
+            this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush8.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
             this.ctlButtonPushPush8.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush8.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush8.ColorUnchecked = System.Drawing.Color.Empty;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).DataType = ObcomLib.DataTypes.DATA_TYPE_UINT32;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).DataType = ObcomLib.DataTypes.t4Bits;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).DestinationObject = 212;
             this.ctlButtonPushPush8.Flashing = false;
             this.ctlButtonPushPush8.FlashState = false;
@@ -149,7 +149,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush8.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlButtonPushPush8.LedPosition = ControlPrimitives.LedPosition.Left;
-            this.ctlButtonPushPush8.LedShape = ControlPrimitives.LedShape.Circle;
+            this.ctlButtonPushPush8.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush8.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush8.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPush8.LegendChecked = "VX";
@@ -161,7 +161,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).ObcomGranularity = 1;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).PathName = "Out2";
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPush8)).SectionName = "Limiter";
             this.ctlButtonPushPush8.ShowFocusRectangle = true;
             this.ctlButtonPushPush8.Size = new System.Drawing.Size(78, 20);
@@ -174,10 +174,10 @@ namespace PanelRefresher
             // ctlUDSpin61
             // 
             this.ctlUDSpin61.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin61.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).InPreset = true;
@@ -198,7 +198,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).Parameter = 1600;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).PathName = "Out2";
             this.ctlUDSpin61.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).SectionName = "Limiter";
             this.ctlUDSpin61.Size = new System.Drawing.Size(120, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin61)).Suffix = null;
@@ -208,10 +208,10 @@ namespace PanelRefresher
             // ctlUDSpin62
             // 
             this.ctlUDSpin62.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin62.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ObcomLib.DataTypes.DATA_TYPE_UINT16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).InPreset = true;
@@ -232,7 +232,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).PathName = "Out2";
             this.ctlUDSpin62.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).SectionName = "Limiter";
             this.ctlUDSpin62.Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Suffix = null;
@@ -242,10 +242,10 @@ namespace PanelRefresher
             // ctlUDSpin63
             // 
             this.ctlUDSpin63.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin63.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).InPreset = true;
@@ -266,7 +266,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Parameter = 1600;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).PathName = "Out2";
             this.ctlUDSpin63.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).SectionName = "Limiter";
             this.ctlUDSpin63.Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Suffix = null;
@@ -276,10 +276,10 @@ namespace PanelRefresher
             // ctlUDSpin64
             // 
             this.ctlUDSpin64.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin64.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).InPreset = true;
@@ -300,7 +300,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).PathName = "Out2";
             this.ctlUDSpin64.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).SectionName = "Limiter";
             this.ctlUDSpin64.Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin64)).Suffix = "r";
@@ -310,10 +310,10 @@ namespace PanelRefresher
             // ctlUDSpinThresholdOut2
             // 
             this.ctlUDSpinThresholdOut2.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinThresholdOut2.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).InPreset = true;
@@ -333,7 +333,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).Parameter = 4000;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).PathName = "Out2";
             this.ctlUDSpinThresholdOut2.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).SectionName = "Limiter";
             this.ctlUDSpinThresholdOut2.Size = new System.Drawing.Size(120, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut2)).Suffix = "u";
@@ -356,7 +356,7 @@ namespace PanelRefresher
             this.evtalinTabPage2.Hidden = false;
             this.evtalinTabPage2.Name = "evtalinTabPage2";
             this.evtalinTabPage2.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage2.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            this.evtalinTabPage2.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage2.Tag = "SubPanel";
             this.evtalinTabPage2.Text = "tmax";
             // 
@@ -403,10 +403,10 @@ namespace PanelRefresher
             // ctlUDSpin66
             // 
             this.ctlUDSpin66.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin66.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ObcomLib.DataTypes.DATA_TYPE_TIME;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ObcomLib.DataTypes.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).InPreset = true;
@@ -427,7 +427,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).PathName = "Out2";
             this.ctlUDSpin66.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).SectionName = "ThermalLim";
             this.ctlUDSpin66.Size = new System.Drawing.Size(109, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Suffix = null;
@@ -437,10 +437,10 @@ namespace PanelRefresher
             // ctlUDSpin67
             // 
             this.ctlUDSpin67.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin67.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DataType = ObcomLib.DataTypes.DATA_TYPE_ATTACK_TIME;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DataType = ObcomLib.DataTypes.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).InPreset = true;
@@ -461,7 +461,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).PathName = "Out2";
             this.ctlUDSpin67.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).SectionName = "ThermalLim";
             this.ctlUDSpin67.Size = new System.Drawing.Size(100, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin67)).Suffix = null;
@@ -471,10 +471,10 @@ namespace PanelRefresher
             // ctlUDSpin68
             // 
             this.ctlUDSpin68.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin68.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DataType = ObcomLib.DataTypes.DATA_TYPE_LIMIT_THRESHOLD;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).InPreset = true;
@@ -495,7 +495,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).PathName = "Out2";
             this.ctlUDSpin68.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).SectionName = "ThermalLim";
             this.ctlUDSpin68.Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin68)).Suffix = null;
@@ -518,7 +518,7 @@ namespace PanelRefresher
             this.evtalinTabPage3.Hidden = false;
             this.evtalinTabPage3.Name = "evtalinTabPage3";
             this.evtalinTabPage3.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage3.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            this.evtalinTabPage3.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage3.Tag = "SubPanel";
             this.evtalinTabPage3.Text = "xmax";
             // 
@@ -565,10 +565,10 @@ namespace PanelRefresher
             // ctlUDSpin21
             // 
             this.ctlUDSpin21.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin21.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.DATA_TYPE_UINT16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).InPreset = true;
@@ -588,7 +588,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Parameter = -9204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).PathName = "Out2";
             this.ctlUDSpin21.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).SectionName = "ExcursionLim";
             this.ctlUDSpin21.Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Suffix = null;
@@ -598,10 +598,10 @@ namespace PanelRefresher
             // ctlUDSpin69
             // 
             this.ctlUDSpin69.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin69.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ObcomLib.DataTypes.DATA_TYPE_UINT16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).InPreset = true;
@@ -621,7 +621,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Parameter = -5204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).PathName = "Out2";
             this.ctlUDSpin69.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).SectionName = "ExcursionLim";
             this.ctlUDSpin69.Size = new System.Drawing.Size(130, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Suffix = null;
@@ -631,10 +631,10 @@ namespace PanelRefresher
             // ctlUDSpin70
             // 
             this.ctlUDSpin70.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin70.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ObcomLib.DataTypes.DATA_TYPE_LIMIT_THRESHOLD;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DestinationObject = 212;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).InPreset = true;
@@ -655,7 +655,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).PathName = "Out2";
             this.ctlUDSpin70.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).SectionName = "ExcursionLim";
             this.ctlUDSpin70.Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Suffix = null;
@@ -672,7 +672,7 @@ namespace PanelRefresher
             this.evtalinTabPageAmp2.Hidden = false;
             this.evtalinTabPageAmp2.Name = "evtalinTabPageAmp2";
             this.evtalinTabPageAmp2.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPageAmp2.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            this.evtalinTabPageAmp2.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPageAmp2.Tag = "SubPanel";
             this.evtalinTabPageAmp2.Text = "amp";
             // 
@@ -688,10 +688,10 @@ namespace PanelRefresher
             // ctlUDSpinAmpGain2
             // 
             this.ctlUDSpinAmpGain2.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).BandwidthUnit = ControlLib.BandwidthUnits.OctaveFilter1_3;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinAmpGain2.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).DataType = ObcomLib.DataTypes.DATA_TYPE_COEF;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).DestinationObject = 215;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).InPreset = true;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).Label = "amplifier gain";
@@ -711,7 +711,7 @@ namespace PanelRefresher
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).Parameter = 5200;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).PathName = "Out2";
             this.ctlUDSpinAmpGain2.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).ScanRate = ObcomLib.ScanRates.lowestRate;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).SectionName = "Amplifier";
             this.ctlUDSpinAmpGain2.Size = new System.Drawing.Size(140, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain2)).Suffix = null;

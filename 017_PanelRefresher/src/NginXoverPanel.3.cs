@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPrimitives;
-using NginPanel;
 using ObcomLib;
 
 namespace PanelRefresher
@@ -26,7 +25,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin79)).Parameter = 9280;
       ((ctlControlBase)(this.ctlUDSpin79)).PathName = "Out6";
       (this.ctlUDSpin79).ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin79)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin79)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin79)).SectionName = "ExcursionLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin79)).Size = new System.Drawing.Size(117, 21);
       ((ctlControlBase)(this.ctlUDSpin79)).Suffix = null;
@@ -41,7 +40,7 @@ namespace PanelRefresher
       this.evtalinTabPageAmp6.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp6)).Name = "evtalinTabPageAmp6";
       this.evtalinTabPageAmp6.TabButtonColor = System.Drawing.SystemColors.Control;
-      this.evtalinTabPageAmp6.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPageAmp6.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp6)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp6)).Text = "amp";
 
@@ -53,14 +52,14 @@ namespace PanelRefresher
       this.labelAmp6.Text = "Enter the gain of your amplifier so that the limiter calibration is correct at th" +
     "e speaker.";
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain6)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpinAmpGain6.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).DestinationObject = 315;
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).Label = "amplifier gain";
-      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain6)).Location = new System.Drawing.Point(5, 8);
       this.ctlUDSpinAmpGain6.MaxDecPlaces = 3;
       this.ctlUDSpinAmpGain6.MaxText = "";
@@ -76,7 +75,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).Parameter = 5200;
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).PathName = "Out6";
       this.ctlUDSpinAmpGain6.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain6)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).SectionName = "Amplifier";
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain6)).Size = new System.Drawing.Size(140, 21);
       ((ctlControlBase)(this.ctlUDSpinAmpGain6)).Suffix = null;
@@ -94,7 +93,7 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.evtalinTabControl5)).Name = "evtalinTabControl5";
       ((System.Windows.Forms.Control)(this.evtalinTabControl5)).Size = new System.Drawing.Size(340, 119);
       this.evtalinTabControl5.TabButtonColor = System.Drawing.SystemColors.Control;
-      this.evtalinTabControl5.TabButtonTheming = ControlLib.TabButtonTheming.MediumStatic;
+      this.evtalinTabControl5.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabControl5)).TabIndex = 98;
       ((System.Windows.Forms.Control)(this.evtalinTabControl5)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabControl5)).Text = "Limiter 1";
@@ -112,25 +111,25 @@ namespace PanelRefresher
       this.evtalinTabPage13.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPage13)).Name = "evtalinTabPage13";
       this.evtalinTabPage13.TabButtonColor = System.Drawing.Color.Gray;
-      this.evtalinTabPage13.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPage13.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPage13)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPage13)).Text = "VX";
 
       ((ctlControlBase)(this.ctlButtonPushPush3)).AlwaysSync = true;
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush3)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlButtonPushPush3)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlButtonPushPush3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlButtonPushPush3.BoxWidth = 40;
       this.ctlButtonPushPush3.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
       ((ctlControlBase)(this.ctlButtonPushPush3)).Changed = true;
       this.ctlButtonPushPush3.CheckButtonColour = true;
       this.ctlButtonPushPush3.Checked = false;
-      this.ctlButtonPushPush3.CheckedStyle = ControlPrimitives.CheckedStyle.Color;
+      this.ctlButtonPushPush3.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
       this.ctlButtonPushPush3.ColorChecked = System.Drawing.Color.FromArgb(226, 106, 106);
       this.ctlButtonPushPush3.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPush3.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPush3.ColorUnchecked = System.Drawing.Color.Empty;
-      ((ctlControlBase)(this.ctlButtonPushPush3)).DataType = ObcomLib.DataTypes.Binary;
-      ((ctlControlBase)(this.ctlButtonPushPush3)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlButtonPushPush3)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ctlControlBase)(this.ctlButtonPushPush3)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlButtonPushPush3)).DestinationObject = 287;
       this.ctlButtonPushPush3.Flashing = false;
       this.ctlButtonPushPush3.FlashState = false;
@@ -153,7 +152,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlButtonPushPush3)).ObcomGranularity = 1;
       ((ctlControlBase)(this.ctlButtonPushPush3)).Parameter = 0;
       ((ctlControlBase)(this.ctlButtonPushPush3)).PathName = "Out5";
-      ((ctlControlBase)(this.ctlButtonPushPush3)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlButtonPushPush3)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlButtonPushPush3)).SectionName = "Limiter";
       this.ctlButtonPushPush3.ShowFocusRectangle = true;
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush3)).Size = new System.Drawing.Size(78, 20);
@@ -163,15 +162,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush3)).Tag = "ObControl";
       this.ctlButtonPushPush3.TextColour = System.Drawing.Color.Black;
       ((System.Windows.Forms.Control)(this.ctlUDSpin35)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin35)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin35)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin35.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpin35)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin35)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin35)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin35)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin35)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin35)).Label = "overshoot";
-      ((ctlControlBase)(this.ctlUDSpin35)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin35)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin35)).Location = new System.Drawing.Point(5, 66);
       this.ctlUDSpin35.MaxDecPlaces = 3;
       this.ctlUDSpin35.MaxText = "";
@@ -187,7 +186,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin35)).Parameter = 1600;
       ((ctlControlBase)(this.ctlUDSpin35)).PathName = "Out5";
       this.ctlUDSpin35.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin35)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin35)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin35)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpin35)).Size = new System.Drawing.Size(120, 21);
       ((ctlControlBase)(this.ctlUDSpin35)).Suffix = null;
@@ -195,15 +194,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin35)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin36)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin36)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin36)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin36.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.Int16;
-      ((ctlControlBase)(this.ctlUDSpin36)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.tHz;
+      ((ctlControlBase)(this.ctlUDSpin36)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin36)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin36)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin36)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin36)).Label = "VX frequency";
-      ((ctlControlBase)(this.ctlUDSpin36)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin36)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin36)).Location = new System.Drawing.Point(135, 8);
       this.ctlUDSpin36.MaxDecPlaces = 3;
       this.ctlUDSpin36.MaxText = "";
@@ -219,7 +218,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin36)).Parameter = 0;
       ((ctlControlBase)(this.ctlUDSpin36)).PathName = "Out5";
       this.ctlUDSpin36.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin36)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin36)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin36)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpin36)).Size = new System.Drawing.Size(135, 21);
       ((ctlControlBase)(this.ctlUDSpin36)).Suffix = null;
@@ -227,15 +226,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin36)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin37)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin37)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin37)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin37.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpin37)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin37)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin37)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin37)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin37)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin37)).Label = "overshoot hi";
-      ((ctlControlBase)(this.ctlUDSpin37)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin37)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin37)).Location = new System.Drawing.Point(135, 66);
       this.ctlUDSpin37.MaxDecPlaces = 3;
       this.ctlUDSpin37.MaxText = "";
@@ -251,7 +250,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin37)).Parameter = 1600;
       ((ctlControlBase)(this.ctlUDSpin37)).PathName = "Out5";
       this.ctlUDSpin37.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin37)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin37)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin37)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpin37)).Size = new System.Drawing.Size(135, 21);
       ((ctlControlBase)(this.ctlUDSpin37)).Suffix = null;
@@ -259,15 +258,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin37)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin38)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin38)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin38)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin38.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpin38)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin38)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin38)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin38)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin38)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin38)).Label = "threshold hi";
-      ((ctlControlBase)(this.ctlUDSpin38)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin38)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin38)).Location = new System.Drawing.Point(135, 37);
       this.ctlUDSpin38.MaxDecPlaces = 3;
       this.ctlUDSpin38.MaxText = "";
@@ -283,7 +282,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin38)).Parameter = 0;
       ((ctlControlBase)(this.ctlUDSpin38)).PathName = "Out5";
       this.ctlUDSpin38.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin38)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin38)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin38)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpin38)).Size = new System.Drawing.Size(135, 21);
       ((ctlControlBase)(this.ctlUDSpin38)).Suffix = "r";
@@ -291,15 +290,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin38)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpinThresholdOut5)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpinThresholdOut5.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).Label = "threshold";
-      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpinThresholdOut5)).Location = new System.Drawing.Point(5, 37);
       this.ctlUDSpinThresholdOut5.MaxDecPlaces = 3;
       this.ctlUDSpinThresholdOut5.MaxText = "";
@@ -314,7 +313,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).Parameter = 4000;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).PathName = "Out5";
       this.ctlUDSpinThresholdOut5.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpinThresholdOut5)).Size = new System.Drawing.Size(120, 21);
       ((ctlControlBase)(this.ctlUDSpinThresholdOut5)).Suffix = "u";
@@ -335,7 +334,7 @@ namespace PanelRefresher
       this.evtalinTabPage14.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPage14)).Name = "evtalinTabPage14";
       this.evtalinTabPage14.TabButtonColor = System.Drawing.Color.Gray;
-      this.evtalinTabPage14.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPage14.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPage14)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPage14)).Text = "tmax";
 
@@ -372,15 +371,15 @@ namespace PanelRefresher
       this.label40.Text = "which is calibrated by the";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin40)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin40)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin40)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin40.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.Unsigned16;
-      ((ctlControlBase)(this.ctlUDSpin40)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.mS;
+      ((ctlControlBase)(this.ctlUDSpin40)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin40)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin40)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin40)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin40)).Label = "release";
-      ((ctlControlBase)(this.ctlUDSpin40)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin40)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin40)).Location = new System.Drawing.Point(28, 62);
       this.ctlUDSpin40.MaxDecPlaces = 3;
       this.ctlUDSpin40.MaxText = "";
@@ -396,7 +395,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin40)).Parameter = 0;
       ((ctlControlBase)(this.ctlUDSpin40)).PathName = "Out5";
       this.ctlUDSpin40.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin40)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin40)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin40)).SectionName = "ThermalLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin40)).Size = new System.Drawing.Size(109, 21);
       ((ctlControlBase)(this.ctlUDSpin40)).Suffix = null;
@@ -404,15 +403,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin40)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin41)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin41)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin41)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin41.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.SignedDecimal;
-      ((ctlControlBase)(this.ctlUDSpin41)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.mS;
+      ((ctlControlBase)(this.ctlUDSpin41)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin41)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin41)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin41)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin41)).Label = "attack";
-      ((ctlControlBase)(this.ctlUDSpin41)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin41)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin41)).Location = new System.Drawing.Point(37, 35);
       this.ctlUDSpin41.MaxDecPlaces = 3;
       this.ctlUDSpin41.MaxText = "";
@@ -428,7 +427,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin41)).Parameter = 0;
       ((ctlControlBase)(this.ctlUDSpin41)).PathName = "Out5";
       this.ctlUDSpin41.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin41)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin41)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin41)).SectionName = "ThermalLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin41)).Size = new System.Drawing.Size(100, 21);
       ((ctlControlBase)(this.ctlUDSpin41)).Suffix = null;
@@ -436,15 +435,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin41)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin42)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin42)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin42)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin42.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.UnsignedDecimal;
-      ((ctlControlBase)(this.ctlUDSpin42)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin42)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin42)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin42)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin42)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin42)).Label = "threshold";
-      ((ctlControlBase)(this.ctlUDSpin42)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin42)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin42)).Location = new System.Drawing.Point(20, 8);
       this.ctlUDSpin42.MaxDecPlaces = 3;
       this.ctlUDSpin42.MaxText = "Off";
@@ -460,7 +459,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin42)).Parameter = 9280;
       ((ctlControlBase)(this.ctlUDSpin42)).PathName = "Out5";
       this.ctlUDSpin42.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin42)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin42)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin42)).SectionName = "ThermalLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin42)).Size = new System.Drawing.Size(117, 21);
       ((ctlControlBase)(this.ctlUDSpin42)).Suffix = null;
@@ -481,7 +480,7 @@ namespace PanelRefresher
       this.evtalinTabPage15.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPage15)).Name = "evtalinTabPage15";
       this.evtalinTabPage15.TabButtonColor = System.Drawing.Color.Gray;
-      this.evtalinTabPage15.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPage15.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPage15)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPage15)).Text = "xmax";
 
@@ -518,15 +517,15 @@ namespace PanelRefresher
       this.label43.Text = "which is calibrated by the";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin19)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin19)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin19)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin19.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.Int16;
-      ((ctlControlBase)(this.ctlUDSpin19)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.tHz;
+      ((ctlControlBase)(this.ctlUDSpin19)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin19)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin19)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin19)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin19)).Label = "min frequency";
-      ((ctlControlBase)(this.ctlUDSpin19)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin19)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin19)).Location = new System.Drawing.Point(2, 64);
       this.ctlUDSpin19.MaxDecPlaces = 3;
       this.ctlUDSpin19.MaxText = "";
@@ -541,7 +540,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin19)).Parameter = -9204;
       ((ctlControlBase)(this.ctlUDSpin19)).PathName = "Out5";
       this.ctlUDSpin19.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin19)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin19)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin19)).SectionName = "ExcursionLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin19)).Size = new System.Drawing.Size(135, 21);
       ((ctlControlBase)(this.ctlUDSpin19)).Suffix = null;
@@ -549,15 +548,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin19)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin43)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin43)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin43)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin43.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin43)).DataType = ObcomLib.DataTypes.Int16;
-      ((ctlControlBase)(this.ctlUDSpin43)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin43)).DataType = ObcomLib.DataTypes.tHz;
+      ((ctlControlBase)(this.ctlUDSpin43)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin43)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin43)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin43)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin43)).Label = "at frequency";
-      ((ctlControlBase)(this.ctlUDSpin43)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin43)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin43)).Location = new System.Drawing.Point(7, 36);
       this.ctlUDSpin43.MaxDecPlaces = 3;
       this.ctlUDSpin43.MaxText = "";
@@ -572,7 +571,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin43)).Parameter = -5204;
       ((ctlControlBase)(this.ctlUDSpin43)).PathName = "Out5";
       this.ctlUDSpin43.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin43)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin43)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin43)).SectionName = "ExcursionLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin43)).Size = new System.Drawing.Size(130, 21);
       ((ctlControlBase)(this.ctlUDSpin43)).Suffix = null;
@@ -580,15 +579,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin43)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin44)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin44)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin44)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin44.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin44)).DataType = ObcomLib.DataTypes.UnsignedDecimal;
-      ((ctlControlBase)(this.ctlUDSpin44)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin44)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin44)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin44)).DestinationObject = 287;
       ((ctlControlBase)(this.ctlUDSpin44)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin44)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin44)).Label = "threshold";
-      ((ctlControlBase)(this.ctlUDSpin44)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin44)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin44)).Location = new System.Drawing.Point(20, 8);
       this.ctlUDSpin44.MaxDecPlaces = 3;
       this.ctlUDSpin44.MaxText = "Off";
@@ -604,7 +603,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin44)).Parameter = 9280;
       ((ctlControlBase)(this.ctlUDSpin44)).PathName = "Out5";
       this.ctlUDSpin44.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin44)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin44)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin44)).SectionName = "ExcursionLim";
       ((System.Windows.Forms.Control)(this.ctlUDSpin44)).Size = new System.Drawing.Size(117, 21);
       ((ctlControlBase)(this.ctlUDSpin44)).Suffix = null;
@@ -619,7 +618,7 @@ namespace PanelRefresher
       this.evtalinTabPageAmp5.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp5)).Name = "evtalinTabPageAmp5";
       this.evtalinTabPageAmp5.TabButtonColor = System.Drawing.SystemColors.Control;
-      this.evtalinTabPageAmp5.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPageAmp5.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp5)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPageAmp5)).Text = "amp";
 
@@ -632,14 +631,14 @@ namespace PanelRefresher
     "e speaker.";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain5)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpinAmpGain5.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).DestinationObject = 290;
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).Label = "amplifier gain";
-      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain5)).Location = new System.Drawing.Point(5, 8);
       this.ctlUDSpinAmpGain5.MaxDecPlaces = 3;
       this.ctlUDSpinAmpGain5.MaxText = "";
@@ -655,7 +654,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).Parameter = 5200;
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).PathName = "Out5";
       this.ctlUDSpinAmpGain5.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpinAmpGain5)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).SectionName = "Amplifier";
       ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain5)).Size = new System.Drawing.Size(140, 21);
       ((ctlControlBase)(this.ctlUDSpinAmpGain5)).Suffix = null;
@@ -673,7 +672,7 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.evtalinTabControl4)).Name = "evtalinTabControl4";
       ((System.Windows.Forms.Control)(this.evtalinTabControl4)).Size = new System.Drawing.Size(340, 119);
       this.evtalinTabControl4.TabButtonColor = System.Drawing.SystemColors.Control;
-      this.evtalinTabControl4.TabButtonTheming = ControlLib.TabButtonTheming.MediumStatic;
+      this.evtalinTabControl4.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabControl4)).TabIndex = 97;
       ((System.Windows.Forms.Control)(this.evtalinTabControl4)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabControl4)).Text = "Limiter 1";
@@ -691,25 +690,25 @@ namespace PanelRefresher
       this.evtalinTabPage9.Hidden = false;
       ((System.Windows.Forms.Control)(this.evtalinTabPage9)).Name = "evtalinTabPage9";
       this.evtalinTabPage9.TabButtonColor = System.Drawing.Color.Gray;
-      this.evtalinTabPage9.TabButtonTheming = ControlLib.TabButtonTheming.LargeGradient;
+      this.evtalinTabPage9.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       ((System.Windows.Forms.Control)(this.evtalinTabPage9)).Tag = "SubPanel";
       ((System.Windows.Forms.Control)(this.evtalinTabPage9)).Text = "VX";
 
       ((ctlControlBase)(this.ctlButtonPushPush2)).AlwaysSync = true;
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush2)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlButtonPushPush2)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlButtonPushPush2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlButtonPushPush2.BoxWidth = 40;
       this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
       ((ctlControlBase)(this.ctlButtonPushPush2)).Changed = true;
       this.ctlButtonPushPush2.CheckButtonColour = true;
       this.ctlButtonPushPush2.Checked = false;
-      this.ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Color;
+      this.ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
       this.ctlButtonPushPush2.ColorChecked = System.Drawing.Color.FromArgb(226, 106, 106);
       this.ctlButtonPushPush2.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPush2.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPush2.ColorUnchecked = System.Drawing.Color.Empty;
-      ((ctlControlBase)(this.ctlButtonPushPush2)).DataType = ObcomLib.DataTypes.Binary;
-      ((ctlControlBase)(this.ctlButtonPushPush2)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlButtonPushPush2)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ctlControlBase)(this.ctlButtonPushPush2)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlButtonPushPush2)).DestinationObject = 262;
       this.ctlButtonPushPush2.Flashing = false;
       this.ctlButtonPushPush2.FlashState = false;
@@ -732,7 +731,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlButtonPushPush2)).ObcomGranularity = 1;
       ((ctlControlBase)(this.ctlButtonPushPush2)).Parameter = 0;
       ((ctlControlBase)(this.ctlButtonPushPush2)).PathName = "Out4";
-      ((ctlControlBase)(this.ctlButtonPushPush2)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlButtonPushPush2)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlButtonPushPush2)).SectionName = "Limiter";
       this.ctlButtonPushPush2.ShowFocusRectangle = true;
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush2)).Size = new System.Drawing.Size(78, 20);
@@ -742,15 +741,15 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlButtonPushPush2)).Tag = "ObControl";
       this.ctlButtonPushPush2.TextColour = System.Drawing.Color.Black;
       ((System.Windows.Forms.Control)(this.ctlUDSpin6)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin6.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.Real;
-      ((ctlControlBase)(this.ctlUDSpin6)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.tdB;
+      ((ctlControlBase)(this.ctlUDSpin6)).DelayUnit = ControlLib.DelayUnits.time;
       ((ctlControlBase)(this.ctlUDSpin6)).DestinationObject = 262;
       ((ctlControlBase)(this.ctlUDSpin6)).ExcludeFromChecksum = false;
       ((ctlControlBase)(this.ctlUDSpin6)).InPreset = true;
       ((ctlControlBase)(this.ctlUDSpin6)).Label = "overshoot";
-      ((ctlControlBase)(this.ctlUDSpin6)).LabelPosition = ControlLib.LabelPositions.Above;
+      ((ctlControlBase)(this.ctlUDSpin6)).LabelPosition = ControlLib.LabelPositions.TopCentre;
       ((System.Windows.Forms.Control)(this.ctlUDSpin6)).Location = new System.Drawing.Point(5, 66);
       this.ctlUDSpin6.MaxDecPlaces = 3;
       this.ctlUDSpin6.MaxText = "";
@@ -766,7 +765,7 @@ namespace PanelRefresher
       ((ctlControlBase)(this.ctlUDSpin6)).Parameter = 1600;
       ((ctlControlBase)(this.ctlUDSpin6)).PathName = "Out4";
       this.ctlUDSpin6.ReadOnly = false;
-      ((ctlControlBase)(this.ctlUDSpin6)).ScanRate = ObcomLib.ScanRates.slow10Hz;
+      ((ctlControlBase)(this.ctlUDSpin6)).ScanRate = ObcomLib.ScanRates.Slow;
       ((ctlControlBase)(this.ctlUDSpin6)).SectionName = "Limiter";
       ((System.Windows.Forms.Control)(this.ctlUDSpin6)).Size = new System.Drawing.Size(120, 21);
       ((ctlControlBase)(this.ctlUDSpin6)).Suffix = null;
@@ -774,10 +773,10 @@ namespace PanelRefresher
       ((System.Windows.Forms.Control)(this.ctlUDSpin6)).Tag = "ObControl";
 
       ((System.Windows.Forms.Control)(this.ctlUDSpin7)).BackColor = System.Drawing.Color.Transparent;
-      ((ctlControlBase)(this.ctlUDSpin7)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+      ((ctlControlBase)(this.ctlUDSpin7)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin7.BoxWidth = 60;
-      ((ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.Int16;
-      ((ctlControlBase)(this.ctlUDSpin7)).DelayUnit = ControlLib.DelayUnits.ms;
+      ((ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.tHz;
+      ((ctlControlBase)(this.ctlUDSpin7)).DelayUnit = ControlLib.DelayUnits.time;
     }
   }
 }

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
 using ControlPrimitives;
-using Fnp.LogFile;
 using FilterCurveLib;
 using ObcomLib;
 using PodConstWinForms;
@@ -19,10 +18,10 @@ namespace PanelRefresher {
         /// </summary>
         private void InitializeComponentPart6() {
             ((System.Windows.Forms.Control)(this.ctlUDSpin73)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin73.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DataType = ObcomLib.DataTypes.attackTime;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DataType = ObcomLib.DataTypes.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DestinationObject = 0xED;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).InPreset = true;
@@ -43,7 +42,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).PathName = "Out3";
             this.ctlUDSpin73.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).SectionName = "ThermalLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin73)).Size = new System.Drawing.Size(100, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin73)).Suffix = null;
@@ -53,10 +52,10 @@ namespace PanelRefresher {
             // ctlUDSpin74
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin74)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin74.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ObcomLib.DataTypes.preset;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DestinationObject = 0xED;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).InPreset = true;
@@ -77,7 +76,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).PathName = "Out3";
             this.ctlUDSpin74.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).SectionName = "ThermalLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin74)).Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Suffix = null;
@@ -100,7 +99,7 @@ namespace PanelRefresher {
             this.evtalinTabPage7.Hidden = false;
             this.evtalinTabPage7.Name = "evtalinTabPage7";
             this.evtalinTabPage7.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage7.TabButtonTheming = ControlLib.TabButtonTheming.Hot;
+            this.evtalinTabPage7.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage7.Tag = "SubPanel";
             this.evtalinTabPage7.Text = "xmax";
             // 
@@ -147,10 +146,10 @@ namespace PanelRefresher {
             // ctlUDSpin17
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin17)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin17.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.frequency;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DestinationObject = 0xED;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).InPreset = true;
@@ -170,7 +169,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Parameter = -9204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).PathName = "Out3";
             this.ctlUDSpin17.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).SectionName = "ExcursionLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin17)).Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Suffix = null;
@@ -180,10 +179,10 @@ namespace PanelRefresher {
             // ctlUDSpin75
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin75)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin75.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DataType = ObcomLib.DataTypes.frequency;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DestinationObject = 0xED;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).InPreset = true;
@@ -203,7 +202,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).Parameter = -5204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).PathName = "Out3";
             this.ctlUDSpin75.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).SectionName = "ExcursionLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin75)).Size = new System.Drawing.Size(130, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin75)).Suffix = null;
@@ -213,10 +212,10 @@ namespace PanelRefresher {
             // ctlUDSpin76
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin76)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin76.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ObcomLib.DataTypes.preset;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DestinationObject = 0xED;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).InPreset = true;
@@ -237,7 +236,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).PathName = "Out3";
             this.ctlUDSpin76.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).SectionName = "ExcursionLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin76)).Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin76)).Suffix = null;
@@ -254,7 +253,7 @@ namespace PanelRefresher {
             this.evtalinTabPageAmp3.Hidden = false;
             this.evtalinTabPageAmp3.Name = "evtalinTabPageAmp3";
             this.evtalinTabPageAmp3.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPageAmp3.TabButtonTheming = ControlLib.TabButtonTheming.Hot;
+            this.evtalinTabPageAmp3.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPageAmp3.Tag = "SubPanel";
             this.evtalinTabPageAmp3.Text = "amp";
             // 
@@ -271,10 +270,10 @@ namespace PanelRefresher {
             // ctlUDSpinAmpGain3
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain3)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinAmpGain3.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).DataType = ObcomLib.DataTypes.longValue;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).DestinationObject = 0xF0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).InPreset = true;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).Label = "amplifier gain";
@@ -294,7 +293,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).Parameter = 0x1450;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).PathName = "Out3";
             this.ctlUDSpinAmpGain3.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).SectionName = "Amplifier";
             ((System.Windows.Forms.Control)(this.ctlUDSpinAmpGain3)).Size = new System.Drawing.Size(140, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinAmpGain3)).Suffix = null;
@@ -314,7 +313,7 @@ namespace PanelRefresher {
             this.evtalinTabControl1.Name = "evtalinTabControl1";
             this.evtalinTabControl1.Size = new System.Drawing.Size(340, 119);
             this.evtalinTabControl1.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControl1.TabButtonTheming = ControlLib.TabButtonTheming.Dark;
+            this.evtalinTabControl1.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControl1.TabIndex = 81;
             this.evtalinTabControl1.Tag = "SubPanel";
             this.evtalinTabControl1.Text = "Limiter 1";
@@ -334,17 +333,17 @@ namespace PanelRefresher {
             this.tabLimiter.Hidden = false;
             this.tabLimiter.Name = "tabLimiter";
             this.tabLimiter.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabLimiter.TabButtonTheming = ControlLib.TabButtonTheming.Hot;
+            this.tabLimiter.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabLimiter.Tag = "SubPanel";
             this.tabLimiter.Text = "VX";
             // 
             // ctlUDSpinOvershootA
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinOvershootA)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinOvershootA.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).DataType = ObcomLib.DataTypes.longValue;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).InPreset = true;
@@ -365,7 +364,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).Parameter = 0x640;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).PathName = "Out1";
             this.ctlUDSpinOvershootA.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).SectionName = "Limiter";
             ((System.Windows.Forms.Control)(this.ctlUDSpinOvershootA)).Size = new System.Drawing.Size(120, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershootA)).Suffix = null;
@@ -375,10 +374,10 @@ namespace PanelRefresher {
             // ctlUDSpinVxFreqA
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinVxFreqA)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinVxFreqA.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).DataType = ObcomLib.DataTypes.frequency;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).InPreset = true;
@@ -399,7 +398,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).PathName = "Out1";
             this.ctlUDSpinVxFreqA.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).SectionName = "Limiter";
             ((System.Windows.Forms.Control)(this.ctlUDSpinVxFreqA)).Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinVxFreqA)).Suffix = null;
@@ -409,10 +408,10 @@ namespace PanelRefresher {
             // ctlUDSpinOvershoot2A
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinOvershoot2A)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinOvershoot2A.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).DataType = ObcomLib.DataTypes.longValue;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).InPreset = true;
@@ -433,7 +432,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).Parameter = 0x640;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).PathName = "Out1";
             this.ctlUDSpinOvershoot2A.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).SectionName = "Limiter";
             ((System.Windows.Forms.Control)(this.ctlUDSpinOvershoot2A)).Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinOvershoot2A)).Suffix = null;
@@ -443,10 +442,10 @@ namespace PanelRefresher {
             // ctlUDSpinThresh2A
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinThresh2A)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinThresh2A.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).DataType = ObcomLib.DataTypes.longValue;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).InPreset = true;
@@ -467,7 +466,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).PathName = "Out1";
             this.ctlUDSpinThresh2A.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).SectionName = "Limiter";
             ((System.Windows.Forms.Control)(this.ctlUDSpinThresh2A)).Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresh2A)).Suffix = "r";
@@ -478,19 +477,19 @@ namespace PanelRefresher {
             // 
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).AlwaysSync = true;
             ((System.Windows.Forms.Control)(this.ctlButtonPushPushVxModeA)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPushVxModeA.BoxWidth = 40;
-            this.ctlButtonPushPushVxModeA.ButtonShape = ControlPrimitives.ButtonShape.ledRight;
+            this.ctlButtonPushPushVxModeA.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).Changed = true;
             this.ctlButtonPushPushVxModeA.CheckButtonColour = true;
             this.ctlButtonPushPushVxModeA.Checked = false;
-            this.ctlButtonPushPushVxModeA.CheckedStyle = ControlPrimitives.CheckedStyle.DarkBorder;
+            this.ctlButtonPushPushVxModeA.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlButtonPushPushVxModeA.ColorChecked = System.Drawing.Color.FromArgb(226, 106, 106);
             this.ctlButtonPushPushVxModeA.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPushVxModeA.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPushVxModeA.ColorUnchecked = System.Drawing.Color.Empty;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).DataType = ObcomLib.DataTypes.logical;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).DataType = ObcomLib.DataTypes.t4Bits;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).DestinationObject = 0xBB;
             this.ctlButtonPushPushVxModeA.Flashing = false;
             this.ctlButtonPushPushVxModeA.FlashState = false;
@@ -498,10 +497,10 @@ namespace PanelRefresher {
             this.ctlButtonPushPushVxModeA.HonourThemes = true;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).InPreset = true;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).Label = StrMode;
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).LabelPosition = ControlLib.LabelPositions.Top;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlButtonPushPushVxModeA.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlButtonPushPushVxModeA.LedPosition = ControlPrimitives.LedPosition.Left;
-            this.ctlButtonPushPushVxModeA.LedShape = ControlPrimitives.LedShape.Central;
+            this.ctlButtonPushPushVxModeA.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPushVxModeA.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPushVxModeA.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPushVxModeA.LegendChecked = "VX";
@@ -513,7 +512,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).ObcomGranularity = 1;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).PathName = "Out1";
-            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlButtonPushPushVxModeA)).SectionName = "Limiter";
             this.ctlButtonPushPushVxModeA.ShowFocusRectangle = true;
             ((System.Windows.Forms.Control)(this.ctlButtonPushPushVxModeA)).Size = new System.Drawing.Size(78, 20);
@@ -526,10 +525,10 @@ namespace PanelRefresher {
             // ctlUDSpinThresholdOut1
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpinThresholdOut1)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinThresholdOut1.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).DataType = ObcomLib.DataTypes.longValue;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).InPreset = true;
@@ -549,7 +548,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).Parameter = 0xFA0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).PathName = "Out1";
             this.ctlUDSpinThresholdOut1.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).SectionName = "Limiter";
             ((System.Windows.Forms.Control)(this.ctlUDSpinThresholdOut1)).Size = new System.Drawing.Size(120, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpinThresholdOut1)).Suffix = "u";
@@ -572,7 +571,7 @@ namespace PanelRefresher {
             this.tabLimiter2.Hidden = false;
             this.tabLimiter2.Name = "tabLimiter2";
             this.tabLimiter2.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabLimiter2.TabButtonTheming = ControlLib.TabButtonTheming.Hot;
+            this.tabLimiter2.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabLimiter2.Tag = "SubPanel";
             this.tabLimiter2.Text = "tmax";
             // 
@@ -609,10 +608,10 @@ namespace PanelRefresher {
             // ctlUDSpin15
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin15)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin15.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).DataType = ObcomLib.DataTypes.releaseTime;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).DataType = ObcomLib.DataTypes.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).InPreset = true;
@@ -633,7 +632,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).PathName = "Out1";
             this.ctlUDSpin15.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).SectionName = "ThermalLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin15)).Size = new System.Drawing.Size(109, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin15)).Suffix = null;
@@ -643,10 +642,10 @@ namespace PanelRefresher {
             // ctlUDSpin13
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin13)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin13.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.attackTime;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).InPreset = true;
@@ -667,7 +666,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Parameter = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).PathName = "Out1";
             this.ctlUDSpin13.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).SectionName = "ThermalLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin13)).Size = new System.Drawing.Size(100, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Suffix = null;
@@ -677,10 +676,10 @@ namespace PanelRefresher {
             // ctlUDSpin11
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin11)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin11.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.preset;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).InPreset = true;
@@ -701,7 +700,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Parameter = 9280;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).PathName = "Out1";
             this.ctlUDSpin11.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).SectionName = "ThermalLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin11)).Size = new System.Drawing.Size(117, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Suffix = null;
@@ -734,7 +733,7 @@ namespace PanelRefresher {
             this.tabLimiter3.Hidden = false;
             this.tabLimiter3.Name = "tabLimiter3";
             this.tabLimiter3.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabLimiter3.TabButtonTheming = ControlLib.TabButtonTheming.Hot;
+            this.tabLimiter3.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabLimiter3.Tag = "SubPanel";
             this.tabLimiter3.Text = "xmax";
             // 
@@ -771,10 +770,10 @@ namespace PanelRefresher {
             // ctlUDSpin24
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin24)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin24.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).DataType = ObcomLib.DataTypes.frequency;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).InPreset = true;
@@ -794,7 +793,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).Parameter = -9204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).PathName = "Out1";
             this.ctlUDSpin24.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).SectionName = "ExcursionLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin24)).Size = new System.Drawing.Size(135, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin24)).Suffix = null;
@@ -804,10 +803,10 @@ namespace PanelRefresher {
             // ctlUDSpin59
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin59)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin59.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DataType = ObcomLib.DataTypes.frequency;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DataType = ObcomLib.DataTypes.tHz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).InPreset = true;
@@ -827,7 +826,7 @@ namespace PanelRefresher {
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).Parameter = -5204;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).PathName = "Out1";
             this.ctlUDSpin59.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).ScanRate = ObcomLib.ScanRates.replySlow;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).ScanRate = ObcomLib.ScanRates.Slow;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).SectionName = "ExcursionLim";
             ((System.Windows.Forms.Control)(this.ctlUDSpin59)).Size = new System.Drawing.Size(130, 21);
             ((ControlLib.ctlControlBase)(this.ctlUDSpin59)).Suffix = null;
@@ -837,10 +836,10 @@ namespace PanelRefresher {
             // ctlUDSpin58
             // 
             ((System.Windows.Forms.Control)(this.ctlUDSpin58)).BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).BandwidthUnit = ControlLib.BandwidthUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin58.BoxWidth = 60;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).DataType = ObcomLib.DataTypes.preset;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).DelayUnit = ControlLib.DelayUnits.none;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).DataType = ObcomLib.DataTypes.tdB;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).DestinationObject = 0xBB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin58)).InPreset = true;

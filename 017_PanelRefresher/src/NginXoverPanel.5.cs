@@ -20,7 +20,7 @@ namespace PanelRefresher
 			this.ctlOutHpShape4.Parameter = 8;
 			this.ctlOutHpShape4.PathName = "Out4";
 			this.ctlOutHpShape4.ReadOnly = false;
-			this.ctlOutHpShape4.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpShape4.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpShape4.SectionName = "FilterHP";
 			this.ctlOutHpShape4.ShowLabel = false;
 			this.ctlOutHpShape4.Size = new System.Drawing.Size(120, 21);
@@ -32,7 +32,7 @@ namespace PanelRefresher
 			// ctlOutName3
 			// 
 			this.ctlOutName3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutName3.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutName3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutName3.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -47,8 +47,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlOutName3.BoxWidth = 0;
-			this.ctlOutName3.DataType = ObcomLib.DataTypes.none;
-			this.ctlOutName3.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutName3.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlOutName3.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutName3.DestinationObject = ((ushort)(239));
 			this.ctlOutName3.Label = "Label";
 			this.ctlOutName3.LabelPosition = ControlLib.LabelPositions.Left;
@@ -60,7 +60,7 @@ namespace PanelRefresher
 			this.ctlOutName3.PathName = "Out3";
 			this.ctlOutName3.PositioningOrder = 2;
 			this.ctlOutName3.ReadOnly = false;
-			this.ctlOutName3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutName3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutName3.SectionName = "BandInfo";
 			this.ctlOutName3.ShowContractor = true;
 			this.ctlOutName3.ShowLabel = false;
@@ -73,15 +73,15 @@ namespace PanelRefresher
 			// ctlOutHpFreq3
 			// 
 			this.ctlOutHpFreq3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpFreq3.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpFreq3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpFreq3.BoxWidth = 70;
-			this.ctlOutHpFreq3.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutHpFreq3.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpFreq3.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutHpFreq3.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpFreq3.DestinationObject = ((ushort)(223));
 			this.ctlOutHpFreq3.ExcludeFromChecksum = false;
 			this.ctlOutHpFreq3.InPreset = true;
 			this.ctlOutHpFreq3.Label = "Label";
-			this.ctlOutHpFreq3.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpFreq3.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpFreq3.Location = new System.Drawing.Point(92, 66);
 			this.ctlOutHpFreq3.MaxDecPlaces = 3;
 			this.ctlOutHpFreq3.MaxText = "";
@@ -96,7 +96,7 @@ namespace PanelRefresher
 			this.ctlOutHpFreq3.Parameter = ((short)(-6796));
 			this.ctlOutHpFreq3.PathName = "Out3";
 			this.ctlOutHpFreq3.ReadOnly = false;
-			this.ctlOutHpFreq3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpFreq3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpFreq3.SectionName = "FilterHP";
 			this.ctlOutHpFreq3.ShowLabel = false;
 			this.ctlOutHpFreq3.Size = new System.Drawing.Size(70, 21);
@@ -109,10 +109,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutLpShape3.AlwaysNotify = false;
 			this.ctlOutLpShape3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpShape3.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpShape3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpShape3.BoxWidth = 120;
-			this.ctlOutLpShape3.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutLpShape3.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpShape3.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutLpShape3.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpShape3.DestinationObject = ((ushort)(224));
 			this.ctlOutLpShape3.ExcludeFromChecksum = false;
 			this.ctlOutLpShape3.InPreset = true;
@@ -132,7 +132,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutLpShape3.Label = "Label";
-			this.ctlOutLpShape3.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpShape3.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpShape3.Location = new System.Drawing.Point(364, 66);
 			this.ctlOutLpShape3.Method = 1;
 			this.ctlOutLpShape3.MethodName = "Shape";
@@ -143,7 +143,7 @@ namespace PanelRefresher
 			this.ctlOutLpShape3.Parameter = ((short)(8));
 			this.ctlOutLpShape3.PathName = "Out3";
 			this.ctlOutLpShape3.ReadOnly = false;
-			this.ctlOutLpShape3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpShape3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpShape3.SectionName = "FilterLP";
 			this.ctlOutLpShape3.ShowLabel = false;
 			this.ctlOutLpShape3.Size = new System.Drawing.Size(120, 21);
@@ -155,15 +155,15 @@ namespace PanelRefresher
 			// ctlOutLpFreq3
 			// 
 			this.ctlOutLpFreq3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpFreq3.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpFreq3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpFreq3.BoxWidth = 70;
-			this.ctlOutLpFreq3.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutLpFreq3.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpFreq3.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutLpFreq3.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpFreq3.DestinationObject = ((ushort)(224));
 			this.ctlOutLpFreq3.ExcludeFromChecksum = false;
 			this.ctlOutLpFreq3.InPreset = true;
 			this.ctlOutLpFreq3.Label = "Label";
-			this.ctlOutLpFreq3.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpFreq3.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpFreq3.Location = new System.Drawing.Point(290, 66);
 			this.ctlOutLpFreq3.MaxDecPlaces = 3;
 			this.ctlOutLpFreq3.MaxText = "Out";
@@ -178,7 +178,7 @@ namespace PanelRefresher
 			this.ctlOutLpFreq3.Parameter = ((short)(5632));
 			this.ctlOutLpFreq3.PathName = "Out3";
 			this.ctlOutLpFreq3.ReadOnly = false;
-			this.ctlOutLpFreq3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpFreq3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpFreq3.SectionName = "FilterLP";
 			this.ctlOutLpFreq3.ShowLabel = false;
 			this.ctlOutLpFreq3.Size = new System.Drawing.Size(70, 21);
@@ -191,10 +191,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutHpShape3.AlwaysNotify = false;
 			this.ctlOutHpShape3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpShape3.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpShape3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpShape3.BoxWidth = 120;
-			this.ctlOutHpShape3.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutHpShape3.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpShape3.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutHpShape3.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpShape3.DestinationObject = ((ushort)(223));
 			this.ctlOutHpShape3.ExcludeFromChecksum = false;
 			this.ctlOutHpShape3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -215,7 +215,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutHpShape3.Label = "Label";
-			this.ctlOutHpShape3.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpShape3.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpShape3.Location = new System.Drawing.Point(166, 66);
 			this.ctlOutHpShape3.Method = 1;
 			this.ctlOutHpShape3.MethodName = "Shape";
@@ -226,7 +226,7 @@ namespace PanelRefresher
 			this.ctlOutHpShape3.Parameter = ((short)(8));
 			this.ctlOutHpShape3.PathName = "Out3";
 			this.ctlOutHpShape3.ReadOnly = false;
-			this.ctlOutHpShape3.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpShape3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpShape3.SectionName = "FilterHP";
 			this.ctlOutHpShape3.ShowLabel = false;
 			this.ctlOutHpShape3.Size = new System.Drawing.Size(120, 21);
@@ -238,7 +238,7 @@ namespace PanelRefresher
 			// ctlOutName2
 			// 
 			this.ctlOutName2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutName2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutName2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutName2.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -253,8 +253,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlOutName2.BoxWidth = 0;
-			this.ctlOutName2.DataType = ObcomLib.DataTypes.none;
-			this.ctlOutName2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutName2.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlOutName2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutName2.DestinationObject = ((ushort)(214));
 			this.ctlOutName2.Label = "Label";
 			this.ctlOutName2.LabelPosition = ControlLib.LabelPositions.Left;
@@ -266,7 +266,7 @@ namespace PanelRefresher
 			this.ctlOutName2.PathName = "Out2";
 			this.ctlOutName2.PositioningOrder = 2;
 			this.ctlOutName2.ReadOnly = false;
-			this.ctlOutName2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutName2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutName2.SectionName = "BandInfo";
 			this.ctlOutName2.ShowContractor = true;
 			this.ctlOutName2.ShowLabel = false;
@@ -279,15 +279,15 @@ namespace PanelRefresher
 			// ctlOutHpFreq2
 			// 
 			this.ctlOutHpFreq2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpFreq2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpFreq2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpFreq2.BoxWidth = 70;
-			this.ctlOutHpFreq2.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutHpFreq2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpFreq2.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutHpFreq2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpFreq2.DestinationObject = ((ushort)(198));
 			this.ctlOutHpFreq2.ExcludeFromChecksum = false;
 			this.ctlOutHpFreq2.InPreset = true;
 			this.ctlOutHpFreq2.Label = "Label";
-			this.ctlOutHpFreq2.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpFreq2.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpFreq2.Location = new System.Drawing.Point(92, 59);
 			this.ctlOutHpFreq2.MaxDecPlaces = 3;
 			this.ctlOutHpFreq2.MaxText = "";
@@ -302,7 +302,7 @@ namespace PanelRefresher
 			this.ctlOutHpFreq2.Parameter = ((short)(-6796));
 			this.ctlOutHpFreq2.PathName = "Out2";
 			this.ctlOutHpFreq2.ReadOnly = false;
-			this.ctlOutHpFreq2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpFreq2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpFreq2.SectionName = "FilterHP";
 			this.ctlOutHpFreq2.ShowLabel = false;
 			this.ctlOutHpFreq2.Size = new System.Drawing.Size(70, 21);
@@ -315,10 +315,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutLpShape2.AlwaysNotify = false;
 			this.ctlOutLpShape2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpShape2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpShape2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpShape2.BoxWidth = 120;
-			this.ctlOutLpShape2.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutLpShape2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpShape2.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutLpShape2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpShape2.DestinationObject = ((ushort)(199));
 			this.ctlOutLpShape2.ExcludeFromChecksum = false;
 			this.ctlOutLpShape2.InPreset = true;
@@ -338,7 +338,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutLpShape2.Label = "Label";
-			this.ctlOutLpShape2.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpShape2.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpShape2.Location = new System.Drawing.Point(364, 59);
 			this.ctlOutLpShape2.Method = 1;
 			this.ctlOutLpShape2.MethodName = "Shape";
@@ -349,7 +349,7 @@ namespace PanelRefresher
 			this.ctlOutLpShape2.Parameter = ((short)(8));
 			this.ctlOutLpShape2.PathName = "Out2";
 			this.ctlOutLpShape2.ReadOnly = false;
-			this.ctlOutLpShape2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpShape2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpShape2.SectionName = "FilterLP";
 			this.ctlOutLpShape2.ShowLabel = false;
 			this.ctlOutLpShape2.Size = new System.Drawing.Size(120, 21);
@@ -361,15 +361,15 @@ namespace PanelRefresher
 			// ctlOutLpFreq2
 			// 
 			this.ctlOutLpFreq2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpFreq2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpFreq2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpFreq2.BoxWidth = 70;
-			this.ctlOutLpFreq2.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutLpFreq2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpFreq2.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutLpFreq2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpFreq2.DestinationObject = ((ushort)(199));
 			this.ctlOutLpFreq2.ExcludeFromChecksum = false;
 			this.ctlOutLpFreq2.InPreset = true;
 			this.ctlOutLpFreq2.Label = "Label";
-			this.ctlOutLpFreq2.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpFreq2.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpFreq2.Location = new System.Drawing.Point(290, 59);
 			this.ctlOutLpFreq2.MaxDecPlaces = 3;
 			this.ctlOutLpFreq2.MaxText = "Out";
@@ -384,7 +384,7 @@ namespace PanelRefresher
 			this.ctlOutLpFreq2.Parameter = ((short)(5632));
 			this.ctlOutLpFreq2.PathName = "Out2";
 			this.ctlOutLpFreq2.ReadOnly = false;
-			this.ctlOutLpFreq2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpFreq2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpFreq2.SectionName = "FilterLP";
 			this.ctlOutLpFreq2.ShowLabel = false;
 			this.ctlOutLpFreq2.Size = new System.Drawing.Size(70, 21);
@@ -397,10 +397,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutHpShape2.AlwaysNotify = false;
 			this.ctlOutHpShape2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpShape2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpShape2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpShape2.BoxWidth = 120;
-			this.ctlOutHpShape2.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutHpShape2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpShape2.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutHpShape2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpShape2.DestinationObject = ((ushort)(198));
 			this.ctlOutHpShape2.ExcludeFromChecksum = false;
 			this.ctlOutHpShape2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -421,7 +421,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutHpShape2.Label = "Label";
-			this.ctlOutHpShape2.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpShape2.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpShape2.Location = new System.Drawing.Point(166, 59);
 			this.ctlOutHpShape2.Method = 1;
 			this.ctlOutHpShape2.MethodName = "Shape";
@@ -432,7 +432,7 @@ namespace PanelRefresher
 			this.ctlOutHpShape2.Parameter = ((short)(8));
 			this.ctlOutHpShape2.PathName = "Out2";
 			this.ctlOutHpShape2.ReadOnly = false;
-			this.ctlOutHpShape2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpShape2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpShape2.SectionName = "FilterHP";
 			this.ctlOutHpShape2.ShowLabel = false;
 			this.ctlOutHpShape2.Size = new System.Drawing.Size(120, 21);
@@ -444,7 +444,7 @@ namespace PanelRefresher
 			// ctlOutName1
 			// 
 			this.ctlOutName1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutName1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutName1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutName1.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -459,8 +459,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlOutName1.BoxWidth = 0;
-			this.ctlOutName1.DataType = ObcomLib.DataTypes.none;
-			this.ctlOutName1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutName1.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlOutName1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutName1.DestinationObject = ((ushort)(189));
 			this.ctlOutName1.Label = "Label";
 			this.ctlOutName1.LabelPosition = ControlLib.LabelPositions.Left;
@@ -472,7 +472,7 @@ namespace PanelRefresher
 			this.ctlOutName1.PathName = "Out1";
 			this.ctlOutName1.PositioningOrder = 2;
 			this.ctlOutName1.ReadOnly = false;
-			this.ctlOutName1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutName1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutName1.SectionName = "BandInfo";
 			this.ctlOutName1.ShowContractor = true;
 			this.ctlOutName1.ShowLabel = false;
@@ -485,15 +485,15 @@ namespace PanelRefresher
 			// ctlOutHpFreq1
 			// 
 			this.ctlOutHpFreq1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpFreq1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpFreq1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpFreq1.BoxWidth = 70;
-			this.ctlOutHpFreq1.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutHpFreq1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpFreq1.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutHpFreq1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpFreq1.DestinationObject = ((ushort)(173));
 			this.ctlOutHpFreq1.ExcludeFromChecksum = false;
 			this.ctlOutHpFreq1.InPreset = true;
 			this.ctlOutHpFreq1.Label = "Label";
-			this.ctlOutHpFreq1.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpFreq1.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpFreq1.Location = new System.Drawing.Point(92, 31);
 			this.ctlOutHpFreq1.MaxDecPlaces = 3;
 			this.ctlOutHpFreq1.MaxText = "";
@@ -508,7 +508,7 @@ namespace PanelRefresher
 			this.ctlOutHpFreq1.Parameter = ((short)(-6796));
 			this.ctlOutHpFreq1.PathName = "Out1";
 			this.ctlOutHpFreq1.ReadOnly = false;
-			this.ctlOutHpFreq1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpFreq1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpFreq1.SectionName = "FilterHP";
 			this.ctlOutHpFreq1.ShowLabel = false;
 			this.ctlOutHpFreq1.Size = new System.Drawing.Size(70, 21);
@@ -521,10 +521,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutLpShape1.AlwaysNotify = false;
 			this.ctlOutLpShape1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpShape1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpShape1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpShape1.BoxWidth = 120;
-			this.ctlOutLpShape1.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutLpShape1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpShape1.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutLpShape1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpShape1.DestinationObject = ((ushort)(174));
 			this.ctlOutLpShape1.ExcludeFromChecksum = false;
 			this.ctlOutLpShape1.InPreset = true;
@@ -544,7 +544,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutLpShape1.Label = "Label";
-			this.ctlOutLpShape1.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpShape1.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpShape1.Location = new System.Drawing.Point(364, 31);
 			this.ctlOutLpShape1.Method = 1;
 			this.ctlOutLpShape1.MethodName = "Shape";
@@ -555,7 +555,7 @@ namespace PanelRefresher
 			this.ctlOutLpShape1.Parameter = ((short)(8));
 			this.ctlOutLpShape1.PathName = "Out1";
 			this.ctlOutLpShape1.ReadOnly = false;
-			this.ctlOutLpShape1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpShape1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpShape1.SectionName = "FilterLP";
 			this.ctlOutLpShape1.ShowLabel = false;
 			this.ctlOutLpShape1.Size = new System.Drawing.Size(120, 21);
@@ -567,15 +567,15 @@ namespace PanelRefresher
 			// ctlOutLpFreq1
 			// 
 			this.ctlOutLpFreq1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutLpFreq1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutLpFreq1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutLpFreq1.BoxWidth = 70;
-			this.ctlOutLpFreq1.DataType = ObcomLib.DataTypes.eightBit;
-			this.ctlOutLpFreq1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutLpFreq1.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlOutLpFreq1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutLpFreq1.DestinationObject = ((ushort)(174));
 			this.ctlOutLpFreq1.ExcludeFromChecksum = false;
 			this.ctlOutLpFreq1.InPreset = true;
 			this.ctlOutLpFreq1.Label = "Label";
-			this.ctlOutLpFreq1.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutLpFreq1.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutLpFreq1.Location = new System.Drawing.Point(290, 31);
 			this.ctlOutLpFreq1.MaxDecPlaces = 3;
 			this.ctlOutLpFreq1.MaxText = "Out";
@@ -590,7 +590,7 @@ namespace PanelRefresher
 			this.ctlOutLpFreq1.Parameter = ((short)(5632));
 			this.ctlOutLpFreq1.PathName = "Out1";
 			this.ctlOutLpFreq1.ReadOnly = false;
-			this.ctlOutLpFreq1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutLpFreq1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutLpFreq1.SectionName = "FilterLP";
 			this.ctlOutLpFreq1.ShowLabel = false;
 			this.ctlOutLpFreq1.Size = new System.Drawing.Size(70, 21);
@@ -603,10 +603,10 @@ namespace PanelRefresher
 			// 
 			this.ctlOutHpShape1.AlwaysNotify = false;
 			this.ctlOutHpShape1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlOutHpShape1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlOutHpShape1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlOutHpShape1.BoxWidth = 120;
-			this.ctlOutHpShape1.DataType = ObcomLib.DataTypes.byteList;
-			this.ctlOutHpShape1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlOutHpShape1.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlOutHpShape1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlOutHpShape1.DestinationObject = ((ushort)(173));
 			this.ctlOutHpShape1.ExcludeFromChecksum = false;
 			this.ctlOutHpShape1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -627,7 +627,7 @@ namespace PanelRefresher
         "8th Hardman",
         "LIR Linear Phase"};
 			this.ctlOutHpShape1.Label = "Label";
-			this.ctlOutHpShape1.LabelPosition = ControlLib.LabelPositions.WindowsLayout;
+			this.ctlOutHpShape1.LabelPosition = ControlLib.LabelPositions.TopLeft;
 			this.ctlOutHpShape1.Location = new System.Drawing.Point(166, 31);
 			this.ctlOutHpShape1.Method = 1;
 			this.ctlOutHpShape1.MethodName = "Shape";
@@ -638,7 +638,7 @@ namespace PanelRefresher
 			this.ctlOutHpShape1.Parameter = ((short)(8));
 			this.ctlOutHpShape1.PathName = "Out1";
 			this.ctlOutHpShape1.ReadOnly = false;
-			this.ctlOutHpShape1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlOutHpShape1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlOutHpShape1.SectionName = "FilterHP";
 			this.ctlOutHpShape1.ShowLabel = false;
 			this.ctlOutHpShape1.Size = new System.Drawing.Size(120, 21);
@@ -746,15 +746,15 @@ namespace PanelRefresher
 			// ctlFreeTextLabel1
 			// 
 			this.ctlFreeTextLabel1.BackColor = System.Drawing.Color.Orange;
-			this.ctlFreeTextLabel1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeTextLabel1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeTextLabel1.Blob = new byte[12];
 			this.ctlFreeTextLabel1.ControlWidth = 0;
-			this.ctlFreeTextLabel1.DataType = ObcomLib.DataTypes.undefined;
-			this.ctlFreeTextLabel1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeTextLabel1.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlFreeTextLabel1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeTextLabel1.DestinationObject = ((ushort)(0));
 			this.ctlFreeTextLabel1.HonourThemes = false;
 			this.ctlFreeTextLabel1.Label = "1";
-			this.ctlFreeTextLabel1.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlFreeTextLabel1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlFreeTextLabel1.Location = new System.Drawing.Point(15, 35);
 			this.ctlFreeTextLabel1.MethodName = null;
 			this.ctlFreeTextLabel1.Name = "ctlFreeTextLabel1";
@@ -772,7 +772,7 @@ namespace PanelRefresher
 			// ctlFreeText7
 			// 
 			this.ctlFreeText7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeText7.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeText7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeText7.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -787,8 +787,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeText7.BoxWidth = 0;
-			this.ctlFreeText7.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeText7.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeText7.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeText7.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeText7.DestinationObject = ((ushort)(0));
 			this.ctlFreeText7.InPreset = true;
 			this.ctlFreeText7.Label = "Label";
@@ -801,7 +801,7 @@ namespace PanelRefresher
 			this.ctlFreeText7.PathName = "Out1";
 			this.ctlFreeText7.PositioningOrder = 2;
 			this.ctlFreeText7.ReadOnly = false;
-			this.ctlFreeText7.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlFreeText7.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlFreeText7.SectionName = "BandInfo";
 			this.ctlFreeText7.ShowContractor = true;
 			this.ctlFreeText7.ShowLabel = false;
@@ -813,7 +813,7 @@ namespace PanelRefresher
 			// ctlFreeText5
 			// 
 			this.ctlFreeText5.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeText5.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeText5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeText5.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -828,8 +828,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeText5.BoxWidth = 0;
-			this.ctlFreeText5.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeText5.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeText5.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeText5.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeText5.DestinationObject = ((ushort)(0));
 			this.ctlFreeText5.InPreset = true;
 			this.ctlFreeText5.Label = "Label";
@@ -842,7 +842,7 @@ namespace PanelRefresher
 			this.ctlFreeText5.PathName = "Out1";
 			this.ctlFreeText5.PositioningOrder = 2;
 			this.ctlFreeText5.ReadOnly = false;
-			this.ctlFreeText5.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlFreeText5.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlFreeText5.SectionName = "BandInfo";
 			this.ctlFreeText5.ShowContractor = true;
 			this.ctlFreeText5.ShowLabel = false;
@@ -854,7 +854,7 @@ namespace PanelRefresher
 			// ctlFreeText4
 			// 
 			this.ctlFreeText4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeText4.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeText4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeText4.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -869,8 +869,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeText4.BoxWidth = 0;
-			this.ctlFreeText4.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeText4.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeText4.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeText4.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeText4.DestinationObject = ((ushort)(0));
 			this.ctlFreeText4.InPreset = true;
 			this.ctlFreeText4.Label = "Label";
@@ -883,7 +883,7 @@ namespace PanelRefresher
 			this.ctlFreeText4.PathName = "Out1";
 			this.ctlFreeText4.PositioningOrder = 2;
 			this.ctlFreeText4.ReadOnly = false;
-			this.ctlFreeText4.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlFreeText4.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlFreeText4.SectionName = "BandInfo";
 			this.ctlFreeText4.ShowContractor = true;
 			this.ctlFreeText4.ShowLabel = false;
@@ -895,7 +895,7 @@ namespace PanelRefresher
 			// ctlFreeTextName1
 			// 
 			this.ctlFreeTextName1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeTextName1.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeTextName1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeTextName1.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -910,8 +910,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeTextName1.BoxWidth = 0;
-			this.ctlFreeTextName1.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeTextName1.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeTextName1.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeTextName1.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeTextName1.DestinationObject = ((ushort)(0));
 			this.ctlFreeTextName1.InPreset = true;
 			this.ctlFreeTextName1.Label = "Label";
@@ -924,7 +924,7 @@ namespace PanelRefresher
 			this.ctlFreeTextName1.PathName = "Out1";
 			this.ctlFreeTextName1.PositioningOrder = 2;
 			this.ctlFreeTextName1.ReadOnly = false;
-			this.ctlFreeTextName1.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlFreeTextName1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlFreeTextName1.SectionName = "BandInfo";
 			this.ctlFreeTextName1.ShowContractor = true;
 			this.ctlFreeTextName1.ShowLabel = false;
@@ -936,7 +936,7 @@ namespace PanelRefresher
 			// ctlFreeTextName2
 			// 
 			this.ctlFreeTextName2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeTextName2.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeTextName2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeTextName2.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -951,8 +951,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeTextName2.BoxWidth = 0;
-			this.ctlFreeTextName2.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeTextName2.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeTextName2.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeTextName2.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeTextName2.DestinationObject = ((ushort)(0));
 			this.ctlFreeTextName2.InPreset = true;
 			this.ctlFreeTextName2.Label = "Label";
@@ -965,7 +965,7 @@ namespace PanelRefresher
 			this.ctlFreeTextName2.PathName = "Out1";
 			this.ctlFreeTextName2.PositioningOrder = 2;
 			this.ctlFreeTextName2.ReadOnly = false;
-			this.ctlFreeTextName2.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlFreeTextName2.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlFreeTextName2.SectionName = "BandInfo";
 			this.ctlFreeTextName2.ShowContractor = true;
 			this.ctlFreeTextName2.ShowLabel = false;
@@ -977,7 +977,7 @@ namespace PanelRefresher
 			// ctlFreeTextName4
 			// 
 			this.ctlFreeTextName4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeTextName4.BandwidthUnit = ControlLib.BandwidthUnits.Octave;
+			this.ctlFreeTextName4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeTextName4.Blob = new byte[] {
         (byte)32,
         (byte)32,
@@ -992,8 +992,8 @@ namespace PanelRefresher
         (byte)32,
         (byte)32};
 			this.ctlFreeTextName4.BoxWidth = 0;
-			this.ctlFreeTextName4.DataType = ObcomLib.DataTypes.none;
-			this.ctlFreeTextName4.DelayUnit = ControlLib.DelayUnits.Meters;
+			this.ctlFreeTextName4.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeTextName4.DelayUnit = ControlLib.DelayUnits.MetricDistance;
 			this.ctlFreeTextName4.DestinationObject = ((ushort)(0));
 			this.ctlFreeTextName4.InPreset = true;
 		}

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
-using Obcom;
 using ControlLib;
 using ObcomLib;
-using GroupingLib;
 using ControlPrimitives;
 using Branding;
 
@@ -22,7 +20,7 @@ namespace PanelRefresher
             this.ctlUDSpin86.Parameter = 0;
             this.ctlUDSpin86.PathName = "Out7";
             this.ctlUDSpin86.ReadOnly = false;
-            this.ctlUDSpin86.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin86.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin86.SectionName = "ThermalLim";
             this.ctlUDSpin86.Size = new System.Drawing.Size(109, 21);
             this.ctlUDSpin86.Suffix = null;
@@ -32,15 +30,15 @@ namespace PanelRefresher
             // ctlUDSpin87
             // 
             this.ctlUDSpin87.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin87.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin87.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin87.BoxWidth = 60;
-            this.ctlUDSpin87.DataType = ObcomLib.DataTypes.kS8_LMHD;
-            this.ctlUDSpin87.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin87.DataType = ObcomLib.DataTypes.mS;
+            this.ctlUDSpin87.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin87.DestinationObject = 337;
             this.ctlUDSpin87.ExcludeFromChecksum = false;
             this.ctlUDSpin87.InPreset = true;
             this.ctlUDSpin87.Label = "attack";
-            this.ctlUDSpin87.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin87.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin87.Location = new System.Drawing.Point(37, 35);
             this.ctlUDSpin87.MaxDecPlaces = 3;
             this.ctlUDSpin87.MaxText = "";
@@ -56,7 +54,7 @@ namespace PanelRefresher
             this.ctlUDSpin87.Parameter = 0;
             this.ctlUDSpin87.PathName = "Out7";
             this.ctlUDSpin87.ReadOnly = false;
-            this.ctlUDSpin87.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin87.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin87.SectionName = "ThermalLim";
             this.ctlUDSpin87.Size = new System.Drawing.Size(100, 21);
             this.ctlUDSpin87.Suffix = null;
@@ -66,15 +64,15 @@ namespace PanelRefresher
             // ctlUDSpin88
             // 
             this.ctlUDSpin88.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin88.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin88.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin88.BoxWidth = 60;
-            this.ctlUDSpin88.DataType = ObcomLib.DataTypes.kS16_MaxVal;
-            this.ctlUDSpin88.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin88.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin88.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin88.DestinationObject = 337;
             this.ctlUDSpin88.ExcludeFromChecksum = false;
             this.ctlUDSpin88.InPreset = true;
             this.ctlUDSpin88.Label = "threshold";
-            this.ctlUDSpin88.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin88.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin88.Location = new System.Drawing.Point(20, 8);
             this.ctlUDSpin88.MaxDecPlaces = 3;
             this.ctlUDSpin88.MaxText = "Off";
@@ -90,7 +88,7 @@ namespace PanelRefresher
             this.ctlUDSpin88.Parameter = 9280;
             this.ctlUDSpin88.PathName = "Out7";
             this.ctlUDSpin88.ReadOnly = false;
-            this.ctlUDSpin88.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin88.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin88.SectionName = "ThermalLim";
             this.ctlUDSpin88.Size = new System.Drawing.Size(117, 21);
             this.ctlUDSpin88.Suffix = null;
@@ -113,7 +111,7 @@ namespace PanelRefresher
             this.evtalinTabPage23.Hidden = false;
             this.evtalinTabPage23.Name = "evtalinTabPage23";
             this.evtalinTabPage23.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage23.TabButtonTheming = ControlLib.TabButtonTheming.tth_XP;
+            this.evtalinTabPage23.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage23.Tag = "SubPanel";
             this.evtalinTabPage23.Text = "xmax";
             // 
@@ -160,15 +158,15 @@ namespace PanelRefresher
             // ctlUDSpin22
             // 
             this.ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin22.BoxWidth = 60;
-            this.ctlUDSpin22.DataType = ObcomLib.DataTypes.kS16_DB6;
-            this.ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin22.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin22.DestinationObject = 337;
             this.ctlUDSpin22.ExcludeFromChecksum = false;
             this.ctlUDSpin22.InPreset = true;
             this.ctlUDSpin22.Label = "min frequency";
-            this.ctlUDSpin22.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin22.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin22.Location = new System.Drawing.Point(2, 64);
             this.ctlUDSpin22.MaxDecPlaces = 3;
             this.ctlUDSpin22.MaxText = "";
@@ -183,7 +181,7 @@ namespace PanelRefresher
             this.ctlUDSpin22.Parameter = -9204;
             this.ctlUDSpin22.PathName = "Out7";
             this.ctlUDSpin22.ReadOnly = false;
-            this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin22.SectionName = "ExcursionLim";
             this.ctlUDSpin22.Size = new System.Drawing.Size(135, 21);
             this.ctlUDSpin22.Suffix = null;
@@ -193,15 +191,15 @@ namespace PanelRefresher
             // ctlUDSpin89
             // 
             this.ctlUDSpin89.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin89.BoxWidth = 60;
-            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.kS16_DB6;
-            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin89.DestinationObject = 337;
             this.ctlUDSpin89.ExcludeFromChecksum = false;
             this.ctlUDSpin89.InPreset = true;
             this.ctlUDSpin89.Label = "at frequency";
-            this.ctlUDSpin89.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin89.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin89.Location = new System.Drawing.Point(7, 36);
             this.ctlUDSpin89.MaxDecPlaces = 3;
             this.ctlUDSpin89.MaxText = "";
@@ -216,7 +214,7 @@ namespace PanelRefresher
             this.ctlUDSpin89.Parameter = -5204;
             this.ctlUDSpin89.PathName = "Out7";
             this.ctlUDSpin89.ReadOnly = false;
-            this.ctlUDSpin89.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin89.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin89.SectionName = "ExcursionLim";
             this.ctlUDSpin89.Size = new System.Drawing.Size(130, 21);
             this.ctlUDSpin89.Suffix = null;
@@ -226,15 +224,15 @@ namespace PanelRefresher
             // ctlUDSpin90
             // 
             this.ctlUDSpin90.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin90.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin90.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin90.BoxWidth = 60;
-            this.ctlUDSpin90.DataType = ObcomLib.DataTypes.kS16_MaxVal;
-            this.ctlUDSpin90.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin90.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin90.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin90.DestinationObject = 337;
             this.ctlUDSpin90.ExcludeFromChecksum = false;
             this.ctlUDSpin90.InPreset = true;
             this.ctlUDSpin90.Label = "threshold";
-            this.ctlUDSpin90.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin90.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin90.Location = new System.Drawing.Point(20, 8);
             this.ctlUDSpin90.MaxDecPlaces = 3;
             this.ctlUDSpin90.MaxText = "Off";
@@ -250,7 +248,7 @@ namespace PanelRefresher
             this.ctlUDSpin90.Parameter = 9280;
             this.ctlUDSpin90.PathName = "Out7";
             this.ctlUDSpin90.ReadOnly = false;
-            this.ctlUDSpin90.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin90.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin90.SectionName = "ExcursionLim";
             this.ctlUDSpin90.Size = new System.Drawing.Size(117, 21);
             this.ctlUDSpin90.Suffix = null;
@@ -267,7 +265,7 @@ namespace PanelRefresher
             this.evtalinTabPageAmp7.Hidden = false;
             this.evtalinTabPageAmp7.Name = "evtalinTabPageAmp7";
             this.evtalinTabPageAmp7.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPageAmp7.TabButtonTheming = ControlLib.TabButtonTheming.tth_XP;
+            this.evtalinTabPageAmp7.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPageAmp7.Tag = "SubPanel";
             this.evtalinTabPageAmp7.Text = "amp";
             // 
@@ -284,14 +282,14 @@ namespace PanelRefresher
             // ctlUDSpinAmpGain7
             // 
             this.ctlUDSpinAmpGain7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinAmpGain7.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpinAmpGain7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinAmpGain7.BoxWidth = 60;
-            this.ctlUDSpinAmpGain7.DataType = ObcomLib.DataTypes.kS16_Wordlength;
-            this.ctlUDSpinAmpGain7.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpinAmpGain7.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinAmpGain7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinAmpGain7.DestinationObject = 340;
             this.ctlUDSpinAmpGain7.InPreset = true;
             this.ctlUDSpinAmpGain7.Label = "amplifier gain";
-            this.ctlUDSpinAmpGain7.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpinAmpGain7.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpinAmpGain7.Location = new System.Drawing.Point(5, 8);
             this.ctlUDSpinAmpGain7.MaxDecPlaces = 3;
             this.ctlUDSpinAmpGain7.MaxText = "";
@@ -307,7 +305,7 @@ namespace PanelRefresher
             this.ctlUDSpinAmpGain7.Parameter = 5200;
             this.ctlUDSpinAmpGain7.PathName = "Out7";
             this.ctlUDSpinAmpGain7.ReadOnly = false;
-            this.ctlUDSpinAmpGain7.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpinAmpGain7.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpinAmpGain7.SectionName = "Amplifier";
             this.ctlUDSpinAmpGain7.Size = new System.Drawing.Size(140, 21);
             this.ctlUDSpinAmpGain7.Suffix = null;
@@ -327,7 +325,7 @@ namespace PanelRefresher
             this.evtalinTabControl6.Name = "evtalinTabControl6";
             this.evtalinTabControl6.Size = new System.Drawing.Size(340, 119);
             this.evtalinTabControl6.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControl6.TabButtonTheming = ControlLib.TabButtonTheming.tth_classic;
+            this.evtalinTabControl6.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControl6.TabIndex = 99;
             this.evtalinTabControl6.Tag = "SubPanel";
             this.evtalinTabControl6.Text = "Limiter 1";
@@ -347,7 +345,7 @@ namespace PanelRefresher
             this.evtalinTabPage17.Hidden = false;
             this.evtalinTabPage17.Name = "evtalinTabPage17";
             this.evtalinTabPage17.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage17.TabButtonTheming = ControlLib.TabButtonTheming.tth_XP;
+            this.evtalinTabPage17.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage17.Tag = "SubPanel";
             this.evtalinTabPage17.Text = "VX";
             // 
@@ -355,19 +353,19 @@ namespace PanelRefresher
             // 
             this.ctlButtonPushPush4.AlwaysSync = true;
             this.ctlButtonPushPush4.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush4.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlButtonPushPush4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush4.BoxWidth = 40;
-            this.ctlButtonPushPush4.ButtonShape = ControlPrimitives.ButtonShape.bs_Strip;
+            this.ctlButtonPushPush4.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
             this.ctlButtonPushPush4.Changed = true;
             this.ctlButtonPushPush4.CheckButtonColour = true;
             this.ctlButtonPushPush4.Checked = false;
-            this.ctlButtonPushPush4.CheckedStyle = ControlPrimitives.CheckedStyle.css_Light;
+            this.ctlButtonPushPush4.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.ctlButtonPushPush4.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
             this.ctlButtonPushPush4.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush4.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush4.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlButtonPushPush4.DataType = ObcomLib.DataTypes.kS8_DOnOff;
-            this.ctlButtonPushPush4.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlButtonPushPush4.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush4.DestinationObject = 312;
             this.ctlButtonPushPush4.Flashing = false;
             this.ctlButtonPushPush4.FlashState = false;
@@ -375,10 +373,10 @@ namespace PanelRefresher
             this.ctlButtonPushPush4.HonourThemes = true;
             this.ctlButtonPushPush4.InPreset = true;
             this.ctlButtonPushPush4.Label = StrMode;
-            this.ctlButtonPushPush4.LabelPosition = ControlLib.LabelPositions.lp_Left;
+            this.ctlButtonPushPush4.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush4.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlButtonPushPush4.LedPosition = ControlPrimitives.LedPosition.lpo_Left;
-            this.ctlButtonPushPush4.LedShape = ControlPrimitives.LedShape.ls_Circle;
+            this.ctlButtonPushPush4.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.ctlButtonPushPush4.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush4.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush4.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPush4.LegendChecked = "VX";
@@ -390,7 +388,7 @@ namespace PanelRefresher
             this.ctlButtonPushPush4.ObcomGranularity = 1;
             this.ctlButtonPushPush4.Parameter = 0;
             this.ctlButtonPushPush4.PathName = "Out6";
-            this.ctlButtonPushPush4.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlButtonPushPush4.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlButtonPushPush4.SectionName = "Limiter";
             this.ctlButtonPushPush4.ShowFocusRectangle = true;
             this.ctlButtonPushPush4.Size = new System.Drawing.Size(78, 20);
@@ -403,15 +401,15 @@ namespace PanelRefresher
             // ctlUDSpin46
             // 
             this.ctlUDSpin46.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin46.BoxWidth = 60;
-            this.ctlUDSpin46.DataType = ObcomLib.DataTypes.kS16_Wordlength;
-            this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin46.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin46.DestinationObject = 312;
             this.ctlUDSpin46.ExcludeFromChecksum = false;
             this.ctlUDSpin46.InPreset = true;
             this.ctlUDSpin46.Label = "overshoot";
-            this.ctlUDSpin46.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin46.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin46.Location = new System.Drawing.Point(5, 66);
             this.ctlUDSpin46.MaxDecPlaces = 3;
             this.ctlUDSpin46.MaxText = "";
@@ -427,7 +425,7 @@ namespace PanelRefresher
             this.ctlUDSpin46.Parameter = 1600;
             this.ctlUDSpin46.PathName = "Out6";
             this.ctlUDSpin46.ReadOnly = false;
-            this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin46.SectionName = "Limiter";
             this.ctlUDSpin46.Size = new System.Drawing.Size(120, 21);
             this.ctlUDSpin46.Suffix = null;
@@ -437,15 +435,15 @@ namespace PanelRefresher
             // ctlUDSpin47
             // 
             this.ctlUDSpin47.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin47.BoxWidth = 60;
-            this.ctlUDSpin47.DataType = ObcomLib.DataTypes.kS16_DB6;
-            this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin47.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin47.DestinationObject = 312;
             this.ctlUDSpin47.ExcludeFromChecksum = false;
             this.ctlUDSpin47.InPreset = true;
             this.ctlUDSpin47.Label = "VX frequency";
-            this.ctlUDSpin47.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin47.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin47.Location = new System.Drawing.Point(135, 8);
             this.ctlUDSpin47.MaxDecPlaces = 3;
             this.ctlUDSpin47.MaxText = "";
@@ -461,7 +459,7 @@ namespace PanelRefresher
             this.ctlUDSpin47.Parameter = 0;
             this.ctlUDSpin47.PathName = "Out6";
             this.ctlUDSpin47.ReadOnly = false;
-            this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin47.SectionName = "Limiter";
             this.ctlUDSpin47.Size = new System.Drawing.Size(135, 21);
             this.ctlUDSpin47.Suffix = null;
@@ -471,15 +469,15 @@ namespace PanelRefresher
             // ctlUDSpin48
             // 
             this.ctlUDSpin48.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin48.BoxWidth = 60;
-            this.ctlUDSpin48.DataType = ObcomLib.DataTypes.kS16_Wordlength;
-            this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin48.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin48.DestinationObject = 312;
             this.ctlUDSpin48.ExcludeFromChecksum = false;
             this.ctlUDSpin48.InPreset = true;
             this.ctlUDSpin48.Label = "overshoot hi";
-            this.ctlUDSpin48.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin48.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin48.Location = new System.Drawing.Point(135, 66);
             this.ctlUDSpin48.MaxDecPlaces = 3;
             this.ctlUDSpin48.MaxText = "";
@@ -495,7 +493,7 @@ namespace PanelRefresher
             this.ctlUDSpin48.Parameter = 1600;
             this.ctlUDSpin48.PathName = "Out6";
             this.ctlUDSpin48.ReadOnly = false;
-            this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin48.SectionName = "Limiter";
             this.ctlUDSpin48.Size = new System.Drawing.Size(135, 21);
             this.ctlUDSpin48.Suffix = null;
@@ -505,15 +503,15 @@ namespace PanelRefresher
             // ctlUDSpin49
             // 
             this.ctlUDSpin49.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin49.BoxWidth = 60;
-            this.ctlUDSpin49.DataType = ObcomLib.DataTypes.kS16_Wordlength;
-            this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin49.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin49.DestinationObject = 312;
             this.ctlUDSpin49.ExcludeFromChecksum = false;
             this.ctlUDSpin49.InPreset = true;
             this.ctlUDSpin49.Label = "threshold hi";
-            this.ctlUDSpin49.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin49.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin49.Location = new System.Drawing.Point(135, 37);
             this.ctlUDSpin49.MaxDecPlaces = 3;
             this.ctlUDSpin49.MaxText = "";
@@ -529,7 +527,7 @@ namespace PanelRefresher
             this.ctlUDSpin49.Parameter = 0;
             this.ctlUDSpin49.PathName = "Out6";
             this.ctlUDSpin49.ReadOnly = false;
-            this.ctlUDSpin49.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin49.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin49.SectionName = "Limiter";
             this.ctlUDSpin49.Size = new System.Drawing.Size(135, 21);
             this.ctlUDSpin49.Suffix = "r";
@@ -539,15 +537,15 @@ namespace PanelRefresher
             // ctlUDSpinThresholdOut6
             // 
             this.ctlUDSpinThresholdOut6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinThresholdOut6.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpinThresholdOut6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinThresholdOut6.BoxWidth = 60;
-            this.ctlUDSpinThresholdOut6.DataType = ObcomLib.DataTypes.kS16_Wordlength;
-            this.ctlUDSpinThresholdOut6.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpinThresholdOut6.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpinThresholdOut6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinThresholdOut6.DestinationObject = 312;
             this.ctlUDSpinThresholdOut6.ExcludeFromChecksum = false;
             this.ctlUDSpinThresholdOut6.InPreset = true;
             this.ctlUDSpinThresholdOut6.Label = "threshold";
-            this.ctlUDSpinThresholdOut6.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpinThresholdOut6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpinThresholdOut6.Location = new System.Drawing.Point(5, 37);
             this.ctlUDSpinThresholdOut6.MaxDecPlaces = 3;
             this.ctlUDSpinThresholdOut6.MaxText = "";
@@ -562,7 +560,7 @@ namespace PanelRefresher
             this.ctlUDSpinThresholdOut6.Parameter = 4000;
             this.ctlUDSpinThresholdOut6.PathName = "Out6";
             this.ctlUDSpinThresholdOut6.ReadOnly = false;
-            this.ctlUDSpinThresholdOut6.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpinThresholdOut6.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpinThresholdOut6.SectionName = "Limiter";
             this.ctlUDSpinThresholdOut6.Size = new System.Drawing.Size(120, 21);
             this.ctlUDSpinThresholdOut6.Suffix = "u";
@@ -585,7 +583,7 @@ namespace PanelRefresher
             this.evtalinTabPage18.Hidden = false;
             this.evtalinTabPage18.Name = "evtalinTabPage18";
             this.evtalinTabPage18.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage18.TabButtonTheming = ControlLib.TabButtonTheming.tth_XP;
+            this.evtalinTabPage18.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage18.Tag = "SubPanel";
             this.evtalinTabPage18.Text = "tmax";
             // 
@@ -632,15 +630,15 @@ namespace PanelRefresher
             // ctlUDSpin51
             // 
             this.ctlUDSpin51.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin51.BoxWidth = 60;
-            this.ctlUDSpin51.DataType = ObcomLib.DataTypes.kS8_Attack;
-            this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin51.DataType = ObcomLib.DataTypes.mS;
+            this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin51.DestinationObject = 312;
             this.ctlUDSpin51.ExcludeFromChecksum = false;
             this.ctlUDSpin51.InPreset = true;
             this.ctlUDSpin51.Label = "release";
-            this.ctlUDSpin51.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin51.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin51.Location = new System.Drawing.Point(28, 62);
             this.ctlUDSpin51.MaxDecPlaces = 3;
             this.ctlUDSpin51.MaxText = "";
@@ -656,7 +654,7 @@ namespace PanelRefresher
             this.ctlUDSpin51.Parameter = 0;
             this.ctlUDSpin51.PathName = "Out6";
             this.ctlUDSpin51.ReadOnly = false;
-            this.ctlUDSpin51.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin51.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin51.SectionName = "ThermalLim";
             this.ctlUDSpin51.Size = new System.Drawing.Size(109, 21);
             this.ctlUDSpin51.Suffix = null;
@@ -666,15 +664,15 @@ namespace PanelRefresher
             // ctlUDSpin52
             // 
             this.ctlUDSpin52.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin52.BoxWidth = 60;
-            this.ctlUDSpin52.DataType = ObcomLib.DataTypes.kS8_LMHD;
-            this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin52.DataType = ObcomLib.DataTypes.mS;
+            this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin52.DestinationObject = 312;
             this.ctlUDSpin52.ExcludeFromChecksum = false;
             this.ctlUDSpin52.InPreset = true;
             this.ctlUDSpin52.Label = "attack";
-            this.ctlUDSpin52.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin52.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin52.Location = new System.Drawing.Point(37, 35);
             this.ctlUDSpin52.MaxDecPlaces = 3;
             this.ctlUDSpin52.MaxText = "";
@@ -690,7 +688,7 @@ namespace PanelRefresher
             this.ctlUDSpin52.Parameter = 0;
             this.ctlUDSpin52.PathName = "Out6";
             this.ctlUDSpin52.ReadOnly = false;
-            this.ctlUDSpin52.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin52.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin52.SectionName = "ThermalLim";
             this.ctlUDSpin52.Size = new System.Drawing.Size(100, 21);
             this.ctlUDSpin52.Suffix = null;
@@ -700,15 +698,15 @@ namespace PanelRefresher
             // ctlUDSpin53
             // 
             this.ctlUDSpin53.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin53.BoxWidth = 60;
-            this.ctlUDSpin53.DataType = ObcomLib.DataTypes.kS16_MaxVal;
-            this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin53.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin53.DestinationObject = 312;
             this.ctlUDSpin53.ExcludeFromChecksum = false;
             this.ctlUDSpin53.InPreset = true;
             this.ctlUDSpin53.Label = "threshold";
-            this.ctlUDSpin53.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin53.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin53.Location = new System.Drawing.Point(20, 8);
             this.ctlUDSpin53.MaxDecPlaces = 3;
             this.ctlUDSpin53.MaxText = "Off";
@@ -724,7 +722,7 @@ namespace PanelRefresher
             this.ctlUDSpin53.Parameter = 9280;
             this.ctlUDSpin53.PathName = "Out6";
             this.ctlUDSpin53.ReadOnly = false;
-            this.ctlUDSpin53.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin53.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin53.SectionName = "ThermalLim";
             this.ctlUDSpin53.Size = new System.Drawing.Size(117, 21);
             this.ctlUDSpin53.Suffix = null;
@@ -747,7 +745,7 @@ namespace PanelRefresher
             this.evtalinTabPage19.Hidden = false;
             this.evtalinTabPage19.Name = "evtalinTabPage19";
             this.evtalinTabPage19.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage19.TabButtonTheming = ControlLib.TabButtonTheming.tth_XP;
+            this.evtalinTabPage19.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage19.Tag = "SubPanel";
             this.evtalinTabPage19.Text = "xmax";
             // 
@@ -794,15 +792,15 @@ namespace PanelRefresher
             // ctlUDSpin20
             // 
             this.ctlUDSpin20.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin20.BoxWidth = 60;
-            this.ctlUDSpin20.DataType = ObcomLib.DataTypes.kS16_DB6;
-            this.ctlUDSpin20.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin20.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin20.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin20.DestinationObject = 312;
             this.ctlUDSpin20.ExcludeFromChecksum = false;
             this.ctlUDSpin20.InPreset = true;
             this.ctlUDSpin20.Label = "min frequency";
-            this.ctlUDSpin20.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin20.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin20.Location = new System.Drawing.Point(2, 64);
             this.ctlUDSpin20.MaxDecPlaces = 3;
             this.ctlUDSpin20.MaxText = "";
@@ -817,7 +815,7 @@ namespace PanelRefresher
             this.ctlUDSpin20.Parameter = -9204;
             this.ctlUDSpin20.PathName = "Out6";
             this.ctlUDSpin20.ReadOnly = false;
-            this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin20.SectionName = "ExcursionLim";
             this.ctlUDSpin20.Size = new System.Drawing.Size(135, 21);
             this.ctlUDSpin20.Suffix = null;
@@ -827,15 +825,15 @@ namespace PanelRefresher
             // ctlUDSpin78
             // 
             this.ctlUDSpin78.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin78.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin78.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin78.BoxWidth = 60;
-            this.ctlUDSpin78.DataType = ObcomLib.DataTypes.kS16_DB6;
-            this.ctlUDSpin78.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin78.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin78.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin78.DestinationObject = 312;
             this.ctlUDSpin78.ExcludeFromChecksum = false;
             this.ctlUDSpin78.InPreset = true;
             this.ctlUDSpin78.Label = "at frequency";
-            this.ctlUDSpin78.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin78.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin78.Location = new System.Drawing.Point(7, 36);
             this.ctlUDSpin78.MaxDecPlaces = 3;
             this.ctlUDSpin78.MaxText = "";
@@ -850,7 +848,7 @@ namespace PanelRefresher
             this.ctlUDSpin78.Parameter = -5204;
             this.ctlUDSpin78.PathName = "Out6";
             this.ctlUDSpin78.ReadOnly = false;
-            this.ctlUDSpin78.ScanRate = ObcomLib.ScanRates.kObcomMedium;
+            this.ctlUDSpin78.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin78.SectionName = "ExcursionLim";
             this.ctlUDSpin78.Size = new System.Drawing.Size(130, 21);
             this.ctlUDSpin78.Suffix = null;
@@ -860,15 +858,15 @@ namespace PanelRefresher
             // ctlUDSpin79
             // 
             this.ctlUDSpin79.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin79.BandwidthUnit = ControlLib.BandwidthUnits.bu_oct;
+            this.ctlUDSpin79.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin79.BoxWidth = 60;
-            this.ctlUDSpin79.DataType = ObcomLib.DataTypes.kS16_MaxVal;
-            this.ctlUDSpin79.DelayUnit = ControlLib.DelayUnits.du_ms;
+            this.ctlUDSpin79.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin79.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin79.DestinationObject = 312;
             this.ctlUDSpin79.ExcludeFromChecksum = false;
             this.ctlUDSpin79.InPreset = true;
             this.ctlUDSpin79.Label = "threshold";
-            this.ctlUDSpin79.LabelPosition = ControlLib.LabelPositions.lp_Top;
+            this.ctlUDSpin79.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin79.Location = new System.Drawing.Point(20, 8);
             this.ctlUDSpin79.MaxDecPlaces = 3;
             this.ctlUDSpin79.MaxText = "Off";

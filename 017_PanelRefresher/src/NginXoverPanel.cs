@@ -4,15 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ControlLib;
-using ControlLib.PanelStack;
 
 using PresetLib;
 
 using PodConstWinForms;
 
 using ObcomLib;
-using PTypes = ObcomLib.Obcom;
-using ODataTypes = PodConst.Codes_OBDataTypes;
 
 
 
@@ -444,15 +441,15 @@ namespace PanelRefresher
             // ctlUDSpin16
             // 
             this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin16.BoxWidth = 64;
-            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.Long;
-            this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin16.DestinationObject = 73;
             this.ctlUDSpin16.ExcludeFromChecksum = false;
             this.ctlUDSpin16.InPreset = true;
             this.ctlUDSpin16.Label = "HP frequency";
-            this.ctlUDSpin16.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin16.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin16.Location = new System.Drawing.Point(5, 15);
             this.ctlUDSpin16.MaxDecPlaces = 3;
             this.ctlUDSpin16.MaxText = "";
@@ -467,7 +464,7 @@ namespace PanelRefresher
             this.ctlUDSpin16.Parameter = -6796;
             this.ctlUDSpin16.PathName = "InD";
             this.ctlUDSpin16.ReadOnly = false;
-            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin16.SectionName = "FilterHP";
             this.ctlUDSpin16.Size = new System.Drawing.Size(139, 21);
             this.ctlUDSpin16.Suffix = null;
@@ -478,10 +475,10 @@ namespace PanelRefresher
             // 
             this.ctlDropDownSelect6.AlwaysNotify = false;
             this.ctlDropDownSelect6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect6.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect6.BoxWidth = 120;
-            this.ctlDropDownSelect6.DataType = ObcomLib.DataTypes.EnumHpShape;
-            this.ctlDropDownSelect6.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlDropDownSelect6.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect6.DestinationObject = 73;
             this.ctlDropDownSelect6.ExcludeFromChecksum = false;
             this.ctlDropDownSelect6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -498,7 +495,7 @@ namespace PanelRefresher
         "24dB Linkwitz-Riley",
         "4th Hardman"};
             this.ctlDropDownSelect6.Label = "HP shape";
-            this.ctlDropDownSelect6.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect6.Location = new System.Drawing.Point(20, 40);
             this.ctlDropDownSelect6.Method = 1;
             this.ctlDropDownSelect6.MethodName = "Shape";
@@ -509,7 +506,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect6.Parameter = 7;
             this.ctlDropDownSelect6.PathName = "InD";
             this.ctlDropDownSelect6.ReadOnly = false;
-            this.ctlDropDownSelect6.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlDropDownSelect6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlDropDownSelect6.SectionName = "FilterHP";
             this.ctlDropDownSelect6.Size = new System.Drawing.Size(180, 21);
             this.ctlDropDownSelect6.Suffix = null;
@@ -533,15 +530,15 @@ namespace PanelRefresher
             // ctlUDSpin14
             // 
             this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin14.BoxWidth = 64;
-            this.ctlUDSpin14.DataType = ObcomLib.DataTypes.Long;
-            this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin14.DestinationObject = 53;
             this.ctlUDSpin14.ExcludeFromChecksum = false;
             this.ctlUDSpin14.InPreset = true;
             this.ctlUDSpin14.Label = "HP frequency";
-            this.ctlUDSpin14.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin14.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin14.Location = new System.Drawing.Point(5, 15);
             this.ctlUDSpin14.MaxDecPlaces = 3;
             this.ctlUDSpin14.MaxText = "";
@@ -556,7 +553,7 @@ namespace PanelRefresher
             this.ctlUDSpin14.Parameter = -6796;
             this.ctlUDSpin14.PathName = "InC";
             this.ctlUDSpin14.ReadOnly = false;
-            this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin14.SectionName = "FilterHP";
             this.ctlUDSpin14.Size = new System.Drawing.Size(139, 21);
             this.ctlUDSpin14.Suffix = null;
@@ -567,10 +564,10 @@ namespace PanelRefresher
             // 
             this.ctlDropDownSelect4.AlwaysNotify = false;
             this.ctlDropDownSelect4.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect4.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect4.BoxWidth = 120;
-            this.ctlDropDownSelect4.DataType = ObcomLib.DataTypes.EnumHpShape;
-            this.ctlDropDownSelect4.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlDropDownSelect4.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect4.DestinationObject = 53;
             this.ctlDropDownSelect4.ExcludeFromChecksum = false;
             this.ctlDropDownSelect4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -587,7 +584,7 @@ namespace PanelRefresher
         "24dB Linkwitz-Riley",
         "4th Hardman"};
             this.ctlDropDownSelect4.Label = "HP shape";
-            this.ctlDropDownSelect4.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect4.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect4.Location = new System.Drawing.Point(20, 40);
             this.ctlDropDownSelect4.Method = 1;
             this.ctlDropDownSelect4.MethodName = "Shape";
@@ -598,7 +595,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect4.Parameter = 7;
             this.ctlDropDownSelect4.PathName = "InC";
             this.ctlDropDownSelect4.ReadOnly = false;
-            this.ctlDropDownSelect4.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlDropDownSelect4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlDropDownSelect4.SectionName = "FilterHP";
             this.ctlDropDownSelect4.Size = new System.Drawing.Size(180, 21);
             this.ctlDropDownSelect4.Suffix = null;
@@ -622,15 +619,15 @@ namespace PanelRefresher
             // ctlUDSpin12
             // 
             this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 64;
-            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.Long;
-            this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin12.DestinationObject = 33;
             this.ctlUDSpin12.ExcludeFromChecksum = false;
             this.ctlUDSpin12.InPreset = true;
             this.ctlUDSpin12.Label = "HP frequency";
-            this.ctlUDSpin12.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin12.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin12.Location = new System.Drawing.Point(5, 15);
             this.ctlUDSpin12.MaxDecPlaces = 3;
             this.ctlUDSpin12.MaxText = "";
@@ -645,7 +642,7 @@ namespace PanelRefresher
             this.ctlUDSpin12.Parameter = -6796;
             this.ctlUDSpin12.PathName = "InB";
             this.ctlUDSpin12.ReadOnly = false;
-            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin12.SectionName = "FilterHP";
             this.ctlUDSpin12.Size = new System.Drawing.Size(139, 21);
             this.ctlUDSpin12.Suffix = null;
@@ -656,10 +653,10 @@ namespace PanelRefresher
             // 
             this.ctlDropDownSelect2.AlwaysNotify = false;
             this.ctlDropDownSelect2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect2.BoxWidth = 120;
-            this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.EnumHpShape;
-            this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect2.DestinationObject = 33;
             this.ctlDropDownSelect2.ExcludeFromChecksum = false;
             this.ctlDropDownSelect2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -676,7 +673,7 @@ namespace PanelRefresher
         "24dB Linkwitz-Riley",
         "4th Hardman"};
             this.ctlDropDownSelect2.Label = "HP shape";
-            this.ctlDropDownSelect2.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect2.Location = new System.Drawing.Point(20, 40);
             this.ctlDropDownSelect2.Method = 1;
             this.ctlDropDownSelect2.MethodName = "Shape";
@@ -687,7 +684,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect2.Parameter = 7;
             this.ctlDropDownSelect2.PathName = "InB";
             this.ctlDropDownSelect2.ReadOnly = false;
-            this.ctlDropDownSelect2.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlDropDownSelect2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlDropDownSelect2.SectionName = "FilterHP";
             this.ctlDropDownSelect2.Size = new System.Drawing.Size(180, 21);
             this.ctlDropDownSelect2.Suffix = null;
@@ -711,15 +708,15 @@ namespace PanelRefresher
             // ctlUDSpin167
             // 
             this.ctlUDSpin167.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin167.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin167.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin167.BoxWidth = 64;
-            this.ctlUDSpin167.DataType = ObcomLib.DataTypes.Long;
-            this.ctlUDSpin167.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlUDSpin167.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin167.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin167.DestinationObject = 13;
             this.ctlUDSpin167.ExcludeFromChecksum = false;
             this.ctlUDSpin167.InPreset = true;
             this.ctlUDSpin167.Label = "HP frequency";
-            this.ctlUDSpin167.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin167.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin167.Location = new System.Drawing.Point(5, 15);
             this.ctlUDSpin167.MaxDecPlaces = 3;
             this.ctlUDSpin167.MaxText = "";
@@ -734,7 +731,7 @@ namespace PanelRefresher
             this.ctlUDSpin167.Parameter = -6796;
             this.ctlUDSpin167.PathName = "InA";
             this.ctlUDSpin167.ReadOnly = false;
-            this.ctlUDSpin167.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlUDSpin167.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin167.SectionName = "FilterHP";
             this.ctlUDSpin167.Size = new System.Drawing.Size(139, 21);
             this.ctlUDSpin167.Suffix = null;
@@ -745,10 +742,10 @@ namespace PanelRefresher
             // 
             this.ctlDropDownSelect21.AlwaysNotify = false;
             this.ctlDropDownSelect21.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect21.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect21.BoxWidth = 120;
-            this.ctlDropDownSelect21.DataType = ObcomLib.DataTypes.EnumHpShape;
-            this.ctlDropDownSelect21.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlDropDownSelect21.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect21.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect21.DestinationObject = 13;
             this.ctlDropDownSelect21.ExcludeFromChecksum = false;
             this.ctlDropDownSelect21.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -765,7 +762,7 @@ namespace PanelRefresher
         "24dB Linkwitz-Riley",
         "4th Hardman"};
             this.ctlDropDownSelect21.Label = "HP shape";
-            this.ctlDropDownSelect21.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect21.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect21.Location = new System.Drawing.Point(20, 40);
             this.ctlDropDownSelect21.Method = 1;
             this.ctlDropDownSelect21.MethodName = "Shape";
@@ -776,7 +773,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect21.Parameter = 7;
             this.ctlDropDownSelect21.PathName = "InA";
             this.ctlDropDownSelect21.ReadOnly = false;
-            this.ctlDropDownSelect21.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlDropDownSelect21.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlDropDownSelect21.SectionName = "FilterHP";
             this.ctlDropDownSelect21.Size = new System.Drawing.Size(180, 21);
             this.ctlDropDownSelect21.Suffix = null;
@@ -796,7 +793,7 @@ namespace PanelRefresher
             this.evtalinTabControl8.Name = "evtalinTabControl8";
             this.evtalinTabControl8.Size = new System.Drawing.Size(340, 119);
             this.evtalinTabControl8.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControl8.TabButtonTheming = ControlLib.TabButtonTheming.Mixed;
+            this.evtalinTabControl8.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControl8.TabIndex = 101;
             this.evtalinTabControl8.Tag = "SubPanel";
             this.evtalinTabControl8.Text = "Limiter 1";
@@ -816,7 +813,7 @@ namespace PanelRefresher
             this.evtalinTabPage25.Hidden = false;
             this.evtalinTabPage25.Name = "evtalinTabPage25";
             this.evtalinTabPage25.TabButtonColor = System.Drawing.Color.Gray;
-            this.evtalinTabPage25.TabButtonTheming = ControlLib.TabButtonTheming.Also;
+            this.evtalinTabPage25.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage25.Tag = "SubPanel";
             this.evtalinTabPage25.Text = "VX";
             // 
@@ -824,19 +821,19 @@ namespace PanelRefresher
             // 
             this.ctlButtonPushPush6.AlwaysSync = true;
             this.ctlButtonPushPush6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush6.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlButtonPushPush6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush6.BoxWidth = 40;
             this.ctlButtonPushPush6.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
             this.ctlButtonPushPush6.Changed = true;
             this.ctlButtonPushPush6.CheckButtonColour = true;
             this.ctlButtonPushPush6.Checked = false;
-            this.ctlButtonPushPush6.CheckedStyle = ControlPrimitives.CheckedStyle.Fixed;
+            this.ctlButtonPushPush6.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush6.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
             this.ctlButtonPushPush6.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush6.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush6.ColorUnchecked = System.Drawing.Color.Empty;
-            this.ctlButtonPushPush6.DataType = ObcomLib.DataTypes.Ordinal;
-            this.ctlButtonPushPush6.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlButtonPushPush6.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush6.DestinationObject = 362;
             this.ctlButtonPushPush6.Flashing = false;
             this.ctlButtonPushPush6.FlashState = false;
@@ -859,7 +856,7 @@ namespace PanelRefresher
             this.ctlButtonPushPush6.ObcomGranularity = 1;
             this.ctlButtonPushPush6.Parameter = 0;
             this.ctlButtonPushPush6.PathName = "Out8";
-            this.ctlButtonPushPush6.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlButtonPushPush6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlButtonPushPush6.SectionName = "Limiter";
             this.ctlButtonPushPush6.ShowFocusRectangle = true;
             this.ctlButtonPushPush6.Size = new System.Drawing.Size(78, 20);
@@ -872,15 +869,15 @@ namespace PanelRefresher
             // ctlUDSpin92
             // 
             this.ctlUDSpin92.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin92.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin92.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin92.BoxWidth = 60;
-            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.Percent125;
-            this.ctlUDSpin92.DelayUnit = ControlLib.DelayUnits.MilliSeconds;
+            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin92.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin92.DestinationObject = 362;
             this.ctlUDSpin92.ExcludeFromChecksum = false;
             this.ctlUDSpin92.InPreset = true;
             this.ctlUDSpin92.Label = "overshoot";
-            this.ctlUDSpin92.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin92.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin92.Location = new System.Drawing.Point(5, 66);
             this.ctlUDSpin92.MaxDecPlaces = 3;
             this.ctlUDSpin92.MaxText = "";
@@ -896,7 +893,7 @@ namespace PanelRefresher
             this.ctlUDSpin92.Parameter = 1600;
             this.ctlUDSpin92.PathName = "Out8";
             this.ctlUDSpin92.ReadOnly = false;
-            this.ctlUDSpin92.ScanRate = ObcomLib.ScanRates.Seq;
+            this.ctlUDSpin92.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin92.SectionName = "Limiter";
             this.ctlUDSpin92.Size = new System.Drawing.Size(120, 21);
             this.ctlUDSpin92.Suffix = null;

@@ -3,7 +3,7 @@ namespace PanelRefresher
     public partial class OemHidePanel {
         private void InitializeComponentPart29()
         {
-            this.ctlCheckBoxHide645.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide645.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide645.DestinationObject = 156;
             this.ctlCheckBoxHide645.DestToHide = 156;
             this.ctlCheckBoxHide645.InPreset = true;
@@ -29,9 +29,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide646
             // 
             this.ctlCheckBoxHide646.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide646.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide646.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide646.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide646.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide646.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide646.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide646.DestinationObject = 162;
             this.ctlCheckBoxHide646.DestToHide = 162;
             this.ctlCheckBoxHide646.InPreset = true;
@@ -57,9 +57,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide647
             // 
             this.ctlCheckBoxHide647.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide647.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide647.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide647.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide647.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide647.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide647.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide647.DestinationObject = 159;
             this.ctlCheckBoxHide647.DestToHide = 159;
             this.ctlCheckBoxHide647.InPreset = true;
@@ -85,9 +85,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide648
             // 
             this.ctlCheckBoxHide648.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide648.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide648.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide648.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide648.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide648.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide648.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide648.DestinationObject = 160;
             this.ctlCheckBoxHide648.DestToHide = 160;
             this.ctlCheckBoxHide648.InPreset = true;
@@ -113,9 +113,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide649
             // 
             this.ctlCheckBoxHide649.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide649.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide649.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide649.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide649.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide649.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide649.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide649.DestinationObject = 159;
             this.ctlCheckBoxHide649.DestToHide = 159;
             this.ctlCheckBoxHide649.InPreset = true;
@@ -141,9 +141,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide650
             // 
             this.ctlCheckBoxHide650.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide650.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide650.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide650.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide650.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide650.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide650.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide650.DestinationObject = 155;
             this.ctlCheckBoxHide650.DestToHide = 155;
             this.ctlCheckBoxHide650.InPreset = true;
@@ -169,9 +169,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide651
             // 
             this.ctlCheckBoxHide651.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide651.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide651.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide651.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide651.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide651.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide651.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide651.DestinationObject = 156;
             this.ctlCheckBoxHide651.DestToHide = 156;
             this.ctlCheckBoxHide651.InPreset = true;
@@ -197,9 +197,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide652
             // 
             this.ctlCheckBoxHide652.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide652.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide652.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide652.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide652.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide652.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide652.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide652.DestinationObject = 162;
             this.ctlCheckBoxHide652.DestToHide = 162;
             this.ctlCheckBoxHide652.InPreset = true;
@@ -225,9 +225,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide653
             // 
             this.ctlCheckBoxHide653.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide653.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide653.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide653.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide653.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide653.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide653.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide653.DestinationObject = 158;
             this.ctlCheckBoxHide653.DestToHide = 158;
             this.ctlCheckBoxHide653.InPreset = true;
@@ -253,9 +253,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide654
             // 
             this.ctlCheckBoxHide654.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide654.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide654.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide654.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide654.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide654.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide654.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide654.DestinationObject = 159;
             this.ctlCheckBoxHide654.DestToHide = 159;
             this.ctlCheckBoxHide654.InPreset = true;
@@ -281,9 +281,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide655
             // 
             this.ctlCheckBoxHide655.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide655.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide655.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide655.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide655.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide655.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide655.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide655.DestinationObject = 160;
             this.ctlCheckBoxHide655.DestToHide = 160;
             this.ctlCheckBoxHide655.InPreset = true;
@@ -309,9 +309,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide656
             // 
             this.ctlCheckBoxHide656.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide656.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide656.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide656.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide656.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide656.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide656.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide656.DestinationObject = 158;
             this.ctlCheckBoxHide656.DestToHide = 158;
             this.ctlCheckBoxHide656.InPreset = true;
@@ -337,9 +337,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide657
             // 
             this.ctlCheckBoxHide657.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide657.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide657.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide657.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide657.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide657.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide657.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide657.DestinationObject = 158;
             this.ctlCheckBoxHide657.DestToHide = 158;
             this.ctlCheckBoxHide657.InPreset = true;
@@ -365,9 +365,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide658
             // 
             this.ctlCheckBoxHide658.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide658.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide658.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide658.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide658.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide658.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide658.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide658.DestinationObject = 162;
             this.ctlCheckBoxHide658.DestToHide = 162;
             this.ctlCheckBoxHide658.InPreset = true;
@@ -407,9 +407,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide659
             // 
             this.ctlCheckBoxHide659.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide659.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide659.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide659.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide659.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide659.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide659.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide659.DestinationObject = 153;
             this.ctlCheckBoxHide659.DestToHide = 153;
             this.ctlCheckBoxHide659.InPreset = true;
@@ -435,9 +435,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide660
             // 
             this.ctlCheckBoxHide660.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide660.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide660.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide660.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide660.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide660.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide660.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide660.DestinationObject = 153;
             this.ctlCheckBoxHide660.DestToHide = 153;
             this.ctlCheckBoxHide660.InPreset = true;
@@ -463,9 +463,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide661
             // 
             this.ctlCheckBoxHide661.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide661.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide661.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide661.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide661.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide661.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide661.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide661.DestinationObject = 150;
             this.ctlCheckBoxHide661.DestToHide = 150;
             this.ctlCheckBoxHide661.InPreset = true;
@@ -491,9 +491,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide662
             // 
             this.ctlCheckBoxHide662.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide662.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide662.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxHide662.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxHide662.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide662.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide662.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide662.DestinationObject = 151;
             this.ctlCheckBoxHide662.DestToHide = 151;
             this.ctlCheckBoxHide662.InPreset = true;
@@ -533,7 +533,7 @@ namespace PanelRefresher
             this.evtalinTabControlOutputs.Name = "evtalinTabControlOutputs";
             this.evtalinTabControlOutputs.Size = new System.Drawing.Size(405, 482);
             this.evtalinTabControlOutputs.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControlOutputs.TabButtonTheming = ControlLib.TabButtonTheming.Sunken;
+            this.evtalinTabControlOutputs.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControlOutputs.TabIndex = 97;
             this.evtalinTabControlOutputs.Tag = "SubPanel";
             this.evtalinTabControlOutputs.Text = "Limiter 1";
@@ -557,16 +557,16 @@ namespace PanelRefresher
             this.evtalinTabPage5.Hidden = false;
             this.evtalinTabPage5.Name = "evtalinTabPage5";
             this.evtalinTabPage5.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPage5.TabButtonTheming = ControlLib.TabButtonTheming.Sunken;
+            this.evtalinTabPage5.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage5.Tag = "SubPanel";
             this.evtalinTabPage5.Text = "Out 1";
             // 
             // ctlCheckBoxBridgeHideOut1
             // 
             this.ctlCheckBoxBridgeHideOut1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxBridgeHideOut1.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxBridgeHideOut1.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxBridgeHideOut1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxBridgeHideOut1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxBridgeHideOut1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxBridgeHideOut1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxBridgeHideOut1.DestinationObject = 190;
             this.ctlCheckBoxBridgeHideOut1.DestToHide = 190;
             this.ctlCheckBoxBridgeHideOut1.IsOemHide = true;
@@ -591,9 +591,9 @@ namespace PanelRefresher
             // ctlCheckBoxAmpGainHideOut1
             // 
             this.ctlCheckBoxAmpGainHideOut1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxAmpGainHideOut1.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxAmpGainHideOut1.DataType = ObcomLib.DataTypes.Half;
-            this.ctlCheckBoxAmpGainHideOut1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlCheckBoxAmpGainHideOut1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxAmpGainHideOut1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxAmpGainHideOut1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxAmpGainHideOut1.DestinationObject = 190;
             this.ctlCheckBoxAmpGainHideOut1.DestToHide = 190;
             this.ctlCheckBoxAmpGainHideOut1.InPreset = true;
@@ -693,10 +693,10 @@ namespace PanelRefresher
             this.eqIcon35.FontFiddleFactor = 1F;
             this.eqIcon35.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon35.Legend = "L";
-            this.eqIcon35.LegendStyle = FilterCurveLib.EqIconLegendStyle.RightAligned;
+            this.eqIcon35.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon35.Location = new System.Drawing.Point(20, 17);
             this.eqIcon35.Name = "eqIcon35";
-            this.eqIcon35.Shape = FilterCurveLib.EqIconShapes.LowPassFilter;
+            this.eqIcon35.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon35.Size = new System.Drawing.Size(24, 16);
             this.eqIcon35.TabIndex = 120;
             this.eqIcon35.TabStop = false;
@@ -708,7 +708,7 @@ namespace PanelRefresher
             this.eqIcon33.FontFiddleFactor = 1F;
             this.eqIcon33.ForeColor = System.Drawing.Color.Salmon;
             this.eqIcon33.Legend = "7";
-            this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.RightAligned;
+            this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace PanelRefresher
 {
-    public partial class OemHidePanel : global::ControlLib.NginContentPanel, global::ControlLib.ISubPanel, global::ControlLib.IEvtalinControl
+    public partial class OemHidePanel : global::PanelRefresher.NginContentPanel, global::ControlLib.ISubPanel, global::ControlLib.IEvtalinControl
     {
         /// <summary>
         /// Each box's DestToHide equals DestinationObject, and MethodToHide equals Method minus 3.

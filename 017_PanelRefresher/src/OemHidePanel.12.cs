@@ -21,13 +21,13 @@ namespace PanelRefresher
         /// </summary>
         private void InitializeComponentPart19()
         {
-            this.ctlCheckBoxHide164.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide164.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide164.DestinationObject = 204;
             this.ctlCheckBoxHide164.DestToHide = 204;
             this.ctlCheckBoxHide164.InPreset = true;
             this.ctlCheckBoxHide164.IsOemHide = true;
             this.ctlCheckBoxHide164.Label = "Gain";
-            this.ctlCheckBoxHide164.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide164.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide164.Location = new System.Drawing.Point(185, 86);
             this.ctlCheckBoxHide164.Method = 5;
             this.ctlCheckBoxHide164.MethodName = "Gain Hide";
@@ -47,15 +47,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide165
             // 
             this.ctlCheckBoxHide165.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide165.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide165.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide165.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide165.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide165.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide165.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide165.DestinationObject = 205;
             this.ctlCheckBoxHide165.DestToHide = 205;
             this.ctlCheckBoxHide165.InPreset = true;
             this.ctlCheckBoxHide165.IsOemHide = true;
             this.ctlCheckBoxHide165.Label = "Freq";
-            this.ctlCheckBoxHide165.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide165.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide165.Location = new System.Drawing.Point(60, 109);
             this.ctlCheckBoxHide165.Method = 3;
             this.ctlCheckBoxHide165.MethodName = "Freq Hide";
@@ -75,15 +75,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide166
             // 
             this.ctlCheckBoxHide166.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide166.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide166.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide166.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide166.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide166.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide166.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide166.DestinationObject = 205;
             this.ctlCheckBoxHide166.DestToHide = 205;
             this.ctlCheckBoxHide166.InPreset = true;
             this.ctlCheckBoxHide166.IsOemHide = true;
             this.ctlCheckBoxHide166.Label = "Width";
-            this.ctlCheckBoxHide166.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide166.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide166.Location = new System.Drawing.Point(120, 109);
             this.ctlCheckBoxHide166.Method = 4;
             this.ctlCheckBoxHide166.MethodName = "Bandwidth Hide";
@@ -103,15 +103,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide167
             // 
             this.ctlCheckBoxHide167.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide167.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide167.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide167.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide167.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide167.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide167.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide167.DestinationObject = 205;
             this.ctlCheckBoxHide167.DestToHide = 205;
             this.ctlCheckBoxHide167.InPreset = true;
             this.ctlCheckBoxHide167.IsOemHide = true;
             this.ctlCheckBoxHide167.Label = "Gain";
-            this.ctlCheckBoxHide167.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide167.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide167.Location = new System.Drawing.Point(185, 109);
             this.ctlCheckBoxHide167.Method = 5;
             this.ctlCheckBoxHide167.MethodName = "Gain Hide";
@@ -131,15 +131,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide440
             // 
             this.ctlCheckBoxHide440.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide440.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide440.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide440.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide440.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide440.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide440.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide440.DestinationObject = 208;
             this.ctlCheckBoxHide440.DestToHide = 208;
             this.ctlCheckBoxHide440.InPreset = true;
             this.ctlCheckBoxHide440.IsOemHide = true;
             this.ctlCheckBoxHide440.Label = "Width";
-            this.ctlCheckBoxHide440.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide440.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide440.Location = new System.Drawing.Point(120, 178);
             this.ctlCheckBoxHide440.Method = 4;
             this.ctlCheckBoxHide440.MethodName = "Bandwidth Hide";
@@ -159,15 +159,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide168
             // 
             this.ctlCheckBoxHide168.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide168.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide168.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide168.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide168.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide168.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide168.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide168.DestinationObject = 206;
             this.ctlCheckBoxHide168.DestToHide = 206;
             this.ctlCheckBoxHide168.InPreset = true;
             this.ctlCheckBoxHide168.IsOemHide = true;
             this.ctlCheckBoxHide168.Label = "Width";
-            this.ctlCheckBoxHide168.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide168.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide168.Location = new System.Drawing.Point(120, 132);
             this.ctlCheckBoxHide168.Method = 4;
             this.ctlCheckBoxHide168.MethodName = "Bandwidth Hide";
@@ -187,15 +187,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide439
             // 
             this.ctlCheckBoxHide439.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide439.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide439.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide439.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide439.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide439.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide439.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide439.DestinationObject = 208;
             this.ctlCheckBoxHide439.DestToHide = 208;
             this.ctlCheckBoxHide439.InPreset = true;
             this.ctlCheckBoxHide439.IsOemHide = true;
             this.ctlCheckBoxHide439.Label = "Gain";
-            this.ctlCheckBoxHide439.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide439.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide439.Location = new System.Drawing.Point(185, 178);
             this.ctlCheckBoxHide439.Method = 5;
             this.ctlCheckBoxHide439.MethodName = "Gain Hide";
@@ -215,15 +215,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide169
             // 
             this.ctlCheckBoxHide169.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide169.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide169.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide169.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide169.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide169.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide169.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide169.DestinationObject = 206;
             this.ctlCheckBoxHide169.DestToHide = 206;
             this.ctlCheckBoxHide169.InPreset = true;
             this.ctlCheckBoxHide169.IsOemHide = true;
             this.ctlCheckBoxHide169.Label = "Gain";
-            this.ctlCheckBoxHide169.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide169.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide169.Location = new System.Drawing.Point(185, 132);
             this.ctlCheckBoxHide169.Method = 5;
             this.ctlCheckBoxHide169.MethodName = "Gain Hide";
@@ -243,15 +243,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide438
             // 
             this.ctlCheckBoxHide438.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide438.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide438.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide438.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide438.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide438.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide438.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide438.DestinationObject = 208;
             this.ctlCheckBoxHide438.DestToHide = 208;
             this.ctlCheckBoxHide438.InPreset = true;
             this.ctlCheckBoxHide438.IsOemHide = true;
             this.ctlCheckBoxHide438.Label = "Freq";
-            this.ctlCheckBoxHide438.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide438.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide438.Location = new System.Drawing.Point(60, 178);
             this.ctlCheckBoxHide438.Method = 3;
             this.ctlCheckBoxHide438.MethodName = "Freq Hide";
@@ -271,15 +271,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide437
             // 
             this.ctlCheckBoxHide437.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide437.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide437.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide437.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide437.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide437.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide437.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide437.DestinationObject = 209;
             this.ctlCheckBoxHide437.DestToHide = 209;
             this.ctlCheckBoxHide437.InPreset = true;
             this.ctlCheckBoxHide437.IsOemHide = true;
             this.ctlCheckBoxHide437.Label = "Freq";
-            this.ctlCheckBoxHide437.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide437.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide437.Location = new System.Drawing.Point(60, 201);
             this.ctlCheckBoxHide437.Method = 3;
             this.ctlCheckBoxHide437.MethodName = "Freq Hide";
@@ -299,15 +299,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide170
             // 
             this.ctlCheckBoxHide170.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide170.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide170.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide170.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide170.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide170.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide170.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide170.DestinationObject = 206;
             this.ctlCheckBoxHide170.DestToHide = 206;
             this.ctlCheckBoxHide170.InPreset = true;
             this.ctlCheckBoxHide170.IsOemHide = true;
             this.ctlCheckBoxHide170.Label = "Freq";
-            this.ctlCheckBoxHide170.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide170.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide170.Location = new System.Drawing.Point(60, 132);
             this.ctlCheckBoxHide170.Method = 3;
             this.ctlCheckBoxHide170.MethodName = "Freq Hide";
@@ -327,15 +327,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide436
             // 
             this.ctlCheckBoxHide436.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide436.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide436.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide436.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide436.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide436.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide436.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide436.DestinationObject = 209;
             this.ctlCheckBoxHide436.DestToHide = 209;
             this.ctlCheckBoxHide436.InPreset = true;
             this.ctlCheckBoxHide436.IsOemHide = true;
             this.ctlCheckBoxHide436.Label = "Gain";
-            this.ctlCheckBoxHide436.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide436.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide436.Location = new System.Drawing.Point(185, 201);
             this.ctlCheckBoxHide436.Method = 5;
             this.ctlCheckBoxHide436.MethodName = "Gain Hide";
@@ -355,15 +355,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide171
             // 
             this.ctlCheckBoxHide171.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide171.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide171.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide171.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide171.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide171.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide171.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide171.DestinationObject = 207;
             this.ctlCheckBoxHide171.DestToHide = 207;
             this.ctlCheckBoxHide171.InPreset = true;
             this.ctlCheckBoxHide171.IsOemHide = true;
             this.ctlCheckBoxHide171.Label = "Freq";
-            this.ctlCheckBoxHide171.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide171.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide171.Location = new System.Drawing.Point(60, 155);
             this.ctlCheckBoxHide171.Method = 3;
             this.ctlCheckBoxHide171.MethodName = "Freq Hide";
@@ -383,15 +383,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide435
             // 
             this.ctlCheckBoxHide435.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide435.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide435.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide435.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide435.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide435.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide435.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide435.DestinationObject = 209;
             this.ctlCheckBoxHide435.DestToHide = 209;
             this.ctlCheckBoxHide435.InPreset = true;
             this.ctlCheckBoxHide435.IsOemHide = true;
             this.ctlCheckBoxHide435.Label = "Width";
-            this.ctlCheckBoxHide435.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide435.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide435.Location = new System.Drawing.Point(120, 201);
             this.ctlCheckBoxHide435.Method = 4;
             this.ctlCheckBoxHide435.MethodName = "Bandwidth Hide";
@@ -411,15 +411,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide172
             // 
             this.ctlCheckBoxHide172.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide172.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide172.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide172.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide172.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide172.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide172.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide172.DestinationObject = 207;
             this.ctlCheckBoxHide172.DestToHide = 207;
             this.ctlCheckBoxHide172.InPreset = true;
             this.ctlCheckBoxHide172.IsOemHide = true;
             this.ctlCheckBoxHide172.Label = "Gain";
-            this.ctlCheckBoxHide172.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide172.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide172.Location = new System.Drawing.Point(185, 155);
             this.ctlCheckBoxHide172.Method = 5;
             this.ctlCheckBoxHide172.MethodName = "Gain Hide";
@@ -439,15 +439,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide173
             // 
             this.ctlCheckBoxHide173.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide173.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide173.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide173.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide173.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide173.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide173.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide173.DestinationObject = 207;
             this.ctlCheckBoxHide173.DestToHide = 207;
             this.ctlCheckBoxHide173.InPreset = true;
             this.ctlCheckBoxHide173.IsOemHide = true;
             this.ctlCheckBoxHide173.Label = "Width";
-            this.ctlCheckBoxHide173.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide173.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide173.Location = new System.Drawing.Point(120, 155);
             this.ctlCheckBoxHide173.Method = 4;
             this.ctlCheckBoxHide173.MethodName = "Bandwidth Hide";
@@ -467,15 +467,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide174
             // 
             this.ctlCheckBoxHide174.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide174.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide174.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide174.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide174.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide174.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide174.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide174.DestinationObject = 201;
             this.ctlCheckBoxHide174.DestToHide = 201;
             this.ctlCheckBoxHide174.InPreset = true;
             this.ctlCheckBoxHide174.IsOemHide = true;
             this.ctlCheckBoxHide174.Label = "Slope";
-            this.ctlCheckBoxHide174.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide174.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide174.Location = new System.Drawing.Point(120, 224);
             this.ctlCheckBoxHide174.Method = 4;
             this.ctlCheckBoxHide174.MethodName = "Slope Hide";
@@ -495,15 +495,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide175
             // 
             this.ctlCheckBoxHide175.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide175.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide175.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide175.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide175.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide175.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide175.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide175.DestinationObject = 201;
             this.ctlCheckBoxHide175.DestToHide = 201;
             this.ctlCheckBoxHide175.InPreset = true;
             this.ctlCheckBoxHide175.IsOemHide = true;
             this.ctlCheckBoxHide175.Label = "Gain";
-            this.ctlCheckBoxHide175.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide175.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide175.Location = new System.Drawing.Point(185, 224);
             this.ctlCheckBoxHide175.Method = 5;
             this.ctlCheckBoxHide175.MethodName = "Gain Hide";
@@ -523,15 +523,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide367
             // 
             this.ctlCheckBoxHide367.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide367.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide367.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide367.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide367.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide367.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide367.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide367.DestinationObject = 212;
             this.ctlCheckBoxHide367.DestToHide = 212;
             this.ctlCheckBoxHide367.InPreset = true;
             this.ctlCheckBoxHide367.IsOemHide = true;
             this.ctlCheckBoxHide367.Label = "VX Freq";
-            this.ctlCheckBoxHide367.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide367.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide367.Location = new System.Drawing.Point(15, 40);
             this.ctlCheckBoxHide367.Method = 30;
             this.ctlCheckBoxHide367.MethodName = "Split Hide";
@@ -551,15 +551,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide176
             // 
             this.ctlCheckBoxHide176.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide176.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide176.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide176.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide176.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide176.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide176.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide176.DestinationObject = 201;
             this.ctlCheckBoxHide176.DestToHide = 201;
             this.ctlCheckBoxHide176.InPreset = true;
             this.ctlCheckBoxHide176.IsOemHide = true;
             this.ctlCheckBoxHide176.Label = "Freq";
-            this.ctlCheckBoxHide176.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide176.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide176.Location = new System.Drawing.Point(60, 224);
             this.ctlCheckBoxHide176.Method = 3;
             this.ctlCheckBoxHide176.MethodName = "Freq Hide";
@@ -579,15 +579,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide366
             // 
             this.ctlCheckBoxHide366.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide366.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide366.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide366.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide366.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide366.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide366.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide366.DestinationObject = 212;
             this.ctlCheckBoxHide366.DestToHide = 212;
             this.ctlCheckBoxHide366.InPreset = true;
             this.ctlCheckBoxHide366.IsOemHide = true;
             this.ctlCheckBoxHide366.Label = "Overshoot Hi";
-            this.ctlCheckBoxHide366.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide366.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide366.Location = new System.Drawing.Point(155, 20);
             this.ctlCheckBoxHide366.Method = 29;
             this.ctlCheckBoxHide366.MethodName = "OverHi Hide";
@@ -607,15 +607,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide177
             // 
             this.ctlCheckBoxHide177.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide177.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide177.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide177.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide177.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide177.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide177.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide177.DestinationObject = 210;
             this.ctlCheckBoxHide177.DestToHide = 210;
             this.ctlCheckBoxHide177.InPreset = true;
             this.ctlCheckBoxHide177.IsOemHide = true;
             this.ctlCheckBoxHide177.Label = "Source";
-            this.ctlCheckBoxHide177.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide177.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide177.Location = new System.Drawing.Point(30, 20);
             this.ctlCheckBoxHide177.Method = 3;
             this.ctlCheckBoxHide177.MethodName = "Source Hide";
@@ -635,15 +635,15 @@ namespace PanelRefresher
             // ctlCheckBoxOut2ThresholdHide
             // 
             this.ctlCheckBoxOut2ThresholdHide.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxOut2ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxOut2ThresholdHide.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxOut2ThresholdHide.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxOut2ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxOut2ThresholdHide.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxOut2ThresholdHide.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxOut2ThresholdHide.DestinationObject = 212;
             this.ctlCheckBoxOut2ThresholdHide.DestToHide = 212;
             this.ctlCheckBoxOut2ThresholdHide.InPreset = true;
             this.ctlCheckBoxOut2ThresholdHide.IsOemHide = true;
             this.ctlCheckBoxOut2ThresholdHide.Label = "Thresh";
-            this.ctlCheckBoxOut2ThresholdHide.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxOut2ThresholdHide.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxOut2ThresholdHide.Location = new System.Drawing.Point(80, 40);
             this.ctlCheckBoxOut2ThresholdHide.Method = 25;
             this.ctlCheckBoxOut2ThresholdHide.MethodName = "Threshold Hide";
@@ -663,15 +663,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide365
             // 
             this.ctlCheckBoxHide365.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide365.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide365.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide365.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide365.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide365.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide365.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide365.DestinationObject = 212;
             this.ctlCheckBoxHide365.DestToHide = 212;
             this.ctlCheckBoxHide365.InPreset = true;
             this.ctlCheckBoxHide365.IsOemHide = true;
             this.ctlCheckBoxHide365.Label = "Thresh Hi";
-            this.ctlCheckBoxHide365.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide365.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide365.Location = new System.Drawing.Point(155, 40);
             this.ctlCheckBoxHide365.Method = 28;
             this.ctlCheckBoxHide365.MethodName = "ThresholdHi Hide";
@@ -691,15 +691,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide482
             // 
             this.ctlCheckBoxHide482.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide482.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide482.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide482.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide482.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide482.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide482.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide482.DestinationObject = 187;
             this.ctlCheckBoxHide482.DestToHide = 187;
             this.ctlCheckBoxHide482.InPreset = true;
             this.ctlCheckBoxHide482.IsOemHide = true;
             this.ctlCheckBoxHide482.Label = "Freq";
-            this.ctlCheckBoxHide482.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide482.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide482.Location = new System.Drawing.Point(80, 20);
             this.ctlCheckBoxHide482.Method = 19;
             this.ctlCheckBoxHide482.MethodName = "Freq Hide";
@@ -719,15 +719,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide483
             // 
             this.ctlCheckBoxHide483.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide483.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide483.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide483.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide483.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide483.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide483.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide483.DestinationObject = 187;
             this.ctlCheckBoxHide483.DestToHide = 187;
             this.ctlCheckBoxHide483.InPreset = true;
             this.ctlCheckBoxHide483.IsOemHide = true;
             this.ctlCheckBoxHide483.Label = "Thresh at";
-            this.ctlCheckBoxHide483.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide483.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide483.Location = new System.Drawing.Point(15, 20);
             this.ctlCheckBoxHide483.Method = 18;
             this.ctlCheckBoxHide483.MethodName = "Thresh Hide";
@@ -747,15 +747,15 @@ namespace PanelRefresher
             // ctlCheckBoxHide484
             // 
             this.ctlCheckBoxHide484.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide484.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide484.DataType = ObcomLib.DataTypes.Float;
-            this.ctlCheckBoxHide484.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlCheckBoxHide484.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide484.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide484.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide484.DestinationObject = 187;
             this.ctlCheckBoxHide484.DestToHide = 187;
             this.ctlCheckBoxHide484.InPreset = true;
             this.ctlCheckBoxHide484.IsOemHide = true;
             this.ctlCheckBoxHide484.Label = "Release";
-            this.ctlCheckBoxHide484.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlCheckBoxHide484.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlCheckBoxHide484.Location = new System.Drawing.Point(155, 20);
         }
         #endregion

@@ -24,9 +24,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide433
             //  
             this.ctlCheckBoxHide433.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide433.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide433.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide433.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide433.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide433.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide433.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide433.DestinationObject = ((ushort)(183));
             this.ctlCheckBoxHide433.DestToHide = ((ushort)(183));
             this.ctlCheckBoxHide433.InPreset = true;
@@ -43,7 +43,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide433.ObcomMin = 0;
             this.ctlCheckBoxHide433.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide433.PathName = "Out1";
-            this.ctlCheckBoxHide433.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide433.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide433.SectionName = "Parametric7";
             this.ctlCheckBoxHide433.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide433.TabIndex = 44;
@@ -52,9 +52,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide136
             //  
             this.ctlCheckBoxHide136.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide136.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide136.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide136.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide136.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide136.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide136.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide136.DestinationObject = ((ushort)(181));
             this.ctlCheckBoxHide136.DestToHide = ((ushort)(181));
             this.ctlCheckBoxHide136.InPreset = true;
@@ -71,7 +71,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide136.ObcomMin = 0;
             this.ctlCheckBoxHide136.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide136.PathName = "Out1";
-            this.ctlCheckBoxHide136.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide136.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide136.SectionName = "Parametric5";
             this.ctlCheckBoxHide136.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide136.TabIndex = 44;
@@ -80,9 +80,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide432
             //  
             this.ctlCheckBoxHide432.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide432.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide432.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide432.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide432.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide432.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide432.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide432.DestinationObject = ((ushort)(183));
             this.ctlCheckBoxHide432.DestToHide = ((ushort)(183));
             this.ctlCheckBoxHide432.InPreset = true;
@@ -99,7 +99,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide432.ObcomMin = 0;
             this.ctlCheckBoxHide432.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide432.PathName = "Out1";
-            this.ctlCheckBoxHide432.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide432.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide432.SectionName = "Parametric7";
             this.ctlCheckBoxHide432.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide432.TabIndex = 46;
@@ -108,9 +108,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide137
             //  
             this.ctlCheckBoxHide137.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide137.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide137.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide137.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide137.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide137.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide137.DestinationObject = ((ushort)(181));
             this.ctlCheckBoxHide137.DestToHide = ((ushort)(181));
             this.ctlCheckBoxHide137.InPreset = true;
@@ -127,7 +127,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide137.ObcomMin = 0;
             this.ctlCheckBoxHide137.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide137.PathName = "Out1";
-            this.ctlCheckBoxHide137.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide137.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide137.SectionName = "Parametric5";
             this.ctlCheckBoxHide137.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide137.TabIndex = 46;
@@ -136,9 +136,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide431
             //  
             this.ctlCheckBoxHide431.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide431.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide431.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide431.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide431.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide431.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide431.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide431.DestinationObject = ((ushort)(184));
             this.ctlCheckBoxHide431.DestToHide = ((ushort)(184));
             this.ctlCheckBoxHide431.InPreset = true;
@@ -155,7 +155,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide431.ObcomMin = 0;
             this.ctlCheckBoxHide431.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide431.PathName = "Out1";
-            this.ctlCheckBoxHide431.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide431.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide431.SectionName = "Parametric8";
             this.ctlCheckBoxHide431.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide431.TabIndex = 46;
@@ -164,9 +164,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide138
             //  
             this.ctlCheckBoxHide138.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide138.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide138.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide138.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide138.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide138.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide138.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide138.DestinationObject = ((ushort)(182));
             this.ctlCheckBoxHide138.DestToHide = ((ushort)(182));
             this.ctlCheckBoxHide138.InPreset = true;
@@ -183,7 +183,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide138.ObcomMin = 0;
             this.ctlCheckBoxHide138.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide138.PathName = "Out1";
-            this.ctlCheckBoxHide138.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide138.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide138.SectionName = "Parametric6";
             this.ctlCheckBoxHide138.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide138.TabIndex = 46;
@@ -192,9 +192,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide430
             //  
             this.ctlCheckBoxHide430.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide430.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide430.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide430.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide430.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide430.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide430.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide430.DestinationObject = ((ushort)(184));
             this.ctlCheckBoxHide430.DestToHide = ((ushort)(184));
             this.ctlCheckBoxHide430.InPreset = true;
@@ -211,7 +211,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide430.ObcomMin = 0;
             this.ctlCheckBoxHide430.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide430.PathName = "Out1";
-            this.ctlCheckBoxHide430.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide430.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide430.SectionName = "Parametric8";
             this.ctlCheckBoxHide430.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide430.TabIndex = 44;
@@ -220,9 +220,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide139
             //  
             this.ctlCheckBoxHide139.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide139.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide139.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide139.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide139.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide139.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide139.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide139.DestinationObject = ((ushort)(182));
             this.ctlCheckBoxHide139.DestToHide = ((ushort)(182));
             this.ctlCheckBoxHide139.InPreset = true;
@@ -239,7 +239,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide139.ObcomMin = 0;
             this.ctlCheckBoxHide139.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide139.PathName = "Out1";
-            this.ctlCheckBoxHide139.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide139.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide139.SectionName = "Parametric6";
             this.ctlCheckBoxHide139.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide139.TabIndex = 44;
@@ -248,9 +248,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide429
             //  
             this.ctlCheckBoxHide429.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide429.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide429.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide429.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide429.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide429.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide429.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide429.DestinationObject = ((ushort)(184));
             this.ctlCheckBoxHide429.DestToHide = ((ushort)(184));
             this.ctlCheckBoxHide429.InPreset = true;
@@ -267,7 +267,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide429.ObcomMin = 0;
             this.ctlCheckBoxHide429.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide429.PathName = "Out1";
-            this.ctlCheckBoxHide429.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide429.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide429.SectionName = "Parametric8";
             this.ctlCheckBoxHide429.Size = new System.Drawing.Size(54, 14);
             this.ctlCheckBoxHide429.TabIndex = 45;
@@ -276,9 +276,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide140
             //  
             this.ctlCheckBoxHide140.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide140.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide140.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide140.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide140.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide140.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide140.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide140.DestinationObject = ((ushort)(182));
             this.ctlCheckBoxHide140.DestToHide = ((ushort)(182));
             this.ctlCheckBoxHide140.InPreset = true;
@@ -295,7 +295,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide140.ObcomMin = 0;
             this.ctlCheckBoxHide140.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide140.PathName = "Out1";
-            this.ctlCheckBoxHide140.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide140.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide140.SectionName = "Parametric6";
             this.ctlCheckBoxHide140.Size = new System.Drawing.Size(54, 14);
             this.ctlCheckBoxHide140.TabIndex = 45;
@@ -304,9 +304,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide141
             //  
             this.ctlCheckBoxHide141.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide141.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide141.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide141.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide141.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide141.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide141.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide141.DestinationObject = ((ushort)(176));
             this.ctlCheckBoxHide141.DestToHide = ((ushort)(176));
             this.ctlCheckBoxHide141.InPreset = true;
@@ -323,7 +323,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide141.ObcomMin = 0;
             this.ctlCheckBoxHide141.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide141.PathName = "Out1";
-            this.ctlCheckBoxHide141.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide141.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide141.SectionName = "ShelfHigh";
             this.ctlCheckBoxHide141.Size = new System.Drawing.Size(54, 14);
             this.ctlCheckBoxHide141.TabIndex = 43;
@@ -332,9 +332,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide142
             //  
             this.ctlCheckBoxHide142.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide142.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide142.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide142.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide142.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide142.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide142.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide142.DestinationObject = ((ushort)(176));
             this.ctlCheckBoxHide142.DestToHide = ((ushort)(176));
             this.ctlCheckBoxHide142.InPreset = true;
@@ -351,7 +351,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide142.ObcomMin = 0;
             this.ctlCheckBoxHide142.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide142.PathName = "Out1";
-            this.ctlCheckBoxHide142.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide142.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide142.SectionName = "ShelfHigh";
             this.ctlCheckBoxHide142.Size = new System.Drawing.Size(72, 14);
             this.ctlCheckBoxHide142.TabIndex = 43;
@@ -360,9 +360,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide143
             //  
             this.ctlCheckBoxHide143.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide143.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide143.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide143.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide143.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide143.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide143.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide143.DestinationObject = ((ushort)(176));
             this.ctlCheckBoxHide143.DestToHide = ((ushort)(176));
             this.ctlCheckBoxHide143.InPreset = true;
@@ -379,7 +379,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide143.ObcomMin = 0;
             this.ctlCheckBoxHide143.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide143.PathName = "Out1";
-            this.ctlCheckBoxHide143.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide143.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide143.SectionName = "ShelfHigh";
             this.ctlCheckBoxHide143.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide143.TabIndex = 43;
@@ -388,9 +388,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide144
             //  
             this.ctlCheckBoxHide144.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide144.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide144.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide144.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide144.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide144.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide144.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide144.DestinationObject = ((ushort)(185));
             this.ctlCheckBoxHide144.DestToHide = ((ushort)(185));
             this.ctlCheckBoxHide144.InPreset = true;
@@ -407,7 +407,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide144.ObcomMin = 0;
             this.ctlCheckBoxHide144.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide144.PathName = "Out1";
-            this.ctlCheckBoxHide144.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide144.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide144.SectionName = "Source";
             this.ctlCheckBoxHide144.Size = new System.Drawing.Size(56, 14);
             this.ctlCheckBoxHide144.TabIndex = 43;
@@ -416,9 +416,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide360
             //  
             this.ctlCheckBoxHide360.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide360.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide360.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide360.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide360.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide360.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide360.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide360.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxHide360.DestToHide = ((ushort)(187));
             this.ctlCheckBoxHide360.InPreset = true;
@@ -435,7 +435,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide360.ObcomMin = 0;
             this.ctlCheckBoxHide360.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide360.PathName = "Out1";
-            this.ctlCheckBoxHide360.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide360.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide360.SectionName = "Limiter";
             this.ctlCheckBoxHide360.Size = new System.Drawing.Size(90, 14);
             this.ctlCheckBoxHide360.TabIndex = 43;
@@ -444,9 +444,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide359
             //  
             this.ctlCheckBoxHide359.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide359.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide359.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide359.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide359.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide359.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide359.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide359.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxHide359.DestToHide = ((ushort)(187));
             this.ctlCheckBoxHide359.InPreset = true;
@@ -463,7 +463,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide359.ObcomMin = 0;
             this.ctlCheckBoxHide359.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide359.PathName = "Out1";
-            this.ctlCheckBoxHide359.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide359.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide359.SectionName = "Limiter";
             this.ctlCheckBoxHide359.Size = new System.Drawing.Size(85, 14);
             this.ctlCheckBoxHide359.TabIndex = 43;
@@ -472,9 +472,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide357
             //  
             this.ctlCheckBoxHide357.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide357.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide357.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide357.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide357.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide357.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide357.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide357.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxHide357.DestToHide = ((ushort)(187));
             this.ctlCheckBoxHide357.InPreset = true;
@@ -491,7 +491,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide357.ObcomMin = 0;
             this.ctlCheckBoxHide357.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide357.PathName = "Out1";
-            this.ctlCheckBoxHide357.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide357.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide357.SectionName = "Limiter";
             this.ctlCheckBoxHide357.Size = new System.Drawing.Size(65, 14);
             this.ctlCheckBoxHide357.TabIndex = 43;
@@ -500,9 +500,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide358
             //  
             this.ctlCheckBoxHide358.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide358.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide358.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide358.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide358.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide358.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide358.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide358.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxHide358.DestToHide = ((ushort)(187));
             this.ctlCheckBoxHide358.InPreset = true;
@@ -519,7 +519,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide358.ObcomMin = 0;
             this.ctlCheckBoxHide358.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide358.PathName = "Out1";
-            this.ctlCheckBoxHide358.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide358.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide358.SectionName = "Limiter";
             this.ctlCheckBoxHide358.Size = new System.Drawing.Size(75, 14);
             this.ctlCheckBoxHide358.TabIndex = 43;
@@ -528,9 +528,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide356
             //  
             this.ctlCheckBoxHide356.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide356.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide356.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide356.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide356.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide356.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide356.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide356.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxHide356.DestToHide = ((ushort)(187));
             this.ctlCheckBoxHide356.InPreset = true;
@@ -547,7 +547,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide356.ObcomMin = 0;
             this.ctlCheckBoxHide356.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide356.PathName = "Out1";
-            this.ctlCheckBoxHide356.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide356.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide356.SectionName = "Limiter";
             this.ctlCheckBoxHide356.Size = new System.Drawing.Size(70, 14);
             this.ctlCheckBoxHide356.TabIndex = 43;
@@ -556,9 +556,9 @@ namespace PanelRefresher
             // ctlCheckBoxOut1ThresholdHide
             //  
             this.ctlCheckBoxOut1ThresholdHide.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxOut1ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxOut1ThresholdHide.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxOut1ThresholdHide.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxOut1ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxOut1ThresholdHide.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxOut1ThresholdHide.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxOut1ThresholdHide.DestinationObject = ((ushort)(187));
             this.ctlCheckBoxOut1ThresholdHide.DestToHide = ((ushort)(187));
             this.ctlCheckBoxOut1ThresholdHide.InPreset = true;
@@ -575,7 +575,7 @@ namespace PanelRefresher
             this.ctlCheckBoxOut1ThresholdHide.ObcomMin = 0;
             this.ctlCheckBoxOut1ThresholdHide.Parameter = ((ushort)(0));
             this.ctlCheckBoxOut1ThresholdHide.PathName = "Out1";
-            this.ctlCheckBoxOut1ThresholdHide.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxOut1ThresholdHide.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxOut1ThresholdHide.SectionName = "Limiter";
             this.ctlCheckBoxOut1ThresholdHide.Size = new System.Drawing.Size(50, 14);
             this.ctlCheckBoxOut1ThresholdHide.TabIndex = 43;
@@ -584,17 +584,17 @@ namespace PanelRefresher
             // indicatorButton1
             //  
             this.indicatorButton1.BackColor = System.Drawing.Color.Transparent;
-            this.indicatorButton1.ButtonShape = ControlPrimitives.ButtonShape.SpotLed;
+            this.indicatorButton1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.indicatorButton1.Checked = false;
             this.indicatorButton1.CheckedLegend = "hide all";
-            this.indicatorButton1.CheckedStyle = ControlPrimitives.CheckedStyle.DetentRed;
+            this.indicatorButton1.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.indicatorButton1.ColourChecked = Color.Empty;
             this.indicatorButton1.ColourModuleMember = Color.Empty;
             this.indicatorButton1.HonourThemes = true;
             this.indicatorButton1.HoverColor = Color.Empty;
             this.indicatorButton1.LedCheckedColour = System.Drawing.Color.Red;
-            this.indicatorButton1.LedPosition = ControlPrimitives.LedPosition.TopLeft;
-            this.indicatorButton1.LedShape = ControlPrimitives.LedShape.Circle;
+            this.indicatorButton1.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.indicatorButton1.LedShape = ControlPrimitives.LedShape.Round;
             this.indicatorButton1.LedSize = new System.Drawing.Size(10, 10);
             this.indicatorButton1.LedUnCheckedColour = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);
             this.indicatorButton1.Legend1 = "hide all";
@@ -619,18 +619,18 @@ namespace PanelRefresher
             // indicatorButton2
             //  
             this.indicatorButton2.BackColor = System.Drawing.Color.Transparent;
-            this.indicatorButton2.ButtonShape = ControlPrimitives.ButtonShape.SpotLed;
+            this.indicatorButton2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.indicatorButton2.Checked = false;
             this.indicatorButton2.CheckedLegend = "unhide all";
-            this.indicatorButton2.CheckedStyle = ControlPrimitives.CheckedStyle.DetentRed;
+            this.indicatorButton2.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             this.indicatorButton2.ColourChecked = Color.Empty;
             this.indicatorButton2.ColourModuleMember = Color.Empty;
             this.indicatorButton2.HonourThemes = true;
             this.indicatorButton2.HoverColor = Color.Empty;
             this.indicatorButton2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.indicatorButton2.LedCheckedColour = System.Drawing.Color.Red;
-            this.indicatorButton2.LedPosition = ControlPrimitives.LedPosition.TopLeft;
-            this.indicatorButton2.LedShape = ControlPrimitives.LedShape.Circle;
+            this.indicatorButton2.LedPosition = ControlPrimitives.LedPosition.Left;
+            this.indicatorButton2.LedShape = ControlPrimitives.LedShape.Round;
             this.indicatorButton2.LedSize = new System.Drawing.Size(10, 10);
             this.indicatorButton2.LedUnCheckedColour = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Control);
             this.indicatorButton2.Legend1 = "unhide all";
@@ -669,7 +669,7 @@ namespace PanelRefresher
             this.evtalinTabControlInputs.Name = "evtalinTabControlInputs";
             this.evtalinTabControlInputs.Size = new System.Drawing.Size(405, 482);
             this.evtalinTabControlInputs.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabControlInputs.TabButtonTheming = ControlLib.TabButtonTheming.External;
+            this.evtalinTabControlInputs.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabControlInputs.TabIndex = 96;
             this.evtalinTabControlInputs.Tag = "SubPanel";
             this.evtalinTabControlInputs.Text = "Limiter 1";
@@ -690,16 +690,16 @@ namespace PanelRefresher
             this.tabHidesInA.Hidden = false;
             this.tabHidesInA.Name = "tabHidesInA";
             this.tabHidesInA.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tabHidesInA.TabButtonTheming = ControlLib.TabButtonTheming.External;
+            this.tabHidesInA.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabHidesInA.Tag = "SubPanel";
             this.tabHidesInA.Text = "In A";
             //  
             // ctlCheckBoxHide525
             //  
             this.ctlCheckBoxHide525.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide525.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-            this.ctlCheckBoxHide525.DataType = ObcomLib.DataTypes.Aes_32bit_float;
-            this.ctlCheckBoxHide525.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide525.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide525.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide525.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide525.DestinationObject = ((ushort)(3));
             this.ctlCheckBoxHide525.DestToHide = ((ushort)(3));
             this.ctlCheckBoxHide525.IsOemHide = true;
@@ -715,7 +715,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide525.ObcomMin = 0;
             this.ctlCheckBoxHide525.Parameter = ((ushort)(0));
             this.ctlCheckBoxHide525.PathName = "InA";
-            this.ctlCheckBoxHide525.ScanRate = ObcomLib.ScanRates.T1;
+            this.ctlCheckBoxHide525.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide525.SectionName = "Device";
             this.ctlCheckBoxHide525.Size = new System.Drawing.Size(80, 14);
             this.ctlCheckBoxHide525.TabIndex = 123;

@@ -15,7 +15,7 @@ namespace PanelRefresher
 		{
 			this.eqIcon33.Location = new System.Drawing.Point(16, 178);
 			this.eqIcon33.Name = "eqIcon33";
-			this.eqIcon33.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon33.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon33.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon33.TabIndex = 159;
 			this.eqIcon33.TabStop = false;
@@ -27,10 +27,10 @@ namespace PanelRefresher
 			this.eqIcon38.FontFiddleFactor = 1F;
 			this.eqIcon38.ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIcon38.Legend = "2";
-			this.eqIcon38.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon38.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon38.Location = new System.Drawing.Point(16, 63);
 			this.eqIcon38.Name = "eqIcon38";
-			this.eqIcon38.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon38.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon38.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon38.TabIndex = 158;
 			this.eqIcon38.TabStop = false;
@@ -42,10 +42,10 @@ namespace PanelRefresher
 			this.eqIcon39.FontFiddleFactor = 1F;
 			this.eqIcon39.ForeColor = System.Drawing.Color.Cyan;
 			this.eqIcon39.Legend = "3";
-			this.eqIcon39.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon39.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon39.Location = new System.Drawing.Point(16, 86);
 			this.eqIcon39.Name = "eqIcon39";
-			this.eqIcon39.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon39.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon39.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon39.TabIndex = 154;
 			this.eqIcon39.TabStop = false;
@@ -57,10 +57,10 @@ namespace PanelRefresher
 			this.eqIcon40.FontFiddleFactor = 1F;
 			this.eqIcon40.ForeColor = System.Drawing.Color.Lime;
 			this.eqIcon40.Legend = "4";
-			this.eqIcon40.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon40.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon40.Location = new System.Drawing.Point(16, 109);
 			this.eqIcon40.Name = "eqIcon40";
-			this.eqIcon40.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon40.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon40.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon40.TabIndex = 157;
 			this.eqIcon40.TabStop = false;
@@ -72,10 +72,10 @@ namespace PanelRefresher
 			this.eqIcon41.FontFiddleFactor = 1F;
 			this.eqIcon41.ForeColor = System.Drawing.Color.Yellow;
 			this.eqIcon41.Legend = "5";
-			this.eqIcon41.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon41.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon41.Location = new System.Drawing.Point(16, 132);
 			this.eqIcon41.Name = "eqIcon41";
-			this.eqIcon41.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon41.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon41.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon41.TabIndex = 155;
 			this.eqIcon41.TabStop = false;
@@ -87,10 +87,10 @@ namespace PanelRefresher
 			this.eqIcon42.FontFiddleFactor = 1F;
 			this.eqIcon42.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIcon42.Legend = "6";
-			this.eqIcon42.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon42.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon42.Location = new System.Drawing.Point(16, 155);
 			this.eqIcon42.Name = "eqIcon42";
-			this.eqIcon42.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon42.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon42.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon42.TabIndex = 156;
 			this.eqIcon42.TabStop = false;
@@ -102,10 +102,10 @@ namespace PanelRefresher
 			this.eqIcon34.FontFiddleFactor = 1F;
 			this.eqIcon34.ForeColor = System.Drawing.Color.CornflowerBlue;
 			this.eqIcon34.Legend = "8";
-			this.eqIcon34.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon34.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon34.Location = new System.Drawing.Point(16, 201);
 			this.eqIcon34.Name = "eqIcon34";
-			this.eqIcon34.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon34.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon34.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon34.TabIndex = 153;
 			this.eqIcon34.TabStop = false;
@@ -117,10 +117,10 @@ namespace PanelRefresher
 			this.eqIcon36.FontFiddleFactor = 1F;
 			this.eqIcon36.ForeColor = System.Drawing.Color.Red;
 			this.eqIcon36.Legend = "H";
-			this.eqIcon36.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon36.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon36.Location = new System.Drawing.Point(13, 224);
 			this.eqIcon36.Name = "eqIcon36";
-			this.eqIcon36.Shape = FilterCurveLib.EqIconShapes.HPF;
+			this.eqIcon36.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 			this.eqIcon36.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon36.TabIndex = 128;
 			this.eqIcon36.TabStop = false;
@@ -132,10 +132,10 @@ namespace PanelRefresher
 			this.eqIcon37.FontFiddleFactor = 1F;
 			this.eqIcon37.ForeColor = System.Drawing.Color.Orange;
 			this.eqIcon37.Legend = "1";
-			this.eqIcon37.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon37.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon37.Location = new System.Drawing.Point(16, 40);
 			this.eqIcon37.Name = "eqIcon37";
-			this.eqIcon37.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon37.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon37.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon37.TabIndex = 118;
 			this.eqIcon37.TabStop = false;
@@ -203,9 +203,9 @@ namespace PanelRefresher
 			// ctlCheckBoxHide145
 			// 
 			this.ctlCheckBoxHide145.BackColor = System.Drawing.Color.Transparent;
-			this.ctlCheckBoxHide145.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-			this.ctlCheckBoxHide145.DataType = ObcomLib.DataTypes.HIS;
-			this.ctlCheckBoxHide145.DelayUnit = ControlLib.DelayUnits.Sample;
+			this.ctlCheckBoxHide145.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+			this.ctlCheckBoxHide145.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlCheckBoxHide145.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlCheckBoxHide145.DestinationObject = 187;
 			this.ctlCheckBoxHide145.DestToHide = 187;
 			this.ctlCheckBoxHide145.InPreset = true;
@@ -222,7 +222,7 @@ namespace PanelRefresher
 			this.ctlCheckBoxHide145.ObcomMin = 0;
 			this.ctlCheckBoxHide145.Parameter = 0;
 			this.ctlCheckBoxHide145.PathName = "Out1";
-			this.ctlCheckBoxHide145.ScanRate = ObcomLib.ScanRates.XREF;
+			this.ctlCheckBoxHide145.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlCheckBoxHide145.SectionName = "ExcursionLim";
 			this.ctlCheckBoxHide145.Size = new System.Drawing.Size(56, 14);
 			this.ctlCheckBoxHide145.TabIndex = 56;
@@ -245,16 +245,16 @@ namespace PanelRefresher
 			this.evtalinTabPage6.Hidden = false;
 			this.evtalinTabPage6.Name = "evtalinTabPage6";
 			this.evtalinTabPage6.TabButtonColor = System.Drawing.SystemColors.Control;
-			this.evtalinTabPage6.TabButtonTheming = ControlLib.TabButtonTheming.MenuSelect;
+			this.evtalinTabPage6.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			this.evtalinTabPage6.Tag = "SubPanel";
 			this.evtalinTabPage6.Text = "Out 2";
 			// 
 			// ctlCheckBoxAmpGainHideOut2
 			// 
 			this.ctlCheckBoxAmpGainHideOut2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlCheckBoxAmpGainHideOut2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-			this.ctlCheckBoxAmpGainHideOut2.DataType = ObcomLib.DataTypes.HIS;
-			this.ctlCheckBoxAmpGainHideOut2.DelayUnit = ControlLib.DelayUnits.Sample;
+			this.ctlCheckBoxAmpGainHideOut2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+			this.ctlCheckBoxAmpGainHideOut2.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlCheckBoxAmpGainHideOut2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlCheckBoxAmpGainHideOut2.DestinationObject = 215;
 			this.ctlCheckBoxAmpGainHideOut2.DestToHide = 215;
 			this.ctlCheckBoxAmpGainHideOut2.InPreset = true;
@@ -271,7 +271,7 @@ namespace PanelRefresher
 			this.ctlCheckBoxAmpGainHideOut2.ObcomMin = 0;
 			this.ctlCheckBoxAmpGainHideOut2.Parameter = 0;
 			this.ctlCheckBoxAmpGainHideOut2.PathName = "Out2";
-			this.ctlCheckBoxAmpGainHideOut2.ScanRate = ObcomLib.ScanRates.XREF;
+			this.ctlCheckBoxAmpGainHideOut2.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlCheckBoxAmpGainHideOut2.SectionName = "Amp";
 			this.ctlCheckBoxAmpGainHideOut2.Size = new System.Drawing.Size(70, 14);
 			this.ctlCheckBoxAmpGainHideOut2.TabIndex = 169;
@@ -354,10 +354,10 @@ namespace PanelRefresher
 			this.eqIcon46.FontFiddleFactor = 1F;
 			this.eqIcon46.ForeColor = System.Drawing.Color.Blue;
 			this.eqIcon46.Legend = "L";
-			this.eqIcon46.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon46.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon46.Location = new System.Drawing.Point(20, 17);
 			this.eqIcon46.Name = "eqIcon46";
-			this.eqIcon46.Shape = FilterCurveLib.EqIconShapes.LPF;
+			this.eqIcon46.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 			this.eqIcon46.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon46.TabIndex = 120;
 			this.eqIcon46.TabStop = false;
@@ -369,10 +369,10 @@ namespace PanelRefresher
 			this.eqIcon47.FontFiddleFactor = 1F;
 			this.eqIcon47.ForeColor = System.Drawing.Color.Salmon;
 			this.eqIcon47.Legend = "7";
-			this.eqIcon47.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon47.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon47.Location = new System.Drawing.Point(16, 178);
 			this.eqIcon47.Name = "eqIcon47";
-			this.eqIcon47.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon47.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon47.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon47.TabIndex = 159;
 			this.eqIcon47.TabStop = false;
@@ -384,10 +384,10 @@ namespace PanelRefresher
 			this.eqIcon48.FontFiddleFactor = 1F;
 			this.eqIcon48.ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIcon48.Legend = "2";
-			this.eqIcon48.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon48.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon48.Location = new System.Drawing.Point(16, 63);
 			this.eqIcon48.Name = "eqIcon48";
-			this.eqIcon48.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon48.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon48.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon48.TabIndex = 158;
 			this.eqIcon48.TabStop = false;
@@ -399,10 +399,10 @@ namespace PanelRefresher
 			this.eqIcon49.FontFiddleFactor = 1F;
 			this.eqIcon49.ForeColor = System.Drawing.Color.Cyan;
 			this.eqIcon49.Legend = "3";
-			this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon49.Location = new System.Drawing.Point(16, 86);
 			this.eqIcon49.Name = "eqIcon49";
-			this.eqIcon49.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon49.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon49.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon49.TabIndex = 154;
 			this.eqIcon49.TabStop = false;
@@ -414,10 +414,10 @@ namespace PanelRefresher
 			this.eqIcon50.FontFiddleFactor = 1F;
 			this.eqIcon50.ForeColor = System.Drawing.Color.Lime;
 			this.eqIcon50.Legend = "4";
-			this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon50.Location = new System.Drawing.Point(16, 109);
 			this.eqIcon50.Name = "eqIcon50";
-			this.eqIcon50.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon50.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon50.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon50.TabIndex = 157;
 			this.eqIcon50.TabStop = false;
@@ -429,10 +429,10 @@ namespace PanelRefresher
 			this.eqIcon51.FontFiddleFactor = 1F;
 			this.eqIcon51.ForeColor = System.Drawing.Color.Yellow;
 			this.eqIcon51.Legend = "5";
-			this.eqIcon51.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon51.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon51.Location = new System.Drawing.Point(16, 132);
 			this.eqIcon51.Name = "eqIcon51";
-			this.eqIcon51.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon51.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon51.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon51.TabIndex = 155;
 			this.eqIcon51.TabStop = false;
@@ -444,10 +444,10 @@ namespace PanelRefresher
 			this.eqIcon52.FontFiddleFactor = 1F;
 			this.eqIcon52.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIcon52.Legend = "6";
-			this.eqIcon52.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon52.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon52.Location = new System.Drawing.Point(16, 155);
 			this.eqIcon52.Name = "eqIcon52";
-			this.eqIcon52.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon52.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon52.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon52.TabIndex = 156;
 			this.eqIcon52.TabStop = false;
@@ -459,10 +459,10 @@ namespace PanelRefresher
 			this.eqIcon53.FontFiddleFactor = 1F;
 			this.eqIcon53.ForeColor = System.Drawing.Color.CornflowerBlue;
 			this.eqIcon53.Legend = "8";
-			this.eqIcon53.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon53.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon53.Location = new System.Drawing.Point(16, 201);
 			this.eqIcon53.Name = "eqIcon53";
-			this.eqIcon53.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon53.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon53.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon53.TabIndex = 153;
 			this.eqIcon53.TabStop = false;
@@ -474,10 +474,10 @@ namespace PanelRefresher
 			this.eqIcon54.FontFiddleFactor = 1F;
 			this.eqIcon54.ForeColor = System.Drawing.Color.Red;
 			this.eqIcon54.Legend = "H";
-			this.eqIcon54.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon54.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon54.Location = new System.Drawing.Point(13, 224);
 			this.eqIcon54.Name = "eqIcon54";
-			this.eqIcon54.Shape = FilterCurveLib.EqIconShapes.HPF;
+			this.eqIcon54.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 			this.eqIcon54.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon54.TabIndex = 128;
 			this.eqIcon54.TabStop = false;
@@ -489,10 +489,10 @@ namespace PanelRefresher
 			this.eqIcon55.FontFiddleFactor = 1F;
 			this.eqIcon55.ForeColor = System.Drawing.Color.Orange;
 			this.eqIcon55.Legend = "1";
-			this.eqIcon55.LegendStyle = FilterCurveLib.EqIconLegendStyle.Center;
+			this.eqIcon55.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon55.Location = new System.Drawing.Point(16, 40);
 			this.eqIcon55.Name = "eqIcon55";
-			this.eqIcon55.Shape = FilterCurveLib.EqIconShapes.Filter;
+			this.eqIcon55.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon55.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon55.TabIndex = 118;
 			this.eqIcon55.TabStop = false;
@@ -560,9 +560,9 @@ namespace PanelRefresher
 			// ctlCheckBoxHide178
 			// 
 			this.ctlCheckBoxHide178.BackColor = System.Drawing.Color.Transparent;
-			this.ctlCheckBoxHide178.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-			this.ctlCheckBoxHide178.DataType = ObcomLib.DataTypes.HIS;
-			this.ctlCheckBoxHide178.DelayUnit = ControlLib.DelayUnits.Sample;
+			this.ctlCheckBoxHide178.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+			this.ctlCheckBoxHide178.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlCheckBoxHide178.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlCheckBoxHide178.DestinationObject = 212;
 			this.ctlCheckBoxHide178.DestToHide = 212;
 			this.ctlCheckBoxHide178.InPreset = true;
@@ -579,7 +579,7 @@ namespace PanelRefresher
 			this.ctlCheckBoxHide178.ObcomMin = 0;
 			this.ctlCheckBoxHide178.Parameter = 0;
 			this.ctlCheckBoxHide178.PathName = "Out2";
-			this.ctlCheckBoxHide178.ScanRate = ObcomLib.ScanRates.XREF;
+			this.ctlCheckBoxHide178.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlCheckBoxHide178.SectionName = "ExcursionLim";
 			this.ctlCheckBoxHide178.Size = new System.Drawing.Size(56, 14);
 			this.ctlCheckBoxHide178.TabIndex = 61;
@@ -603,16 +603,16 @@ namespace PanelRefresher
 			this.evtalinTabPage7.Hidden = false;
 			this.evtalinTabPage7.Name = "evtalinTabPage7";
 			this.evtalinTabPage7.TabButtonColor = System.Drawing.SystemColors.Control;
-			this.evtalinTabPage7.TabButtonTheming = ControlLib.TabButtonTheming.MenuSelect;
+			this.evtalinTabPage7.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			this.evtalinTabPage7.Tag = "SubPanel";
 			this.evtalinTabPage7.Text = "Out 3";
 			// 
 			// ctlCheckBoxBridgeHideOut3
 			// 
 			this.ctlCheckBoxBridgeHideOut3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlCheckBoxBridgeHideOut3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-			this.ctlCheckBoxBridgeHideOut3.DataType = ObcomLib.DataTypes.HIS;
-			this.ctlCheckBoxBridgeHideOut3.DelayUnit = ControlLib.DelayUnits.Sample;
+			this.ctlCheckBoxBridgeHideOut3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+			this.ctlCheckBoxBridgeHideOut3.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlCheckBoxBridgeHideOut3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlCheckBoxBridgeHideOut3.DestinationObject = 240;
 			this.ctlCheckBoxBridgeHideOut3.DestToHide = 240;
 			this.ctlCheckBoxBridgeHideOut3.IsOemHide = true;
@@ -628,7 +628,7 @@ namespace PanelRefresher
 			this.ctlCheckBoxBridgeHideOut3.ObcomMin = 0;
 			this.ctlCheckBoxBridgeHideOut3.Parameter = 0;
 			this.ctlCheckBoxBridgeHideOut3.PathName = "Out3";
-			this.ctlCheckBoxBridgeHideOut3.ScanRate = ObcomLib.ScanRates.XREF;
+			this.ctlCheckBoxBridgeHideOut3.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlCheckBoxBridgeHideOut3.SectionName = "Amp";
 			this.ctlCheckBoxBridgeHideOut3.Size = new System.Drawing.Size(70, 14);
 			this.ctlCheckBoxBridgeHideOut3.TabIndex = 178;
@@ -637,9 +637,9 @@ namespace PanelRefresher
 			// ctlCheckBoxAmpGainHideOut3
 			// 
 			this.ctlCheckBoxAmpGainHideOut3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlCheckBoxAmpGainHideOut3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-			this.ctlCheckBoxAmpGainHideOut3.DataType = ObcomLib.DataTypes.HIS;
-			this.ctlCheckBoxAmpGainHideOut3.DelayUnit = ControlLib.DelayUnits.Sample;
+			this.ctlCheckBoxAmpGainHideOut3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+			this.ctlCheckBoxAmpGainHideOut3.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlCheckBoxAmpGainHideOut3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlCheckBoxAmpGainHideOut3.DestinationObject = 240;
 			this.ctlCheckBoxAmpGainHideOut3.DestToHide = 240;
 			this.ctlCheckBoxAmpGainHideOut3.InPreset = true;
@@ -656,7 +656,7 @@ namespace PanelRefresher
 			this.ctlCheckBoxAmpGainHideOut3.ObcomMin = 0;
 			this.ctlCheckBoxAmpGainHideOut3.Parameter = 0;
 			this.ctlCheckBoxAmpGainHideOut3.PathName = "Out3";
-			this.ctlCheckBoxAmpGainHideOut3.ScanRate = ObcomLib.ScanRates.XREF;
+			this.ctlCheckBoxAmpGainHideOut3.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlCheckBoxAmpGainHideOut3.SectionName = "Amp";
 			this.ctlCheckBoxAmpGainHideOut3.Size = new System.Drawing.Size(70, 14);
 			this.ctlCheckBoxAmpGainHideOut3.TabIndex = 177;

@@ -7,7 +7,7 @@ using PresetLib;
 
 namespace PanelRefresher
 {
-    public partial class OemHidePanel : ControlLib.NginContentPanel, ControlLib.ISubPanel, IEvtalinControl
+    public partial class OemHidePanel : NginContentPanel, ControlLib.ISubPanel, IEvtalinControl
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using ControlPanelLib;
 namespace PanelRefresher
 {
-   public partial class OemHidePanel : ControlLib.NginContentPanel, ControlLib.ISubPanel, ControlLib.IEvtalinControl
+   public partial class OemHidePanel : NginContentPanel, ControlLib.ISubPanel, ControlLib.IEvtalinControl
    {
 			/// <summary>
 			/// Sets up the Out 4 and Out 5 tabs; hide checkboxes range 0 to 1.
@@ -29,10 +29,10 @@ namespace PanelRefresher
 				this.eqIcon56.FontFiddleFactor = 1F;
 				this.eqIcon56.ForeColor = System.Drawing.Color.Blue;
 				this.eqIcon56.Legend = "L";
-				this.eqIcon56.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon56.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon56.Location = new System.Drawing.Point(20, 17);
 				this.eqIcon56.Name = "eqIcon56";
-				this.eqIcon56.Shape = FilterCurveLib.EqIconShapes.Horizontal;
+				this.eqIcon56.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 				this.eqIcon56.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon56.TabIndex = 120;
 				this.eqIcon56.TabStop = false;
@@ -44,10 +44,10 @@ namespace PanelRefresher
 				this.eqIcon57.FontFiddleFactor = 1F;
 				this.eqIcon57.ForeColor = System.Drawing.Color.Salmon;
 				this.eqIcon57.Legend = "7";
-				this.eqIcon57.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon57.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon57.Location = new System.Drawing.Point(16, 178);
 				this.eqIcon57.Name = "eqIcon57";
-				this.eqIcon57.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon57.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon57.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon57.TabIndex = 159;
 				this.eqIcon57.TabStop = false;
@@ -59,10 +59,10 @@ namespace PanelRefresher
 				this.eqIcon58.FontFiddleFactor = 1F;
 				this.eqIcon58.ForeColor = System.Drawing.Color.MediumPurple;
 				this.eqIcon58.Legend = "2";
-				this.eqIcon58.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon58.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon58.Location = new System.Drawing.Point(16, 63);
 				this.eqIcon58.Name = "eqIcon58";
-				this.eqIcon58.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon58.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon58.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon58.TabIndex = 158;
 				this.eqIcon58.TabStop = false;
@@ -74,10 +74,10 @@ namespace PanelRefresher
 				this.eqIcon59.FontFiddleFactor = 1F;
 				this.eqIcon59.ForeColor = System.Drawing.Color.Cyan;
 				this.eqIcon59.Legend = "3";
-				this.eqIcon59.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon59.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon59.Location = new System.Drawing.Point(16, 86);
 				this.eqIcon59.Name = "eqIcon59";
-				this.eqIcon59.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon59.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon59.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon59.TabIndex = 154;
 				this.eqIcon59.TabStop = false;
@@ -89,10 +89,10 @@ namespace PanelRefresher
 				this.eqIcon60.FontFiddleFactor = 1F;
 				this.eqIcon60.ForeColor = System.Drawing.Color.Lime;
 				this.eqIcon60.Legend = "4";
-				this.eqIcon60.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon60.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon60.Location = new System.Drawing.Point(16, 109);
 				this.eqIcon60.Name = "eqIcon60";
-				this.eqIcon60.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon60.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon60.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon60.TabIndex = 157;
 				this.eqIcon60.TabStop = false;
@@ -104,10 +104,10 @@ namespace PanelRefresher
 				this.eqIcon61.FontFiddleFactor = 1F;
 				this.eqIcon61.ForeColor = System.Drawing.Color.Yellow;
 				this.eqIcon61.Legend = "5";
-				this.eqIcon61.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon61.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon61.Location = new System.Drawing.Point(16, 132);
 				this.eqIcon61.Name = "eqIcon61";
-				this.eqIcon61.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon61.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon61.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon61.TabIndex = 155;
 				this.eqIcon61.TabStop = false;
@@ -119,10 +119,10 @@ namespace PanelRefresher
 				this.eqIcon62.FontFiddleFactor = 1F;
 				this.eqIcon62.ForeColor = System.Drawing.Color.Magenta;
 				this.eqIcon62.Legend = "6";
-				this.eqIcon62.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon62.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon62.Location = new System.Drawing.Point(16, 155);
 				this.eqIcon62.Name = "eqIcon62";
-				this.eqIcon62.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon62.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon62.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon62.TabIndex = 156;
 				this.eqIcon62.TabStop = false;
@@ -134,10 +134,10 @@ namespace PanelRefresher
 				this.eqIcon63.FontFiddleFactor = 1F;
 				this.eqIcon63.ForeColor = System.Drawing.Color.CornflowerBlue;
 				this.eqIcon63.Legend = "8";
-				this.eqIcon63.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon63.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon63.Location = new System.Drawing.Point(16, 201);
 				this.eqIcon63.Name = "eqIcon63";
-				this.eqIcon63.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon63.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon63.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon63.TabIndex = 153;
 				this.eqIcon63.TabStop = false;
@@ -149,10 +149,10 @@ namespace PanelRefresher
 				this.eqIcon64.FontFiddleFactor = 1F;
 				this.eqIcon64.ForeColor = System.Drawing.Color.Red;
 				this.eqIcon64.Legend = "H";
-				this.eqIcon64.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon64.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon64.Location = new System.Drawing.Point(13, 224);
 				this.eqIcon64.Name = "eqIcon64";
-				this.eqIcon64.Shape = FilterCurveLib.EqIconShapes.Vertical;
+				this.eqIcon64.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 				this.eqIcon64.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon64.TabIndex = 128;
 				this.eqIcon64.TabStop = false;
@@ -164,10 +164,10 @@ namespace PanelRefresher
 				this.eqIcon65.FontFiddleFactor = 1F;
 				this.eqIcon65.ForeColor = System.Drawing.Color.Orange;
 				this.eqIcon65.Legend = "1";
-				this.eqIcon65.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon65.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon65.Location = new System.Drawing.Point(16, 40);
 				this.eqIcon65.Name = "eqIcon65";
-				this.eqIcon65.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon65.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon65.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon65.TabIndex = 118;
 				this.eqIcon65.TabStop = false;
@@ -235,9 +235,9 @@ namespace PanelRefresher
 				// ctlCheckBoxHide211
 				// 
 				this.ctlCheckBoxHide211.BackColor = System.Drawing.Color.Transparent;
-				this.ctlCheckBoxHide211.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
-				this.ctlCheckBoxHide211.DataType = ObcomLib.DataTypes.SHORT;
-				this.ctlCheckBoxHide211.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+				this.ctlCheckBoxHide211.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+				this.ctlCheckBoxHide211.DataType = ObcomLib.DataTypes.t4Bits;
+				this.ctlCheckBoxHide211.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlCheckBoxHide211.DestinationObject = 237;
 				this.ctlCheckBoxHide211.DestToHide = 237;
 				this.ctlCheckBoxHide211.InPreset = true;
@@ -254,7 +254,7 @@ namespace PanelRefresher
 				this.ctlCheckBoxHide211.ObcomMin = 0;
 				this.ctlCheckBoxHide211.Parameter = 0;
 				this.ctlCheckBoxHide211.PathName = "Out3";
-				this.ctlCheckBoxHide211.ScanRate = ObcomLib.ScanRates.LOW;
+				this.ctlCheckBoxHide211.ScanRate = ObcomLib.ScanRates.Slow;
 				this.ctlCheckBoxHide211.SectionName = "ExcursionLim";
 				this.ctlCheckBoxHide211.Size = new System.Drawing.Size(56, 14);
 				this.ctlCheckBoxHide211.TabIndex = 61;
@@ -277,16 +277,16 @@ namespace PanelRefresher
 				this.evtalinTabPage8.Hidden = false;
 				this.evtalinTabPage8.Name = "evtalinTabPage8";
 				this.evtalinTabPage8.TabButtonColor = System.Drawing.SystemColors.Control;
-				this.evtalinTabPage8.TabButtonTheming = ControlLib.TabButtonTheming.EvtalinButtonTheme;
+				this.evtalinTabPage8.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 				this.evtalinTabPage8.Tag = "SubPanel";
 				this.evtalinTabPage8.Text = "Out 4";
 				// 
 				// ctlCheckBoxAmpGainHideOut4
 				// 
 				this.ctlCheckBoxAmpGainHideOut4.BackColor = System.Drawing.Color.Transparent;
-				this.ctlCheckBoxAmpGainHideOut4.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
-				this.ctlCheckBoxAmpGainHideOut4.DataType = ObcomLib.DataTypes.SHORT;
-				this.ctlCheckBoxAmpGainHideOut4.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+				this.ctlCheckBoxAmpGainHideOut4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+				this.ctlCheckBoxAmpGainHideOut4.DataType = ObcomLib.DataTypes.t4Bits;
+				this.ctlCheckBoxAmpGainHideOut4.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlCheckBoxAmpGainHideOut4.DestinationObject = 265;
 				this.ctlCheckBoxAmpGainHideOut4.DestToHide = 265;
 				this.ctlCheckBoxAmpGainHideOut4.InPreset = true;
@@ -303,7 +303,7 @@ namespace PanelRefresher
 				this.ctlCheckBoxAmpGainHideOut4.ObcomMin = 0;
 				this.ctlCheckBoxAmpGainHideOut4.Parameter = 0;
 				this.ctlCheckBoxAmpGainHideOut4.PathName = "Out4";
-				this.ctlCheckBoxAmpGainHideOut4.ScanRate = ObcomLib.ScanRates.LOW;
+				this.ctlCheckBoxAmpGainHideOut4.ScanRate = ObcomLib.ScanRates.Slow;
 				this.ctlCheckBoxAmpGainHideOut4.SectionName = "Amp";
 				this.ctlCheckBoxAmpGainHideOut4.Size = new System.Drawing.Size(70, 14);
 				this.ctlCheckBoxAmpGainHideOut4.TabIndex = 185;
@@ -386,10 +386,10 @@ namespace PanelRefresher
 				this.eqIcon66.FontFiddleFactor = 1F;
 				this.eqIcon66.ForeColor = System.Drawing.Color.Blue;
 				this.eqIcon66.Legend = "L";
-				this.eqIcon66.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon66.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon66.Location = new System.Drawing.Point(20, 17);
 				this.eqIcon66.Name = "eqIcon66";
-				this.eqIcon66.Shape = FilterCurveLib.EqIconShapes.Horizontal;
+				this.eqIcon66.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 				this.eqIcon66.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon66.TabIndex = 120;
 				this.eqIcon66.TabStop = false;
@@ -401,10 +401,10 @@ namespace PanelRefresher
 				this.eqIcon67.FontFiddleFactor = 1F;
 				this.eqIcon67.ForeColor = System.Drawing.Color.Salmon;
 				this.eqIcon67.Legend = "7";
-				this.eqIcon67.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon67.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon67.Location = new System.Drawing.Point(16, 178);
 				this.eqIcon67.Name = "eqIcon67";
-				this.eqIcon67.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon67.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon67.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon67.TabIndex = 159;
 				this.eqIcon67.TabStop = false;
@@ -416,10 +416,10 @@ namespace PanelRefresher
 				this.eqIcon68.FontFiddleFactor = 1F;
 				this.eqIcon68.ForeColor = System.Drawing.Color.MediumPurple;
 				this.eqIcon68.Legend = "2";
-				this.eqIcon68.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon68.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon68.Location = new System.Drawing.Point(16, 63);
 				this.eqIcon68.Name = "eqIcon68";
-				this.eqIcon68.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon68.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon68.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon68.TabIndex = 158;
 				this.eqIcon68.TabStop = false;
@@ -431,10 +431,10 @@ namespace PanelRefresher
 				this.eqIcon69.FontFiddleFactor = 1F;
 				this.eqIcon69.ForeColor = System.Drawing.Color.Cyan;
 				this.eqIcon69.Legend = "3";
-				this.eqIcon69.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon69.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon69.Location = new System.Drawing.Point(16, 86);
 				this.eqIcon69.Name = "eqIcon69";
-				this.eqIcon69.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon69.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon69.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon69.TabIndex = 154;
 				this.eqIcon69.TabStop = false;
@@ -446,10 +446,10 @@ namespace PanelRefresher
 				this.eqIcon70.FontFiddleFactor = 1F;
 				this.eqIcon70.ForeColor = System.Drawing.Color.Lime;
 				this.eqIcon70.Legend = "4";
-				this.eqIcon70.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon70.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon70.Location = new System.Drawing.Point(16, 109);
 				this.eqIcon70.Name = "eqIcon70";
-				this.eqIcon70.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon70.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon70.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon70.TabIndex = 157;
 				this.eqIcon70.TabStop = false;
@@ -461,10 +461,10 @@ namespace PanelRefresher
 				this.eqIcon71.FontFiddleFactor = 1F;
 				this.eqIcon71.ForeColor = System.Drawing.Color.Yellow;
 				this.eqIcon71.Legend = "5";
-				this.eqIcon71.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon71.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon71.Location = new System.Drawing.Point(16, 132);
 				this.eqIcon71.Name = "eqIcon71";
-				this.eqIcon71.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon71.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon71.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon71.TabIndex = 155;
 				this.eqIcon71.TabStop = false;
@@ -476,10 +476,10 @@ namespace PanelRefresher
 				this.eqIcon72.FontFiddleFactor = 1F;
 				this.eqIcon72.ForeColor = System.Drawing.Color.Magenta;
 				this.eqIcon72.Legend = "6";
-				this.eqIcon72.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon72.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon72.Location = new System.Drawing.Point(16, 155);
 				this.eqIcon72.Name = "eqIcon72";
-				this.eqIcon72.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon72.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon72.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon72.TabIndex = 156;
 				this.eqIcon72.TabStop = false;
@@ -491,10 +491,10 @@ namespace PanelRefresher
 				this.eqIcon73.FontFiddleFactor = 1F;
 				this.eqIcon73.ForeColor = System.Drawing.Color.CornflowerBlue;
 				this.eqIcon73.Legend = "8";
-				this.eqIcon73.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon73.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon73.Location = new System.Drawing.Point(16, 201);
 				this.eqIcon73.Name = "eqIcon73";
-				this.eqIcon73.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon73.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon73.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon73.TabIndex = 153;
 				this.eqIcon73.TabStop = false;
@@ -506,10 +506,10 @@ namespace PanelRefresher
 				this.eqIcon74.FontFiddleFactor = 1F;
 				this.eqIcon74.ForeColor = System.Drawing.Color.Red;
 				this.eqIcon74.Legend = "H";
-				this.eqIcon74.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon74.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon74.Location = new System.Drawing.Point(13, 224);
 				this.eqIcon74.Name = "eqIcon74";
-				this.eqIcon74.Shape = FilterCurveLib.EqIconShapes.Vertical;
+				this.eqIcon74.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 				this.eqIcon74.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon74.TabIndex = 128;
 				this.eqIcon74.TabStop = false;
@@ -521,10 +521,10 @@ namespace PanelRefresher
 				this.eqIcon75.FontFiddleFactor = 1F;
 				this.eqIcon75.ForeColor = System.Drawing.Color.Orange;
 				this.eqIcon75.Legend = "1";
-				this.eqIcon75.LegendStyle = FilterCurveLib.EqIconLegendStyle.Index;
+				this.eqIcon75.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon75.Location = new System.Drawing.Point(16, 40);
 				this.eqIcon75.Name = "eqIcon75";
-				this.eqIcon75.Shape = FilterCurveLib.EqIconShapes.Parabolic;
+				this.eqIcon75.Shape = FilterCurveLib.EqIconShapes.Bell;
 				this.eqIcon75.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon75.TabIndex = 118;
 				this.eqIcon75.TabStop = false;
@@ -592,9 +592,9 @@ namespace PanelRefresher
 				// ctlCheckBoxHide244
 				// 
 				this.ctlCheckBoxHide244.BackColor = System.Drawing.Color.Transparent;
-				this.ctlCheckBoxHide244.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
-				this.ctlCheckBoxHide244.DataType = ObcomLib.DataTypes.SHORT;
-				this.ctlCheckBoxHide244.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+				this.ctlCheckBoxHide244.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+				this.ctlCheckBoxHide244.DataType = ObcomLib.DataTypes.t4Bits;
+				this.ctlCheckBoxHide244.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlCheckBoxHide244.DestinationObject = 262;
 				this.ctlCheckBoxHide244.DestToHide = 262;
 				this.ctlCheckBoxHide244.InPreset = true;
@@ -611,7 +611,7 @@ namespace PanelRefresher
 				this.ctlCheckBoxHide244.ObcomMin = 0;
 				this.ctlCheckBoxHide244.Parameter = 0;
 				this.ctlCheckBoxHide244.PathName = "Out4";
-				this.ctlCheckBoxHide244.ScanRate = ObcomLib.ScanRates.LOW;
+				this.ctlCheckBoxHide244.ScanRate = ObcomLib.ScanRates.Slow;
 				this.ctlCheckBoxHide244.SectionName = "ExcursionLim";
 				this.ctlCheckBoxHide244.Size = new System.Drawing.Size(56, 14);
 				this.ctlCheckBoxHide244.TabIndex = 61;
@@ -635,16 +635,16 @@ namespace PanelRefresher
 				this.evtalinTabPage9.Hidden = false;
 				this.evtalinTabPage9.Name = "evtalinTabPage9";
 				this.evtalinTabPage9.TabButtonColor = System.Drawing.SystemColors.Control;
-				this.evtalinTabPage9.TabButtonTheming = ControlLib.TabButtonTheming.EvtalinButtonTheme;
+				this.evtalinTabPage9.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 				this.evtalinTabPage9.Tag = "SubPanel";
 				this.evtalinTabPage9.Text = "Out 5";
 				// 
 				// ctlCheckBoxBridgeHideOut5
 				// 
 				this.ctlCheckBoxBridgeHideOut5.BackColor = System.Drawing.Color.Transparent;
-				this.ctlCheckBoxBridgeHideOut5.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
-				this.ctlCheckBoxBridgeHideOut5.DataType = ObcomLib.DataTypes.SHORT;
-				this.ctlCheckBoxBridgeHideOut5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+				this.ctlCheckBoxBridgeHideOut5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+				this.ctlCheckBoxBridgeHideOut5.DataType = ObcomLib.DataTypes.t4Bits;
+				this.ctlCheckBoxBridgeHideOut5.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlCheckBoxBridgeHideOut5.DestinationObject = 290;
 				this.ctlCheckBoxBridgeHideOut5.DestToHide = 290;
 				this.ctlCheckBoxBridgeHideOut5.IsOemHide=true;
@@ -660,7 +660,7 @@ namespace PanelRefresher
 				this.ctlCheckBoxBridgeHideOut5.ObcomMin = 0;
 				this.ctlCheckBoxBridgeHideOut5.Parameter = 0;
 				this.ctlCheckBoxBridgeHideOut5.PathName = "Out5";
-				this.ctlCheckBoxBridgeHideOut5.ScanRate = ObcomLib.ScanRates.LOW;
+				this.ctlCheckBoxBridgeHideOut5.ScanRate = ObcomLib.ScanRates.Slow;
 				this.ctlCheckBoxBridgeHideOut5.SectionName = "Amp";
 				this.ctlCheckBoxBridgeHideOut5.Size = new System.Drawing.Size(70, 14);
 				this.ctlCheckBoxBridgeHideOut5.TabIndex = 194;
@@ -669,9 +669,9 @@ namespace PanelRefresher
 				// ctlCheckBoxAmpGainHideOut5
 				// 
 				this.ctlCheckBoxAmpGainHideOut5.BackColor = System.Drawing.Color.Transparent;
-				this.ctlCheckBoxAmpGainHideOut5.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
-				this.ctlCheckBoxAmpGainHideOut5.DataType = ObcomLib.DataTypes.SHORT;
-				this.ctlCheckBoxAmpGainHideOut5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+				this.ctlCheckBoxAmpGainHideOut5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+				this.ctlCheckBoxAmpGainHideOut5.DataType = ObcomLib.DataTypes.t4Bits;
+				this.ctlCheckBoxAmpGainHideOut5.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlCheckBoxAmpGainHideOut5.DestinationObject = 290;
 				this.ctlCheckBoxAmpGainHideOut5.DestToHide = 290;
 				this.ctlCheckBoxAmpGainHideOut5.InPreset = true;
@@ -688,7 +688,7 @@ namespace PanelRefresher
 				this.ctlCheckBoxAmpGainHideOut5.ObcomMin = 0;
 				this.ctlCheckBoxAmpGainHideOut5.Parameter = 0;
 				this.ctlCheckBoxAmpGainHideOut5.PathName = "Out5";
-				this.ctlCheckBoxAmpGainHideOut5.ScanRate = ObcomLib.ScanRates.LOW;
+				this.ctlCheckBoxAmpGainHideOut5.ScanRate = ObcomLib.ScanRates.Slow;
 				this.ctlCheckBoxAmpGainHideOut5.SectionName = "Amp";
 				this.ctlCheckBoxAmpGainHideOut5.Size = new System.Drawing.Size(70, 14);
 				this.ctlCheckBoxAmpGainHideOut5.TabIndex = 193;

@@ -52,10 +52,10 @@ namespace PanelRefresher
             this.eqIcon76.FontFiddleFactor = 1F;
             this.eqIcon76.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon76.Legend = "L";
-            this.eqIcon76.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon76.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon76.Location = new System.Drawing.Point(20, 17);
             this.eqIcon76.Name = "eqIcon76";
-            this.eqIcon76.Shape = FilterCurveLib.EqIconShapes.Low;
+            this.eqIcon76.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon76.Size = new System.Drawing.Size(24, 16);
             this.eqIcon76.TabIndex = 120;
             this.eqIcon76.TabStop = false;
@@ -67,10 +67,10 @@ namespace PanelRefresher
             this.eqIcon77.FontFiddleFactor = 1F;
             this.eqIcon77.ForeColor = System.Drawing.Color.Salmon;
             this.eqIcon77.Legend = "7";
-            this.eqIcon77.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon77.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon77.Location = new System.Drawing.Point(16, 178);
             this.eqIcon77.Name = "eqIcon77";
-            this.eqIcon77.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon77.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon77.Size = new System.Drawing.Size(24, 16);
             this.eqIcon77.TabIndex = 159;
             this.eqIcon77.TabStop = false;
@@ -82,10 +82,10 @@ namespace PanelRefresher
             this.eqIcon78.FontFiddleFactor = 1F;
             this.eqIcon78.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon78.Legend = "2";
-            this.eqIcon78.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon78.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon78.Location = new System.Drawing.Point(16, 63);
             this.eqIcon78.Name = "eqIcon78";
-            this.eqIcon78.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon78.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon78.Size = new System.Drawing.Size(24, 16);
             this.eqIcon78.TabIndex = 158;
             this.eqIcon78.TabStop = false;
@@ -97,10 +97,10 @@ namespace PanelRefresher
             this.eqIcon79.FontFiddleFactor = 1F;
             this.eqIcon79.ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon79.Legend = "3";
-            this.eqIcon79.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon79.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon79.Location = new System.Drawing.Point(16, 86);
             this.eqIcon79.Name = "eqIcon79";
-            this.eqIcon79.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon79.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon79.Size = new System.Drawing.Size(24, 16);
             this.eqIcon79.TabIndex = 154;
             this.eqIcon79.TabStop = false;
@@ -112,10 +112,10 @@ namespace PanelRefresher
             this.eqIcon80.FontFiddleFactor = 1F;
             this.eqIcon80.ForeColor = System.Drawing.Color.Lime;
             this.eqIcon80.Legend = "4";
-            this.eqIcon80.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon80.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon80.Location = new System.Drawing.Point(16, 109);
             this.eqIcon80.Name = "eqIcon80";
-            this.eqIcon80.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon80.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon80.Size = new System.Drawing.Size(24, 16);
             this.eqIcon80.TabIndex = 157;
             this.eqIcon80.TabStop = false;
@@ -127,10 +127,10 @@ namespace PanelRefresher
             this.eqIcon81.FontFiddleFactor = 1F;
             this.eqIcon81.ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon81.Legend = "5";
-            this.eqIcon81.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon81.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon81.Location = new System.Drawing.Point(16, 132);
             this.eqIcon81.Name = "eqIcon81";
-            this.eqIcon81.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon81.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon81.Size = new System.Drawing.Size(24, 16);
             this.eqIcon81.TabIndex = 155;
             this.eqIcon81.TabStop = false;
@@ -142,10 +142,10 @@ namespace PanelRefresher
             this.eqIcon82.FontFiddleFactor = 1F;
             this.eqIcon82.ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon82.Legend = "6";
-            this.eqIcon82.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon82.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon82.Location = new System.Drawing.Point(16, 155);
             this.eqIcon82.Name = "eqIcon82";
-            this.eqIcon82.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon82.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon82.Size = new System.Drawing.Size(24, 16);
             this.eqIcon82.TabIndex = 156;
             this.eqIcon82.TabStop = false;
@@ -157,10 +157,10 @@ namespace PanelRefresher
             this.eqIcon83.FontFiddleFactor = 1F;
             this.eqIcon83.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.eqIcon83.Legend = "8";
-            this.eqIcon83.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon83.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon83.Location = new System.Drawing.Point(16, 201);
             this.eqIcon83.Name = "eqIcon83";
-            this.eqIcon83.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon83.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon83.Size = new System.Drawing.Size(24, 16);
             this.eqIcon83.TabIndex = 153;
             this.eqIcon83.TabStop = false;
@@ -172,10 +172,10 @@ namespace PanelRefresher
             this.eqIcon84.FontFiddleFactor = 1F;
             this.eqIcon84.ForeColor = System.Drawing.Color.Red;
             this.eqIcon84.Legend = "H";
-            this.eqIcon84.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon84.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon84.Location = new System.Drawing.Point(13, 224);
             this.eqIcon84.Name = "eqIcon84";
-            this.eqIcon84.Shape = FilterCurveLib.EqIconShapes.High;
+            this.eqIcon84.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             this.eqIcon84.Size = new System.Drawing.Size(24, 16);
             this.eqIcon84.TabIndex = 128;
             this.eqIcon84.TabStop = false;
@@ -187,10 +187,10 @@ namespace PanelRefresher
             this.eqIcon85.FontFiddleFactor = 1F;
             this.eqIcon85.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon85.Legend = "1";
-            this.eqIcon85.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon85.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon85.Location = new System.Drawing.Point(16, 40);
             this.eqIcon85.Name = "eqIcon85";
-            this.eqIcon85.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon85.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon85.Size = new System.Drawing.Size(24, 16);
             this.eqIcon85.TabIndex = 118;
             this.eqIcon85.TabStop = false;
@@ -258,9 +258,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide277
             // 
             this.ctlCheckBoxHide277.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide277.BandwidthUnit = ControlLib.BandwidthUnits.Percentage;
-            this.ctlCheckBoxHide277.DataType = ObcomLib.DataTypes.Int32;
-            this.ctlCheckBoxHide277.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlCheckBoxHide277.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide277.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide277.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide277.DestinationObject = 287;
             this.ctlCheckBoxHide277.DestToHide = 287;
             this.ctlCheckBoxHide277.InPreset = true;
@@ -277,7 +277,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide277.ObcomMin = 0;
             this.ctlCheckBoxHide277.Parameter = 0;
             this.ctlCheckBoxHide277.PathName = "Out5";
-            this.ctlCheckBoxHide277.ScanRate = ObcomLib.ScanRates.OnEvent;
+            this.ctlCheckBoxHide277.ScanRate = ObcomLib.ScanRates.OnChange;
             this.ctlCheckBoxHide277.SectionName = "ExcursionLim";
             this.ctlCheckBoxHide277.Size = new System.Drawing.Size(56, 14);
             this.ctlCheckBoxHide277.TabIndex = 61;
@@ -300,16 +300,16 @@ namespace PanelRefresher
             this.evtalinTabPage10.Hidden = false;
             this.evtalinTabPage10.Name = "evtalinTabPage10";
             this.evtalinTabPage10.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPage10.TabButtonTheming = ControlLib.TabButtonTheming.PaintDesktopThemeButton;
+            this.evtalinTabPage10.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage10.Tag = "SubPanel";
             this.evtalinTabPage10.Text = "Out 6";
             // 
             // ctlCheckBoxAmpGainHideOut6
             // 
             this.ctlCheckBoxAmpGainHideOut6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxAmpGainHideOut6.BandwidthUnit = ControlLib.BandwidthUnits.Percentage;
-            this.ctlCheckBoxAmpGainHideOut6.DataType = ObcomLib.DataTypes.Int32;
-            this.ctlCheckBoxAmpGainHideOut6.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlCheckBoxAmpGainHideOut6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxAmpGainHideOut6.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxAmpGainHideOut6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxAmpGainHideOut6.DestinationObject = 315;
             this.ctlCheckBoxAmpGainHideOut6.DestToHide = 315;
             this.ctlCheckBoxAmpGainHideOut6.InPreset = true;
@@ -326,7 +326,7 @@ namespace PanelRefresher
             this.ctlCheckBoxAmpGainHideOut6.ObcomMin = 0;
             this.ctlCheckBoxAmpGainHideOut6.Parameter = 0;
             this.ctlCheckBoxAmpGainHideOut6.PathName = "Out6";
-            this.ctlCheckBoxAmpGainHideOut6.ScanRate = ObcomLib.ScanRates.OnEvent;
+            this.ctlCheckBoxAmpGainHideOut6.ScanRate = ObcomLib.ScanRates.OnChange;
             this.ctlCheckBoxAmpGainHideOut6.SectionName = "Amp";
             this.ctlCheckBoxAmpGainHideOut6.Size = new System.Drawing.Size(70, 14);
             this.ctlCheckBoxAmpGainHideOut6.TabIndex = 201;
@@ -409,10 +409,10 @@ namespace PanelRefresher
             this.eqIcon86.FontFiddleFactor = 1F;
             this.eqIcon86.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon86.Legend = "L";
-            this.eqIcon86.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon86.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon86.Location = new System.Drawing.Point(20, 17);
             this.eqIcon86.Name = "eqIcon86";
-            this.eqIcon86.Shape = FilterCurveLib.EqIconShapes.Low;
+            this.eqIcon86.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon86.Size = new System.Drawing.Size(24, 16);
             this.eqIcon86.TabIndex = 120;
             this.eqIcon86.TabStop = false;
@@ -424,10 +424,10 @@ namespace PanelRefresher
             this.eqIcon87.FontFiddleFactor = 1F;
             this.eqIcon87.ForeColor = System.Drawing.Color.Salmon;
             this.eqIcon87.Legend = "7";
-            this.eqIcon87.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon87.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon87.Location = new System.Drawing.Point(16, 178);
             this.eqIcon87.Name = "eqIcon87";
-            this.eqIcon87.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon87.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon87.Size = new System.Drawing.Size(24, 16);
             this.eqIcon87.TabIndex = 159;
             this.eqIcon87.TabStop = false;
@@ -439,10 +439,10 @@ namespace PanelRefresher
             this.eqIcon88.FontFiddleFactor = 1F;
             this.eqIcon88.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon88.Legend = "2";
-            this.eqIcon88.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon88.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon88.Location = new System.Drawing.Point(16, 63);
             this.eqIcon88.Name = "eqIcon88";
-            this.eqIcon88.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon88.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon88.Size = new System.Drawing.Size(24, 16);
             this.eqIcon88.TabIndex = 158;
             this.eqIcon88.TabStop = false;
@@ -454,10 +454,10 @@ namespace PanelRefresher
             this.eqIcon89.FontFiddleFactor = 1F;
             this.eqIcon89.ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon89.Legend = "3";
-            this.eqIcon89.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon89.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon89.Location = new System.Drawing.Point(16, 86);
             this.eqIcon89.Name = "eqIcon89";
-            this.eqIcon89.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon89.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon89.Size = new System.Drawing.Size(24, 16);
             this.eqIcon89.TabIndex = 154;
             this.eqIcon89.TabStop = false;
@@ -469,10 +469,10 @@ namespace PanelRefresher
             this.eqIcon90.FontFiddleFactor = 1F;
             this.eqIcon90.ForeColor = System.Drawing.Color.Lime;
             this.eqIcon90.Legend = "4";
-            this.eqIcon90.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon90.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon90.Location = new System.Drawing.Point(16, 109);
             this.eqIcon90.Name = "eqIcon90";
-            this.eqIcon90.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon90.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon90.Size = new System.Drawing.Size(24, 16);
             this.eqIcon90.TabIndex = 157;
             this.eqIcon90.TabStop = false;
@@ -484,10 +484,10 @@ namespace PanelRefresher
             this.eqIcon91.FontFiddleFactor = 1F;
             this.eqIcon91.ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon91.Legend = "5";
-            this.eqIcon91.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon91.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon91.Location = new System.Drawing.Point(16, 132);
             this.eqIcon91.Name = "eqIcon91";
-            this.eqIcon91.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon91.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon91.Size = new System.Drawing.Size(24, 16);
             this.eqIcon91.TabIndex = 155;
             this.eqIcon91.TabStop = false;
@@ -499,10 +499,10 @@ namespace PanelRefresher
             this.eqIcon92.FontFiddleFactor = 1F;
             this.eqIcon92.ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon92.Legend = "6";
-            this.eqIcon92.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon92.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon92.Location = new System.Drawing.Point(16, 155);
             this.eqIcon92.Name = "eqIcon92";
-            this.eqIcon92.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon92.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon92.Size = new System.Drawing.Size(24, 16);
             this.eqIcon92.TabIndex = 156;
             this.eqIcon92.TabStop = false;
@@ -514,10 +514,10 @@ namespace PanelRefresher
             this.eqIcon93.FontFiddleFactor = 1F;
             this.eqIcon93.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.eqIcon93.Legend = "8";
-            this.eqIcon93.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon93.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon93.Location = new System.Drawing.Point(16, 201);
             this.eqIcon93.Name = "eqIcon93";
-            this.eqIcon93.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon93.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon93.Size = new System.Drawing.Size(24, 16);
             this.eqIcon93.TabIndex = 153;
             this.eqIcon93.TabStop = false;
@@ -529,10 +529,10 @@ namespace PanelRefresher
             this.eqIcon94.FontFiddleFactor = 1F;
             this.eqIcon94.ForeColor = System.Drawing.Color.Red;
             this.eqIcon94.Legend = "H";
-            this.eqIcon94.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon94.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon94.Location = new System.Drawing.Point(13, 224);
             this.eqIcon94.Name = "eqIcon94";
-            this.eqIcon94.Shape = FilterCurveLib.EqIconShapes.High;
+            this.eqIcon94.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             this.eqIcon94.Size = new System.Drawing.Size(24, 16);
             this.eqIcon94.TabIndex = 128;
             this.eqIcon94.TabStop = false;
@@ -544,10 +544,10 @@ namespace PanelRefresher
             this.eqIcon95.FontFiddleFactor = 1F;
             this.eqIcon95.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon95.Legend = "1";
-            this.eqIcon95.LegendStyle = FilterCurveLib.EqIconLegendStyle.Text;
+            this.eqIcon95.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon95.Location = new System.Drawing.Point(16, 40);
             this.eqIcon95.Name = "eqIcon95";
-            this.eqIcon95.Shape = FilterCurveLib.EqIconShapes.Peak;
+            this.eqIcon95.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon95.Size = new System.Drawing.Size(24, 16);
             this.eqIcon95.TabIndex = 118;
             this.eqIcon95.TabStop = false;
@@ -615,9 +615,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide310
             // 
             this.ctlCheckBoxHide310.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide310.BandwidthUnit = ControlLib.BandwidthUnits.Percentage;
-            this.ctlCheckBoxHide310.DataType = ObcomLib.DataTypes.Int32;
-            this.ctlCheckBoxHide310.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlCheckBoxHide310.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide310.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide310.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide310.DestinationObject = 312;
             this.ctlCheckBoxHide310.DestToHide = 312;
             this.ctlCheckBoxHide310.InPreset = true;
@@ -634,7 +634,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide310.ObcomMin = 0;
             this.ctlCheckBoxHide310.Parameter = 0;
             this.ctlCheckBoxHide310.PathName = "Out6";
-            this.ctlCheckBoxHide310.ScanRate = ObcomLib.ScanRates.OnEvent;
+            this.ctlCheckBoxHide310.ScanRate = ObcomLib.ScanRates.OnChange;
             this.ctlCheckBoxHide310.SectionName = "ExcursionLim";
             this.ctlCheckBoxHide310.Size = new System.Drawing.Size(56, 14);
             this.ctlCheckBoxHide310.TabIndex = 61;
@@ -658,16 +658,16 @@ namespace PanelRefresher
             this.evtalinTabPage11.Hidden = false;
             this.evtalinTabPage11.Name = "evtalinTabPage11";
             this.evtalinTabPage11.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.evtalinTabPage11.TabButtonTheming = ControlLib.TabButtonTheming.PaintDesktopThemeButton;
+            this.evtalinTabPage11.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.evtalinTabPage11.Tag = "SubPanel";
             this.evtalinTabPage11.Text = "Out 7";
             // 
             // ctlCheckBoxBridgeHideOut7
             // 
             this.ctlCheckBoxBridgeHideOut7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxBridgeHideOut7.BandwidthUnit = ControlLib.BandwidthUnits.Percentage;
-            this.ctlCheckBoxBridgeHideOut7.DataType = ObcomLib.DataTypes.Int32;
-            this.ctlCheckBoxBridgeHideOut7.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlCheckBoxBridgeHideOut7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxBridgeHideOut7.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxBridgeHideOut7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxBridgeHideOut7.DestinationObject = 340;
             this.ctlCheckBoxBridgeHideOut7.DestToHide = 340;
             this.ctlCheckBoxBridgeHideOut7.IsOemHide = true;
@@ -683,7 +683,7 @@ namespace PanelRefresher
             this.ctlCheckBoxBridgeHideOut7.ObcomMin = 0;
             this.ctlCheckBoxBridgeHideOut7.Parameter = 0;
             this.ctlCheckBoxBridgeHideOut7.PathName = "Out7";
-            this.ctlCheckBoxBridgeHideOut7.ScanRate = ObcomLib.ScanRates.OnEvent;
+            this.ctlCheckBoxBridgeHideOut7.ScanRate = ObcomLib.ScanRates.OnChange;
             this.ctlCheckBoxBridgeHideOut7.SectionName = "Amp";
             this.ctlCheckBoxBridgeHideOut7.Size = new System.Drawing.Size(70, 14);
             this.ctlCheckBoxBridgeHideOut7.TabIndex = 210;
@@ -692,9 +692,9 @@ namespace PanelRefresher
             // ctlCheckBoxAmpGainHideOut7
             // 
             this.ctlCheckBoxAmpGainHideOut7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxAmpGainHideOut7.BandwidthUnit = ControlLib.BandwidthUnits.Percentage;
-            this.ctlCheckBoxAmpGainHideOut7.DataType = ObcomLib.DataTypes.Int32;
-            this.ctlCheckBoxAmpGainHideOut7.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlCheckBoxAmpGainHideOut7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxAmpGainHideOut7.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxAmpGainHideOut7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxAmpGainHideOut7.DestinationObject = 340;
             this.ctlCheckBoxAmpGainHideOut7.DestToHide = 340;
             this.ctlCheckBoxAmpGainHideOut7.InPreset = true;
@@ -711,7 +711,7 @@ namespace PanelRefresher
             this.ctlCheckBoxAmpGainHideOut7.ObcomMin = 0;
             this.ctlCheckBoxAmpGainHideOut7.Parameter = 0;
             this.ctlCheckBoxAmpGainHideOut7.PathName = "Out7";
-            this.ctlCheckBoxAmpGainHideOut7.ScanRate = ObcomLib.ScanRates.OnEvent;
+            this.ctlCheckBoxAmpGainHideOut7.ScanRate = ObcomLib.ScanRates.OnChange;
             this.ctlCheckBoxAmpGainHideOut7.SectionName = "Amp";
             this.ctlCheckBoxAmpGainHideOut7.Size = new System.Drawing.Size(70, 14);
             this.ctlCheckBoxAmpGainHideOut7.TabIndex = 209;

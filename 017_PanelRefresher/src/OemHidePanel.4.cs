@@ -19,9 +19,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide43
             // 
             this.ctlCheckBoxHide43.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide43.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide43.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide43.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide43.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide43.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide43.DestinationObject = 39;
             this.ctlCheckBoxHide43.DestToHide = 39;
             this.ctlCheckBoxHide43.InPreset = true;
@@ -38,7 +38,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide43.ObcomMin = 0;
             this.ctlCheckBoxHide43.Parameter = 0;
             this.ctlCheckBoxHide43.PathName = "InB";
-            this.ctlCheckBoxHide43.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide43.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide43.SectionName = "Parametric3";
             this.ctlCheckBoxHide43.Size = new System.Drawing.Size(45, 14);
             this.ctlCheckBoxHide43.TabIndex = 45;
@@ -47,9 +47,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide44
             // 
             this.ctlCheckBoxHide44.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide44.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide44.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide44.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide44.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide44.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide44.DestinationObject = 39;
             this.ctlCheckBoxHide44.DestToHide = 39;
             this.ctlCheckBoxHide44.InPreset = true;
@@ -66,7 +66,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide44.ObcomMin = 0;
             this.ctlCheckBoxHide44.Parameter = 0;
             this.ctlCheckBoxHide44.PathName = "InB";
-            this.ctlCheckBoxHide44.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide44.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide44.SectionName = "Parametric3";
             this.ctlCheckBoxHide44.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide44.TabIndex = 44;
@@ -75,9 +75,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide45
             // 
             this.ctlCheckBoxHide45.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide45.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide45.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide45.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide45.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide45.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide45.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide45.DestinationObject = 40;
             this.ctlCheckBoxHide45.DestToHide = 40;
             this.ctlCheckBoxHide45.InPreset = true;
@@ -94,7 +94,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide45.ObcomMin = 0;
             this.ctlCheckBoxHide45.Parameter = 0;
             this.ctlCheckBoxHide45.PathName = "InB";
-            this.ctlCheckBoxHide45.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide45.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide45.SectionName = "Parametric4";
             this.ctlCheckBoxHide45.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide45.TabIndex = 46;
@@ -103,9 +103,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide46
             // 
             this.ctlCheckBoxHide46.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide46.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide46.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide46.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide46.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide46.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide46.DestinationObject = 40;
             this.ctlCheckBoxHide46.DestToHide = 40;
             this.ctlCheckBoxHide46.InPreset = true;
@@ -122,7 +122,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide46.ObcomMin = 0;
             this.ctlCheckBoxHide46.Parameter = 0;
             this.ctlCheckBoxHide46.PathName = "InB";
-            this.ctlCheckBoxHide46.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide46.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide46.SectionName = "Parametric4";
             this.ctlCheckBoxHide46.Size = new System.Drawing.Size(45, 14);
             this.ctlCheckBoxHide46.TabIndex = 45;
@@ -131,9 +131,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide47
             // 
             this.ctlCheckBoxHide47.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide47.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide47.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide47.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide47.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide47.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide47.DestinationObject = 40;
             this.ctlCheckBoxHide47.DestToHide = 40;
             this.ctlCheckBoxHide47.InPreset = true;
@@ -150,7 +150,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide47.ObcomMin = 0;
             this.ctlCheckBoxHide47.Parameter = 0;
             this.ctlCheckBoxHide47.PathName = "InB";
-            this.ctlCheckBoxHide47.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide47.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide47.SectionName = "Parametric4";
             this.ctlCheckBoxHide47.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide47.TabIndex = 44;
@@ -159,9 +159,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide48
             // 
             this.ctlCheckBoxHide48.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide48.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide48.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide48.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide48.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide48.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide48.DestinationObject = 41;
             this.ctlCheckBoxHide48.DestToHide = 41;
             this.ctlCheckBoxHide48.InPreset = true;
@@ -178,7 +178,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide48.ObcomMin = 0;
             this.ctlCheckBoxHide48.Parameter = 0;
             this.ctlCheckBoxHide48.PathName = "InB";
-            this.ctlCheckBoxHide48.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide48.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide48.SectionName = "Parametric5";
             this.ctlCheckBoxHide48.Size = new System.Drawing.Size(45, 14);
             this.ctlCheckBoxHide48.TabIndex = 45;
@@ -187,9 +187,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide49
             // 
             this.ctlCheckBoxHide49.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide49.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide49.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide49.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide49.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide49.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide49.DestinationObject = 41;
             this.ctlCheckBoxHide49.DestToHide = 41;
             this.ctlCheckBoxHide49.InPreset = true;
@@ -206,7 +206,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide49.ObcomMin = 0;
             this.ctlCheckBoxHide49.Parameter = 0;
             this.ctlCheckBoxHide49.PathName = "InB";
-            this.ctlCheckBoxHide49.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide49.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide49.SectionName = "Parametric5";
             this.ctlCheckBoxHide49.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide49.TabIndex = 44;
@@ -215,9 +215,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide50
             // 
             this.ctlCheckBoxHide50.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide50.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide50.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide50.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide50.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide50.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide50.DestinationObject = 41;
             this.ctlCheckBoxHide50.DestToHide = 41;
             this.ctlCheckBoxHide50.InPreset = true;
@@ -234,7 +234,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide50.ObcomMin = 0;
             this.ctlCheckBoxHide50.Parameter = 0;
             this.ctlCheckBoxHide50.PathName = "InB";
-            this.ctlCheckBoxHide50.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide50.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide50.SectionName = "Parametric5";
             this.ctlCheckBoxHide50.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide50.TabIndex = 46;
@@ -243,9 +243,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide51
             // 
             this.ctlCheckBoxHide51.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide51.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide51.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide51.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide51.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide51.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide51.DestinationObject = 42;
             this.ctlCheckBoxHide51.DestToHide = 42;
             this.ctlCheckBoxHide51.InPreset = true;
@@ -262,7 +262,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide51.ObcomMin = 0;
             this.ctlCheckBoxHide51.Parameter = 0;
             this.ctlCheckBoxHide51.PathName = "InB";
-            this.ctlCheckBoxHide51.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide51.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide51.SectionName = "Parametric6";
             this.ctlCheckBoxHide51.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide51.TabIndex = 46;
@@ -271,9 +271,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide52
             // 
             this.ctlCheckBoxHide52.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide52.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide52.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide52.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide52.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide52.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide52.DestinationObject = 42;
             this.ctlCheckBoxHide52.DestToHide = 42;
             this.ctlCheckBoxHide52.InPreset = true;
@@ -290,7 +290,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide52.ObcomMin = 0;
             this.ctlCheckBoxHide52.Parameter = 0;
             this.ctlCheckBoxHide52.PathName = "InB";
-            this.ctlCheckBoxHide52.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide52.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide52.SectionName = "Parametric6";
             this.ctlCheckBoxHide52.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide52.TabIndex = 44;
@@ -299,9 +299,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide53
             // 
             this.ctlCheckBoxHide53.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide53.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide53.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide53.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide53.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide53.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide53.DestinationObject = 42;
             this.ctlCheckBoxHide53.DestToHide = 42;
             this.ctlCheckBoxHide53.InPreset = true;
@@ -318,7 +318,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide53.ObcomMin = 0;
             this.ctlCheckBoxHide53.Parameter = 0;
             this.ctlCheckBoxHide53.PathName = "InB";
-            this.ctlCheckBoxHide53.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide53.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide53.SectionName = "Parametric6";
             this.ctlCheckBoxHide53.Size = new System.Drawing.Size(45, 14);
             this.ctlCheckBoxHide53.TabIndex = 45;
@@ -327,9 +327,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide55
             // 
             this.ctlCheckBoxHide55.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide55.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide55.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide55.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide55.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide55.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide55.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide55.DestinationObject = 36;
             this.ctlCheckBoxHide55.DestToHide = 36;
             this.ctlCheckBoxHide55.InPreset = true;
@@ -346,7 +346,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide55.ObcomMin = 0;
             this.ctlCheckBoxHide55.Parameter = 0;
             this.ctlCheckBoxHide55.PathName = "InB";
-            this.ctlCheckBoxHide55.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide55.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide55.SectionName = "ShelfHigh";
             this.ctlCheckBoxHide55.Size = new System.Drawing.Size(72, 14);
             this.ctlCheckBoxHide55.TabIndex = 43;
@@ -355,9 +355,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide56
             // 
             this.ctlCheckBoxHide56.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide56.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide56.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide56.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide56.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide56.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide56.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide56.DestinationObject = 36;
             this.ctlCheckBoxHide56.DestToHide = 36;
             this.ctlCheckBoxHide56.InPreset = true;
@@ -374,7 +374,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide56.ObcomMin = 0;
             this.ctlCheckBoxHide56.Parameter = 0;
             this.ctlCheckBoxHide56.PathName = "InB";
-            this.ctlCheckBoxHide56.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide56.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide56.SectionName = "ShelfHigh";
             this.ctlCheckBoxHide56.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide56.TabIndex = 43;
@@ -383,9 +383,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide57
             // 
             this.ctlCheckBoxHide57.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide57.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide57.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide57.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide57.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide57.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide57.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide57.DestinationObject = 57;
             this.ctlCheckBoxHide57.DestToHide = 57;
             this.ctlCheckBoxHide57.InPreset = true;
@@ -402,7 +402,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide57.ObcomMin = 0;
             this.ctlCheckBoxHide57.Parameter = 0;
             this.ctlCheckBoxHide57.PathName = "InC";
-            this.ctlCheckBoxHide57.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide57.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide57.SectionName = "Parametric1";
             this.ctlCheckBoxHide57.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide57.TabIndex = 46;
@@ -411,9 +411,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide58
             // 
             this.ctlCheckBoxHide58.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide58.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide58.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide58.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide58.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide58.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide58.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide58.DestinationObject = 57;
             this.ctlCheckBoxHide58.DestToHide = 57;
             this.ctlCheckBoxHide58.InPreset = true;
@@ -430,7 +430,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide58.ObcomMin = 0;
             this.ctlCheckBoxHide58.Parameter = 0;
             this.ctlCheckBoxHide58.PathName = "InC";
-            this.ctlCheckBoxHide58.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide58.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide58.SectionName = "Parametric1";
             this.ctlCheckBoxHide58.Size = new System.Drawing.Size(50, 14);
             this.ctlCheckBoxHide58.TabIndex = 45;
@@ -439,9 +439,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide59
             // 
             this.ctlCheckBoxHide59.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide59.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide59.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide59.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide59.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide59.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide59.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide59.DestinationObject = 57;
             this.ctlCheckBoxHide59.DestToHide = 57;
             this.ctlCheckBoxHide59.InPreset = true;
@@ -458,7 +458,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide59.ObcomMin = 0;
             this.ctlCheckBoxHide59.Parameter = 0;
             this.ctlCheckBoxHide59.PathName = "InC";
-            this.ctlCheckBoxHide59.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide59.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide59.SectionName = "Parametric1";
             this.ctlCheckBoxHide59.Size = new System.Drawing.Size(88, 14);
             this.ctlCheckBoxHide59.TabIndex = 44;
@@ -467,9 +467,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide354
             // 
             this.ctlCheckBoxHide354.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide354.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide354.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide354.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide354.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide354.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide354.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide354.DestinationObject = 50;
             this.ctlCheckBoxHide354.DestToHide = 50;
             this.ctlCheckBoxHide354.InPreset = true;
@@ -486,7 +486,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide354.ObcomMin = 0;
             this.ctlCheckBoxHide354.Parameter = 0;
             this.ctlCheckBoxHide354.PathName = "InC";
-            this.ctlCheckBoxHide354.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide354.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide354.SectionName = "Gain";
             this.ctlCheckBoxHide354.Size = new System.Drawing.Size(60, 14);
             this.ctlCheckBoxHide354.TabIndex = 41;
@@ -495,9 +495,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide60
             // 
             this.ctlCheckBoxHide60.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide60.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide60.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide60.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide60.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide60.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide60.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide60.DestinationObject = 50;
             this.ctlCheckBoxHide60.DestToHide = 50;
             this.ctlCheckBoxHide60.InPreset = true;
@@ -514,7 +514,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide60.ObcomMin = 0;
             this.ctlCheckBoxHide60.Parameter = 0;
             this.ctlCheckBoxHide60.PathName = "InC";
-            this.ctlCheckBoxHide60.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide60.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide60.SectionName = "Gain";
             this.ctlCheckBoxHide60.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide60.TabIndex = 41;
@@ -523,9 +523,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide61
             // 
             this.ctlCheckBoxHide61.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide61.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide61.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide61.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide61.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide61.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide61.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide61.DestinationObject = 51;
             this.ctlCheckBoxHide61.DestToHide = 51;
             this.ctlCheckBoxHide61.InPreset = true;
@@ -542,7 +542,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide61.ObcomMin = 0;
             this.ctlCheckBoxHide61.Parameter = 0;
             this.ctlCheckBoxHide61.PathName = "InC";
-            this.ctlCheckBoxHide61.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide61.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide61.SectionName = "Delay";
             this.ctlCheckBoxHide61.Size = new System.Drawing.Size(80, 14);
             this.ctlCheckBoxHide61.TabIndex = 40;
@@ -551,9 +551,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide62
             // 
             this.ctlCheckBoxHide62.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide62.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide62.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide62.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide62.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide62.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide62.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide62.DestinationObject = 53;
             this.ctlCheckBoxHide62.DestToHide = 53;
             this.ctlCheckBoxHide62.InPreset = true;
@@ -570,7 +570,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide62.ObcomMin = 0;
             this.ctlCheckBoxHide62.Parameter = 0;
             this.ctlCheckBoxHide62.PathName = "InC";
-            this.ctlCheckBoxHide62.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide62.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide62.SectionName = "FilerHP";
             this.ctlCheckBoxHide62.Size = new System.Drawing.Size(72, 14);
             this.ctlCheckBoxHide62.TabIndex = 39;
@@ -579,9 +579,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide63
             // 
             this.ctlCheckBoxHide63.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide63.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide63.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide63.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide63.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide63.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide63.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide63.DestinationObject = 53;
             this.ctlCheckBoxHide63.DestToHide = 53;
             this.ctlCheckBoxHide63.InPreset = true;
@@ -598,7 +598,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide63.ObcomMin = 0;
             this.ctlCheckBoxHide63.Parameter = 0;
             this.ctlCheckBoxHide63.PathName = "InC";
-            this.ctlCheckBoxHide63.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide63.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide63.SectionName = "FilerHP";
             this.ctlCheckBoxHide63.Size = new System.Drawing.Size(80, 14);
             this.ctlCheckBoxHide63.TabIndex = 38;
@@ -607,9 +607,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide477
             // 
             this.ctlCheckBoxHide477.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide477.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide477.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide477.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide477.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide477.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide477.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide477.DestinationObject = 54;
             this.ctlCheckBoxHide477.DestToHide = 54;
             this.ctlCheckBoxHide477.InPreset = true;
@@ -626,7 +626,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide477.ObcomMin = 0;
             this.ctlCheckBoxHide477.Parameter = 0;
             this.ctlCheckBoxHide477.PathName = "InC";
-            this.ctlCheckBoxHide477.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide477.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide477.SectionName = "ShelfLow";
             this.ctlCheckBoxHide477.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide477.TabIndex = 43;
@@ -635,9 +635,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide64
             // 
             this.ctlCheckBoxHide64.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide64.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide64.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide64.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide64.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide64.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide64.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide64.DestinationObject = 55;
             this.ctlCheckBoxHide64.DestToHide = 55;
             this.ctlCheckBoxHide64.InPreset = true;
@@ -654,7 +654,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide64.ObcomMin = 0;
             this.ctlCheckBoxHide64.Parameter = 0;
             this.ctlCheckBoxHide64.PathName = "InC";
-            this.ctlCheckBoxHide64.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide64.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide64.SectionName = "ShelfLowb";
             this.ctlCheckBoxHide64.Size = new System.Drawing.Size(40, 14);
             this.ctlCheckBoxHide64.TabIndex = 43;
@@ -663,9 +663,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide353
             // 
             this.ctlCheckBoxHide353.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide353.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide353.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide353.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide353.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide353.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide353.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide353.DestinationObject = 54;
             this.ctlCheckBoxHide353.DestToHide = 54;
             this.ctlCheckBoxHide353.InPreset = true;
@@ -682,7 +682,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide353.ObcomMin = 0;
             this.ctlCheckBoxHide353.Parameter = 0;
             this.ctlCheckBoxHide353.PathName = "InC";
-            this.ctlCheckBoxHide353.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide353.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide353.SectionName = "ShelfLow";
             this.ctlCheckBoxHide353.Size = new System.Drawing.Size(55, 14);
             this.ctlCheckBoxHide353.TabIndex = 43;
@@ -691,9 +691,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide65
             // 
             this.ctlCheckBoxHide65.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide65.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide65.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide65.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide65.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide65.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide65.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide65.DestinationObject = 55;
             this.ctlCheckBoxHide65.DestToHide = 55;
             this.ctlCheckBoxHide65.InPreset = true;
@@ -710,7 +710,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide65.ObcomMin = 0;
             this.ctlCheckBoxHide65.Parameter = 0;
             this.ctlCheckBoxHide65.PathName = "InC";
-            this.ctlCheckBoxHide65.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide65.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide65.SectionName = "ShelfLowb";
             this.ctlCheckBoxHide65.Size = new System.Drawing.Size(50, 14);
             this.ctlCheckBoxHide65.TabIndex = 43;
@@ -719,9 +719,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide352
             // 
             this.ctlCheckBoxHide352.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide352.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide352.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide352.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide352.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide352.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide352.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide352.DestinationObject = 54;
             this.ctlCheckBoxHide352.DestToHide = 54;
             this.ctlCheckBoxHide352.InPreset = true;
@@ -738,7 +738,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide352.ObcomMin = 0;
             this.ctlCheckBoxHide352.Parameter = 0;
             this.ctlCheckBoxHide352.PathName = "InC";
-            this.ctlCheckBoxHide352.ScanRate = ObcomLib.ScanRates.OmSingleHighResolution;
+            this.ctlCheckBoxHide352.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide352.SectionName = "ShelfLow";
             this.ctlCheckBoxHide352.Size = new System.Drawing.Size(72, 14);
             this.ctlCheckBoxHide352.TabIndex = 43;
@@ -747,9 +747,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide66
             // 
             this.ctlCheckBoxHide66.BackColor = System.Drawing.Color.Transparent;
-            this.ctlCheckBoxHide66.BandwidthUnit = ControlLib.BandwidthUnits.None;
-            this.ctlCheckBoxHide66.DataType = ObcomLib.DataTypes.AF_FLOAT;
-            this.ctlCheckBoxHide66.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlCheckBoxHide66.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide66.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide66.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide66.DestinationObject = 55;
             this.ctlCheckBoxHide66.DestToHide = 55;
             this.ctlCheckBoxHide66.InPreset = true;

@@ -19,9 +19,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide368
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide368)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).DestinationObject = 237;
       this.ctlCheckBoxHide368.DestToHide = 237;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide368)).InPreset = true;
@@ -47,9 +47,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide487
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide487)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).DestinationObject = 212;
       this.ctlCheckBoxHide487.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide487)).InPreset = true;
@@ -75,9 +75,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide488
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide488)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).DestinationObject = 212;
       this.ctlCheckBoxHide488.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide488)).InPreset = true;
@@ -103,9 +103,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide489
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide489)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).DestinationObject = 212;
       this.ctlCheckBoxHide489.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide489)).InPreset = true;
@@ -131,9 +131,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide490
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide490)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).DestinationObject = 212;
       this.ctlCheckBoxHide490.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide490)).InPreset = true;
@@ -159,9 +159,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide491
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide491)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).DestinationObject = 212;
       this.ctlCheckBoxHide491.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide491)).InPreset = true;
@@ -187,9 +187,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide362
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide362)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).DestinationObject = 212;
       this.ctlCheckBoxHide362.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide362)).InPreset = true;
@@ -215,9 +215,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide361
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide361)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).DestinationObject = 212;
       this.ctlCheckBoxHide361.DestToHide = 212;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide361)).InPreset = true;
@@ -243,9 +243,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide146
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide146)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).DestinationObject = 202;
       this.ctlCheckBoxHide146.DestToHide = 202;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide146)).InPreset = true;
@@ -271,9 +271,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide147
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide147)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).DestinationObject = 202;
       this.ctlCheckBoxHide147.DestToHide = 202;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide147)).InPreset = true;
@@ -299,9 +299,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide148
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide148)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).DestinationObject = 202;
       this.ctlCheckBoxHide148.DestToHide = 202;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide148)).InPreset = true;
@@ -327,9 +327,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide149
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide149)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).DestinationObject = 199;
       this.ctlCheckBoxHide149.DestToHide = 199;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide149)).InPreset = true;
@@ -355,9 +355,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide150
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide150)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).DestinationObject = 199;
       this.ctlCheckBoxHide150.DestToHide = 199;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide150)).InPreset = true;
@@ -383,9 +383,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide151
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide151)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).DestinationObject = 195;
       this.ctlCheckBoxHide151.DestToHide = 195;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide151)).InPreset = true;
@@ -411,9 +411,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide152
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide152)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).DestinationObject = 196;
       this.ctlCheckBoxHide152.DestToHide = 196;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide152)).InPreset = true;
@@ -439,9 +439,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide153
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide153)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).DestinationObject = 195;
       this.ctlCheckBoxHide153.DestToHide = 195;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide153)).InPreset = true;
@@ -467,9 +467,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide154
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide154)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).DestinationObject = 198;
       this.ctlCheckBoxHide154.DestToHide = 198;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide154)).InPreset = true;
@@ -495,9 +495,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide155
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide155)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).DestinationObject = 198;
       this.ctlCheckBoxHide155.DestToHide = 198;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide155)).InPreset = true;
@@ -523,9 +523,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide156
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide156)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).DestinationObject = 200;
       this.ctlCheckBoxHide156.DestToHide = 200;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide156)).InPreset = true;
@@ -551,9 +551,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide157
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide157)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).DestinationObject = 200;
       this.ctlCheckBoxHide157.DestToHide = 200;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide157)).InPreset = true;
@@ -579,9 +579,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide158
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide158)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).DestinationObject = 200;
       this.ctlCheckBoxHide158.DestToHide = 200;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide158)).InPreset = true;
@@ -607,9 +607,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide159
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide159)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).DestinationObject = 203;
       this.ctlCheckBoxHide159.DestToHide = 203;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide159)).InPreset = true;
@@ -635,9 +635,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide160
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide160)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).DestinationObject = 203;
       this.ctlCheckBoxHide160.DestToHide = 203;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide160)).InPreset = true;
@@ -663,9 +663,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide161
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide161)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).DestinationObject = 203;
       this.ctlCheckBoxHide161.DestToHide = 203;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide161)).InPreset = true;
@@ -691,9 +691,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide162
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide162)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).DestinationObject = 204;
       this.ctlCheckBoxHide162.DestToHide = 204;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide162)).InPreset = true;
@@ -719,9 +719,9 @@ namespace PanelRefresher {
       // ctlCheckBoxHide163
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide163)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).DataType = ObcomLib.DataTypes.UInt32;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).DelayUnit = ControlLib.DelayUnits.MicroSecs;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).DataType = ObcomLib.DataTypes.t4Bits;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).DelayUnit = ControlLib.DelayUnits.time;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).DestinationObject = 204;
       this.ctlCheckBoxHide163.DestToHide = 204;
       ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide163)).InPreset = true;
@@ -747,8 +747,8 @@ namespace PanelRefresher {
       // ctlCheckBoxHide164
       // 
       ((System.Windows.Forms.Control)(this.ctlCheckBoxHide164)).BackColor = System.Drawing.Color.Transparent;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide164)).BandwidthUnit = ControlLib.BandwidthUnits.Octave;
-      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide164)).DataType = ObcomLib.DataTypes.UInt32;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide164)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ((ControlLib.ctlControlBase)(this.ctlCheckBoxHide164)).DataType = ObcomLib.DataTypes.t4Bits;
     }
   }
 }

@@ -14,7 +14,7 @@ namespace PanelRefresher
       {
           this.ctlCheckBoxHide469.Parameter = 0;
           this.ctlCheckBoxHide469.PathName = "Out7";
-          this.ctlCheckBoxHide469.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide469.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide469.SectionName = "Parametric7";
           this.ctlCheckBoxHide469.Size = new System.Drawing.Size(70, 14);
           this.ctlCheckBoxHide469.TabIndex = 44;
@@ -23,9 +23,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide268
           // 
           this.ctlCheckBoxHide268.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide268.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide268.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide268.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide268.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide268.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide268.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide268.DestinationObject = 331;
           this.ctlCheckBoxHide268.DestToHide = 331;
           this.ctlCheckBoxHide268.InPreset = true;
@@ -42,7 +42,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide268.ObcomMin = 0;
           this.ctlCheckBoxHide268.Parameter = 0;
           this.ctlCheckBoxHide268.PathName = "Out7";
-          this.ctlCheckBoxHide268.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide268.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide268.SectionName = "Parametric5";
           this.ctlCheckBoxHide268.Size = new System.Drawing.Size(70, 14);
           this.ctlCheckBoxHide268.TabIndex = 44;
@@ -51,9 +51,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide468
           // 
           this.ctlCheckBoxHide468.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide468.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide468.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide468.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide468.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide468.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide468.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide468.DestinationObject = 333;
           this.ctlCheckBoxHide468.DestToHide = 333;
           this.ctlCheckBoxHide468.InPreset = true;
@@ -70,7 +70,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide468.ObcomMin = 0;
           this.ctlCheckBoxHide468.Parameter = 0;
           this.ctlCheckBoxHide468.PathName = "Out7";
-          this.ctlCheckBoxHide468.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide468.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide468.SectionName = "Parametric7";
           this.ctlCheckBoxHide468.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide468.TabIndex = 46;
@@ -79,9 +79,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide467
           // 
           this.ctlCheckBoxHide467.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide467.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide467.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide467.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide467.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide467.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide467.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide467.DestinationObject = 334;
           this.ctlCheckBoxHide467.DestToHide = 334;
           this.ctlCheckBoxHide467.InPreset = true;
@@ -98,7 +98,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide467.ObcomMin = 0;
           this.ctlCheckBoxHide467.Parameter = 0;
           this.ctlCheckBoxHide467.PathName = "Out7";
-          this.ctlCheckBoxHide467.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide467.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide467.SectionName = "Parametric8";
           this.ctlCheckBoxHide467.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide467.TabIndex = 46;
@@ -107,9 +107,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide269
           // 
           this.ctlCheckBoxHide269.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide269.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide269.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide269.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide269.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide269.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide269.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide269.DestinationObject = 331;
           this.ctlCheckBoxHide269.DestToHide = 331;
           this.ctlCheckBoxHide269.InPreset = true;
@@ -126,7 +126,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide269.ObcomMin = 0;
           this.ctlCheckBoxHide269.Parameter = 0;
           this.ctlCheckBoxHide269.PathName = "Out7";
-          this.ctlCheckBoxHide269.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide269.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide269.SectionName = "Parametric5";
           this.ctlCheckBoxHide269.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide269.TabIndex = 46;
@@ -135,9 +135,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide466
           // 
           this.ctlCheckBoxHide466.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide466.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide466.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide466.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide466.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide466.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide466.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide466.DestinationObject = 334;
           this.ctlCheckBoxHide466.DestToHide = 334;
           this.ctlCheckBoxHide466.InPreset = true;
@@ -154,7 +154,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide466.ObcomMin = 0;
           this.ctlCheckBoxHide466.Parameter = 0;
           this.ctlCheckBoxHide466.PathName = "Out7";
-          this.ctlCheckBoxHide466.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide466.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide466.SectionName = "Parametric8";
           this.ctlCheckBoxHide466.Size = new System.Drawing.Size(70, 14);
           this.ctlCheckBoxHide466.TabIndex = 44;
@@ -163,9 +163,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide270
           // 
           this.ctlCheckBoxHide270.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide270.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide270.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide270.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide270.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide270.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide270.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide270.DestinationObject = 332;
           this.ctlCheckBoxHide270.DestToHide = 332;
           this.ctlCheckBoxHide270.InPreset = true;
@@ -182,7 +182,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide270.ObcomMin = 0;
           this.ctlCheckBoxHide270.Parameter = 0;
           this.ctlCheckBoxHide270.PathName = "Out7";
-          this.ctlCheckBoxHide270.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide270.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide270.SectionName = "Parametric6";
           this.ctlCheckBoxHide270.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide270.TabIndex = 46;
@@ -191,9 +191,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide465
           // 
           this.ctlCheckBoxHide465.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide465.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide465.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide465.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide465.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide465.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide465.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide465.DestinationObject = 334;
           this.ctlCheckBoxHide465.DestToHide = 334;
           this.ctlCheckBoxHide465.InPreset = true;
@@ -210,7 +210,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide465.ObcomMin = 0;
           this.ctlCheckBoxHide465.Parameter = 0;
           this.ctlCheckBoxHide465.PathName = "Out7";
-          this.ctlCheckBoxHide465.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide465.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide465.SectionName = "Parametric8";
           this.ctlCheckBoxHide465.Size = new System.Drawing.Size(55, 14);
           this.ctlCheckBoxHide465.TabIndex = 45;
@@ -219,9 +219,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide271
           // 
           this.ctlCheckBoxHide271.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide271.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide271.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide271.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide271.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide271.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide271.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide271.DestinationObject = 332;
           this.ctlCheckBoxHide271.DestToHide = 332;
           this.ctlCheckBoxHide271.InPreset = true;
@@ -238,7 +238,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide271.ObcomMin = 0;
           this.ctlCheckBoxHide271.Parameter = 0;
           this.ctlCheckBoxHide271.PathName = "Out7";
-          this.ctlCheckBoxHide271.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide271.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide271.SectionName = "Parametric6";
           this.ctlCheckBoxHide271.Size = new System.Drawing.Size(70, 14);
           this.ctlCheckBoxHide271.TabIndex = 44;
@@ -247,9 +247,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide272
           // 
           this.ctlCheckBoxHide272.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide272.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide272.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide272.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide272.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide272.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide272.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide272.DestinationObject = 332;
           this.ctlCheckBoxHide272.DestToHide = 332;
           this.ctlCheckBoxHide272.InPreset = true;
@@ -266,7 +266,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide272.ObcomMin = 0;
           this.ctlCheckBoxHide272.Parameter = 0;
           this.ctlCheckBoxHide272.PathName = "Out7";
-          this.ctlCheckBoxHide272.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide272.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide272.SectionName = "Parametric6";
           this.ctlCheckBoxHide272.Size = new System.Drawing.Size(55, 14);
           this.ctlCheckBoxHide272.TabIndex = 45;
@@ -275,9 +275,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide273
           // 
           this.ctlCheckBoxHide273.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide273.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide273.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide273.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide273.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide273.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide273.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide273.DestinationObject = 326;
           this.ctlCheckBoxHide273.DestToHide = 326;
           this.ctlCheckBoxHide273.InPreset = true;
@@ -294,7 +294,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide273.ObcomMin = 0;
           this.ctlCheckBoxHide273.Parameter = 0;
           this.ctlCheckBoxHide273.PathName = "Out7";
-          this.ctlCheckBoxHide273.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide273.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide273.SectionName = "ShelfHigh";
           this.ctlCheckBoxHide273.Size = new System.Drawing.Size(55, 14);
           this.ctlCheckBoxHide273.TabIndex = 43;
@@ -303,9 +303,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide274
           // 
           this.ctlCheckBoxHide274.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide274.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide274.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide274.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide274.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide274.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide274.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide274.DestinationObject = 326;
           this.ctlCheckBoxHide274.DestToHide = 326;
           this.ctlCheckBoxHide274.InPreset = true;
@@ -322,7 +322,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide274.ObcomMin = 0;
           this.ctlCheckBoxHide274.Parameter = 0;
           this.ctlCheckBoxHide274.PathName = "Out7";
-          this.ctlCheckBoxHide274.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide274.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide274.SectionName = "ShelfHigh";
           this.ctlCheckBoxHide274.Size = new System.Drawing.Size(55, 14);
           this.ctlCheckBoxHide274.TabIndex = 43;
@@ -331,9 +331,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide275
           // 
           this.ctlCheckBoxHide275.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide275.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide275.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide275.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide275.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide275.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide275.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide275.DestinationObject = 326;
           this.ctlCheckBoxHide275.DestToHide = 326;
           this.ctlCheckBoxHide275.InPreset = true;
@@ -350,7 +350,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide275.ObcomMin = 0;
           this.ctlCheckBoxHide275.Parameter = 0;
           this.ctlCheckBoxHide275.PathName = "Out7";
-          this.ctlCheckBoxHide275.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide275.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide275.SectionName = "ShelfHigh";
           this.ctlCheckBoxHide275.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide275.TabIndex = 43;
@@ -359,9 +359,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide276
           // 
           this.ctlCheckBoxHide276.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide276.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide276.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide276.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide276.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide276.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide276.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide276.DestinationObject = 335;
           this.ctlCheckBoxHide276.DestToHide = 335;
           this.ctlCheckBoxHide276.InPreset = true;
@@ -378,7 +378,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide276.ObcomMin = 0;
           this.ctlCheckBoxHide276.Parameter = 0;
           this.ctlCheckBoxHide276.PathName = "Out7";
-          this.ctlCheckBoxHide276.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide276.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide276.SectionName = "Source";
           this.ctlCheckBoxHide276.Size = new System.Drawing.Size(56, 14);
           this.ctlCheckBoxHide276.TabIndex = 43;
@@ -387,9 +387,9 @@ namespace PanelRefresher
           // ctlCheckBoxOut7ThresholdHide
           // 
           this.ctlCheckBoxOut7ThresholdHide.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxOut7ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxOut7ThresholdHide.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxOut7ThresholdHide.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxOut7ThresholdHide.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxOut7ThresholdHide.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxOut7ThresholdHide.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxOut7ThresholdHide.DestinationObject = 337;
           this.ctlCheckBoxOut7ThresholdHide.DestToHide = 337;
           this.ctlCheckBoxOut7ThresholdHide.InPreset = true;
@@ -406,7 +406,7 @@ namespace PanelRefresher
           this.ctlCheckBoxOut7ThresholdHide.ObcomMin = 0;
           this.ctlCheckBoxOut7ThresholdHide.Parameter = 0;
           this.ctlCheckBoxOut7ThresholdHide.PathName = "Out7";
-          this.ctlCheckBoxOut7ThresholdHide.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxOut7ThresholdHide.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxOut7ThresholdHide.SectionName = "Limiter";
           this.ctlCheckBoxOut7ThresholdHide.Size = new System.Drawing.Size(56, 14);
           this.ctlCheckBoxOut7ThresholdHide.TabIndex = 43;
@@ -415,9 +415,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide419
           // 
           this.ctlCheckBoxHide419.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide419.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide419.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide419.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide419.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide419.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide419.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide419.DestinationObject = 337;
           this.ctlCheckBoxHide419.DestToHide = 337;
           this.ctlCheckBoxHide419.InPreset = true;
@@ -434,7 +434,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide419.ObcomMin = 0;
           this.ctlCheckBoxHide419.Parameter = 0;
           this.ctlCheckBoxHide419.PathName = "Out7";
-          this.ctlCheckBoxHide419.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide419.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide419.SectionName = "Limiter";
           this.ctlCheckBoxHide419.Size = new System.Drawing.Size(85, 14);
           this.ctlCheckBoxHide419.TabIndex = 43;
@@ -443,9 +443,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide420
           // 
           this.ctlCheckBoxHide420.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide420.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide420.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide420.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide420.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide420.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide420.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide420.DestinationObject = 337;
           this.ctlCheckBoxHide420.DestToHide = 337;
           this.ctlCheckBoxHide420.InPreset = true;
@@ -462,7 +462,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide420.ObcomMin = 0;
           this.ctlCheckBoxHide420.Parameter = 0;
           this.ctlCheckBoxHide420.PathName = "Out7";
-          this.ctlCheckBoxHide420.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide420.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide420.SectionName = "Limiter";
           this.ctlCheckBoxHide420.Size = new System.Drawing.Size(85, 14);
           this.ctlCheckBoxHide420.TabIndex = 43;
@@ -471,9 +471,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide497
           // 
           this.ctlCheckBoxHide497.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide497.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide497.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide497.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide497.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide497.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide497.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide497.DestinationObject = 262;
           this.ctlCheckBoxHide497.DestToHide = 262;
           this.ctlCheckBoxHide497.InPreset = true;
@@ -490,7 +490,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide497.ObcomMin = 0;
           this.ctlCheckBoxHide497.Parameter = 0;
           this.ctlCheckBoxHide497.PathName = "Out4";
-          this.ctlCheckBoxHide497.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide497.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide497.SectionName = "ExcursionLim";
           this.ctlCheckBoxHide497.Size = new System.Drawing.Size(56, 14);
           this.ctlCheckBoxHide497.TabIndex = 61;
@@ -499,9 +499,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide498
           // 
           this.ctlCheckBoxHide498.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide498.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide498.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide498.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide498.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide498.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide498.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide498.DestinationObject = 262;
           this.ctlCheckBoxHide498.DestToHide = 262;
           this.ctlCheckBoxHide498.InPreset = true;
@@ -518,7 +518,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide498.ObcomMin = 0;
           this.ctlCheckBoxHide498.Parameter = 0;
           this.ctlCheckBoxHide498.PathName = "Out4";
-          this.ctlCheckBoxHide498.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide498.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide498.SectionName = "ExcursionLim";
           this.ctlCheckBoxHide498.Size = new System.Drawing.Size(64, 14);
           this.ctlCheckBoxHide498.TabIndex = 60;
@@ -527,9 +527,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide499
           // 
           this.ctlCheckBoxHide499.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide499.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide499.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide499.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide499.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide499.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide499.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide499.DestinationObject = 262;
           this.ctlCheckBoxHide499.DestToHide = 262;
           this.ctlCheckBoxHide499.InPreset = true;
@@ -546,7 +546,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide499.ObcomMin = 0;
           this.ctlCheckBoxHide499.Parameter = 0;
           this.ctlCheckBoxHide499.PathName = "Out4";
-          this.ctlCheckBoxHide499.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide499.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide499.SectionName = "ThermalLim";
           this.ctlCheckBoxHide499.Size = new System.Drawing.Size(63, 14);
           this.ctlCheckBoxHide499.TabIndex = 59;
@@ -555,9 +555,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide500
           // 
           this.ctlCheckBoxHide500.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide500.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide500.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide500.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide500.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide500.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide500.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide500.DestinationObject = 262;
           this.ctlCheckBoxHide500.DestToHide = 262;
           this.ctlCheckBoxHide500.InPreset = true;
@@ -574,7 +574,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide500.ObcomMin = 0;
           this.ctlCheckBoxHide500.Parameter = 0;
           this.ctlCheckBoxHide500.PathName = "Out4";
-          this.ctlCheckBoxHide500.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide500.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide500.SectionName = "ThermalLim";
           this.ctlCheckBoxHide500.Size = new System.Drawing.Size(60, 14);
           this.ctlCheckBoxHide500.TabIndex = 58;
@@ -583,9 +583,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide501
           // 
           this.ctlCheckBoxHide501.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide501.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide501.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide501.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide501.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide501.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide501.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide501.DestinationObject = 262;
           this.ctlCheckBoxHide501.DestToHide = 262;
           this.ctlCheckBoxHide501.InPreset = true;
@@ -602,7 +602,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide501.ObcomMin = 0;
           this.ctlCheckBoxHide501.Parameter = 0;
           this.ctlCheckBoxHide501.PathName = "Out4";
-          this.ctlCheckBoxHide501.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide501.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide501.SectionName = "ThermalLim";
           this.ctlCheckBoxHide501.Size = new System.Drawing.Size(64, 14);
           this.ctlCheckBoxHide501.TabIndex = 57;
@@ -611,9 +611,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide373
           // 
           this.ctlCheckBoxHide373.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide373.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide373.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide373.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide373.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide373.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide373.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide373.DestinationObject = 262;
           this.ctlCheckBoxHide373.DestToHide = 262;
           this.ctlCheckBoxHide373.InPreset = true;
@@ -630,7 +630,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide373.ObcomMin = 0;
           this.ctlCheckBoxHide373.Parameter = 0;
           this.ctlCheckBoxHide373.PathName = "Out4";
-          this.ctlCheckBoxHide373.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide373.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide373.SectionName = "Limiter";
           this.ctlCheckBoxHide373.Size = new System.Drawing.Size(60, 14);
           this.ctlCheckBoxHide373.TabIndex = 43;
@@ -639,9 +639,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide372
           // 
           this.ctlCheckBoxHide372.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide372.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide372.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide372.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide372.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide372.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide372.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide372.DestinationObject = 262;
           this.ctlCheckBoxHide372.DestToHide = 262;
           this.ctlCheckBoxHide372.InPreset = true;
@@ -658,7 +658,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide372.ObcomMin = 0;
           this.ctlCheckBoxHide372.Parameter = 0;
           this.ctlCheckBoxHide372.PathName = "Out4";
-          this.ctlCheckBoxHide372.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide372.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide372.SectionName = "Limiter";
           this.ctlCheckBoxHide372.Size = new System.Drawing.Size(90, 14);
           this.ctlCheckBoxHide372.TabIndex = 43;
@@ -667,9 +667,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide375
           // 
           this.ctlCheckBoxHide375.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide375.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide375.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide375.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide375.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide375.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide375.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide375.DestinationObject = 262;
           this.ctlCheckBoxHide375.DestToHide = 262;
           this.ctlCheckBoxHide375.InPreset = true;
@@ -686,7 +686,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide375.ObcomMin = 0;
           this.ctlCheckBoxHide375.Parameter = 0;
           this.ctlCheckBoxHide375.PathName = "Out4";
-          this.ctlCheckBoxHide375.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide375.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide375.SectionName = "Limiter";
           this.ctlCheckBoxHide375.Size = new System.Drawing.Size(72, 14);
           this.ctlCheckBoxHide375.TabIndex = 43;
@@ -695,9 +695,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide212
           // 
           this.ctlCheckBoxHide212.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide212.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide212.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide212.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide212.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide212.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide212.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide212.DestinationObject = 252;
           this.ctlCheckBoxHide212.DestToHide = 252;
           this.ctlCheckBoxHide212.InPreset = true;
@@ -714,7 +714,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide212.ObcomMin = 0;
           this.ctlCheckBoxHide212.Parameter = 0;
           this.ctlCheckBoxHide212.PathName = "Out4";
-          this.ctlCheckBoxHide212.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide212.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide212.SectionName = "Parametric1";
           this.ctlCheckBoxHide212.Size = new System.Drawing.Size(40, 14);
           this.ctlCheckBoxHide212.TabIndex = 46;
@@ -723,9 +723,9 @@ namespace PanelRefresher
           // ctlCheckBoxHide213
           // 
           this.ctlCheckBoxHide213.BackColor = System.Drawing.Color.Transparent;
-          this.ctlCheckBoxHide213.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
-          this.ctlCheckBoxHide213.DataType = ObcomLib.DataTypes.DtShort;
-          this.ctlCheckBoxHide213.DelayUnit = ControlLib.DelayUnits.Samples;
+          this.ctlCheckBoxHide213.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+          this.ctlCheckBoxHide213.DataType = ObcomLib.DataTypes.t4Bits;
+          this.ctlCheckBoxHide213.DelayUnit = ControlLib.DelayUnits.time;
           this.ctlCheckBoxHide213.DestinationObject = 252;
           this.ctlCheckBoxHide213.DestToHide = 252;
           this.ctlCheckBoxHide213.InPreset = true;
@@ -742,7 +742,7 @@ namespace PanelRefresher
           this.ctlCheckBoxHide213.ObcomMin = 0;
           this.ctlCheckBoxHide213.Parameter = 0;
           this.ctlCheckBoxHide213.PathName = "Out4";
-          this.ctlCheckBoxHide213.ScanRate = ObcomLib.ScanRates.SlowScan;
+          this.ctlCheckBoxHide213.ScanRate = ObcomLib.ScanRates.Slow;
           this.ctlCheckBoxHide213.SectionName = "Parametric1";
           this.ctlCheckBoxHide213.Size = new System.Drawing.Size(55, 14);
           this.ctlCheckBoxHide213.TabIndex = 45;

@@ -35,9 +35,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide583
             //
             ctlCheckBoxHide583.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide583.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide583.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide583.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide583.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide583.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide583.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide583.DestinationObject = 119;
             ctlCheckBoxHide583.DestToHide = 119;
             ctlCheckBoxHide583.InPreset = true;
@@ -63,9 +63,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide584
             //
             ctlCheckBoxHide584.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide584.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide584.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide584.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide584.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide584.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide584.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide584.DestinationObject = 115;
             ctlCheckBoxHide584.DestToHide = 115;
             ctlCheckBoxHide584.InPreset = true;
@@ -91,9 +91,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide585
             //
             ctlCheckBoxHide585.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide585.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide585.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide585.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide585.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide585.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide585.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide585.DestinationObject = 116;
             ctlCheckBoxHide585.DestToHide = 116;
             ctlCheckBoxHide585.InPreset = true;
@@ -119,9 +119,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide586
             //
             ctlCheckBoxHide586.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide586.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide586.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide586.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide586.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide586.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide586.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide586.DestinationObject = 122;
             ctlCheckBoxHide586.DestToHide = 122;
             ctlCheckBoxHide586.InPreset = true;
@@ -147,9 +147,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide587
             //
             ctlCheckBoxHide587.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide587.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide587.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide587.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide587.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide587.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide587.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide587.DestinationObject = 118;
             ctlCheckBoxHide587.DestToHide = 118;
             ctlCheckBoxHide587.InPreset = true;
@@ -175,9 +175,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide588
             //
             ctlCheckBoxHide588.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide588.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide588.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide588.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide588.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide588.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide588.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide588.DestinationObject = 119;
             ctlCheckBoxHide588.DestToHide = 119;
             ctlCheckBoxHide588.InPreset = true;
@@ -203,9 +203,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide589
             //
             ctlCheckBoxHide589.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide589.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide589.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide589.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide589.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide589.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide589.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide589.DestinationObject = 120;
             ctlCheckBoxHide589.DestToHide = 120;
             ctlCheckBoxHide589.InPreset = true;
@@ -231,9 +231,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide590
             //
             ctlCheckBoxHide590.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide590.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide590.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide590.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide590.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide590.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide590.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide590.DestinationObject = 118;
             ctlCheckBoxHide590.DestToHide = 118;
             ctlCheckBoxHide590.InPreset = true;
@@ -259,9 +259,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide591
             //
             ctlCheckBoxHide591.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide591.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide591.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide591.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide591.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide591.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide591.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide591.DestinationObject = 118;
             ctlCheckBoxHide591.DestToHide = 118;
             ctlCheckBoxHide591.InPreset = true;
@@ -287,9 +287,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide592
             //
             ctlCheckBoxHide592.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide592.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide592.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide592.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide592.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide592.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide592.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide592.DestinationObject = 122;
             ctlCheckBoxHide592.DestToHide = 122;
             ctlCheckBoxHide592.InPreset = true;
@@ -329,9 +329,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide593
             //
             ctlCheckBoxHide593.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide593.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide593.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide593.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide593.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide593.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide593.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide593.DestinationObject = 113;
             ctlCheckBoxHide593.DestToHide = 113;
             ctlCheckBoxHide593.InPreset = true;
@@ -357,9 +357,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide594
             //
             ctlCheckBoxHide594.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide594.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide594.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide594.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide594.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide594.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide594.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide594.DestinationObject = 113;
             ctlCheckBoxHide594.DestToHide = 113;
             ctlCheckBoxHide594.InPreset = true;
@@ -385,9 +385,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide595
             //
             ctlCheckBoxHide595.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide595.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide595.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide595.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide595.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide595.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide595.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide595.DestinationObject = 110;
             ctlCheckBoxHide595.DestToHide = 110;
             ctlCheckBoxHide595.InPreset = true;
@@ -413,9 +413,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide596
             //
             ctlCheckBoxHide596.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide596.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide596.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide596.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide596.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide596.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide596.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide596.DestinationObject = 111;
             ctlCheckBoxHide596.DestToHide = 111;
             ctlCheckBoxHide596.InPreset = true;
@@ -453,16 +453,16 @@ namespace PanelRefresher
             tabHidesInG.Hidden = false;
             tabHidesInG.Name = "tabHidesInG";
             tabHidesInG.TabButtonColor = System.Drawing.SystemColors.Control;
-            tabHidesInG.TabButtonTheming = ControlLib.TabButtonTheming.Classic;
+            tabHidesInG.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             tabHidesInG.Tag = "SubPanel";
             tabHidesInG.Text = "In G";
             //
             // ctlCheckBoxHide664
             //
             ctlCheckBoxHide664.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide664.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide664.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide664.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide664.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide664.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide664.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide664.DestinationObject = 3;
             ctlCheckBoxHide664.DestToHide = 3;
             ctlCheckBoxHide664.IsOemHide = true;
@@ -487,9 +487,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide597
             //
             ctlCheckBoxHide597.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide597.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide597.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide597.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide597.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide597.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide597.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide597.DestinationObject = 147;
             ctlCheckBoxHide597.DestToHide = 147;
             ctlCheckBoxHide597.InPreset = true;
@@ -515,9 +515,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide598
             //
             ctlCheckBoxHide598.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide598.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide598.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide598.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide598.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide598.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide598.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide598.DestinationObject = 130;
             ctlCheckBoxHide598.DestToHide = 130;
             ctlCheckBoxHide598.InPreset = true;
@@ -591,9 +591,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide599
             //
             ctlCheckBoxHide599.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide599.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide599.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide599.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide599.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide599.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide599.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide599.DestinationObject = 136;
             ctlCheckBoxHide599.DestToHide = 136;
             ctlCheckBoxHide599.InPreset = true;
@@ -619,9 +619,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide600
             //
             ctlCheckBoxHide600.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide600.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide600.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide600.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide600.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide600.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide600.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide600.DestinationObject = 137;
             ctlCheckBoxHide600.DestToHide = 137;
             ctlCheckBoxHide600.InPreset = true;
@@ -651,10 +651,10 @@ namespace PanelRefresher
             eqIcon135.FontFiddleFactor = 1F;
             eqIcon135.ForeColor = System.Drawing.Color.Red;
             eqIcon135.Legend = "H";
-            eqIcon135.LegendStyle = FilterCurveLib.EqIconLegendStyle.Automatic;
+            eqIcon135.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             eqIcon135.Location = new System.Drawing.Point(15, 209);
             eqIcon135.Name = "eqIcon135";
-            eqIcon135.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            eqIcon135.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             eqIcon135.Size = new System.Drawing.Size(24, 16);
             eqIcon135.TabIndex = 165;
             eqIcon135.TabStop = false;
@@ -666,10 +666,10 @@ namespace PanelRefresher
             eqIcon136.FontFiddleFactor = 1F;
             eqIcon136.ForeColor = System.Drawing.Color.MediumPurple;
             eqIcon136.Legend = "2";
-            eqIcon136.LegendStyle = FilterCurveLib.EqIconLegendStyle.Automatic;
+            eqIcon136.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             eqIcon136.Location = new System.Drawing.Point(18, 89);
             eqIcon136.Name = "eqIcon136";
-            eqIcon136.Shape = FilterCurveLib.EqIconShapes.Circle;
+            eqIcon136.Shape = FilterCurveLib.EqIconShapes.Bell;
             eqIcon136.Size = new System.Drawing.Size(24, 16);
             eqIcon136.TabIndex = 164;
             eqIcon136.TabStop = false;
@@ -677,9 +677,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide601
             //
             ctlCheckBoxHide601.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide601.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide601.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide601.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide601.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide601.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide601.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide601.DestinationObject = 141;
             ctlCheckBoxHide601.DestToHide = 141;
             ctlCheckBoxHide601.InPreset = true;
@@ -709,10 +709,10 @@ namespace PanelRefresher
             eqIcon137.FontFiddleFactor = 1F;
             eqIcon137.ForeColor = System.Drawing.Color.Cyan;
             eqIcon137.Legend = "3";
-            eqIcon137.LegendStyle = FilterCurveLib.EqIconLegendStyle.Automatic;
+            eqIcon137.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             eqIcon137.Location = new System.Drawing.Point(18, 113);
             eqIcon137.Name = "eqIcon137";
-            eqIcon137.Shape = FilterCurveLib.EqIconShapes.Circle;
+            eqIcon137.Shape = FilterCurveLib.EqIconShapes.Bell;
             eqIcon137.Size = new System.Drawing.Size(24, 16);
             eqIcon137.TabIndex = 160;
             eqIcon137.TabStop = false;
@@ -724,10 +724,10 @@ namespace PanelRefresher
             eqIcon138.FontFiddleFactor = 1F;
             eqIcon138.ForeColor = System.Drawing.Color.Lime;
             eqIcon138.Legend = "4";
-            eqIcon138.LegendStyle = FilterCurveLib.EqIconLegendStyle.Automatic;
+            eqIcon138.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             eqIcon138.Location = new System.Drawing.Point(18, 137);
             eqIcon138.Name = "eqIcon138";
-            eqIcon138.Shape = FilterCurveLib.EqIconShapes.Circle;
+            eqIcon138.Shape = FilterCurveLib.EqIconShapes.Bell;
             eqIcon138.Size = new System.Drawing.Size(24, 16);
             eqIcon138.TabIndex = 163;
             eqIcon138.TabStop = false;
@@ -735,9 +735,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide602
             //
             ctlCheckBoxHide602.BackColor = System.Drawing.Color.Transparent;
-            ctlCheckBoxHide602.BandwidthUnit = ControlLib.BandwidthUnits.Normal;
-            ctlCheckBoxHide602.DataType = ObcomLib.DataTypes.Bool;
-            ctlCheckBoxHide602.DelayUnit = ControlLib.DelayUnits.Seconds;
+            ctlCheckBoxHide602.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            ctlCheckBoxHide602.DataType = ObcomLib.DataTypes.t4Bits;
+            ctlCheckBoxHide602.DelayUnit = ControlLib.DelayUnits.time;
             ctlCheckBoxHide602.DestinationObject = 141;
             ctlCheckBoxHide602.DestToHide = 141;
             ctlCheckBoxHide602.InPreset = true;

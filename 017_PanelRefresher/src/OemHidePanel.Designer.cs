@@ -159,9 +159,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide16
             // 
             this.ctlCheckBoxHide16.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide16.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide16.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide16.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide16.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide16.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide16.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide16.DestinationObject = 17;
             this.ctlCheckBoxHide16.DestToHide = 17;
             this.ctlCheckBoxHide16.InPreset = true;
@@ -178,7 +178,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide16.ObcomMin = 0;
             this.ctlCheckBoxHide16.Parameter = 0;
             this.ctlCheckBoxHide16.PathName = "InA";
-            this.ctlCheckBoxHide16.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide16.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide16.SectionName = "Parametric1";
             this.ctlCheckBoxHide16.Size = new Size(40, 14);
             this.ctlCheckBoxHide16.TabIndex = 0x2e;
@@ -188,9 +188,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide17
             // 
             this.ctlCheckBoxHide17.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide17.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide17.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide17.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide17.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide17.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide17.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide17.DestinationObject = 17;
             this.ctlCheckBoxHide17.DestToHide = 17;
             this.ctlCheckBoxHide17.InPreset = true;
@@ -207,7 +207,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide17.ObcomMin = 0;
             this.ctlCheckBoxHide17.Parameter = 0;
             this.ctlCheckBoxHide17.PathName = "InA";
-            this.ctlCheckBoxHide17.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide17.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide17.SectionName = "Parametric1";
             this.ctlCheckBoxHide17.Size = new Size(0x37, 14);
             this.ctlCheckBoxHide17.TabIndex = 0x2d;
@@ -217,9 +217,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide18
             // 
             this.ctlCheckBoxHide18.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide18.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide18.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide18.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide18.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide18.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide18.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide18.DestinationObject = 17;
             this.ctlCheckBoxHide18.DestToHide = 17;
             this.ctlCheckBoxHide18.InPreset = true;
@@ -236,7 +236,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide18.ObcomMin = 0;
             this.ctlCheckBoxHide18.Parameter = 0;
             this.ctlCheckBoxHide18.PathName = "InA";
-            this.ctlCheckBoxHide18.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide18.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide18.SectionName = "Parametric1";
             this.ctlCheckBoxHide18.Size = new Size(0x58, 14);
             this.ctlCheckBoxHide18.TabIndex = 0x2c;
@@ -246,9 +246,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide348
             // 
             this.ctlCheckBoxHide348.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide348.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide348.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide348.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide348.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide348.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide348.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide348.DestinationObject = 10;
             this.ctlCheckBoxHide348.DestToHide = 10;
             this.ctlCheckBoxHide348.InPreset = true;
@@ -265,7 +265,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide348.ObcomMin = 0;
             this.ctlCheckBoxHide348.Parameter = 0;
             this.ctlCheckBoxHide348.PathName = "InA";
-            this.ctlCheckBoxHide348.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide348.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide348.SectionName = "Gain";
             this.ctlCheckBoxHide348.Size = new Size(60, 14);
             this.ctlCheckBoxHide348.TabIndex = 0x29;
@@ -275,9 +275,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide6
             // 
             this.ctlCheckBoxHide6.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide6.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide6.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide6.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide6.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide6.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide6.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide6.DestinationObject = 10;
             this.ctlCheckBoxHide6.DestToHide = 10;
             this.ctlCheckBoxHide6.InPreset = true;
@@ -294,7 +294,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide6.ObcomMin = 0;
             this.ctlCheckBoxHide6.Parameter = 0;
             this.ctlCheckBoxHide6.PathName = "InA";
-            this.ctlCheckBoxHide6.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide6.SectionName = "Gain";
             this.ctlCheckBoxHide6.Size = new Size(40, 14);
             this.ctlCheckBoxHide6.TabIndex = 0x29;
@@ -304,9 +304,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide7
             // 
             this.ctlCheckBoxHide7.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide7.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide7.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide7.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide7.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide7.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide7.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide7.DestinationObject = 11;
             this.ctlCheckBoxHide7.DestToHide = 11;
             this.ctlCheckBoxHide7.InPreset = true;
@@ -323,7 +323,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide7.ObcomMin = 0;
             this.ctlCheckBoxHide7.Parameter = 0;
             this.ctlCheckBoxHide7.PathName = "InA";
-            this.ctlCheckBoxHide7.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide7.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide7.SectionName = "Delay";
             this.ctlCheckBoxHide7.Size = new Size(80, 14);
             this.ctlCheckBoxHide7.TabIndex = 40;
@@ -333,9 +333,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide10
             // 
             this.ctlCheckBoxHide10.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide10.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide10.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide10.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide10.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide10.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide10.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide10.DestinationObject = 13;
             this.ctlCheckBoxHide10.DestToHide = 13;
             this.ctlCheckBoxHide10.InPreset = true;
@@ -352,7 +352,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide10.ObcomMin = 0;
             this.ctlCheckBoxHide10.Parameter = 0;
             this.ctlCheckBoxHide10.PathName = "InA";
-            this.ctlCheckBoxHide10.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide10.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide10.SectionName = "FilerHP";
             this.ctlCheckBoxHide10.Size = new Size(0x48, 14);
             this.ctlCheckBoxHide10.TabIndex = 0x27;
@@ -362,9 +362,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide11
             // 
             this.ctlCheckBoxHide11.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide11.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide11.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide11.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide11.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide11.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide11.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide11.DestinationObject = 13;
             this.ctlCheckBoxHide11.DestToHide = 13;
             this.ctlCheckBoxHide11.InPreset = true;
@@ -381,7 +381,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide11.ObcomMin = 0;
             this.ctlCheckBoxHide11.Parameter = 0;
             this.ctlCheckBoxHide11.PathName = "InA";
-            this.ctlCheckBoxHide11.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide11.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide11.SectionName = "FilerHP";
             this.ctlCheckBoxHide11.Size = new Size(80, 14);
             this.ctlCheckBoxHide11.TabIndex = 0x26;
@@ -391,9 +391,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide346
             // 
             this.ctlCheckBoxHide346.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide346.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide346.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide346.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide346.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide346.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide346.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide346.DestinationObject = 14;
             this.ctlCheckBoxHide346.DestToHide = 14;
             this.ctlCheckBoxHide346.InPreset = true;
@@ -410,7 +410,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide346.ObcomMin = 0;
             this.ctlCheckBoxHide346.Parameter = 0;
             this.ctlCheckBoxHide346.PathName = "InA";
-            this.ctlCheckBoxHide346.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide346.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide346.SectionName = "ShelfLow";
             this.ctlCheckBoxHide346.Size = new Size(40, 14);
             this.ctlCheckBoxHide346.TabIndex = 0x2b;
@@ -420,9 +420,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide8
             // 
             this.ctlCheckBoxHide8.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide8.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide8.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide8.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide8.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide8.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide8.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide8.DestinationObject = 15;
             this.ctlCheckBoxHide8.DestToHide = 15;
             this.ctlCheckBoxHide8.InPreset = true;
@@ -439,7 +439,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide8.ObcomMin = 0;
             this.ctlCheckBoxHide8.Parameter = 0;
             this.ctlCheckBoxHide8.PathName = "InA";
-            this.ctlCheckBoxHide8.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide8.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide8.SectionName = "ShelfLowb";
             this.ctlCheckBoxHide8.Size = new Size(40, 14);
             this.ctlCheckBoxHide8.TabIndex = 0x2b;
@@ -449,9 +449,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide345
             // 
             this.ctlCheckBoxHide345.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide345.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide345.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide345.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide345.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide345.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide345.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide345.DestinationObject = 14;
             this.ctlCheckBoxHide345.DestToHide = 14;
             this.ctlCheckBoxHide345.InPreset = true;
@@ -468,7 +468,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide345.ObcomMin = 0;
             this.ctlCheckBoxHide345.Parameter = 0;
             this.ctlCheckBoxHide345.PathName = "InA";
-            this.ctlCheckBoxHide345.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide345.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide345.SectionName = "ShelfLow";
             this.ctlCheckBoxHide345.Size = new Size(0x2d, 14);
             this.ctlCheckBoxHide345.TabIndex = 0x2b;
@@ -478,9 +478,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide14
             // 
             this.ctlCheckBoxHide14.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide14.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide14.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide14.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide14.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide14.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide14.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide14.DestinationObject = 15;
             this.ctlCheckBoxHide14.DestToHide = 15;
             this.ctlCheckBoxHide14.InPreset = true;
@@ -497,7 +497,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide14.ObcomMin = 0;
             this.ctlCheckBoxHide14.Parameter = 0;
             this.ctlCheckBoxHide14.PathName = "InA";
-            this.ctlCheckBoxHide14.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide14.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide14.SectionName = "ShelfLowb";
             this.ctlCheckBoxHide14.Size = new Size(0x2d, 14);
             this.ctlCheckBoxHide14.TabIndex = 0x2b;
@@ -507,9 +507,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide344
             // 
             this.ctlCheckBoxHide344.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide344.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide344.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide344.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide344.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide344.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide344.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide344.DestinationObject = 14;
             this.ctlCheckBoxHide344.DestToHide = 14;
             this.ctlCheckBoxHide344.InPreset = true;
@@ -526,7 +526,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide344.ObcomMin = 0;
             this.ctlCheckBoxHide344.Parameter = 0;
             this.ctlCheckBoxHide344.PathName = "InA";
-            this.ctlCheckBoxHide344.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide344.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide344.SectionName = "ShelfLow";
             this.ctlCheckBoxHide344.Size = new Size(0x48, 14);
             this.ctlCheckBoxHide344.TabIndex = 0x2b;
@@ -536,9 +536,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide15
             // 
             this.ctlCheckBoxHide15.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide15.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide15.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide15.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide15.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide15.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide15.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide15.DestinationObject = 15;
             this.ctlCheckBoxHide15.DestToHide = 15;
             this.ctlCheckBoxHide15.InPreset = true;
@@ -555,7 +555,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide15.ObcomMin = 0;
             this.ctlCheckBoxHide15.Parameter = 0;
             this.ctlCheckBoxHide15.PathName = "InA";
-            this.ctlCheckBoxHide15.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide15.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide15.SectionName = "ShelfLowb";
             this.ctlCheckBoxHide15.Size = new Size(0x48, 14);
             this.ctlCheckBoxHide15.TabIndex = 0x2b;
@@ -565,9 +565,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide19
             // 
             this.ctlCheckBoxHide19.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide19.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide19.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide19.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide19.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide19.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide19.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide19.DestinationObject = 0x12;
             this.ctlCheckBoxHide19.DestToHide = 0x12;
             this.ctlCheckBoxHide19.InPreset = true;
@@ -584,7 +584,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide19.ObcomMin = 0;
             this.ctlCheckBoxHide19.Parameter = 0;
             this.ctlCheckBoxHide19.PathName = "InA";
-            this.ctlCheckBoxHide19.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide19.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide19.SectionName = "Parametric2";
             this.ctlCheckBoxHide19.Size = new Size(0x37, 14);
             this.ctlCheckBoxHide19.TabIndex = 0x2d;
@@ -594,9 +594,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide20
             // 
             this.ctlCheckBoxHide20.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide20.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide20.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide20.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide20.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide20.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide20.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide20.DestinationObject = 0x12;
             this.ctlCheckBoxHide20.DestToHide = 0x12;
             this.ctlCheckBoxHide20.InPreset = true;
@@ -613,7 +613,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide20.ObcomMin = 0;
             this.ctlCheckBoxHide20.Parameter = 0;
             this.ctlCheckBoxHide20.PathName = "InA";
-            this.ctlCheckBoxHide20.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide20.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide20.SectionName = "Parametric2";
             this.ctlCheckBoxHide20.Size = new Size(0x58, 14);
             this.ctlCheckBoxHide20.TabIndex = 0x2c;
@@ -623,9 +623,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide21
             // 
             this.ctlCheckBoxHide21.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide21.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide21.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide21.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide21.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide21.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide21.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide21.DestinationObject = 0x12;
             this.ctlCheckBoxHide21.DestToHide = 0x12;
             this.ctlCheckBoxHide21.InPreset = true;
@@ -642,7 +642,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide21.ObcomMin = 0;
             this.ctlCheckBoxHide21.Parameter = 0;
             this.ctlCheckBoxHide21.PathName = "InA";
-            this.ctlCheckBoxHide21.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide21.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide21.SectionName = "Parametric2";
             this.ctlCheckBoxHide21.Size = new Size(40, 14);
             this.ctlCheckBoxHide21.TabIndex = 0x2e;
@@ -652,9 +652,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide22
             // 
             this.ctlCheckBoxHide22.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide22.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide22.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide22.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide22.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide22.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide22.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide22.DestinationObject = 0x13;
             this.ctlCheckBoxHide22.DestToHide = 0x13;
             this.ctlCheckBoxHide22.InPreset = true;
@@ -671,7 +671,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide22.ObcomMin = 0;
             this.ctlCheckBoxHide22.Parameter = 0;
             this.ctlCheckBoxHide22.PathName = "InA";
-            this.ctlCheckBoxHide22.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide22.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide22.SectionName = "Parametric3";
             this.ctlCheckBoxHide22.Size = new Size(40, 14);
             this.ctlCheckBoxHide22.TabIndex = 0x2e;
@@ -681,9 +681,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide23
             // 
             this.ctlCheckBoxHide23.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide23.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide23.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide23.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide23.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide23.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide23.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide23.DestinationObject = 0x13;
             this.ctlCheckBoxHide23.DestToHide = 0x13;
             this.ctlCheckBoxHide23.InPreset = true;
@@ -700,7 +700,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide23.ObcomMin = 0;
             this.ctlCheckBoxHide23.Parameter = 0;
             this.ctlCheckBoxHide23.PathName = "InA";
-            this.ctlCheckBoxHide23.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide23.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide23.SectionName = "Parametric3";
             this.ctlCheckBoxHide23.Size = new Size(0x37, 14);
             this.ctlCheckBoxHide23.TabIndex = 0x2d;
@@ -710,9 +710,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide24
             // 
             this.ctlCheckBoxHide24.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide24.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide24.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide24.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide24.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide24.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide24.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide24.DestinationObject = 0x13;
             this.ctlCheckBoxHide24.DestToHide = 0x13;
             this.ctlCheckBoxHide24.InPreset = true;
@@ -729,7 +729,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide24.ObcomMin = 0;
             this.ctlCheckBoxHide24.Parameter = 0;
             this.ctlCheckBoxHide24.PathName = "InA";
-            this.ctlCheckBoxHide24.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide24.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide24.SectionName = "Parametric3";
             this.ctlCheckBoxHide24.Size = new Size(0x58, 14);
             this.ctlCheckBoxHide24.TabIndex = 0x2c;
@@ -739,9 +739,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide25
             // 
             this.ctlCheckBoxHide25.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide25.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide25.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide25.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide25.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide25.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide25.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide25.DestinationObject = 20;
             this.ctlCheckBoxHide25.DestToHide = 20;
             this.ctlCheckBoxHide25.InPreset = true;
@@ -758,7 +758,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide25.ObcomMin = 0;
             this.ctlCheckBoxHide25.Parameter = 0;
             this.ctlCheckBoxHide25.PathName = "InA";
-            this.ctlCheckBoxHide25.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide25.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide25.SectionName = "Parametric4";
             this.ctlCheckBoxHide25.Size = new Size(40, 14);
             this.ctlCheckBoxHide25.TabIndex = 0x2e;
@@ -768,9 +768,9 @@ namespace PanelRefresher
             // ctlCheckBoxHide26
             // 
             this.ctlCheckBoxHide26.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide26.BandwidthUnit = BandwidthUnits.Hz;
-            this.ctlCheckBoxHide26.DataType = ((ObcomLib.DataTypes)((ObcomLib.DataTypes.SPP | ObcomLib.DataTypes.int32)));
-            this.ctlCheckBoxHide26.DelayUnit = DelayUnits.samples;
+            this.ctlCheckBoxHide26.BandwidthUnit = BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide26.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide26.DelayUnit = DelayUnits.time;
             this.ctlCheckBoxHide26.DestinationObject = 20;
             this.ctlCheckBoxHide26.DestToHide = 20;
             this.ctlCheckBoxHide26.InPreset = true;
@@ -787,7 +787,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide26.ObcomMin = 0;
             this.ctlCheckBoxHide26.Parameter = 0;
             this.ctlCheckBoxHide26.PathName = "InA";
-            this.ctlCheckBoxHide26.ScanRate = ObcomLib.ScanRates.SLOW;
+            this.ctlCheckBoxHide26.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlCheckBoxHide26.SectionName = "Parametric4";
             this.ctlCheckBoxHide26.Size = new Size(0x37, 14);
             this.ctlCheckBoxHide26.TabIndex = 0x2d;

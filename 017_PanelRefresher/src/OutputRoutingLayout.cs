@@ -83,7 +83,7 @@ namespace PanelRefresher
                 rOutputRouting.BridgeUpdated -= BridgeUpdated;
                 rOutputRouting.BridgeUpdated += BridgeUpdated;
             }
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.eWeldaBexConnectStateConnected)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote)
             {
                 // The timer exists only if connected when the layout is built. Otherwise
                 // ModulePresetNumberChanged never starts it and no delayed refresh happens.
@@ -199,7 +199,7 @@ namespace PanelRefresher
                     outputRouting.ParentChanged -= outputRouting_ParentChanged;
                     outputRouting.BridgeUpdated -= BridgeUpdated;
                 }
-                if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.eWeldaBexConnectStateConnected && _timerDelayForDeviceContainerUpdate != null)
+                if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote && _timerDelayForDeviceContainerUpdate != null)
                 {
                     _timerDelayForDeviceContainerUpdate.Stop();
                     _timerDelayForDeviceContainerUpdate.Tick -= TimerDelayForDeviceContainerUpdateTick;
@@ -340,7 +340,7 @@ namespace PanelRefresher
         public void ModulePresetNumberChanged(int modulePresetNumber)
         {
             LastModulePresetNumber = modulePresetNumber;
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.eWeldaBexConnectStateConnected && _timerDelayForDeviceContainerUpdate != null) {_timerDelayForDeviceContainerUpdate.Start();}
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote && _timerDelayForDeviceContainerUpdate != null) {_timerDelayForDeviceContainerUpdate.Start();}
         }
 
         private void TimerDelayForDeviceContainerUpdateTick(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Obcom;
 using ObcomLib;
 
 namespace PanelRefresher

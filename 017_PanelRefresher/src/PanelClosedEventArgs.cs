@@ -1,4 +1,3 @@
-using ControlLib.NetEditor.Groupers;
 using ControlPanelLib;
 using Grouping;
 using ObcomLib;

@@ -18,12 +18,12 @@ namespace PanelRefresher
       // ctlNumberText7
       // 
       this.ctlNumberText7.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText7.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText7.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText7.ControlWidth = 30;
-      this.ctlNumberText7.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlNumberText7.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText7.DataType = ObcomLib.DataTypes.tRPM;
+      this.ctlNumberText7.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText7.DestinationObject = 9;
       this.ctlNumberText7.ExcludeFromSerialization = true;
       this.ctlNumberText7.HexDisplay = false;
@@ -40,7 +40,7 @@ namespace PanelRefresher
       this.ctlNumberText7.ObcomGranularity = 1;
       this.ctlNumberText7.Parameter = 0;
       this.ctlNumberText7.PathName = "PSU";
-      this.ctlNumberText7.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlNumberText7.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlNumberText7.SectionName = "Device";
       this.ctlNumberText7.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText7.TabIndex = 100;
@@ -50,12 +50,12 @@ namespace PanelRefresher
       // ctlNumberText6
       // 
       this.ctlNumberText6.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText6.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText6.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText6.ControlWidth = 30;
-      this.ctlNumberText6.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlNumberText6.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText6.DataType = ObcomLib.DataTypes.t16Bits;
+      this.ctlNumberText6.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText6.DestinationObject = 9;
       this.ctlNumberText6.ExcludeFromSerialization = true;
       this.ctlNumberText6.HexDisplay = false;
@@ -72,7 +72,7 @@ namespace PanelRefresher
       this.ctlNumberText6.ObcomGranularity = 1;
       this.ctlNumberText6.Parameter = 0;
       this.ctlNumberText6.PathName = "PSU";
-      this.ctlNumberText6.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlNumberText6.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlNumberText6.SectionName = "Device";
       this.ctlNumberText6.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText6.TabIndex = 100;
@@ -107,15 +107,15 @@ namespace PanelRefresher
         "2days",
         "3d:20h"};
       this.ctlDeviceLog2.BackColor = System.Drawing.Color.Transparent;
-      this.ctlDeviceLog2.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlDeviceLog2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlDeviceLog2.BlendFactor = 0.75F;
       this.ctlDeviceLog2.Blob = new byte[66];
       this.ctlDeviceLog2.BottomColor = System.Drawing.Color.Lime;
-      this.ctlDeviceLog2.DataType = ObcomLib.DataTypes.FLOAT_32;
-      this.ctlDeviceLog2.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlDeviceLog2.DataType = ObcomLib.DataTypes.tC;
+      this.ctlDeviceLog2.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlDeviceLog2.DestinationObject = 9;
       this.ctlDeviceLog2.ExcludeFromSerialization = true;
-      this.ctlDeviceLog2.FillStyle = ControlLib.FillStyles.Bar_Centre_Top;
+      this.ctlDeviceLog2.FillStyle = ControlLib.FillStyles.Top;
       this.ctlDeviceLog2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       this.ctlDeviceLog2.ForeColor = System.Drawing.Color.Black;
       this.ctlDeviceLog2.Label = "transformer temp";
@@ -127,7 +127,7 @@ namespace PanelRefresher
       this.ctlDeviceLog2.MethodName = "Transformer Temperature";
       this.ctlDeviceLog2.MiddleColor = System.Drawing.Color.Yellow;
       this.ctlDeviceLog2.Name = "ctlDeviceLog2";
-      this.ctlDeviceLog2.NoOfColors = ControlLib.MeterColors.Two_Color;
+      this.ctlDeviceLog2.NoOfColors = ControlLib.MeterColors.Two;
       this.ctlDeviceLog2.NumberOfTicks = 11;
       this.ctlDeviceLog2.NumberOfTimeTicks = 8;
       this.ctlDeviceLog2.ObcomGranularity = 1;
@@ -135,12 +135,12 @@ namespace PanelRefresher
       this.ctlDeviceLog2.ObcomMin = 0;
       this.ctlDeviceLog2.Parameter = 66;
       this.ctlDeviceLog2.PathName = "Device";
-      this.ctlDeviceLog2.ScaleDataType = ObcomLib.DataTypes.SIGNED_16_SCALED;
+      this.ctlDeviceLog2.ScaleDataType = ObcomLib.DataTypes.t16Bits;
       this.ctlDeviceLog2.ScaleValues = new string[] {
         "150",
         "75",
         "0°C"};
-      this.ctlDeviceLog2.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlDeviceLog2.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlDeviceLog2.SectionName = "PSU";
       this.ctlDeviceLog2.Size = new System.Drawing.Size(158, 100);
       this.ctlDeviceLog2.TabIndex = 102;
@@ -161,15 +161,15 @@ namespace PanelRefresher
         "2days",
         "3d:20h"};
       this.ctlDeviceLog3.BackColor = System.Drawing.Color.Transparent;
-      this.ctlDeviceLog3.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlDeviceLog3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlDeviceLog3.BlendFactor = 0.75F;
       this.ctlDeviceLog3.Blob = new byte[66];
       this.ctlDeviceLog3.BottomColor = System.Drawing.Color.Lime;
-      this.ctlDeviceLog3.DataType = ObcomLib.DataTypes.FLOAT_32;
-      this.ctlDeviceLog3.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlDeviceLog3.DataType = ObcomLib.DataTypes.tC;
+      this.ctlDeviceLog3.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlDeviceLog3.DestinationObject = 4;
       this.ctlDeviceLog3.ExcludeFromSerialization = true;
-      this.ctlDeviceLog3.FillStyle = ControlLib.FillStyles.Bar_Centre_Top;
+      this.ctlDeviceLog3.FillStyle = ControlLib.FillStyles.Top;
       this.ctlDeviceLog3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       this.ctlDeviceLog3.ForeColor = System.Drawing.Color.Black;
       this.ctlDeviceLog3.Label = "Heatsink temp";
@@ -181,7 +181,7 @@ namespace PanelRefresher
       this.ctlDeviceLog3.MethodName = "Heatsink Temperature";
       this.ctlDeviceLog3.MiddleColor = System.Drawing.Color.Yellow;
       this.ctlDeviceLog3.Name = "ctlDeviceLog3";
-      this.ctlDeviceLog3.NoOfColors = ControlLib.MeterColors.Two_Color;
+      this.ctlDeviceLog3.NoOfColors = ControlLib.MeterColors.Two;
       this.ctlDeviceLog3.NumberOfTicks = 11;
       this.ctlDeviceLog3.NumberOfTimeTicks = 8;
       this.ctlDeviceLog3.ObcomGranularity = 1;
@@ -189,12 +189,12 @@ namespace PanelRefresher
       this.ctlDeviceLog3.ObcomMin = 0;
       this.ctlDeviceLog3.Parameter = 66;
       this.ctlDeviceLog3.PathName = "Device";
-      this.ctlDeviceLog3.ScaleDataType = ObcomLib.DataTypes.SIGNED_16_SCALED;
+      this.ctlDeviceLog3.ScaleDataType = ObcomLib.DataTypes.t16Bits;
       this.ctlDeviceLog3.ScaleValues = new string[] {
         "100",
         "50",
         "0°C"};
-      this.ctlDeviceLog3.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlDeviceLog3.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlDeviceLog3.SectionName = "Device";
       this.ctlDeviceLog3.Size = new System.Drawing.Size(158, 100);
       this.ctlDeviceLog3.TabIndex = 102;
@@ -215,15 +215,15 @@ namespace PanelRefresher
         "2days",
         "3d:20h"};
       this.ctlDeviceLog1.BackColor = System.Drawing.Color.Transparent;
-      this.ctlDeviceLog1.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlDeviceLog1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlDeviceLog1.BlendFactor = 0.75F;
       this.ctlDeviceLog1.Blob = new byte[66];
       this.ctlDeviceLog1.BottomColor = System.Drawing.Color.Lime;
-      this.ctlDeviceLog1.DataType = ObcomLib.DataTypes.FLOAT_32;
-      this.ctlDeviceLog1.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlDeviceLog1.DataType = ObcomLib.DataTypes.tC;
+      this.ctlDeviceLog1.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlDeviceLog1.DestinationObject = 4;
       this.ctlDeviceLog1.ExcludeFromSerialization = true;
-      this.ctlDeviceLog1.FillStyle = ControlLib.FillStyles.Bar_Centre_Top;
+      this.ctlDeviceLog1.FillStyle = ControlLib.FillStyles.Top;
       this.ctlDeviceLog1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       this.ctlDeviceLog1.ForeColor = System.Drawing.Color.Black;
       this.ctlDeviceLog1.Label = "DSP temperature";
@@ -235,7 +235,7 @@ namespace PanelRefresher
       this.ctlDeviceLog1.MethodName = "DSP Temperature";
       this.ctlDeviceLog1.MiddleColor = System.Drawing.Color.Yellow;
       this.ctlDeviceLog1.Name = "ctlDeviceLog1";
-      this.ctlDeviceLog1.NoOfColors = ControlLib.MeterColors.Two_Color;
+      this.ctlDeviceLog1.NoOfColors = ControlLib.MeterColors.Two;
       this.ctlDeviceLog1.NumberOfTicks = 11;
       this.ctlDeviceLog1.NumberOfTimeTicks = 8;
       this.ctlDeviceLog1.ObcomGranularity = 1;
@@ -243,12 +243,12 @@ namespace PanelRefresher
       this.ctlDeviceLog1.ObcomMin = 0;
       this.ctlDeviceLog1.Parameter = 66;
       this.ctlDeviceLog1.PathName = "Device";
-      this.ctlDeviceLog1.ScaleDataType = ObcomLib.DataTypes.SIGNED_16_SCALED;
+      this.ctlDeviceLog1.ScaleDataType = ObcomLib.DataTypes.t16Bits;
       this.ctlDeviceLog1.ScaleValues = new string[] {
         "100",
         "50",
         "0°C"};
-      this.ctlDeviceLog1.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlDeviceLog1.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlDeviceLog1.SectionName = "Device";
       this.ctlDeviceLog1.Size = new System.Drawing.Size(158, 100);
       this.ctlDeviceLog1.TabIndex = 102;
@@ -283,12 +283,12 @@ namespace PanelRefresher
       // ctlNumberText38
       // 
       this.ctlNumberText38.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText38.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText38.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText38.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText38.ControlWidth = 80;
-      this.ctlNumberText38.DataType = ObcomLib.DataTypes.BARGRAPH;
-      this.ctlNumberText38.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText38.DataType = ObcomLib.DataTypes.t8Bits;
+      this.ctlNumberText38.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText38.DestinationObject = 190;
       this.ctlNumberText38.ExcludeFromSerialization = true;
       this.ctlNumberText38.HexDisplay = false;
@@ -305,7 +305,7 @@ namespace PanelRefresher
       this.ctlNumberText38.ObcomGranularity = 1;
       this.ctlNumberText38.Parameter = 0;
       this.ctlNumberText38.PathName = "PSU";
-      this.ctlNumberText38.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlNumberText38.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlNumberText38.SectionName = "Psu";
       this.ctlNumberText38.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText38.TabIndex = 256;
@@ -315,10 +315,10 @@ namespace PanelRefresher
       // ctlUDSpin17
       // 
       this.ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin17.BoxWidth = 64;
-      this.ctlUDSpin17.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin17.DataType = ObcomLib.DataTypes.t16Bits;
+      this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin17.DestinationObject = 190;
       this.ctlUDSpin17.ExcludeFromSerialization = true;
       this.ctlUDSpin17.Label = "VhfWarn";
@@ -338,7 +338,7 @@ namespace PanelRefresher
       this.ctlUDSpin17.Parameter = 100;
       this.ctlUDSpin17.PathName = "Out1";
       this.ctlUDSpin17.ReadOnly = false;
-      this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin17.SectionName = "Amplifier";
       this.ctlUDSpin17.Size = new System.Drawing.Size(80, 35);
       this.ctlUDSpin17.TabIndex = 255;
@@ -347,10 +347,10 @@ namespace PanelRefresher
       // ctlUDSpin15
       // 
       this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin15.BoxWidth = 64;
-      this.ctlUDSpin15.DataType = ObcomLib.DataTypes.TEMPERATURE;
-      this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tC;
+      this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin15.DestinationObject = 4;
       this.ctlUDSpin15.ExcludeFromSerialization = true;
       this.ctlUDSpin15.Label = "Amp Warn";
@@ -370,7 +370,7 @@ namespace PanelRefresher
       this.ctlUDSpin15.Parameter = 16200;
       this.ctlUDSpin15.PathName = "Device";
       this.ctlUDSpin15.ReadOnly = false;
-      this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin15.SectionName = "Status";
       this.ctlUDSpin15.Size = new System.Drawing.Size(68, 35);
       this.ctlUDSpin15.TabIndex = 7;
@@ -379,10 +379,10 @@ namespace PanelRefresher
       // ctlUDSpin14
       // 
       this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin14.BoxWidth = 64;
-      this.ctlUDSpin14.DataType = ObcomLib.DataTypes.TEMPERATURE;
-      this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tC;
+      this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin14.DestinationObject = 4;
       this.ctlUDSpin14.ExcludeFromSerialization = true;
       this.ctlUDSpin14.Label = "Amp Danger";
@@ -402,7 +402,7 @@ namespace PanelRefresher
       this.ctlUDSpin14.Parameter = 17800;
       this.ctlUDSpin14.PathName = "Device";
       this.ctlUDSpin14.ReadOnly = false;
-      this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin14.SectionName = "Status";
       this.ctlUDSpin14.Size = new System.Drawing.Size(68, 35);
       this.ctlUDSpin14.TabIndex = 7;
@@ -411,12 +411,12 @@ namespace PanelRefresher
       // ctlNumberText13
       // 
       this.ctlNumberText13.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText13.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText13.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText13.ControlWidth = 80;
-      this.ctlNumberText13.DataType = ObcomLib.DataTypes.UNSIGNED_16_BOX;
-      this.ctlNumberText13.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText13.DataType = ObcomLib.DataTypes.tRPM;
+      this.ctlNumberText13.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText13.DestinationObject = 4;
       this.ctlNumberText13.ExcludeFromChecksum = false;
       this.ctlNumberText13.ExcludeFromSerialization = true;
@@ -435,7 +435,7 @@ namespace PanelRefresher
       this.ctlNumberText13.ObcomGranularity = 1;
       this.ctlNumberText13.Parameter = 0;
       this.ctlNumberText13.PathName = "Status";
-      this.ctlNumberText13.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlNumberText13.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlNumberText13.SectionName = "Device";
       this.ctlNumberText13.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText13.TabIndex = 101;
@@ -445,10 +445,10 @@ namespace PanelRefresher
       // ctlUDSpin99
       // 
       this.ctlUDSpin99.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin99.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin99.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin99.BoxWidth = 64;
-      this.ctlUDSpin99.DataType = ObcomLib.DataTypes.SIGNED_16_SCALED;
-      this.ctlUDSpin99.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin99.DataType = ObcomLib.DataTypes.tC;
+      this.ctlUDSpin99.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin99.DestinationObject = 190;
       this.ctlUDSpin99.ExcludeFromSerialization = true;
       this.ctlUDSpin99.Label = "Warn TempCo";
@@ -468,7 +468,7 @@ namespace PanelRefresher
       this.ctlUDSpin99.Parameter = 22;
       this.ctlUDSpin99.PathName = "Out1";
       this.ctlUDSpin99.ReadOnly = false;
-      this.ctlUDSpin99.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin99.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin99.SectionName = "Amplifier";
       this.ctlUDSpin99.Size = new System.Drawing.Size(80, 35);
       this.ctlUDSpin99.TabIndex = 13;
@@ -477,10 +477,10 @@ namespace PanelRefresher
       // ctlUDSpin5
       // 
       this.ctlUDSpin5.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin5.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin5.BoxWidth = 64;
-      this.ctlUDSpin5.DataType = ObcomLib.DataTypes.SIGNED_16;
-      this.ctlUDSpin5.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin5.DataType = ObcomLib.DataTypes.tA;
+      this.ctlUDSpin5.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin5.DestinationObject = 190;
       this.ctlUDSpin5.ExcludeFromSerialization = true;
       this.ctlUDSpin5.Label = "Warning";
@@ -500,7 +500,7 @@ namespace PanelRefresher
       this.ctlUDSpin5.Parameter = 5350;
       this.ctlUDSpin5.PathName = "Out1";
       this.ctlUDSpin5.ReadOnly = false;
-      this.ctlUDSpin5.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin5.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin5.SectionName = "Amplifier";
       this.ctlUDSpin5.Size = new System.Drawing.Size(64, 35);
       this.ctlUDSpin5.TabIndex = 12;
@@ -509,10 +509,10 @@ namespace PanelRefresher
       // ctlUDSpin2
       // 
       this.ctlUDSpin2.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin2.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin2.BoxWidth = 64;
-      this.ctlUDSpin2.DataType = ObcomLib.DataTypes.TIME_CONSTANT;
-      this.ctlUDSpin2.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin2.DataType = ObcomLib.DataTypes.mS;
+      this.ctlUDSpin2.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin2.DestinationObject = 190;
       this.ctlUDSpin2.ExcludeFromSerialization = true;
       this.ctlUDSpin2.Label = "TC Slow";
@@ -532,7 +532,7 @@ namespace PanelRefresher
       this.ctlUDSpin2.Parameter = 14796;
       this.ctlUDSpin2.PathName = "Out1";
       this.ctlUDSpin2.ReadOnly = false;
-      this.ctlUDSpin2.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin2.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin2.SectionName = "Amplifier";
       this.ctlUDSpin2.Size = new System.Drawing.Size(64, 35);
       this.ctlUDSpin2.TabIndex = 11;
@@ -541,10 +541,10 @@ namespace PanelRefresher
       // ctlUDSpin13
       // 
       this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin13.BoxWidth = 64;
-      this.ctlUDSpin13.DataType = ObcomLib.DataTypes.TIME_CONSTANT;
-      this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin13.DataType = ObcomLib.DataTypes.mS;
+      this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin13.DestinationObject = 190;
       this.ctlUDSpin13.ExcludeFromSerialization = true;
       this.ctlUDSpin13.Label = "DC Fault TC";
@@ -564,7 +564,7 @@ namespace PanelRefresher
       this.ctlUDSpin13.Parameter = 9633;
       this.ctlUDSpin13.PathName = "Out1";
       this.ctlUDSpin13.ReadOnly = false;
-      this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin13.SectionName = "Amplifier";
       this.ctlUDSpin13.Size = new System.Drawing.Size(80, 35);
       this.ctlUDSpin13.TabIndex = 10;
@@ -573,10 +573,10 @@ namespace PanelRefresher
       // ctlUDSpin104
       // 
       this.ctlUDSpin104.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin104.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin104.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin104.BoxWidth = 64;
-      this.ctlUDSpin104.DataType = ObcomLib.DataTypes.TIME_CONSTANT;
-      this.ctlUDSpin104.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin104.DataType = ObcomLib.DataTypes.mS;
+      this.ctlUDSpin104.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlUDSpin104.DestinationObject = 190;
       this.ctlUDSpin104.ExcludeFromSerialization = true;
       this.ctlUDSpin104.Label = "TC Fast";
@@ -596,7 +596,7 @@ namespace PanelRefresher
       this.ctlUDSpin104.Parameter = 8000;
       this.ctlUDSpin104.PathName = "Out1";
       this.ctlUDSpin104.ReadOnly = false;
-      this.ctlUDSpin104.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlUDSpin104.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlUDSpin104.SectionName = "Amplifier";
       this.ctlUDSpin104.Size = new System.Drawing.Size(64, 35);
       this.ctlUDSpin104.TabIndex = 10;
@@ -605,12 +605,12 @@ namespace PanelRefresher
       // ctlNumberText12
       // 
       this.ctlNumberText12.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText12.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText12.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText12.ControlWidth = 80;
-      this.ctlNumberText12.DataType = ObcomLib.DataTypes.UNSIGNED_16_BOX;
-      this.ctlNumberText12.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText12.DataType = ObcomLib.DataTypes.tRPM;
+      this.ctlNumberText12.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText12.DestinationObject = 9;
       this.ctlNumberText12.ExcludeFromChecksum = false;
       this.ctlNumberText12.ExcludeFromSerialization = true;
@@ -629,7 +629,7 @@ namespace PanelRefresher
       this.ctlNumberText12.ObcomGranularity = 1;
       this.ctlNumberText12.Parameter = 0;
       this.ctlNumberText12.PathName = "Psu";
-      this.ctlNumberText12.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlNumberText12.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlNumberText12.SectionName = "Psu";
       this.ctlNumberText12.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText12.TabIndex = 6;
@@ -639,12 +639,12 @@ namespace PanelRefresher
       // ctlNumberText16
       // 
       this.ctlNumberText16.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberText16.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberText16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberText16.Blob = new byte[] {
         ((byte)(0))};
       this.ctlNumberText16.ControlWidth = 80;
-      this.ctlNumberText16.DataType = ObcomLib.DataTypes.SIGNED_16_SCALED;
-      this.ctlNumberText16.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberText16.DataType = ObcomLib.DataTypes.tRPM;
+      this.ctlNumberText16.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberText16.DestinationObject = 4;
       this.ctlNumberText16.ExcludeFromChecksum = false;
       this.ctlNumberText16.ExcludeFromSerialization = true;
@@ -663,7 +663,7 @@ namespace PanelRefresher
       this.ctlNumberText16.ObcomGranularity = 1;
       this.ctlNumberText16.Parameter = 0;
       this.ctlNumberText16.PathName = "Psu";
-      this.ctlNumberText16.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlNumberText16.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlNumberText16.SectionName = "Psu";
       this.ctlNumberText16.Size = new System.Drawing.Size(150, 16);
       this.ctlNumberText16.TabIndex = 6;
@@ -688,14 +688,14 @@ namespace PanelRefresher
       this.tpConfig.Hidden = false;
       this.tpConfig.Name = "tpConfig";
       this.tpConfig.TabButtonColor = System.Drawing.SystemColors.Control;
-      this.tpConfig.TabButtonTheming = ControlLib.TabButtonTheming.Uxthemelibs;
+      this.tpConfig.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       this.tpConfig.Tag = "SubPanel";
       this.tpConfig.Text = "config";
       // 
       // ctlDeviceName
       // 
       this.ctlDeviceName.BackColor = System.Drawing.Color.Transparent;
-      this.ctlDeviceName.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlDeviceName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlDeviceName.Blob = new byte[] {
         ((byte)(32)),
         ((byte)(32)),
@@ -710,8 +710,8 @@ namespace PanelRefresher
         ((byte)(32)),
         ((byte)(32))};
       this.ctlDeviceName.BoxWidth = 100;
-      this.ctlDeviceName.DataType = ObcomLib.DataTypes.FLOAT_32;
-      this.ctlDeviceName.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlDeviceName.DataType = ObcomLib.DataTypes.Blob;
+      this.ctlDeviceName.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlDeviceName.DestinationObject = 1;
       this.ctlDeviceName.ExcludeFromSerialization = true;
       this.ctlDeviceName.Label = "Device Name";
@@ -726,7 +726,7 @@ namespace PanelRefresher
       this.ctlDeviceName.Parameter = 12;
       this.ctlDeviceName.PathName = null;
       this.ctlDeviceName.ReadOnly = false;
-      this.ctlDeviceName.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlDeviceName.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlDeviceName.SectionName = null;
       this.ctlDeviceName.Size = new System.Drawing.Size(100, 35);
       this.ctlDeviceName.TabIndex = 213;
@@ -750,10 +750,10 @@ namespace PanelRefresher
       // 
       this.ctlNumberBox3.AddValue = 0;
       this.ctlNumberBox3.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberBox3.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberBox3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberBox3.BoxWidth = 0;
-      this.ctlNumberBox3.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlNumberBox3.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberBox3.DataType = ObcomLib.DataTypes.t16Bits;
+      this.ctlNumberBox3.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberBox3.DestinationObject = 3;
       this.ctlNumberBox3.ExcludeFromSerialization = true;
       this.ctlNumberBox3.HexDisplay = false;
@@ -769,7 +769,7 @@ namespace PanelRefresher
       this.ctlNumberBox3.Parameter = 0;
       this.ctlNumberBox3.PathName = "Device";
       this.ctlNumberBox3.ReadOnly = true;
-      this.ctlNumberBox3.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlNumberBox3.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlNumberBox3.SectionName = "Device";
       this.ctlNumberBox3.Size = new System.Drawing.Size(98, 35);
       this.ctlNumberBox3.TabIndex = 213;
@@ -779,10 +779,10 @@ namespace PanelRefresher
       // 
       this.ctlNumberBox2.AddValue = 0;
       this.ctlNumberBox2.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberBox2.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberBox2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberBox2.BoxWidth = 0;
-      this.ctlNumberBox2.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlNumberBox2.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberBox2.DataType = ObcomLib.DataTypes.t16Bits;
+      this.ctlNumberBox2.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberBox2.DestinationObject = 3;
       this.ctlNumberBox2.ExcludeFromSerialization = true;
       this.ctlNumberBox2.HexDisplay = false;
@@ -798,7 +798,7 @@ namespace PanelRefresher
       this.ctlNumberBox2.Parameter = 0;
       this.ctlNumberBox2.PathName = "Device";
       this.ctlNumberBox2.ReadOnly = true;
-      this.ctlNumberBox2.ScanRate = ObcomLib.ScanRates.ONE_PER_TEN_SECS;
+      this.ctlNumberBox2.ScanRate = ObcomLib.ScanRates.Slow;
       this.ctlNumberBox2.SectionName = "Device";
       this.ctlNumberBox2.Size = new System.Drawing.Size(98, 35);
       this.ctlNumberBox2.TabIndex = 212;
@@ -808,10 +808,10 @@ namespace PanelRefresher
       // 
       this.ctlNumberBox1.AddValue = 0;
       this.ctlNumberBox1.BackColor = System.Drawing.Color.Transparent;
-      this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlNumberBox1.BoxWidth = 0;
-      this.ctlNumberBox1.DataType = ObcomLib.DataTypes.UNSIGNED_16;
-      this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlNumberBox1.DataType = ObcomLib.DataTypes.t16Bits;
+      this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.time;
       this.ctlNumberBox1.DestinationObject = 1;
       this.ctlNumberBox1.HexDisplay = false;
       this.ctlNumberBox1.Label = "software version";
@@ -827,7 +827,7 @@ namespace PanelRefresher
       this.ctlNumberBox1.Parameter = 0;
       this.ctlNumberBox1.PathName = "Device";
       this.ctlNumberBox1.ReadOnly = true;
-      this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.ONE_HZ;
+      this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.Med;
       this.ctlNumberBox1.SectionName = "Device";
       this.ctlNumberBox1.Size = new System.Drawing.Size(100, 35);
       this.ctlNumberBox1.TabIndex = 211;
@@ -855,10 +855,10 @@ namespace PanelRefresher
       // ctlUDSpin1
       // 
       this.ctlUDSpin1.BackColor = System.Drawing.Color.Transparent;
-      this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.refreshes_per_seconds;
+      this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       this.ctlUDSpin1.BoxWidth = 0;
-      this.ctlUDSpin1.DataType = ObcomLib.DataTypes.UNSIGNED_8;
-      this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.Nanoseconds;
+      this.ctlUDSpin1.DataType = ObcomLib.DataTypes.tdB;
+      this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.time;
     }
   }
 }

@@ -37,7 +37,7 @@ namespace PanelRefresher
       spnlTabSetup.Name = "spnlTabSetup";
       spnlTabSetup.Size = new System.Drawing.Size(885, 411);
       spnlTabSetup.TabButtonColor = System.Drawing.SystemColors.Control;
-      spnlTabSetup.TabButtonTheming = ControlLib.TabButtonTheming.VerticalGradient;
+      spnlTabSetup.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       spnlTabSetup.TabIndex = 107;
       spnlTabSetup.Tag = "SubPanel";
       // 
@@ -52,7 +52,7 @@ namespace PanelRefresher
       evtalinTabPageNetworking.Hidden = false;
       evtalinTabPageNetworking.Name = "evtalinTabPageNetworking";
       evtalinTabPageNetworking.TabButtonColor = System.Drawing.SystemColors.Control;
-      evtalinTabPageNetworking.TabButtonTheming = ControlLib.TabButtonTheming.VerticalGradient;
+      evtalinTabPageNetworking.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       evtalinTabPageNetworking.Tag = "SubPanel";
       evtalinTabPageNetworking.Text = "networking";
       // 
@@ -73,18 +73,18 @@ namespace PanelRefresher
       // labelMACAddress
       // 
       labelMACAddress.BackColor = System.Drawing.SystemColors.ControlDark;
-      labelMACAddress.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      labelMACAddress.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray20 = new byte[12];
       labelMACAddress.Blob = tmpByteArray20;
       labelMACAddress.ControlWidth = 0;
-      labelMACAddress.DataType = DataTypes.OB_NULL;
-      labelMACAddress.DelayUnit = ControlLib.DelayUnits.mSec;
+      labelMACAddress.DataType = DataTypes.tNone;
+      labelMACAddress.DelayUnit = ControlLib.DelayUnits.time;
       labelMACAddress.DestinationObject = 0;
       labelMACAddress.ExcludeFromSerialization = true;
       labelMACAddress.ForeColor = System.Drawing.Color.White;
       labelMACAddress.HonourThemes = false;
       labelMACAddress.Label = "Label";
-      labelMACAddress.LabelPosition = ControlLib.LabelPositions.Top;
+      labelMACAddress.LabelPosition = ControlLib.LabelPositions.TopCentre;
       labelMACAddress.Location = new System.Drawing.Point(14, 28);
       labelMACAddress.MethodName = null;
       labelMACAddress.Name = "labelMACAddress";
@@ -100,18 +100,18 @@ namespace PanelRefresher
       // ctlFreeTextLabel4
       // 
       ctlFreeTextLabel4.BackColor = System.Drawing.Color.Transparent;
-      ctlFreeTextLabel4.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlFreeTextLabel4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray = new byte[12];
       ctlFreeTextLabel4.Blob = tmpByteArray;
       ctlFreeTextLabel4.ControlWidth = 0;
-      ctlFreeTextLabel4.DataType = DataTypes.OB_NULL;
-      ctlFreeTextLabel4.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlFreeTextLabel4.DataType = DataTypes.tNone;
+      ctlFreeTextLabel4.DelayUnit = ControlLib.DelayUnits.time;
       ctlFreeTextLabel4.DestinationObject = 0;
       ctlFreeTextLabel4.ExcludeFromSerialization = true;
       ctlFreeTextLabel4.ForeColor = System.Drawing.Color.White;
       ctlFreeTextLabel4.HonourThemes = true;
       ctlFreeTextLabel4.Label = "MAC address";
-      ctlFreeTextLabel4.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlFreeTextLabel4.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlFreeTextLabel4.Location = new System.Drawing.Point(12, 13);
       ctlFreeTextLabel4.MethodName = null;
       ctlFreeTextLabel4.Name = "ctlFreeTextLabel4";
@@ -140,13 +140,13 @@ namespace PanelRefresher
       // ctlIPAddressCurr
       // 
       ctlIPAddressCurr.BackColor = System.Drawing.Color.DarkSeaGreen;
-      ctlIPAddressCurr.BandwidthUnit = ControlLib.BandwidthUnits.bps;
-      ctlIPAddressCurr.DataType = DataTypes.OB_LONG;
-      ctlIPAddressCurr.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlIPAddressCurr.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ctlIPAddressCurr.DataType = DataTypes.tdB;
+      ctlIPAddressCurr.DelayUnit = ControlLib.DelayUnits.time;
       ctlIPAddressCurr.DestinationObject = 3;
       ctlIPAddressCurr.ExcludeFromSerialization = true;
       ctlIPAddressCurr.Label = "Label";
-      ctlIPAddressCurr.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlIPAddressCurr.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlIPAddressCurr.Location = new System.Drawing.Point(14, 28);
       ctlIPAddressCurr.Method = ObcomLib.Methods.CurrentIPAddress;
       ctlIPAddressCurr.MethodName = null;
@@ -155,7 +155,7 @@ namespace PanelRefresher
       ctlIPAddressCurr.Parameter = 0;
       ctlIPAddressCurr.PathName = null;
       ctlIPAddressCurr.ReadOnly = true;
-      ctlIPAddressCurr.ScanRate = ObcomLib.ScanRates.Low;
+      ctlIPAddressCurr.ScanRate = ObcomLib.ScanRates.Slow;
       ctlIPAddressCurr.SectionName = null;
       ctlIPAddressCurr.ShowLabel = false;
       ctlIPAddressCurr.Size = new System.Drawing.Size(141, 27);
@@ -166,17 +166,17 @@ namespace PanelRefresher
       // ctlFreeTextLabel1
       // 
       ctlFreeTextLabel1.BackColor = System.Drawing.Color.Transparent;
-      ctlFreeTextLabel1.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlFreeTextLabel1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray1 = new byte[12];
       ctlFreeTextLabel1.Blob = tmpByteArray1;
       ctlFreeTextLabel1.ControlWidth = 0;
-      ctlFreeTextLabel1.DataType = DataTypes.OB_NULL;
-      ctlFreeTextLabel1.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlFreeTextLabel1.DataType = DataTypes.tNone;
+      ctlFreeTextLabel1.DelayUnit = ControlLib.DelayUnits.time;
       ctlFreeTextLabel1.DestinationObject = 0;
       ctlFreeTextLabel1.ForeColor = System.Drawing.Color.White;
       ctlFreeTextLabel1.HonourThemes = true;
       ctlFreeTextLabel1.Label = "current IP address";
-      ctlFreeTextLabel1.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlFreeTextLabel1.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlFreeTextLabel1.Location = new System.Drawing.Point(11, 13);
       ctlFreeTextLabel1.MethodName = null;
       ctlFreeTextLabel1.Name = "ctlFreeTextLabel1";
@@ -206,25 +206,25 @@ namespace PanelRefresher
       // ctlButtonPushPush2
       // 
       ctlButtonPushPush2.BackColor = System.Drawing.Color.Transparent;
-      ctlButtonPushPush2.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlButtonPushPush2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       ctlButtonPushPush2.BoxWidth = 0;
-      ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Tactile_Spring_Ellipse_Above;
+      ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
       ctlButtonPushPush2.CheckButtonColour = true;
       ctlButtonPushPush2.Checked = false;
-      ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Border;
+      ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
       ctlButtonPushPush2.ColorChecked = System.Drawing.Color.Empty;
       ctlButtonPushPush2.ColorFlash1 = System.Drawing.Color.Empty;
       ctlButtonPushPush2.ColorFlash2 = System.Drawing.Color.Empty;
       ctlButtonPushPush2.ColorUnchecked = System.Drawing.Color.Empty;
-      ctlButtonPushPush2.DataType = DataTypes.OB_BOOL;
-      ctlButtonPushPush2.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlButtonPushPush2.DataType = DataTypes.t4Bits;
+      ctlButtonPushPush2.DelayUnit = ControlLib.DelayUnits.time;
       ctlButtonPushPush2.DestinationObject = 3;
       ctlButtonPushPush2.ExcludeFromSerialization = true;
       ctlButtonPushPush2.Flashing = false;
       ctlButtonPushPush2.FlashState = false;
       ctlButtonPushPush2.HonourThemes = true;
       ctlButtonPushPush2.Label = "IP mode";
-      ctlButtonPushPush2.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlButtonPushPush2.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlButtonPushPush2.LedCheckedColour = System.Drawing.Color.Empty;
       ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.Right;
       ctlButtonPushPush2.LedShape = ControlPrimitives.LedShape.Round;
@@ -241,7 +241,7 @@ namespace PanelRefresher
       ctlButtonPushPush2.ObcomMin = 0F;
       ctlButtonPushPush2.Parameter = 0;
       ctlButtonPushPush2.PathName = "Device";
-      ctlButtonPushPush2.ScanRate = ObcomLib.ScanRates.Low;
+      ctlButtonPushPush2.ScanRate = ObcomLib.ScanRates.Slow;
       ctlButtonPushPush2.SectionName = "Utils";
       ctlButtonPushPush2.ShowFocusRectangle = true;
       ctlButtonPushPush2.Size = new System.Drawing.Size(50, 39);
@@ -254,13 +254,13 @@ namespace PanelRefresher
       // ctlIPAddress1
       // 
       ctlIPAddress1.BackColor = System.Drawing.Color.LightSteelBlue;
-      ctlIPAddress1.BandwidthUnit = ControlLib.BandwidthUnits.bps;
-      ctlIPAddress1.DataType = DataTypes.OB_LONG;
-      ctlIPAddress1.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlIPAddress1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+      ctlIPAddress1.DataType = DataTypes.tdB;
+      ctlIPAddress1.DelayUnit = ControlLib.DelayUnits.time;
       ctlIPAddress1.DestinationObject = 3;
       ctlIPAddress1.ExcludeFromSerialization = true;
       ctlIPAddress1.Label = "Label";
-      ctlIPAddress1.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlIPAddress1.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlIPAddress1.Location = new System.Drawing.Point(14, 28);
       ctlIPAddress1.Method = ObcomLib.Methods.TcpIpConfig;
       ctlIPAddress1.MethodName = null;
@@ -269,7 +269,7 @@ namespace PanelRefresher
       ctlIPAddress1.Parameter = 0;
       ctlIPAddress1.PathName = null;
       ctlIPAddress1.ReadOnly = false;
-      ctlIPAddress1.ScanRate = ObcomLib.ScanRates.Low;
+      ctlIPAddress1.ScanRate = ObcomLib.ScanRates.Slow;
       ctlIPAddress1.SectionName = null;
       ctlIPAddress1.ShowLabel = false;
       ctlIPAddress1.Size = new System.Drawing.Size(193, 27);
@@ -280,17 +280,17 @@ namespace PanelRefresher
       // ctlFreeTextLabel2
       // 
       ctlFreeTextLabel2.BackColor = System.Drawing.Color.Transparent;
-      ctlFreeTextLabel2.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlFreeTextLabel2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray2 = new byte[12];
       ctlFreeTextLabel2.Blob = tmpByteArray2;
       ctlFreeTextLabel2.ControlWidth = 0;
-      ctlFreeTextLabel2.DataType = DataTypes.OB_NULL;
-      ctlFreeTextLabel2.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlFreeTextLabel2.DataType = DataTypes.tNone;
+      ctlFreeTextLabel2.DelayUnit = ControlLib.DelayUnits.time;
       ctlFreeTextLabel2.DestinationObject = 0;
       ctlFreeTextLabel2.ForeColor = System.Drawing.Color.White;
       ctlFreeTextLabel2.HonourThemes = true;
       ctlFreeTextLabel2.Label = "static IP address";
-      ctlFreeTextLabel2.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlFreeTextLabel2.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlFreeTextLabel2.Location = new System.Drawing.Point(12, 13);
       ctlFreeTextLabel2.MethodName = null;
       ctlFreeTextLabel2.Name = "ctlFreeTextLabel2";
@@ -316,7 +316,7 @@ namespace PanelRefresher
 
       tpAmps1_4.Name = "tpAmps1_4";
       tpAmps1_4.TabButtonColor = System.Drawing.SystemColors.Control;
-      tpAmps1_4.TabButtonTheming = ControlLib.TabButtonTheming.VerticalGradient;
+      tpAmps1_4.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
       tpAmps1_4.Tag = "SubPanel";
       tpAmps1_4.Text = "amp logs 1-4";
       // 
@@ -342,12 +342,12 @@ namespace PanelRefresher
       // ctlNumberText57
       // 
       ctlNumberText57.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText57.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText57.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray3 = new byte[1];
       ctlNumberText57.Blob = tmpByteArray3;
       ctlNumberText57.ControlWidth = 30;
-      ctlNumberText57.DataType = DataTypes.OB_USHORT;
-      ctlNumberText57.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText57.DataType = DataTypes.tA;
+      ctlNumberText57.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText57.DestinationObject = 265;
       ctlNumberText57.ExcludeFromSerialization = true;
       ctlNumberText57.HexDisplay = false;
@@ -364,7 +364,7 @@ namespace PanelRefresher
       ctlNumberText57.ObcomGranularity = 1F;
       ctlNumberText57.Parameter = 0;
       ctlNumberText57.PathName = "Out1";
-      ctlNumberText57.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText57.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText57.SectionName = "Amp";
       ctlNumberText57.Size = new System.Drawing.Size(150, 16);
       ctlNumberText57.TabIndex = 265;
@@ -374,12 +374,12 @@ namespace PanelRefresher
       // ctlNumberText46
       // 
       ctlNumberText46.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText46.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray4 = new byte[1];
       ctlNumberText46.Blob = tmpByteArray4;
       ctlNumberText46.ControlWidth = 30;
-      ctlNumberText46.DataType = DataTypes.OB_USHORT;
-      ctlNumberText46.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText46.DataType = DataTypes.t16Bits;
+      ctlNumberText46.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText46.DestinationObject = 265;
       ctlNumberText46.ExcludeFromSerialization = true;
       ctlNumberText46.HexDisplay = false;
@@ -396,7 +396,7 @@ namespace PanelRefresher
       ctlNumberText46.ObcomGranularity = 1F;
       ctlNumberText46.Parameter = 0;
       ctlNumberText46.PathName = "Out4";
-      ctlNumberText46.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText46.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText46.SectionName = "Amp";
       ctlNumberText46.Size = new System.Drawing.Size(150, 16);
       ctlNumberText46.TabIndex = 267;
@@ -406,12 +406,12 @@ namespace PanelRefresher
       // ctlNumberText58
       // 
       ctlNumberText58.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText58.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText58.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray5 = new byte[1];
       ctlNumberText58.Blob = tmpByteArray5;
       ctlNumberText58.ControlWidth = 30;
-      ctlNumberText58.DataType = DataTypes.OB_USHORT;
-      ctlNumberText58.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText58.DataType = DataTypes.t16Bits;
+      ctlNumberText58.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText58.DestinationObject = 265;
       ctlNumberText58.ExcludeFromSerialization = true;
       ctlNumberText58.HexDisplay = false;
@@ -428,7 +428,7 @@ namespace PanelRefresher
       ctlNumberText58.ObcomGranularity = 1F;
       ctlNumberText58.Parameter = 0;
       ctlNumberText58.PathName = "Out1";
-      ctlNumberText58.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText58.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText58.SectionName = "Amp";
       ctlNumberText58.Size = new System.Drawing.Size(150, 16);
       ctlNumberText58.TabIndex = 266;
@@ -438,12 +438,12 @@ namespace PanelRefresher
       // ctlNumberText47
       // 
       ctlNumberText47.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText47.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray6 = new byte[1];
       ctlNumberText47.Blob = tmpByteArray6;
       ctlNumberText47.ControlWidth = 30;
-      ctlNumberText47.DataType = DataTypes.OB_USHORT;
-      ctlNumberText47.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText47.DataType = DataTypes.t16Bits;
+      ctlNumberText47.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText47.DestinationObject = 265;
       ctlNumberText47.ExcludeFromSerialization = true;
       ctlNumberText47.HexDisplay = false;
@@ -460,7 +460,7 @@ namespace PanelRefresher
       ctlNumberText47.ObcomGranularity = 1F;
       ctlNumberText47.Parameter = 0;
       ctlNumberText47.PathName = "Out4";
-      ctlNumberText47.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText47.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText47.SectionName = "Amp";
       ctlNumberText47.Size = new System.Drawing.Size(150, 16);
       ctlNumberText47.TabIndex = 268;
@@ -470,12 +470,12 @@ namespace PanelRefresher
       // ctlNumberText48
       // 
       ctlNumberText48.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText48.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray7 = new byte[1];
       ctlNumberText48.Blob = tmpByteArray7;
       ctlNumberText48.ControlWidth = 30;
-      ctlNumberText48.DataType = DataTypes.OB_USHORT;
-      ctlNumberText48.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText48.DataType = DataTypes.tA;
+      ctlNumberText48.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText48.DestinationObject = 265;
       ctlNumberText48.ExcludeFromSerialization = true;
       ctlNumberText48.HexDisplay = false;
@@ -492,7 +492,7 @@ namespace PanelRefresher
       ctlNumberText48.ObcomGranularity = 1F;
       ctlNumberText48.Parameter = 0;
       ctlNumberText48.PathName = "Out4";
-      ctlNumberText48.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText48.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText48.SectionName = "Amp";
       ctlNumberText48.Size = new System.Drawing.Size(150, 16);
       ctlNumberText48.TabIndex = 265;
@@ -512,20 +512,20 @@ namespace PanelRefresher
 			"2days",
 			"3d:20h"};
       ctlDeviceLog11.BackColor = System.Drawing.Color.Transparent;
-      ctlDeviceLog11.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlDeviceLog11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       ctlDeviceLog11.BlendFactor = 0.75F;
       byte[] tmpByteArray8 = new byte[66];
       ctlDeviceLog11.Blob = tmpByteArray8;
       ctlDeviceLog11.BottomColor = System.Drawing.Color.BlueViolet;
-      ctlDeviceLog11.DataType = ObcomLib.DataTypes.OB_LONG;
-      ctlDeviceLog11.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlDeviceLog11.DataType = ObcomLib.DataTypes.tdB;
+      ctlDeviceLog11.DelayUnit = ControlLib.DelayUnits.time;
       ctlDeviceLog11.DestinationObject = 265;
       ctlDeviceLog11.ExcludeFromSerialization = true;
-      ctlDeviceLog11.FillStyle = ControlLib.FillStyles.Gradient;
+      ctlDeviceLog11.FillStyle = ControlLib.FillStyles.Top;
       ctlDeviceLog11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       ctlDeviceLog11.ForeColor = System.Drawing.Color.Black;
       ctlDeviceLog11.Label = "Protect Reason";
-      ctlDeviceLog11.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlDeviceLog11.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlDeviceLog11.Location = new System.Drawing.Point(2, 126);
       ctlDeviceLog11.MarkerValue = 128;
       ctlDeviceLog11.MaskColor = System.Drawing.Color.Silver;
@@ -533,7 +533,7 @@ namespace PanelRefresher
       ctlDeviceLog11.MethodName = "ProtectReasonLog";
       ctlDeviceLog11.MiddleColor = System.Drawing.Color.Fuchsia;
       ctlDeviceLog11.Name = "ctlDeviceLog11";
-      ctlDeviceLog11.NoOfColors = ControlLib.MeterColors.TwoColors;
+      ctlDeviceLog11.NoOfColors = ControlLib.MeterColors.Two;
       ctlDeviceLog11.NumberOfTicks = 11;
       ctlDeviceLog11.NumberOfTimeTicks = 8;
       ctlDeviceLog11.ObcomGranularity = 1F;
@@ -541,7 +541,7 @@ namespace PanelRefresher
       ctlDeviceLog11.ObcomMin = 0F;
       ctlDeviceLog11.Parameter = 66;
       ctlDeviceLog11.PathName = "Out4";
-      ctlDeviceLog11.ScaleDataType = ObcomLib.DataTypes.OB_USHORT;
+      ctlDeviceLog11.ScaleDataType = ObcomLib.DataTypes.t16Bits;
       ctlDeviceLog11.ScaleValues = new string[] {
 			"10 DT",
 			"9 TXT",
@@ -554,7 +554,7 @@ namespace PanelRefresher
 			"2 Clip",
 			"1 AI",
 			"0 N"};
-      ctlDeviceLog11.ScanRate = ObcomLib.ScanRates.Low;
+      ctlDeviceLog11.ScanRate = ObcomLib.ScanRates.Slow;
       ctlDeviceLog11.SectionName = "Amplifier";
       ctlDeviceLog11.Size = new System.Drawing.Size(196, 167);
       ctlDeviceLog11.TabIndex = 255;
@@ -575,20 +575,20 @@ namespace PanelRefresher
 			"2days",
 			"3d:20h"};
       ctlDeviceLog7.BackColor = System.Drawing.Color.Transparent;
-      ctlDeviceLog7.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlDeviceLog7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       ctlDeviceLog7.BlendFactor = 0.75F;
       byte[] tmpByteArray9 = new byte[66];
       ctlDeviceLog7.Blob = tmpByteArray9;
       ctlDeviceLog7.BottomColor = System.Drawing.Color.Red;
-      ctlDeviceLog7.DataType = ObcomLib.DataTypes.OB_LONG;
-      ctlDeviceLog7.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlDeviceLog7.DataType = ObcomLib.DataTypes.tdB;
+      ctlDeviceLog7.DelayUnit = ControlLib.DelayUnits.time;
       ctlDeviceLog7.DestinationObject = 265;
       ctlDeviceLog7.ExcludeFromSerialization = true;
-      ctlDeviceLog7.FillStyle = ControlLib.FillStyles.Solid;
+      ctlDeviceLog7.FillStyle = ControlLib.FillStyles.Top;
       ctlDeviceLog7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       ctlDeviceLog7.ForeColor = System.Drawing.Color.Black;
       ctlDeviceLog7.Label = "Overall Gain Reduction";
-      ctlDeviceLog7.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlDeviceLog7.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlDeviceLog7.Location = new System.Drawing.Point(2, 14);
       ctlDeviceLog7.MarkerValue = 128;
       ctlDeviceLog7.MaskColor = System.Drawing.Color.Silver;
@@ -596,7 +596,7 @@ namespace PanelRefresher
       ctlDeviceLog7.MethodName = "GrLog";
       ctlDeviceLog7.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
       ctlDeviceLog7.Name = "ctlDeviceLog7";
-      ctlDeviceLog7.NoOfColors = ControlLib.MeterColors.TwoColors;
+      ctlDeviceLog7.NoOfColors = ControlLib.MeterColors.Two;
       ctlDeviceLog7.NumberOfTicks = 9;
       ctlDeviceLog7.NumberOfTimeTicks = 8;
       ctlDeviceLog7.ObcomGranularity = 1F;
@@ -604,14 +604,14 @@ namespace PanelRefresher
       ctlDeviceLog7.ObcomMin = (float)-8000;
       ctlDeviceLog7.Parameter = 66;
       ctlDeviceLog7.PathName = "Out4";
-      ctlDeviceLog7.ScaleDataType = ObcomLib.DataTypes.OB_SFLOAT;
+      ctlDeviceLog7.ScaleDataType = ObcomLib.DataTypes.t16Bits;
       ctlDeviceLog7.ScaleValues = new string[] {
 			"0dB",
 			"-10",
 			"-20",
 			"-30",
 			"-40"};
-      ctlDeviceLog7.ScanRate = ObcomLib.ScanRates.Low;
+      ctlDeviceLog7.ScanRate = ObcomLib.ScanRates.Slow;
       ctlDeviceLog7.SectionName = "Amplifier";
       ctlDeviceLog7.Size = new System.Drawing.Size(196, 118);
       ctlDeviceLog7.TabIndex = 255;
@@ -641,12 +641,12 @@ namespace PanelRefresher
       // ctlNumberText55
       // 
       ctlNumberText55.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText55.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText55.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray10 = new byte[1];
       ctlNumberText55.Blob = tmpByteArray10;
       ctlNumberText55.ControlWidth = 30;
-      ctlNumberText55.DataType = DataTypes.OB_USHORT;
-      ctlNumberText55.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText55.DataType = DataTypes.tA;
+      ctlNumberText55.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText55.DestinationObject = 240;
       ctlNumberText55.ExcludeFromSerialization = true;
       ctlNumberText55.HexDisplay = false;
@@ -663,7 +663,7 @@ namespace PanelRefresher
       ctlNumberText55.ObcomGranularity = 1F;
       ctlNumberText55.Parameter = 0;
       ctlNumberText55.PathName = "Out1";
-      ctlNumberText55.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText55.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText55.SectionName = "Amp";
       ctlNumberText55.Size = new System.Drawing.Size(150, 16);
       ctlNumberText55.TabIndex = 261;
@@ -673,12 +673,12 @@ namespace PanelRefresher
       // ctlNumberText42
       // 
       ctlNumberText42.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText42.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText42.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray11 = new byte[1];
       ctlNumberText42.Blob = tmpByteArray11;
       ctlNumberText42.ControlWidth = 30;
-      ctlNumberText42.DataType = DataTypes.OB_USHORT;
-      ctlNumberText42.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText42.DataType = DataTypes.t16Bits;
+      ctlNumberText42.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText42.DestinationObject = 240;
       ctlNumberText42.ExcludeFromSerialization = true;
       ctlNumberText42.HexDisplay = false;
@@ -695,7 +695,7 @@ namespace PanelRefresher
       ctlNumberText42.ObcomGranularity = 1F;
       ctlNumberText42.Parameter = 0;
       ctlNumberText42.PathName = "Out3";
-      ctlNumberText42.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText42.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText42.SectionName = "Amp";
       ctlNumberText42.Size = new System.Drawing.Size(150, 16);
       ctlNumberText42.TabIndex = 263;
@@ -705,12 +705,12 @@ namespace PanelRefresher
       // ctlNumberText56
       // 
       ctlNumberText56.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText56.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText56.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray12 = new byte[1];
       ctlNumberText56.Blob = tmpByteArray12;
       ctlNumberText56.ControlWidth = 30;
-      ctlNumberText56.DataType = DataTypes.OB_USHORT;
-      ctlNumberText56.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText56.DataType = DataTypes.t16Bits;
+      ctlNumberText56.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText56.DestinationObject = 240;
       ctlNumberText56.ExcludeFromSerialization = true;
       ctlNumberText56.HexDisplay = false;
@@ -727,7 +727,7 @@ namespace PanelRefresher
       ctlNumberText56.ObcomGranularity = 1F;
       ctlNumberText56.Parameter = 0;
       ctlNumberText56.PathName = "Out1";
-      ctlNumberText56.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText56.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText56.SectionName = "Amp";
       ctlNumberText56.Size = new System.Drawing.Size(150, 16);
       ctlNumberText56.TabIndex = 262;
@@ -737,12 +737,12 @@ namespace PanelRefresher
       // ctlNumberText43
       // 
       ctlNumberText43.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText43.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray13 = new byte[1];
       ctlNumberText43.Blob = tmpByteArray13;
       ctlNumberText43.ControlWidth = 30;
-      ctlNumberText43.DataType = DataTypes.OB_USHORT;
-      ctlNumberText43.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText43.DataType = DataTypes.t16Bits;
+      ctlNumberText43.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText43.DestinationObject = 240;
       ctlNumberText43.ExcludeFromSerialization = true;
       ctlNumberText43.HexDisplay = false;
@@ -759,7 +759,7 @@ namespace PanelRefresher
       ctlNumberText43.ObcomGranularity = 1F;
       ctlNumberText43.Parameter = 0;
       ctlNumberText43.PathName = "Out3";
-      ctlNumberText43.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText43.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText43.SectionName = "Amp";
       ctlNumberText43.Size = new System.Drawing.Size(150, 16);
       ctlNumberText43.TabIndex = 264;
@@ -769,12 +769,12 @@ namespace PanelRefresher
       // ctlNumberText44
       // 
       ctlNumberText44.BackColor = System.Drawing.Color.Transparent;
-      ctlNumberText44.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlNumberText44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       byte[] tmpByteArray14 = new byte[1];
       ctlNumberText44.Blob = tmpByteArray14;
       ctlNumberText44.ControlWidth = 30;
-      ctlNumberText44.DataType = DataTypes.OB_USHORT;
-      ctlNumberText44.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlNumberText44.DataType = DataTypes.tA;
+      ctlNumberText44.DelayUnit = ControlLib.DelayUnits.time;
       ctlNumberText44.DestinationObject = 240;
       ctlNumberText44.ExcludeFromSerialization = true;
       ctlNumberText44.HexDisplay = false;
@@ -791,7 +791,7 @@ namespace PanelRefresher
       ctlNumberText44.ObcomGranularity = 1F;
       ctlNumberText44.Parameter = 0;
       ctlNumberText44.PathName = "Out3";
-      ctlNumberText44.ScanRate = ObcomLib.ScanRates.Medium;
+      ctlNumberText44.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText44.SectionName = "Amp";
       ctlNumberText44.Size = new System.Drawing.Size(150, 16);
       ctlNumberText44.TabIndex = 261;
@@ -811,20 +811,20 @@ namespace PanelRefresher
 			"2days",
 			"3d:20h"};
       ctlDeviceLog10.BackColor = System.Drawing.Color.Transparent;
-      ctlDeviceLog10.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+      ctlDeviceLog10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
       ctlDeviceLog10.BlendFactor = 0.75F;
       byte[] tmpByteArray15 = new byte[66];
       ctlDeviceLog10.Blob = tmpByteArray15;
       ctlDeviceLog10.BottomColor = System.Drawing.Color.BlueViolet;
-      ctlDeviceLog10.DataType = ObcomLib.DataTypes.OB_LONG;
-      ctlDeviceLog10.DelayUnit = ControlLib.DelayUnits.mSec;
+      ctlDeviceLog10.DataType = ObcomLib.DataTypes.tdB;
+      ctlDeviceLog10.DelayUnit = ControlLib.DelayUnits.time;
       ctlDeviceLog10.DestinationObject = 240;
       ctlDeviceLog10.ExcludeFromSerialization = true;
-      ctlDeviceLog10.FillStyle = ControlLib.FillStyles.Gradient;
+      ctlDeviceLog10.FillStyle = ControlLib.FillStyles.Top;
       ctlDeviceLog10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       ctlDeviceLog10.ForeColor = System.Drawing.Color.Black;
       ctlDeviceLog10.Label = "Protect Reason";
-      ctlDeviceLog10.LabelPosition = ControlLib.LabelPositions.Top;
+      ctlDeviceLog10.LabelPosition = ControlLib.LabelPositions.TopCentre;
       ctlDeviceLog10.Location = new System.Drawing.Point(2, 126);
       ctlDeviceLog10.MarkerValue = 128;
       ctlDeviceLog10.MaskColor = System.Drawing.Color.Silver;
@@ -832,7 +832,7 @@ namespace PanelRefresher
       ctlDeviceLog10.MethodName = "ProtectReasonLog";
       ctlDeviceLog10.MiddleColor = System.Drawing.Color.Fuchsia;
       ctlDeviceLog10.Name = "ctlDeviceLog10";
-      ctlDeviceLog10.NoOfColors = ControlLib.MeterColors.TwoColors;
+      ctlDeviceLog10.NoOfColors = ControlLib.MeterColors.Two;
       ctlDeviceLog10.NumberOfTicks = 11;
       ctlDeviceLog10.NumberOfTimeTicks = 8;
     }

@@ -25,9 +25,9 @@ namespace PanelRefresher {
          this.ctlDeviceLog10.ObcomMin = 0;
          this.ctlDeviceLog10.Parameter = 66;
          this.ctlDeviceLog10.PathName = "Out3";
-         this.ctlDeviceLog10.ScaleDataType = ObcomLib.DataTypes.Word8;
+         this.ctlDeviceLog10.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog10.ScaleValues = new string[] { "10 DT", "9 TXT", "8 HST", "7 PP", "6 BP", "5 PI", "4 Ht", "3 Vhf", "2 Clip", "1 AI", "0 N" };
-         this.ctlDeviceLog10.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog10.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog10.SectionName = "Amplifier";
          this.ctlDeviceLog10.Size = new System.Drawing.Size(196, 167);
          this.ctlDeviceLog10.TabIndex = 255;
@@ -39,15 +39,15 @@ namespace PanelRefresher {
          //
          this.ctlDeviceLog6.AgeValues = new string[] { "0", "20mins", "1hour", "3hours", "6hours", "12hours", "1day", "2days", "3d:20h" };
          this.ctlDeviceLog6.BackColor = System.Drawing.Color.Transparent;
-         this.ctlDeviceLog6.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlDeviceLog6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlDeviceLog6.BlendFactor = 0.75F;
          this.ctlDeviceLog6.Blob = new byte[66];
          this.ctlDeviceLog6.BottomColor = System.Drawing.Color.Red;
-         this.ctlDeviceLog6.DataType = ObcomLib.DataTypes.Haversine;
-         this.ctlDeviceLog6.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlDeviceLog6.DataType = ObcomLib.DataTypes.tdB;
+         this.ctlDeviceLog6.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlDeviceLog6.DestinationObject = 240;
          this.ctlDeviceLog6.ExcludeFromSerialization = true;
-         this.ctlDeviceLog6.FillStyle = ControlLib.FillStyles.SimpleFill;
+         this.ctlDeviceLog6.FillStyle = ControlLib.FillStyles.Top;
          this.ctlDeviceLog6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
          this.ctlDeviceLog6.ForeColor = System.Drawing.Color.Black;
          this.ctlDeviceLog6.Label = "Overall Gain Reduction";
@@ -67,9 +67,9 @@ namespace PanelRefresher {
          this.ctlDeviceLog6.ObcomMin = -8000;
          this.ctlDeviceLog6.Parameter = 66;
          this.ctlDeviceLog6.PathName = "Out3";
-         this.ctlDeviceLog6.ScaleDataType = ObcomLib.DataTypes.Int16;
+         this.ctlDeviceLog6.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog6.ScaleValues = new string[] { "0dB", "-10", "-20", "-30", "-40" };
-         this.ctlDeviceLog6.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog6.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog6.SectionName = "Amplifier";
          this.ctlDeviceLog6.Size = new System.Drawing.Size(196, 118);
          this.ctlDeviceLog6.TabIndex = 255;
@@ -99,12 +99,12 @@ namespace PanelRefresher {
          // ctlNumberText59
          //
          this.ctlNumberText59.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText59.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText59.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText59.Blob = new byte[] {
             0};
          this.ctlNumberText59.ControlWidth = 30;
-         this.ctlNumberText59.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText59.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText59.DataType = ObcomLib.DataTypes.tA;
+         this.ctlNumberText59.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText59.DestinationObject = 215;
          this.ctlNumberText59.ExcludeFromSerialization = true;
          this.ctlNumberText59.HexDisplay = false;
@@ -121,7 +121,7 @@ namespace PanelRefresher {
          this.ctlNumberText59.ObcomGranularity = 1;
          this.ctlNumberText59.Parameter = 0;
          this.ctlNumberText59.PathName = "Out1";
-         this.ctlNumberText59.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText59.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText59.SectionName = "Amp";
          this.ctlNumberText59.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText59.TabIndex = 259;
@@ -131,12 +131,12 @@ namespace PanelRefresher {
          // ctlNumberText60
          //
          this.ctlNumberText60.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText60.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText60.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText60.Blob = new byte[] {
             0};
          this.ctlNumberText60.ControlWidth = 30;
-         this.ctlNumberText60.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText60.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText60.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText60.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText60.DestinationObject = 215;
          this.ctlNumberText60.ExcludeFromSerialization = true;
          this.ctlNumberText60.HexDisplay = false;
@@ -153,7 +153,7 @@ namespace PanelRefresher {
          this.ctlNumberText60.ObcomGranularity = 1;
          this.ctlNumberText60.Parameter = 0;
          this.ctlNumberText60.PathName = "Out2";
-         this.ctlNumberText60.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText60.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText60.SectionName = "Amp";
          this.ctlNumberText60.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText60.TabIndex = 259;
@@ -163,12 +163,12 @@ namespace PanelRefresher {
          // ctlNumberText61
          //
          this.ctlNumberText61.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText61.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText61.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText61.Blob = new byte[] {
             0};
          this.ctlNumberText61.ControlWidth = 30;
-         this.ctlNumberText61.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText61.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText61.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText61.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText61.DestinationObject = 215;
          this.ctlNumberText61.ExcludeFromSerialization = true;
          this.ctlNumberText61.HexDisplay = false;
@@ -185,7 +185,7 @@ namespace PanelRefresher {
          this.ctlNumberText61.ObcomGranularity = 1;
          this.ctlNumberText61.Parameter = 0;
          this.ctlNumberText61.PathName = "Out1";
-         this.ctlNumberText61.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText61.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText61.SectionName = "Amp";
          this.ctlNumberText61.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText61.TabIndex = 260;
@@ -195,12 +195,12 @@ namespace PanelRefresher {
          // ctlNumberText62
          //
          this.ctlNumberText62.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText62.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText62.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText62.Blob = new byte[] {
             0};
          this.ctlNumberText62.ControlWidth = 30;
-         this.ctlNumberText62.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText62.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText62.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText62.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText62.DestinationObject = 215;
          this.ctlNumberText62.ExcludeFromSerialization = true;
          this.ctlNumberText62.HexDisplay = false;
@@ -217,7 +217,7 @@ namespace PanelRefresher {
          this.ctlNumberText62.ObcomGranularity = 1;
          this.ctlNumberText62.Parameter = 0;
          this.ctlNumberText62.PathName = "Out2";
-         this.ctlNumberText62.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText62.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText62.SectionName = "Amp";
          this.ctlNumberText62.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText62.TabIndex = 260;
@@ -227,12 +227,12 @@ namespace PanelRefresher {
          // ctlNumberText63
          //
          this.ctlNumberText63.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText63.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText63.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText63.Blob = new byte[] {
             0};
          this.ctlNumberText63.ControlWidth = 30;
-         this.ctlNumberText63.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText63.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText63.DataType = ObcomLib.DataTypes.tA;
+         this.ctlNumberText63.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText63.DestinationObject = 215;
          this.ctlNumberText63.ExcludeFromSerialization = true;
          this.ctlNumberText63.HexDisplay = false;
@@ -249,7 +249,7 @@ namespace PanelRefresher {
          this.ctlNumberText63.ObcomGranularity = 1;
          this.ctlNumberText63.Parameter = 0;
          this.ctlNumberText63.PathName = "Out2";
-         this.ctlNumberText63.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText63.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText63.SectionName = "Amp";
          this.ctlNumberText63.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText63.TabIndex = 257;
@@ -260,15 +260,15 @@ namespace PanelRefresher {
          //
          this.ctlDeviceLog13.AgeValues = new string[] { "0", "20mins", "1hour", "3hours", "6hours", "12hours", "1day", "2days", "3d:20h" };
          this.ctlDeviceLog13.BackColor = System.Drawing.Color.Transparent;
-         this.ctlDeviceLog13.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlDeviceLog13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlDeviceLog13.BlendFactor = 0.75F;
          this.ctlDeviceLog13.Blob = new byte[66];
          this.ctlDeviceLog13.BottomColor = System.Drawing.Color.BlueViolet;
-         this.ctlDeviceLog13.DataType = ObcomLib.DataTypes.Haversine;
-         this.ctlDeviceLog13.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlDeviceLog13.DataType = ObcomLib.DataTypes.tdB;
+         this.ctlDeviceLog13.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlDeviceLog13.DestinationObject = 215;
          this.ctlDeviceLog13.ExcludeFromSerialization = true;
-         this.ctlDeviceLog13.FillStyle = ControlLib.FillStyles.Sawtooth;
+         this.ctlDeviceLog13.FillStyle = ControlLib.FillStyles.Top;
          this.ctlDeviceLog13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
          this.ctlDeviceLog13.ForeColor = System.Drawing.Color.Black;
          this.ctlDeviceLog13.Label = "Protect Reason";
@@ -288,9 +288,9 @@ namespace PanelRefresher {
          this.ctlDeviceLog13.ObcomMin = 0;
          this.ctlDeviceLog13.Parameter = 66;
          this.ctlDeviceLog13.PathName = "Out2";
-         this.ctlDeviceLog13.ScaleDataType = ObcomLib.DataTypes.Word8;
+         this.ctlDeviceLog13.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog13.ScaleValues = new string[] { "10 DT", "9 TXT", "8 HST", "7 PP", "6 BP", "5 PI", "4 Ht", "3 Vhf", "2 Clip", "1 AI", "0 N" };
-         this.ctlDeviceLog13.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog13.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog13.SectionName = "Amplifier";
          this.ctlDeviceLog13.Size = new System.Drawing.Size(196, 167);
          this.ctlDeviceLog13.TabIndex = 255;
@@ -302,15 +302,15 @@ namespace PanelRefresher {
          //
          this.ctlDeviceLog14.AgeValues = new string[] { "0", "20mins", "1hour", "3hours", "6hours", "12hours", "1day", "2days", "3d:20h" };
          this.ctlDeviceLog14.BackColor = System.Drawing.Color.Transparent;
-         this.ctlDeviceLog14.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlDeviceLog14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlDeviceLog14.BlendFactor = 0.75F;
          this.ctlDeviceLog14.Blob = new byte[66];
          this.ctlDeviceLog14.BottomColor = System.Drawing.Color.Red;
-         this.ctlDeviceLog14.DataType = ObcomLib.DataTypes.Haversine;
-         this.ctlDeviceLog14.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlDeviceLog14.DataType = ObcomLib.DataTypes.tdB;
+         this.ctlDeviceLog14.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlDeviceLog14.DestinationObject = 215;
          this.ctlDeviceLog14.ExcludeFromSerialization = true;
-         this.ctlDeviceLog14.FillStyle = ControlLib.FillStyles.SimpleFill;
+         this.ctlDeviceLog14.FillStyle = ControlLib.FillStyles.Top;
          this.ctlDeviceLog14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
          this.ctlDeviceLog14.ForeColor = System.Drawing.Color.Black;
          this.ctlDeviceLog14.Label = "Overall Gain Reduction";
@@ -330,9 +330,9 @@ namespace PanelRefresher {
          this.ctlDeviceLog14.ObcomMin = -8000;
          this.ctlDeviceLog14.Parameter = 66;
          this.ctlDeviceLog14.PathName = "Out2";
-         this.ctlDeviceLog14.ScaleDataType = ObcomLib.DataTypes.Int16;
+         this.ctlDeviceLog14.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog14.ScaleValues = new string[] { "0dB", "-10", "-20", "-30", "-40" };
-         this.ctlDeviceLog14.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog14.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog14.SectionName = "Amplifier";
          this.ctlDeviceLog14.Size = new System.Drawing.Size(196, 118);
          this.ctlDeviceLog14.TabIndex = 255;
@@ -362,12 +362,12 @@ namespace PanelRefresher {
          // ctlNumberText51
          // 
          this.ctlNumberText51.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText51.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText51.Blob = new byte[] {
         0};
          this.ctlNumberText51.ControlWidth = 30;
-         this.ctlNumberText51.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText51.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText51.DataType = ObcomLib.DataTypes.tA;
+         this.ctlNumberText51.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText51.DestinationObject = 190;
          this.ctlNumberText51.ExcludeFromSerialization = true;
          this.ctlNumberText51.HexDisplay = false;
@@ -384,7 +384,7 @@ namespace PanelRefresher {
          this.ctlNumberText51.ObcomGranularity = 1;
          this.ctlNumberText51.Parameter = 0;
          this.ctlNumberText51.PathName = "Out1";
-         this.ctlNumberText51.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText51.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText51.SectionName = "Amp";
          this.ctlNumberText51.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText51.TabIndex = 257;
@@ -394,12 +394,12 @@ namespace PanelRefresher {
          // ctlNumberText52
          // 
          this.ctlNumberText52.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText52.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText52.Blob = new byte[] {
         0};
          this.ctlNumberText52.ControlWidth = 30;
-         this.ctlNumberText52.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText52.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText52.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText52.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText52.DestinationObject = 190;
          this.ctlNumberText52.ExcludeFromSerialization = true;
          this.ctlNumberText52.HexDisplay = false;
@@ -416,7 +416,7 @@ namespace PanelRefresher {
          this.ctlNumberText52.ObcomGranularity = 1;
          this.ctlNumberText52.Parameter = 0;
          this.ctlNumberText52.PathName = "Out1";
-         this.ctlNumberText52.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText52.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText52.SectionName = "Amp";
          this.ctlNumberText52.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText52.TabIndex = 258;
@@ -426,12 +426,12 @@ namespace PanelRefresher {
          // ctlNumberText36
          // 
          this.ctlNumberText36.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText36.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText36.Blob = new byte[] {
         0};
          this.ctlNumberText36.ControlWidth = 30;
-         this.ctlNumberText36.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText36.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText36.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText36.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText36.DestinationObject = 190;
          this.ctlNumberText36.ExcludeFromSerialization = true;
          this.ctlNumberText36.HexDisplay = false;
@@ -448,7 +448,7 @@ namespace PanelRefresher {
          this.ctlNumberText36.ObcomGranularity = 1;
          this.ctlNumberText36.Parameter = 0;
          this.ctlNumberText36.PathName = "Out1";
-         this.ctlNumberText36.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText36.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText36.SectionName = "Amp";
          this.ctlNumberText36.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText36.TabIndex = 256;
@@ -458,12 +458,12 @@ namespace PanelRefresher {
          // ctlNumberText35
          // 
          this.ctlNumberText35.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText35.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText35.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText35.Blob = new byte[] {
         0};
          this.ctlNumberText35.ControlWidth = 30;
-         this.ctlNumberText35.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText35.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText35.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText35.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText35.DestinationObject = 190;
          this.ctlNumberText35.ExcludeFromSerialization = true;
          this.ctlNumberText35.HexDisplay = false;
@@ -480,7 +480,7 @@ namespace PanelRefresher {
          this.ctlNumberText35.ObcomGranularity = 1;
          this.ctlNumberText35.Parameter = 0;
          this.ctlNumberText35.PathName = "Out1";
-         this.ctlNumberText35.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText35.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText35.SectionName = "Amp";
          this.ctlNumberText35.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText35.TabIndex = 256;
@@ -490,12 +490,12 @@ namespace PanelRefresher {
          // ctlNumberText34
          // 
          this.ctlNumberText34.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText34.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText34.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText34.Blob = new byte[] {
         0};
          this.ctlNumberText34.ControlWidth = 30;
-         this.ctlNumberText34.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText34.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText34.DataType = ObcomLib.DataTypes.tA;
+         this.ctlNumberText34.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText34.DestinationObject = 190;
          this.ctlNumberText34.ExcludeFromSerialization = true;
          this.ctlNumberText34.HexDisplay = false;
@@ -512,7 +512,7 @@ namespace PanelRefresher {
          this.ctlNumberText34.ObcomGranularity = 1;
          this.ctlNumberText34.Parameter = 0;
          this.ctlNumberText34.PathName = "Out1";
-         this.ctlNumberText34.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText34.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText34.SectionName = "Amp";
          this.ctlNumberText34.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText34.TabIndex = 256;
@@ -532,15 +532,15 @@ namespace PanelRefresher {
         "2days",
         "3d:20h"};
          this.ctlDeviceLog8.BackColor = System.Drawing.Color.Transparent;
-         this.ctlDeviceLog8.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlDeviceLog8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlDeviceLog8.BlendFactor = 0.75F;
          this.ctlDeviceLog8.Blob = new byte[66];
          this.ctlDeviceLog8.BottomColor = System.Drawing.Color.BlueViolet;
-         this.ctlDeviceLog8.DataType = ObcomLib.DataTypes.Haversine;
-         this.ctlDeviceLog8.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlDeviceLog8.DataType = ObcomLib.DataTypes.tdB;
+         this.ctlDeviceLog8.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlDeviceLog8.DestinationObject = 190;
          this.ctlDeviceLog8.ExcludeFromSerialization = true;
-         this.ctlDeviceLog8.FillStyle = ControlLib.FillStyles.Sawtooth;
+         this.ctlDeviceLog8.FillStyle = ControlLib.FillStyles.Top;
          this.ctlDeviceLog8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
          this.ctlDeviceLog8.ForeColor = System.Drawing.Color.Black;
          this.ctlDeviceLog8.Label = "Protect Reason";
@@ -560,7 +560,7 @@ namespace PanelRefresher {
          this.ctlDeviceLog8.ObcomMin = 0;
          this.ctlDeviceLog8.Parameter = 66;
          this.ctlDeviceLog8.PathName = "Out1";
-         this.ctlDeviceLog8.ScaleDataType = ObcomLib.DataTypes.Word8;
+         this.ctlDeviceLog8.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog8.ScaleValues = new string[] {
         "10 DT",
         "9 TXT",
@@ -573,7 +573,7 @@ namespace PanelRefresher {
         "2 Clip",
         "1 AI",
         "0 N"};
-         this.ctlDeviceLog8.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog8.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog8.SectionName = "Amplifier";
          this.ctlDeviceLog8.Size = new System.Drawing.Size(196, 167);
          this.ctlDeviceLog8.TabIndex = 255;
@@ -594,15 +594,15 @@ namespace PanelRefresher {
         "2days",
         "3d:20h"};
          this.ctlDeviceLog4.BackColor = System.Drawing.Color.Transparent;
-         this.ctlDeviceLog4.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlDeviceLog4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlDeviceLog4.BlendFactor = 0.75F;
          this.ctlDeviceLog4.Blob = new byte[66];
          this.ctlDeviceLog4.BottomColor = System.Drawing.Color.Red;
-         this.ctlDeviceLog4.DataType = ObcomLib.DataTypes.Haversine;
-         this.ctlDeviceLog4.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlDeviceLog4.DataType = ObcomLib.DataTypes.tdB;
+         this.ctlDeviceLog4.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlDeviceLog4.DestinationObject = 190;
          this.ctlDeviceLog4.ExcludeFromSerialization = true;
-         this.ctlDeviceLog4.FillStyle = ControlLib.FillStyles.SimpleFill;
+         this.ctlDeviceLog4.FillStyle = ControlLib.FillStyles.Top;
          this.ctlDeviceLog4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
          this.ctlDeviceLog4.ForeColor = System.Drawing.Color.Black;
          this.ctlDeviceLog4.Label = "Overall Gain Reduction";
@@ -622,14 +622,14 @@ namespace PanelRefresher {
          this.ctlDeviceLog4.ObcomMin = -8000;
          this.ctlDeviceLog4.Parameter = 66;
          this.ctlDeviceLog4.PathName = "Out1";
-         this.ctlDeviceLog4.ScaleDataType = ObcomLib.DataTypes.Int16;
+         this.ctlDeviceLog4.ScaleDataType = ObcomLib.DataTypes.t16Bits;
          this.ctlDeviceLog4.ScaleValues = new string[] {
         "0dB",
         "-10",
         "-20",
         "-30",
         "-40"};
-         this.ctlDeviceLog4.ScanRate = ObcomLib.ScanRates.Half;
+         this.ctlDeviceLog4.ScanRate = ObcomLib.ScanRates.Slow;
          this.ctlDeviceLog4.SectionName = "Amplifier";
          this.ctlDeviceLog4.Size = new System.Drawing.Size(196, 118);
          this.ctlDeviceLog4.TabIndex = 255;
@@ -650,7 +650,7 @@ namespace PanelRefresher {
          this.tpAmps5_8.Hidden = false;
          this.tpAmps5_8.Name = "tpAmps5_8";
          this.tpAmps5_8.TabButtonColor = System.Drawing.SystemColors.Control;
-         this.tpAmps5_8.TabButtonTheming = ControlLib.TabButtonTheming.Windows10;
+         this.tpAmps5_8.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
          this.tpAmps5_8.Tag = "SubPanel";
          this.tpAmps5_8.Text = "amp logs 5-8";
          //
@@ -676,12 +676,12 @@ namespace PanelRefresher {
          // ctlNumberText39
          //
          this.ctlNumberText39.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText39.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText39.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText39.Blob = new byte[] {
             0};
          this.ctlNumberText39.ControlWidth = 30;
-         this.ctlNumberText39.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText39.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText39.DataType = ObcomLib.DataTypes.tA;
+         this.ctlNumberText39.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText39.DestinationObject = 365;
          this.ctlNumberText39.ExcludeFromSerialization = true;
          this.ctlNumberText39.HexDisplay = false;
@@ -698,7 +698,7 @@ namespace PanelRefresher {
          this.ctlNumberText39.ObcomGranularity = 1;
          this.ctlNumberText39.Parameter = 0;
          this.ctlNumberText39.PathName = "Out1";
-         this.ctlNumberText39.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText39.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText39.SectionName = "Amp";
          this.ctlNumberText39.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText39.TabIndex = 265;
@@ -708,12 +708,12 @@ namespace PanelRefresher {
          // ctlNumberText40
          //
          this.ctlNumberText40.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText40.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText40.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText40.Blob = new byte[] {
             0};
          this.ctlNumberText40.ControlWidth = 30;
-         this.ctlNumberText40.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText40.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText40.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText40.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText40.DestinationObject = 365;
          this.ctlNumberText40.ExcludeFromSerialization = true;
          this.ctlNumberText40.HexDisplay = false;
@@ -730,7 +730,7 @@ namespace PanelRefresher {
          this.ctlNumberText40.ObcomGranularity = 1;
          this.ctlNumberText40.Parameter = 0;
          this.ctlNumberText40.PathName = "Out4";
-         this.ctlNumberText40.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText40.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText40.SectionName = "Amp";
          this.ctlNumberText40.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText40.TabIndex = 267;
@@ -740,12 +740,12 @@ namespace PanelRefresher {
          // ctlNumberText45
          //
          this.ctlNumberText45.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText45.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText45.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText45.Blob = new byte[] {
             0};
          this.ctlNumberText45.ControlWidth = 30;
-         this.ctlNumberText45.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText45.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText45.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText45.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText45.DestinationObject = 365;
          this.ctlNumberText45.ExcludeFromSerialization = true;
          this.ctlNumberText45.HexDisplay = false;
@@ -762,7 +762,7 @@ namespace PanelRefresher {
          this.ctlNumberText45.ObcomGranularity = 1;
          this.ctlNumberText45.Parameter = 0;
          this.ctlNumberText45.PathName = "Out1";
-         this.ctlNumberText45.ScanRate = ObcomLib.ScanRates.Full;
+         this.ctlNumberText45.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText45.SectionName = "Amp";
          this.ctlNumberText45.Size = new System.Drawing.Size(150, 16);
          this.ctlNumberText45.TabIndex = 266;
@@ -772,12 +772,12 @@ namespace PanelRefresher {
          // ctlNumberText53
          //
          this.ctlNumberText53.BackColor = System.Drawing.Color.Transparent;
-         this.ctlNumberText53.BandwidthUnit = ControlLib.BandwidthUnits.bps;
+         this.ctlNumberText53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
          this.ctlNumberText53.Blob = new byte[] {
             0};
          this.ctlNumberText53.ControlWidth = 30;
-         this.ctlNumberText53.DataType = ObcomLib.DataTypes.Word8;
-         this.ctlNumberText53.DelayUnit = ControlLib.DelayUnits.Secs;
+         this.ctlNumberText53.DataType = ObcomLib.DataTypes.t16Bits;
+         this.ctlNumberText53.DelayUnit = ControlLib.DelayUnits.time;
          this.ctlNumberText53.DestinationObject = 365;
          this.ctlNumberText53.ExcludeFromSerialization = true;
          this.ctlNumberText53.HexDisplay = false;

@@ -5,7 +5,6 @@ namespace PanelRefresher
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using Obcom.Component;
     using ControlLib;
     using FilterCurveLib;
 
@@ -20,18 +19,18 @@ namespace PanelRefresher
 			// ctlNumberText76
 			// 
 			this.ctlNumberText76.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText76.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText76.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText76.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText76.ControlWidth = 30;
-			this.ctlNumberText76.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlNumberText76.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText76.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlNumberText76.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText76.DestinationObject = 290;
 			this.ctlNumberText76.ExcludeFromSerialization = true;
 			this.ctlNumberText76.HexDisplay = false;
 			this.ctlNumberText76.HonourThemes = true;
 			this.ctlNumberText76.Label = "VHF shutdowns";
-			this.ctlNumberText76.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText76.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText76.Location = new System.Drawing.Point(31, 360);
 			this.ctlNumberText76.MaxDecPlaces = 2;
 			this.ctlNumberText76.MaxText = "";
@@ -42,7 +41,7 @@ namespace PanelRefresher
 			this.ctlNumberText76.ObcomGranularity = 1;
 			this.ctlNumberText76.Parameter = 0;
 			this.ctlNumberText76.PathName = "Out1";
-			this.ctlNumberText76.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlNumberText76.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberText76.SectionName = "Amp";
 			this.ctlNumberText76.Size = new System.Drawing.Size(150, 16);
 			this.ctlNumberText76.TabIndex = 256;
@@ -52,18 +51,18 @@ namespace PanelRefresher
 			// ctlNumberText77
 			// 
 			this.ctlNumberText77.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText77.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText77.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText77.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText77.ControlWidth = 30;
-			this.ctlNumberText77.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlNumberText77.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText77.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlNumberText77.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText77.DestinationObject = 290;
 			this.ctlNumberText77.ExcludeFromSerialization = true;
 			this.ctlNumberText77.HexDisplay = false;
 			this.ctlNumberText77.HonourThemes = true;
 			this.ctlNumberText77.Label = "VHF mutes";
-			this.ctlNumberText77.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText77.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText77.Location = new System.Drawing.Point(31, 344);
 			this.ctlNumberText77.MaxDecPlaces = 2;
 			this.ctlNumberText77.MaxText = "";
@@ -74,7 +73,7 @@ namespace PanelRefresher
 			this.ctlNumberText77.ObcomGranularity = 1;
 			this.ctlNumberText77.Parameter = 0;
 			this.ctlNumberText77.PathName = "Out1";
-			this.ctlNumberText77.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlNumberText77.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberText77.SectionName = "Amp";
 			this.ctlNumberText77.Size = new System.Drawing.Size(150, 16);
 			this.ctlNumberText77.TabIndex = 256;
@@ -84,18 +83,18 @@ namespace PanelRefresher
 			// ctlNumberText78
 			// 
 			this.ctlNumberText78.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText78.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText78.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText78.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText78.ControlWidth = 30;
-			this.ctlNumberText78.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlNumberText78.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText78.DataType = ObcomLib.DataTypes.tA;
+			this.ctlNumberText78.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText78.DestinationObject = 290;
 			this.ctlNumberText78.ExcludeFromSerialization = true;
 			this.ctlNumberText78.HexDisplay = false;
 			this.ctlNumberText78.HonourThemes = true;
 			this.ctlNumberText78.Label = "Current mutes";
-			this.ctlNumberText78.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText78.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText78.Location = new System.Drawing.Point(31, 314);
 			this.ctlNumberText78.MaxDecPlaces = 2;
 			this.ctlNumberText78.MaxText = "";
@@ -106,7 +105,7 @@ namespace PanelRefresher
 			this.ctlNumberText78.ObcomGranularity = 1;
 			this.ctlNumberText78.Parameter = 0;
 			this.ctlNumberText78.PathName = "Out1";
-			this.ctlNumberText78.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlNumberText78.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberText78.SectionName = "Amp";
 			this.ctlNumberText78.Size = new System.Drawing.Size(150, 16);
 			this.ctlNumberText78.TabIndex = 256;
@@ -126,19 +125,19 @@ namespace PanelRefresher
                 "2days",
                 "3d:20h"};
 			this.ctlDeviceLog19.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDeviceLog19.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDeviceLog19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDeviceLog19.BlendFactor = 0.75F;
 			this.ctlDeviceLog19.Blob = new System.Byte[66];
 			this.ctlDeviceLog19.BottomColor = System.Drawing.Color.BlueViolet;
-			this.ctlDeviceLog19.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlDeviceLog19.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDeviceLog19.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlDeviceLog19.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDeviceLog19.DestinationObject = 290;
 			this.ctlDeviceLog19.ExcludeFromSerialization = true;
-			this.ctlDeviceLog19.FillStyle = ControlLib.FillStyles.top2Bottom;
+			this.ctlDeviceLog19.FillStyle = ControlLib.FillStyles.Bottom;
 			this.ctlDeviceLog19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlDeviceLog19.ForeColor = System.Drawing.Color.Black;
 			this.ctlDeviceLog19.Label = "Protect Reason";
-			this.ctlDeviceLog19.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDeviceLog19.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDeviceLog19.Location = new System.Drawing.Point(2, 126);
 			this.ctlDeviceLog19.MarkerValue = 128;
 			this.ctlDeviceLog19.MaskColor = System.Drawing.Color.Silver;
@@ -146,7 +145,7 @@ namespace PanelRefresher
 			this.ctlDeviceLog19.MethodName = "ProtectReasonLog";
 			this.ctlDeviceLog19.MiddleColor = System.Drawing.Color.Fuchsia;
 			this.ctlDeviceLog19.Name = "ctlDeviceLog19";
-			this.ctlDeviceLog19.NoOfColors = ControlLib.MeterColors.HighAndLow;
+			this.ctlDeviceLog19.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlDeviceLog19.NumberOfTicks = 11;
 			this.ctlDeviceLog19.NumberOfTimeTicks = 8;
 			this.ctlDeviceLog19.ObcomGranularity = 1;
@@ -154,7 +153,7 @@ namespace PanelRefresher
 			this.ctlDeviceLog19.ObcomMin = 0;
 			this.ctlDeviceLog19.Parameter = 0x42;
 			this.ctlDeviceLog19.PathName = "Out1";
-			this.ctlDeviceLog19.ScaleDataType = ObcomLib.DataTypes.UINT16;
+			this.ctlDeviceLog19.ScaleDataType = ObcomLib.DataTypes.t16Bits;
 			this.ctlDeviceLog19.ScaleValues = new string[] {
                 "10 DT",
                 "9 TXT",
@@ -188,19 +187,19 @@ namespace PanelRefresher
                 "2days",
                 "3d:20h"};
 			this.ctlDeviceLog20.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDeviceLog20.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDeviceLog20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDeviceLog20.BlendFactor = 0.75F;
 			this.ctlDeviceLog20.Blob = new System.Byte[66];
 			this.ctlDeviceLog20.BottomColor = System.Drawing.Color.Red;
-			this.ctlDeviceLog20.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlDeviceLog20.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDeviceLog20.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlDeviceLog20.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDeviceLog20.DestinationObject = 290;
 			this.ctlDeviceLog20.ExcludeFromSerialization = true;
-			this.ctlDeviceLog20.FillStyle = ControlLib.FillStyles.bottom2Top;
+			this.ctlDeviceLog20.FillStyle = ControlLib.FillStyles.Bottom;
 			this.ctlDeviceLog20.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlDeviceLog20.ForeColor = System.Drawing.Color.Black;
 			this.ctlDeviceLog20.Label = "Overall Gain Reduction";
-			this.ctlDeviceLog20.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDeviceLog20.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDeviceLog20.Location = new System.Drawing.Point(2, 14);
 			this.ctlDeviceLog20.MarkerValue = 128;
 			this.ctlDeviceLog20.MaskColor = System.Drawing.Color.Silver;
@@ -208,7 +207,7 @@ namespace PanelRefresher
 			this.ctlDeviceLog20.MethodName = "GrLog";
 			this.ctlDeviceLog20.MiddleColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(128)), ((System.Byte)(128)));
 			this.ctlDeviceLog20.Name = "ctlDeviceLog20";
-			this.ctlDeviceLog20.NoOfColors = ControlLib.MeterColors.HighAndLow;
+			this.ctlDeviceLog20.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlDeviceLog20.NumberOfTicks = 9;
 			this.ctlDeviceLog20.NumberOfTimeTicks = 8;
 			this.ctlDeviceLog20.ObcomGranularity = 1;
@@ -216,7 +215,7 @@ namespace PanelRefresher
 			this.ctlDeviceLog20.ObcomMin = -8000;
 			this.ctlDeviceLog20.Parameter = 0x42;
 			this.ctlDeviceLog20.PathName = "Out1";
-			this.ctlDeviceLog20.ScaleDataType = ObcomLib.DataTypes.INT16;
+			this.ctlDeviceLog20.ScaleDataType = ObcomLib.DataTypes.t16Bits;
 			this.ctlDeviceLog20.ScaleValues = new string[] {
                 "0dB",
                 "-10",
@@ -241,7 +240,7 @@ namespace PanelRefresher
 			this.evtalinTabPageDebug.Hidden = false;
 			this.evtalinTabPageDebug.Name = "evtalinTabPageDebug";
 			this.evtalinTabPageDebug.TabButtonColor = System.Drawing.SystemColors.Control;
-			this.evtalinTabPageDebug.TabButtonTheming = ControlLib.TabButtonTheming.Desktop3;
+			this.evtalinTabPageDebug.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			this.evtalinTabPageDebug.Tag = "SubPanel";
 			this.evtalinTabPageDebug.Text = "debug";
 			// 
@@ -280,12 +279,12 @@ namespace PanelRefresher
 			// ctlNumberText94
 			// 
 			this.ctlNumberText94.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText94.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText94.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText94.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText94.ControlWidth = 40;
-			this.ctlNumberText94.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlNumberText94.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText94.DataType = ObcomLib.DataTypes.tA;
+			this.ctlNumberText94.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText94.DestinationObject = 290;
 			this.ctlNumberText94.ExcludeFromChecksum = false;
 			this.ctlNumberText94.ExcludeFromSerialization = true;
@@ -293,7 +292,7 @@ namespace PanelRefresher
 			this.ctlNumberText94.HonourThemes = true;
 			this.ctlNumberText94.Indicator = true;
 			this.ctlNumberText94.Label = "Curr 5";
-			this.ctlNumberText94.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText94.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText94.Location = new System.Drawing.Point(20, 21);
 			this.ctlNumberText94.MaxDecPlaces = 2;
 			this.ctlNumberText94.MaxText = "";
@@ -314,12 +313,12 @@ namespace PanelRefresher
 			// ctlNumberText93
 			// 
 			this.ctlNumberText93.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText93.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText93.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText93.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText93.ControlWidth = 40;
-			this.ctlNumberText93.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlNumberText93.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText93.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlNumberText93.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText93.DestinationObject = 291;
 			this.ctlNumberText93.ExcludeFromChecksum = false;
 			this.ctlNumberText93.ExcludeFromSerialization = true;
@@ -327,7 +326,7 @@ namespace PanelRefresher
 			this.ctlNumberText93.HonourThemes = true;
 			this.ctlNumberText93.Indicator = true;
 			this.ctlNumberText93.Label = "Imp 5";
-			this.ctlNumberText93.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText93.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText93.Location = new System.Drawing.Point(20, 35);
 			this.ctlNumberText93.MaxDecPlaces = 2;
 			this.ctlNumberText93.MaxText = "";
@@ -350,10 +349,10 @@ namespace PanelRefresher
 			// 
 			this.ctlDropDownSelect10.AlwaysNotify = false;
 			this.ctlDropDownSelect10.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect10.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDropDownSelect10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect10.BoxWidth = 0;
-			this.ctlDropDownSelect10.DataType = ObcomLib.DataTypes.UINT8;
-			this.ctlDropDownSelect10.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDropDownSelect10.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect10.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect10.DestinationObject = 365;
 			this.ctlDropDownSelect10.ExcludeFromHides = true;
 			this.ctlDropDownSelect10.ExcludeFromSerialization = true;
@@ -371,7 +370,7 @@ namespace PanelRefresher
                 "DspTemp",
                 ""};
 			this.ctlDropDownSelect10.Label = "Label";
-			this.ctlDropDownSelect10.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDropDownSelect10.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDropDownSelect10.Location = new System.Drawing.Point(22, 259);
 			this.ctlDropDownSelect10.Method = 18;
 			this.ctlDropDownSelect10.MethodName = "ProtectReason";
@@ -392,7 +391,7 @@ namespace PanelRefresher
 			// 
 			this.ctlMeterVertical23.AttackTime = 0;
 			this.ctlMeterVertical23.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterVertical23.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlMeterVertical23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterVertical23.BarsOnly = false;
 			this.ctlMeterVertical23.BarWidth = 6;
 			this.ctlMeterVertical23.BlendFactor = 0.5F;
@@ -400,8 +399,8 @@ namespace PanelRefresher
 			this.ctlMeterVertical23.BottomColourFraction = 0.33F;
 			this.ctlMeterVertical23.ControlAbsoluteTop = 0;
 			this.ctlMeterVertical23.ControlHeight = 0;
-			this.ctlMeterVertical23.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlMeterVertical23.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlMeterVertical23.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlMeterVertical23.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterVertical23.DestinationObject = 290;
 			this.ctlMeterVertical23.ExcludeFromSerialization = true;
 			this.ctlMeterVertical23.FixControlAbsoluteTop = false;
@@ -409,7 +408,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical23.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterVertical23.Indicator = true;
 			this.ctlMeterVertical23.Label = "Amp 5";
-			this.ctlMeterVertical23.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlMeterVertical23.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterVertical23.Location = new System.Drawing.Point(118, 21);
 			this.ctlMeterVertical23.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical23.MaskTransparency = 255;
@@ -448,10 +447,10 @@ namespace PanelRefresher
 			// 
 			this.ctlDropDownSelect11.AlwaysNotify = false;
 			this.ctlDropDownSelect11.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect11.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDropDownSelect11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect11.BoxWidth = 0;
-			this.ctlDropDownSelect11.DataType = ObcomLib.DataTypes.UINT8;
-			this.ctlDropDownSelect11.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDropDownSelect11.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect11.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect11.DestinationObject = 340;
 			this.ctlDropDownSelect11.ExcludeFromHides = true;
 			this.ctlDropDownSelect11.ExcludeFromSerialization = true;
@@ -469,7 +468,7 @@ namespace PanelRefresher
                 "DspTemp",
                 ""};
 			this.ctlDropDownSelect11.Label = "Label";
-			this.ctlDropDownSelect11.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDropDownSelect11.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDropDownSelect11.Location = new System.Drawing.Point(23, 186);
 			this.ctlDropDownSelect11.Method = 18;
 			this.ctlDropDownSelect11.MethodName = "ProtectReason";
@@ -490,7 +489,7 @@ namespace PanelRefresher
 			// 
 			this.ctlMeterVertical22.AttackTime = 0;
 			this.ctlMeterVertical22.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterVertical22.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlMeterVertical22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterVertical22.BarsOnly = false;
 			this.ctlMeterVertical22.BarWidth = 6;
 			this.ctlMeterVertical22.BlendFactor = 0.5F;
@@ -498,8 +497,8 @@ namespace PanelRefresher
 			this.ctlMeterVertical22.BottomColourFraction = 0.33F;
 			this.ctlMeterVertical22.ControlAbsoluteTop = 0;
 			this.ctlMeterVertical22.ControlHeight = 0;
-			this.ctlMeterVertical22.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlMeterVertical22.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlMeterVertical22.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlMeterVertical22.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterVertical22.DestinationObject = 291;
 			this.ctlMeterVertical22.ExcludeFromSerialization = true;
 			this.ctlMeterVertical22.FixControlAbsoluteTop = false;
@@ -507,7 +506,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical22.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterVertical22.Indicator = true;
 			this.ctlMeterVertical22.Label = "Spkr 5";
-			this.ctlMeterVertical22.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlMeterVertical22.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterVertical22.Location = new System.Drawing.Point(188, 21);
 			this.ctlMeterVertical22.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical22.MaskTransparency = 255;
@@ -546,10 +545,10 @@ namespace PanelRefresher
 			// 
 			this.ctlDropDownSelect12.AlwaysNotify = false;
 			this.ctlDropDownSelect12.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect12.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDropDownSelect12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect12.BoxWidth = 0;
-			this.ctlDropDownSelect12.DataType = ObcomLib.DataTypes.UINT8;
-			this.ctlDropDownSelect12.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDropDownSelect12.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect12.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect12.DestinationObject = 315;
 			this.ctlDropDownSelect12.ExcludeFromHides = true;
 			this.ctlDropDownSelect12.ExcludeFromSerialization = true;
@@ -567,7 +566,7 @@ namespace PanelRefresher
                 "DspTemp",
                 ""};
 			this.ctlDropDownSelect12.Label = "Label";
-			this.ctlDropDownSelect12.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDropDownSelect12.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDropDownSelect12.Location = new System.Drawing.Point(22, 118);
 			this.ctlDropDownSelect12.Method = 18;
 			this.ctlDropDownSelect12.MethodName = "ProtectReason";
@@ -588,7 +587,7 @@ namespace PanelRefresher
 			// 
 			this.ctlMeterVertical21.AttackTime = 0;
 			this.ctlMeterVertical21.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterVertical21.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlMeterVertical21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterVertical21.BarsOnly = false;
 			this.ctlMeterVertical21.BarWidth = 6;
 			this.ctlMeterVertical21.BlendFactor = 0.5F;
@@ -596,8 +595,8 @@ namespace PanelRefresher
 			this.ctlMeterVertical21.BottomColourFraction = 0.33F;
 			this.ctlMeterVertical21.ControlAbsoluteTop = 0;
 			this.ctlMeterVertical21.ControlHeight = 0;
-			this.ctlMeterVertical21.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlMeterVertical21.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlMeterVertical21.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlMeterVertical21.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterVertical21.DestinationObject = 315;
 			this.ctlMeterVertical21.ExcludeFromSerialization = true;
 			this.ctlMeterVertical21.FixControlAbsoluteTop = false;
@@ -605,7 +604,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical21.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterVertical21.Indicator = true;
 			this.ctlMeterVertical21.Label = "Amp 6";
-			this.ctlMeterVertical21.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlMeterVertical21.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterVertical21.Location = new System.Drawing.Point(118, 91);
 			this.ctlMeterVertical21.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical21.MaskTransparency = 255;
@@ -644,10 +643,10 @@ namespace PanelRefresher
 			// 
 			this.ctlDropDownSelect13.AlwaysNotify = false;
 			this.ctlDropDownSelect13.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect13.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlDropDownSelect13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect13.BoxWidth = 0;
-			this.ctlDropDownSelect13.DataType = ObcomLib.DataTypes.UINT8;
-			this.ctlDropDownSelect13.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlDropDownSelect13.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect13.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect13.DestinationObject = 290;
 			this.ctlDropDownSelect13.ExcludeFromHides = true;
 			this.ctlDropDownSelect13.ExcludeFromSerialization = true;
@@ -665,7 +664,7 @@ namespace PanelRefresher
                 "DspTemp",
                 ""};
 			this.ctlDropDownSelect13.Label = "Label";
-			this.ctlDropDownSelect13.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlDropDownSelect13.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlDropDownSelect13.Location = new System.Drawing.Point(21, 49);
 			this.ctlDropDownSelect13.Method = 18;
 			this.ctlDropDownSelect13.MethodName = "ProtectReason";
@@ -686,7 +685,7 @@ namespace PanelRefresher
 			// 
 			this.ctlMeterVertical20.AttackTime = 0;
 			this.ctlMeterVertical20.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterVertical20.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlMeterVertical20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterVertical20.BarsOnly = false;
 			this.ctlMeterVertical20.BarWidth = 6;
 			this.ctlMeterVertical20.BlendFactor = 0.5F;
@@ -694,8 +693,8 @@ namespace PanelRefresher
 			this.ctlMeterVertical20.BottomColourFraction = 0.33F;
 			this.ctlMeterVertical20.ControlAbsoluteTop = 0;
 			this.ctlMeterVertical20.ControlHeight = 0;
-			this.ctlMeterVertical20.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlMeterVertical20.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlMeterVertical20.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlMeterVertical20.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterVertical20.DestinationObject = 316;
 			this.ctlMeterVertical20.ExcludeFromSerialization = true;
 			this.ctlMeterVertical20.FixControlAbsoluteTop = false;
@@ -703,7 +702,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical20.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterVertical20.Indicator = true;
 			this.ctlMeterVertical20.Label = "Spkr 6";
-			this.ctlMeterVertical20.LabelPosition = ControlLib.LabelPositions.Below;
+			this.ctlMeterVertical20.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterVertical20.Location = new System.Drawing.Point(188, 91);
 			this.ctlMeterVertical20.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical20.MaskTransparency = 255;
@@ -741,12 +740,12 @@ namespace PanelRefresher
 			// ctlNumberText87
 			// 
 			this.ctlNumberText87.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText87.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText87.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText87.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText87.ControlWidth = 40;
-			this.ctlNumberText87.DataType = ObcomLib.DataTypes.UINT16;
-			this.ctlNumberText87.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText87.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlNumberText87.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText87.DestinationObject = 366;
 			this.ctlNumberText87.ExcludeFromChecksum = false;
 			this.ctlNumberText87.ExcludeFromSerialization = true;
@@ -754,7 +753,7 @@ namespace PanelRefresher
 			this.ctlNumberText87.HonourThemes = true;
 			this.ctlNumberText87.Indicator = true;
 			this.ctlNumberText87.Label = "Imp 8";
-			this.ctlNumberText87.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText87.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText87.Location = new System.Drawing.Point(22, 245);
 			this.ctlNumberText87.MaxDecPlaces = 2;
 			this.ctlNumberText87.MaxText = "";
@@ -776,12 +775,12 @@ namespace PanelRefresher
 			// ctlNumberText92
 			// 
 			this.ctlNumberText92.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText92.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText92.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText92.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText92.ControlWidth = 40;
-			this.ctlNumberText92.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlNumberText92.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText92.DataType = ObcomLib.DataTypes.tA;
+			this.ctlNumberText92.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText92.DestinationObject = 315;
 			this.ctlNumberText92.ExcludeFromChecksum = false;
 			this.ctlNumberText92.ExcludeFromSerialization = true;
@@ -789,7 +788,7 @@ namespace PanelRefresher
 			this.ctlNumberText92.HonourThemes = true;
 			this.ctlNumberText92.Indicator = true;
 			this.ctlNumberText92.Label = "Curr 6";
-			this.ctlNumberText92.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText92.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText92.Location = new System.Drawing.Point(21, 91);
 			this.ctlNumberText92.MaxDecPlaces = 2;
 			this.ctlNumberText92.MaxText = "";
@@ -810,12 +809,12 @@ namespace PanelRefresher
 			// ctlNumberText88
 			// 
 			this.ctlNumberText88.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText88.BandwidthUnit = ControlLib.BandwidthUnits.FullControlRate;
+			this.ctlNumberText88.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText88.Blob = new System.Byte[] {
                 (0)};
 			this.ctlNumberText88.ControlWidth = 40;
-			this.ctlNumberText88.DataType = ObcomLib.DataTypes.INT16;
-			this.ctlNumberText88.DelayUnit = ControlLib.DelayUnits.FullObcom;
+			this.ctlNumberText88.DataType = ObcomLib.DataTypes.tA;
+			this.ctlNumberText88.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText88.DestinationObject = 365;
 			this.ctlNumberText88.ExcludeFromChecksum = false;
 			this.ctlNumberText88.ExcludeFromSerialization = true;
@@ -823,7 +822,7 @@ namespace PanelRefresher
 			this.ctlNumberText88.HonourThemes = true;
 			this.ctlNumberText88.Indicator = true;
 			this.ctlNumberText88.Label = "Curr 8";
-			this.ctlNumberText88.LabelPosition = ControlLib.LabelPositions.Above;
+			this.ctlNumberText88.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText88.Location = new System.Drawing.Point(22, 231);
 			this.ctlNumberText88.MaxDecPlaces = 2;
 			this.ctlNumberText88.MaxText = "";

@@ -49,7 +49,7 @@ namespace PanelRefresher
             this.ctlNumberText88.Tag = "ObControl";
             this.ctlMeterVertical19.AttackTime = 0;
             this.ctlMeterVertical19.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical19.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical19.BarsOnly = false;
             this.ctlMeterVertical19.BarWidth = 6;
             this.ctlMeterVertical19.BlendFactor = 0.5F;
@@ -57,8 +57,8 @@ namespace PanelRefresher
             this.ctlMeterVertical19.BottomColourFraction = 0.33F;
             this.ctlMeterVertical19.ControlAbsoluteTop = 0;
             this.ctlMeterVertical19.ControlHeight = 0;
-            this.ctlMeterVertical19.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical19.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical19.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical19.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical19.DestinationObject = 340;
             this.ctlMeterVertical19.ExcludeFromSerialization = true;
             this.ctlMeterVertical19.FixControlAbsoluteTop = false;
@@ -66,7 +66,7 @@ namespace PanelRefresher
             this.ctlMeterVertical19.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical19.Indicator = true;
             this.ctlMeterVertical19.Label = "Amp 7";
-            this.ctlMeterVertical19.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical19.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical19.Location = new System.Drawing.Point(118, 161);
             this.ctlMeterVertical19.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical19.MaskTransparency = ((byte)(255));
@@ -76,7 +76,7 @@ namespace PanelRefresher
             this.ctlMeterVertical19.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical19.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical19.Name = "ctlMeterVertical19";
-            this.ctlMeterVertical19.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical19.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical19.NumberOfTicks = 9;
             this.ctlMeterVertical19.NumSegments = 1;
             this.ctlMeterVertical19.ObcomGranularity = 1;
@@ -101,12 +101,12 @@ namespace PanelRefresher
             this.ctlMeterVertical19.TooltipBoundToProperty = false;
             this.ctlMeterVertical19.TopColor = System.Drawing.Color.Black;
             this.ctlNumberText89.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText89.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText89.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText89.Blob = new byte[] {
         0};
             this.ctlNumberText89.ControlWidth = 40;
-            this.ctlNumberText89.DataType = ObcomLib.DataTypes.Word;
-            this.ctlNumberText89.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText89.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText89.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText89.DestinationObject = 341;
             this.ctlNumberText89.ExcludeFromChecksum = false;
             this.ctlNumberText89.ExcludeFromSerialization = true;
@@ -134,7 +134,7 @@ namespace PanelRefresher
             this.ctlNumberText89.Tag = "ObControl";
             this.ctlMeterVertical18.AttackTime = 0;
             this.ctlMeterVertical18.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical18.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical18.BarsOnly = false;
             this.ctlMeterVertical18.BarWidth = 6;
             this.ctlMeterVertical18.BlendFactor = 0.5F;
@@ -142,8 +142,8 @@ namespace PanelRefresher
             this.ctlMeterVertical18.BottomColourFraction = 0.33F;
             this.ctlMeterVertical18.ControlAbsoluteTop = 0;
             this.ctlMeterVertical18.ControlHeight = 0;
-            this.ctlMeterVertical18.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical18.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical18.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical18.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical18.DestinationObject = 341;
             this.ctlMeterVertical18.ExcludeFromSerialization = true;
             this.ctlMeterVertical18.FixControlAbsoluteTop = false;
@@ -151,7 +151,7 @@ namespace PanelRefresher
             this.ctlMeterVertical18.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical18.Indicator = true;
             this.ctlMeterVertical18.Label = "Spkr 7";
-            this.ctlMeterVertical18.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical18.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical18.Location = new System.Drawing.Point(188, 161);
             this.ctlMeterVertical18.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical18.MaskTransparency = ((byte)(255));
@@ -161,7 +161,7 @@ namespace PanelRefresher
             this.ctlMeterVertical18.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical18.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical18.Name = "ctlMeterVertical18";
-            this.ctlMeterVertical18.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical18.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical18.NumberOfTicks = 9;
             this.ctlMeterVertical18.NumSegments = 1;
             this.ctlMeterVertical18.ObcomGranularity = 1;
@@ -186,12 +186,12 @@ namespace PanelRefresher
             this.ctlMeterVertical18.TooltipBoundToProperty = false;
             this.ctlMeterVertical18.TopColor = System.Drawing.Color.Black;
             this.ctlNumberText90.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText90.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText90.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText90.Blob = new byte[] {
         0};
             this.ctlNumberText90.ControlWidth = 40;
-            this.ctlNumberText90.DataType = ObcomLib.DataTypes.DateMsg;
-            this.ctlNumberText90.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText90.DataType = ObcomLib.DataTypes.tA;
+            this.ctlNumberText90.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText90.DestinationObject = 340;
             this.ctlNumberText90.ExcludeFromChecksum = false;
             this.ctlNumberText90.ExcludeFromSerialization = true;
@@ -217,12 +217,12 @@ namespace PanelRefresher
             this.ctlNumberText90.TabStop = false;
             this.ctlNumberText90.Tag = "ObControl";
             this.ctlNumberText91.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText91.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText91.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText91.Blob = new byte[] {
         0};
             this.ctlNumberText91.ControlWidth = 40;
-            this.ctlNumberText91.DataType = ObcomLib.DataTypes.Word;
-            this.ctlNumberText91.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText91.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText91.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText91.DestinationObject = 316;
             this.ctlNumberText91.ExcludeFromChecksum = false;
             this.ctlNumberText91.ExcludeFromSerialization = true;
@@ -250,7 +250,7 @@ namespace PanelRefresher
             this.ctlNumberText91.Tag = "ObControl";
             this.ctlMeterVertical16.AttackTime = 0;
             this.ctlMeterVertical16.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical16.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical16.BarsOnly = false;
             this.ctlMeterVertical16.BarWidth = 6;
             this.ctlMeterVertical16.BlendFactor = 0.5F;
@@ -258,8 +258,8 @@ namespace PanelRefresher
             this.ctlMeterVertical16.BottomColourFraction = 0.33F;
             this.ctlMeterVertical16.ControlAbsoluteTop = 0;
             this.ctlMeterVertical16.ControlHeight = 0;
-            this.ctlMeterVertical16.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical16.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical16.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical16.DestinationObject = 366;
             this.ctlMeterVertical16.ExcludeFromSerialization = true;
             this.ctlMeterVertical16.FixControlAbsoluteTop = false;
@@ -267,7 +267,7 @@ namespace PanelRefresher
             this.ctlMeterVertical16.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical16.Indicator = true;
             this.ctlMeterVertical16.Label = "Spkr 8";
-            this.ctlMeterVertical16.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical16.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical16.Location = new System.Drawing.Point(188, 231);
             this.ctlMeterVertical16.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical16.MaskTransparency = ((byte)(255));
@@ -277,7 +277,7 @@ namespace PanelRefresher
             this.ctlMeterVertical16.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical16.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical16.Name = "ctlMeterVertical16";
-            this.ctlMeterVertical16.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical16.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical16.NumberOfTicks = 9;
             this.ctlMeterVertical16.NumSegments = 1;
             this.ctlMeterVertical16.ObcomGranularity = 1;
@@ -303,7 +303,7 @@ namespace PanelRefresher
             this.ctlMeterVertical16.TopColor = System.Drawing.Color.Black;
             this.ctlMeterVertical17.AttackTime = 0;
             this.ctlMeterVertical17.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical17.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical17.BarsOnly = false;
             this.ctlMeterVertical17.BarWidth = 6;
             this.ctlMeterVertical17.BlendFactor = 0.5F;
@@ -311,8 +311,8 @@ namespace PanelRefresher
             this.ctlMeterVertical17.BottomColourFraction = 0.33F;
             this.ctlMeterVertical17.ControlAbsoluteTop = 0;
             this.ctlMeterVertical17.ControlHeight = 0;
-            this.ctlMeterVertical17.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical17.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical17.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical17.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical17.DestinationObject = 365;
             this.ctlMeterVertical17.ExcludeFromSerialization = true;
             this.ctlMeterVertical17.FixControlAbsoluteTop = false;
@@ -320,7 +320,7 @@ namespace PanelRefresher
             this.ctlMeterVertical17.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical17.Indicator = true;
             this.ctlMeterVertical17.Label = "Amp 8";
-            this.ctlMeterVertical17.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical17.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical17.Location = new System.Drawing.Point(118, 231);
             this.ctlMeterVertical17.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical17.MaskTransparency = ((byte)(255));
@@ -330,7 +330,7 @@ namespace PanelRefresher
             this.ctlMeterVertical17.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical17.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical17.Name = "ctlMeterVertical17";
-            this.ctlMeterVertical17.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical17.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical17.NumberOfTicks = 9;
             this.ctlMeterVertical17.NumSegments = 1;
             this.ctlMeterVertical17.ObcomGranularity = 1;
@@ -385,10 +385,10 @@ namespace PanelRefresher
             this.spnlGroupBoxDebug1_4.Text = "1-4";
             this.ctlDropDownSelect9.AlwaysNotify = false;
             this.ctlDropDownSelect9.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect9.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect9.BoxWidth = 0;
-            this.ctlDropDownSelect9.DataType = ObcomLib.DataTypes.SByte;
-            this.ctlDropDownSelect9.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlDropDownSelect9.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect9.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect9.DestinationObject = 190;
             this.ctlDropDownSelect9.ExcludeFromHides = true;
             this.ctlDropDownSelect9.ExcludeFromSerialization = true;
@@ -406,7 +406,7 @@ namespace PanelRefresher
         "DspTemp",
         ""};
             this.ctlDropDownSelect9.Label = "Label";
-            this.ctlDropDownSelect9.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect9.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect9.Location = new System.Drawing.Point(20, 49);
             this.ctlDropDownSelect9.Method = 18;
             this.ctlDropDownSelect9.MethodName = "ProtectReason";
@@ -423,12 +423,12 @@ namespace PanelRefresher
             this.ctlDropDownSelect9.TabIndex = 118;
             this.ctlDropDownSelect9.Tag = "ObControl";
             this.ctlNumberText86.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText86.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText86.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText86.Blob = new byte[] {
         0};
             this.ctlNumberText86.ControlWidth = 40;
-            this.ctlNumberText86.DataType = ObcomLib.DataTypes.DateMsg;
-            this.ctlNumberText86.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText86.DataType = ObcomLib.DataTypes.tA;
+            this.ctlNumberText86.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText86.DestinationObject = 190;
             this.ctlNumberText86.ExcludeFromChecksum = false;
             this.ctlNumberText86.ExcludeFromSerialization = true;
@@ -454,12 +454,12 @@ namespace PanelRefresher
             this.ctlNumberText86.TabStop = false;
             this.ctlNumberText86.Tag = "ObControl";
             this.ctlNumberText85.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText85.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText85.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText85.Blob = new byte[] {
         0};
             this.ctlNumberText85.ControlWidth = 40;
-            this.ctlNumberText85.DataType = ObcomLib.DataTypes.Word;
-            this.ctlNumberText85.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText85.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText85.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText85.DestinationObject = 191;
             this.ctlNumberText85.ExcludeFromChecksum = false;
             this.ctlNumberText85.ExcludeFromSerialization = true;
@@ -487,7 +487,7 @@ namespace PanelRefresher
             this.ctlNumberText85.Tag = "ObControl";
             this.ctlMeterVertical15.AttackTime = 0;
             this.ctlMeterVertical15.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical15.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical15.BarsOnly = false;
             this.ctlMeterVertical15.BarWidth = 6;
             this.ctlMeterVertical15.BlendFactor = 0.5F;
@@ -495,8 +495,8 @@ namespace PanelRefresher
             this.ctlMeterVertical15.BottomColourFraction = 0.33F;
             this.ctlMeterVertical15.ControlAbsoluteTop = 0;
             this.ctlMeterVertical15.ControlHeight = 0;
-            this.ctlMeterVertical15.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical15.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical15.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical15.DestinationObject = 190;
             this.ctlMeterVertical15.ExcludeFromSerialization = true;
             this.ctlMeterVertical15.FixControlAbsoluteTop = false;
@@ -504,7 +504,7 @@ namespace PanelRefresher
             this.ctlMeterVertical15.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical15.Indicator = true;
             this.ctlMeterVertical15.Label = "Amp 1";
-            this.ctlMeterVertical15.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical15.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical15.Location = new System.Drawing.Point(125, 21);
             this.ctlMeterVertical15.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical15.MaskTransparency = ((byte)(255));
@@ -514,7 +514,7 @@ namespace PanelRefresher
             this.ctlMeterVertical15.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical15.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical15.Name = "ctlMeterVertical15";
-            this.ctlMeterVertical15.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical15.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical15.NumberOfTicks = 9;
             this.ctlMeterVertical15.NumSegments = 1;
             this.ctlMeterVertical15.ObcomGranularity = 1;
@@ -540,7 +540,7 @@ namespace PanelRefresher
             this.ctlMeterVertical15.TopColor = System.Drawing.Color.Black;
             this.ctlMeterVertical14.AttackTime = 0;
             this.ctlMeterVertical14.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical14.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical14.BarsOnly = false;
             this.ctlMeterVertical14.BarWidth = 6;
             this.ctlMeterVertical14.BlendFactor = 0.5F;
@@ -548,8 +548,8 @@ namespace PanelRefresher
             this.ctlMeterVertical14.BottomColourFraction = 0.33F;
             this.ctlMeterVertical14.ControlAbsoluteTop = 0;
             this.ctlMeterVertical14.ControlHeight = 0;
-            this.ctlMeterVertical14.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical14.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical14.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical14.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical14.DestinationObject = 191;
             this.ctlMeterVertical14.ExcludeFromSerialization = true;
             this.ctlMeterVertical14.FixControlAbsoluteTop = false;
@@ -557,7 +557,7 @@ namespace PanelRefresher
             this.ctlMeterVertical14.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical14.Indicator = true;
             this.ctlMeterVertical14.Label = "Spkr 1";
-            this.ctlMeterVertical14.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical14.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical14.Location = new System.Drawing.Point(187, 21);
             this.ctlMeterVertical14.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical14.MaskTransparency = ((byte)(255));
@@ -567,7 +567,7 @@ namespace PanelRefresher
             this.ctlMeterVertical14.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical14.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical14.Name = "ctlMeterVertical14";
-            this.ctlMeterVertical14.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical14.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical14.NumberOfTicks = 9;
             this.ctlMeterVertical14.NumSegments = 1;
             this.ctlMeterVertical14.ObcomGranularity = 1;
@@ -593,10 +593,10 @@ namespace PanelRefresher
             this.ctlMeterVertical14.TopColor = System.Drawing.Color.Black;
             this.ctlDropDownSelect8.AlwaysNotify = false;
             this.ctlDropDownSelect8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect8.BoxWidth = 0;
-            this.ctlDropDownSelect8.DataType = ObcomLib.DataTypes.SByte;
-            this.ctlDropDownSelect8.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlDropDownSelect8.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect8.DestinationObject = 215;
             this.ctlDropDownSelect8.ExcludeFromHides = true;
             this.ctlDropDownSelect8.ExcludeFromSerialization = true;
@@ -614,7 +614,7 @@ namespace PanelRefresher
         "DspTemp",
         ""};
             this.ctlDropDownSelect8.Label = "Label";
-            this.ctlDropDownSelect8.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDropDownSelect8.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelect8.Location = new System.Drawing.Point(20, 118);
             this.ctlDropDownSelect8.Method = 18;
             this.ctlDropDownSelect8.MethodName = "ProtectReason";
@@ -632,7 +632,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect8.Tag = "ObControl";
             this.ctlMeterVertical13.AttackTime = 0;
             this.ctlMeterVertical13.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical13.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical13.BarsOnly = false;
             this.ctlMeterVertical13.BarWidth = 6;
             this.ctlMeterVertical13.BlendFactor = 0.5F;
@@ -640,8 +640,8 @@ namespace PanelRefresher
             this.ctlMeterVertical13.BottomColourFraction = 0.33F;
             this.ctlMeterVertical13.ControlAbsoluteTop = 0;
             this.ctlMeterVertical13.ControlHeight = 0;
-            this.ctlMeterVertical13.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical13.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical13.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical13.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical13.DestinationObject = 215;
             this.ctlMeterVertical13.ExcludeFromSerialization = true;
             this.ctlMeterVertical13.FixControlAbsoluteTop = false;
@@ -649,7 +649,7 @@ namespace PanelRefresher
             this.ctlMeterVertical13.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical13.Indicator = true;
             this.ctlMeterVertical13.Label = "Amp 2";
-            this.ctlMeterVertical13.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical13.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical13.Location = new System.Drawing.Point(125, 91);
             this.ctlMeterVertical13.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical13.MaskTransparency = ((byte)(255));
@@ -659,7 +659,7 @@ namespace PanelRefresher
             this.ctlMeterVertical13.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical13.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical13.Name = "ctlMeterVertical13";
-            this.ctlMeterVertical13.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical13.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical13.NumberOfTicks = 9;
             this.ctlMeterVertical13.NumSegments = 1;
             this.ctlMeterVertical13.ObcomGranularity = 1;
@@ -685,7 +685,7 @@ namespace PanelRefresher
             this.ctlMeterVertical13.TopColor = System.Drawing.Color.Black;
             this.ctlMeterVertical12.AttackTime = 0;
             this.ctlMeterVertical12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical12.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical12.BarsOnly = false;
             this.ctlMeterVertical12.BarWidth = 6;
             this.ctlMeterVertical12.BlendFactor = 0.5F;
@@ -693,8 +693,8 @@ namespace PanelRefresher
             this.ctlMeterVertical12.BottomColourFraction = 0.33F;
             this.ctlMeterVertical12.ControlAbsoluteTop = 0;
             this.ctlMeterVertical12.ControlHeight = 0;
-            this.ctlMeterVertical12.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical12.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical12.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical12.DestinationObject = 216;
             this.ctlMeterVertical12.ExcludeFromSerialization = true;
             this.ctlMeterVertical12.FixControlAbsoluteTop = false;
@@ -702,7 +702,7 @@ namespace PanelRefresher
             this.ctlMeterVertical12.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical12.Indicator = true;
             this.ctlMeterVertical12.Label = "Spkr 2";
-            this.ctlMeterVertical12.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical12.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical12.Location = new System.Drawing.Point(187, 91);
             this.ctlMeterVertical12.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical12.MaskTransparency = ((byte)(255));
@@ -712,7 +712,7 @@ namespace PanelRefresher
             this.ctlMeterVertical12.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical12.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical12.Name = "ctlMeterVertical12";
-            this.ctlMeterVertical12.NoOfColors = ControlLib.MeterColors.MonoChrome;
+            this.ctlMeterVertical12.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical12.NumberOfTicks = 9;
             this.ctlMeterVertical12.NumSegments = 1;
             this.ctlMeterVertical12.ObcomGranularity = 1;
@@ -737,12 +737,12 @@ namespace PanelRefresher
             this.ctlMeterVertical12.TooltipBoundToProperty = false;
             this.ctlMeterVertical12.TopColor = System.Drawing.Color.Black;
             this.ctlNumberText84.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText84.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberText84.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText84.Blob = new byte[] {
         0};
             this.ctlNumberText84.ControlWidth = 40;
-            this.ctlNumberText84.DataType = ObcomLib.DataTypes.DateMsg;
-            this.ctlNumberText84.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlNumberText84.DataType = ObcomLib.DataTypes.tA;
+            this.ctlNumberText84.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText84.DestinationObject = 215;
             this.ctlNumberText84.ExcludeFromChecksum = false;
             this.ctlNumberText84.ExcludeFromSerialization = true;
@@ -769,7 +769,7 @@ namespace PanelRefresher
             this.ctlNumberText84.Tag = "ObControl";
             this.ctlMeterVertical11.AttackTime = 0;
             this.ctlMeterVertical11.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical11.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlMeterVertical11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical11.BarsOnly = false;
             this.ctlMeterVertical11.BarWidth = 6;
             this.ctlMeterVertical11.BlendFactor = 0.5F;
@@ -777,8 +777,8 @@ namespace PanelRefresher
             this.ctlMeterVertical11.BottomColourFraction = 0.33F;
             this.ctlMeterVertical11.ControlAbsoluteTop = 0;
             this.ctlMeterVertical11.ControlHeight = 0;
-            this.ctlMeterVertical11.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlMeterVertical11.DelayUnit = ControlLib.DelayUnits.ms;
+            this.ctlMeterVertical11.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlMeterVertical11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical11.DestinationObject = 240;
             this.ctlMeterVertical11.ExcludeFromSerialization = true;
             this.ctlMeterVertical11.FixControlAbsoluteTop = false;
@@ -786,7 +786,7 @@ namespace PanelRefresher
             this.ctlMeterVertical11.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVertical11.Indicator = true;
             this.ctlMeterVertical11.Label = "Amp 3";
-            this.ctlMeterVertical11.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlMeterVertical11.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlMeterVertical11.Location = new System.Drawing.Point(125, 161);
             this.ctlMeterVertical11.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical11.MaskTransparency = ((byte)(255));

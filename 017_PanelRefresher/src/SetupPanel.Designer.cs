@@ -266,10 +266,10 @@ namespace PanelRefresher {
             this.ctlSource.AlwaysNotify = false;
             this.ctlSource.AlwaysSync = true;
             this.ctlSource.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSource.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlSource.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSource.BoxWidth = 0;
-            this.ctlSource.DataType = ObcomLib.DataTypes.Enum;
-            this.ctlSource.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlSource.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlSource.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSource.DestinationObject = ((uint)(0u));
             this.ctlSource.ExcludeFromChecksum = false;
             this.ctlSource.ForeColor = System.Drawing.Color.White;
@@ -288,7 +288,7 @@ namespace PanelRefresher {
             this.ctlSource.PathName = "Out1";
             this.ctlSource.PositioningOrder = ((ushort)(2));
             this.ctlSource.ReadOnly = false;
-            this.ctlSource.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlSource.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlSource.SectionName = "Routing";
             this.ctlSource.Size = new System.Drawing.Size(60, 35);
             this.ctlSource.TabIndex = 1;
@@ -299,10 +299,10 @@ namespace PanelRefresher {
             this.ctlDropDownSelect2.AlwaysNotify = false;
             this.ctlDropDownSelect2.AlwaysSync = true;
             this.ctlDropDownSelect2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect2.BoxWidth = 0;
-            this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.Enum;
-            this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect2.DestinationObject = ((uint)(0u));
             this.ctlDropDownSelect2.ExcludeFromChecksum = false;
             this.ctlDropDownSelect2.ForeColor = System.Drawing.Color.White;
@@ -321,7 +321,7 @@ namespace PanelRefresher {
             this.ctlDropDownSelect2.PathName = "Out1";
             this.ctlDropDownSelect2.PositioningOrder = ((ushort)(2));
             this.ctlDropDownSelect2.ReadOnly = false;
-            this.ctlDropDownSelect2.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlDropDownSelect2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlDropDownSelect2.SectionName = "Routing";
             this.ctlDropDownSelect2.Size = new System.Drawing.Size(60, 35);
             this.ctlDropDownSelect2.TabIndex = 3;
@@ -330,10 +330,10 @@ namespace PanelRefresher {
             // ctlAesTrim
             // 
             this.ctlAesTrim.BackColor = System.Drawing.Color.Transparent;
-            this.ctlAesTrim.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlAesTrim.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlAesTrim.BoxWidth = 0;
-            this.ctlAesTrim.DataType = ObcomLib.DataTypes.Int;
-            this.ctlAesTrim.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlAesTrim.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlAesTrim.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlAesTrim.DestinationObject = ((uint)(0u));
             this.ctlAesTrim.Label = "Label";
             this.ctlAesTrim.LabelPosition = ControlLib.LabelPositions.Left;
@@ -352,7 +352,7 @@ namespace PanelRefresher {
             this.ctlAesTrim.PathName = "Out1";
             this.ctlAesTrim.PositioningOrder = ((ushort)(4));
             this.ctlAesTrim.ReadOnly = false;
-            this.ctlAesTrim.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlAesTrim.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlAesTrim.SectionName = "Routing";
             this.ctlAesTrim.ShowLabel = false;
             this.ctlAesTrim.Size = new System.Drawing.Size(60, 21);
@@ -363,10 +363,10 @@ namespace PanelRefresher {
             // ctlUDSpin4
             // 
             this.ctlUDSpin4.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin4.BoxWidth = 0;
-            this.ctlUDSpin4.DataType = ObcomLib.DataTypes.Int;
-            this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin4.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin4.DestinationObject = ((uint)(0u));
             this.ctlUDSpin4.Label = "Label";
             this.ctlUDSpin4.LabelPosition = ControlLib.LabelPositions.Left;
@@ -385,7 +385,7 @@ namespace PanelRefresher {
             this.ctlUDSpin4.PathName = "Out1";
             this.ctlUDSpin4.PositioningOrder = ((ushort)(4));
             this.ctlUDSpin4.ReadOnly = false;
-            this.ctlUDSpin4.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlUDSpin4.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin4.SectionName = "Routing";
             this.ctlUDSpin4.ShowLabel = false;
             this.ctlUDSpin4.Size = new System.Drawing.Size(60, 21);
@@ -396,10 +396,10 @@ namespace PanelRefresher {
             // ctlNetTrim
             // 
             this.ctlNetTrim.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNetTrim.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlNetTrim.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNetTrim.BoxWidth = 0;
-            this.ctlNetTrim.DataType = ObcomLib.DataTypes.Int;
-            this.ctlNetTrim.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNetTrim.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlNetTrim.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNetTrim.DestinationObject = ((uint)(0u));
             this.ctlNetTrim.Label = "Label";
             this.ctlNetTrim.LabelPosition = ControlLib.LabelPositions.Left;
@@ -418,7 +418,7 @@ namespace PanelRefresher {
             this.ctlNetTrim.PathName = "Out1";
             this.ctlNetTrim.PositioningOrder = ((ushort)(5));
             this.ctlNetTrim.ReadOnly = false;
-            this.ctlNetTrim.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlNetTrim.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlNetTrim.SectionName = "Routing";
             this.ctlNetTrim.ShowLabel = false;
             this.ctlNetTrim.Size = new System.Drawing.Size(60, 21);
@@ -429,10 +429,10 @@ namespace PanelRefresher {
             // ctlUDSpin3
             // 
             this.ctlUDSpin3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin3.BoxWidth = 0;
-            this.ctlUDSpin3.DataType = ObcomLib.DataTypes.Int;
-            this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin3.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin3.DestinationObject = ((uint)(0u));
             this.ctlUDSpin3.Label = "Label";
             this.ctlUDSpin3.LabelPosition = ControlLib.LabelPositions.Left;
@@ -451,7 +451,7 @@ namespace PanelRefresher {
             this.ctlUDSpin3.PathName = "Out1";
             this.ctlUDSpin3.PositioningOrder = ((ushort)(5));
             this.ctlUDSpin3.ReadOnly = false;
-            this.ctlUDSpin3.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlUDSpin3.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin3.SectionName = "Routing";
             this.ctlUDSpin3.ShowLabel = false;
             this.ctlUDSpin3.Size = new System.Drawing.Size(60, 21);
@@ -473,7 +473,7 @@ namespace PanelRefresher {
             this.tpMaintenance.Hidden = false;
             this.tpMaintenance.Name = "tpMaintenance";
             this.tpMaintenance.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tpMaintenance.TabButtonTheming = ControlLib.TabButtonTheming.TabLook;
+            this.tpMaintenance.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tpMaintenance.Tag = "SubPanel";
             this.tpMaintenance.Text = "maintenance";
             // 
@@ -498,18 +498,18 @@ namespace PanelRefresher {
             // 
             this._exportBlob.AlwaysSync = true;
             this._exportBlob.BackColor = System.Drawing.Color.Transparent;
-            this._exportBlob.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this._exportBlob.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this._exportBlob.BoxWidth = 0;
-            this._exportBlob.ButtonShape = ControlPrimitives.ButtonShape.Square;
+            this._exportBlob.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
             this._exportBlob.CheckButtonColour = true;
             this._exportBlob.Checked = false;
-            this._exportBlob.CheckedStyle = ControlPrimitives.CheckedStyle.StickySet;
+            this._exportBlob.CheckedStyle = ControlPrimitives.CheckedStyle.CheckedButton;
             this._exportBlob.ColorChecked = System.Drawing.Color.Empty;
             this._exportBlob.ColorFlash1 = System.Drawing.Color.Empty;
             this._exportBlob.ColorFlash2 = System.Drawing.Color.Empty;
             this._exportBlob.ColorUnchecked = System.Drawing.Color.Empty;
-            this._exportBlob.DataType = ObcomLib.DataTypes.Bool;
-            this._exportBlob.DelayUnit = ControlLib.DelayUnits.None;
+            this._exportBlob.DataType = ObcomLib.DataTypes.t4Bits;
+            this._exportBlob.DelayUnit = ControlLib.DelayUnits.time;
             this._exportBlob.DestinationObject = ((uint)(0u));
             this._exportBlob.Flashing = false;
             this._exportBlob.FlashState = false;
@@ -518,7 +518,7 @@ namespace PanelRefresher {
             this._exportBlob.Label = "Label";
             this._exportBlob.LabelPosition = ControlLib.LabelPositions.Left;
             this._exportBlob.LedCheckedColour = System.Drawing.Color.Red;
-            this._exportBlob.LedPosition = ControlPrimitives.LedPosition.BetweenBoxAndText;
+            this._exportBlob.LedPosition = ControlPrimitives.LedPosition.Left;
             this._exportBlob.LedShape = ControlPrimitives.LedShape.Round;
             this._exportBlob.LedSize = new System.Drawing.Size(10, 10);
             this._exportBlob.LedUnCheckedColour = System.Drawing.SystemColors.Control;
@@ -533,7 +533,7 @@ namespace PanelRefresher {
             this._exportBlob.ObcomMin = 0;
             this._exportBlob.Parameter = ((short)(0));
             this._exportBlob.PathName = null;
-            this._exportBlob.ScanRate = ObcomLib.ScanRates.Ten;
+            this._exportBlob.ScanRate = ObcomLib.ScanRates.Slow;
             this._exportBlob.SectionName = null;
             this._exportBlob.ShowFocusRectangle = true;
             this._exportBlob.ShowLabel = false;
@@ -575,19 +575,19 @@ namespace PanelRefresher {
             // ctlBlackBoxBlob
             // 
             this.ctlBlackBoxBlob.BackColor = System.Drawing.Color.Transparent;
-            this.ctlBlackBoxBlob.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlBlackBoxBlob.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlBlackBoxBlob.Blob = new byte[] {
         ((byte)(0))};
             this.ctlBlackBoxBlob.ControlWidth = ((byte)(30));
             this.ctlBlackBoxBlob.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlBlackBoxBlob.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlBlackBoxBlob.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlBlackBoxBlob.DestinationObject = ((uint)(4u));
             this.ctlBlackBoxBlob.ExcludeFromHides = true;
             this.ctlBlackBoxBlob.ExcludeFromSerialization = true;
             this.ctlBlackBoxBlob.HexDisplay = false;
             this.ctlBlackBoxBlob.HonourThemes = true;
             this.ctlBlackBoxBlob.Label = "Label";
-            this.ctlBlackBoxBlob.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlBlackBoxBlob.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlBlackBoxBlob.Location = new System.Drawing.Point(132, 158);
             this.ctlBlackBoxBlob.MaxDecPlaces = ((short)(2));
             this.ctlBlackBoxBlob.MaxText = "";
@@ -598,7 +598,7 @@ namespace PanelRefresher {
             this.ctlBlackBoxBlob.ObcomGranularity = 1;
             this.ctlBlackBoxBlob.Parameter = ((short)(0));
             this.ctlBlackBoxBlob.PathName = null;
-            this.ctlBlackBoxBlob.ScanRate = ObcomLib.ScanRates.One;
+            this.ctlBlackBoxBlob.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlBlackBoxBlob.SectionName = null;
             this.ctlBlackBoxBlob.Size = new System.Drawing.Size(20, 16);
             this.ctlBlackBoxBlob.TabIndex = 101;
@@ -628,12 +628,12 @@ namespace PanelRefresher {
             // ctlNumberText17
             // 
             this.ctlNumberText17.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText17.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlNumberText17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText17.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText17.ControlWidth = ((byte)(50));
-            this.ctlNumberText17.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlNumberText17.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText17.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText17.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText17.DestinationObject = ((uint)(4u));
             this.ctlNumberText17.ExcludeFromChecksum = false;
             this.ctlNumberText17.ExcludeFromSerialization = true;
@@ -641,7 +641,7 @@ namespace PanelRefresher {
             this.ctlNumberText17.HonourThemes = true;
             this.ctlNumberText17.Indicator = true;
             this.ctlNumberText17.Label = "H/Sink Temp";
-            this.ctlNumberText17.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlNumberText17.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlNumberText17.Location = new System.Drawing.Point(6, 88);
             this.ctlNumberText17.MaxDecPlaces = ((short)(0));
             this.ctlNumberText17.MaxText = "";
@@ -654,7 +654,7 @@ namespace PanelRefresher {
             this.ctlNumberText17.ObcomMin = 0;
             this.ctlNumberText17.Parameter = ((short)(0));
             this.ctlNumberText17.PathName = "Status";
-            this.ctlNumberText17.ScanRate = ObcomLib.ScanRates.Three;
+            this.ctlNumberText17.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlNumberText17.SectionName = "Device";
             this.ctlNumberText17.Size = new System.Drawing.Size(130, 16);
             this.ctlNumberText17.TabIndex = 102;
@@ -664,12 +664,12 @@ namespace PanelRefresher {
             // ctlNumberText9
             // 
             this.ctlNumberText9.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText9.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlNumberText9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText9.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText9.ControlWidth = ((byte)(50));
-            this.ctlNumberText9.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlNumberText9.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText9.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText9.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText9.DestinationObject = ((uint)(4u));
             this.ctlNumberText9.ExcludeFromChecksum = false;
             this.ctlNumberText9.ExcludeFromSerialization = true;
@@ -677,7 +677,7 @@ namespace PanelRefresher {
             this.ctlNumberText9.HonourThemes = true;
             this.ctlNumberText9.Indicator = true;
             this.ctlNumberText9.Label = "DSP Temp";
-            this.ctlNumberText9.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlNumberText9.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlNumberText9.Location = new System.Drawing.Point(6, 102);
             this.ctlNumberText9.MaxDecPlaces = ((short)(0));
             this.ctlNumberText9.MaxText = "";
@@ -690,7 +690,7 @@ namespace PanelRefresher {
             this.ctlNumberText9.ObcomMin = 0;
             this.ctlNumberText9.Parameter = ((short)(0));
             this.ctlNumberText9.PathName = "Status";
-            this.ctlNumberText9.ScanRate = ObcomLib.ScanRates.Three;
+            this.ctlNumberText9.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlNumberText9.SectionName = "Device";
             this.ctlNumberText9.Size = new System.Drawing.Size(130, 16);
             this.ctlNumberText9.TabIndex = 101;
@@ -700,12 +700,12 @@ namespace PanelRefresher {
             // ctlNumberText11
             // 
             this.ctlNumberText11.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText11.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlNumberText11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText11.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText11.ControlWidth = ((byte)(50));
-            this.ctlNumberText11.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlNumberText11.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText11.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText11.DestinationObject = ((uint)(9u));
             this.ctlNumberText11.ExcludeFromChecksum = false;
             this.ctlNumberText11.ExcludeFromSerialization = true;
@@ -713,7 +713,7 @@ namespace PanelRefresher {
             this.ctlNumberText11.HonourThemes = true;
             this.ctlNumberText11.Indicator = true;
             this.ctlNumberText11.Label = "Tx Temp";
-            this.ctlNumberText11.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlNumberText11.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlNumberText11.Location = new System.Drawing.Point(6, 116);
             this.ctlNumberText11.MaxDecPlaces = ((short)(0));
             this.ctlNumberText11.MaxText = "";
@@ -726,7 +726,7 @@ namespace PanelRefresher {
             this.ctlNumberText11.ObcomMin = 0;
             this.ctlNumberText11.Parameter = ((short)(0));
             this.ctlNumberText11.PathName = "Psu";
-            this.ctlNumberText11.ScanRate = ObcomLib.ScanRates.Ten;
+            this.ctlNumberText11.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlNumberText11.SectionName = "Psu";
             this.ctlNumberText11.Size = new System.Drawing.Size(130, 16);
             this.ctlNumberText11.TabIndex = 6;
@@ -736,10 +736,10 @@ namespace PanelRefresher {
             // ctlUDSpin8
             // 
             this.ctlUDSpin8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin8.BoxWidth = 64;
-            this.ctlUDSpin8.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin8.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin8.DestinationObject = ((uint)(9u));
             this.ctlUDSpin8.ExcludeFromSerialization = true;
             this.ctlUDSpin8.Label = "Tx Warn";
@@ -759,7 +759,7 @@ namespace PanelRefresher {
             this.ctlUDSpin8.Parameter = ((short)(24000));
             this.ctlUDSpin8.PathName = "Device";
             this.ctlUDSpin8.ReadOnly = false;
-            this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.One;
+            this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlUDSpin8.SectionName = "Psu";
             this.ctlUDSpin8.Size = new System.Drawing.Size(68, 35);
             this.ctlUDSpin8.TabIndex = 9;
@@ -768,10 +768,10 @@ namespace PanelRefresher {
             // ctlUDSpin9
             // 
             this.ctlUDSpin9.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin9.BoxWidth = 64;
-            this.ctlUDSpin9.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin9.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin9.DestinationObject = ((uint)(9u));
             this.ctlUDSpin9.ExcludeFromSerialization = true;
             this.ctlUDSpin9.Label = "Tx Danger";
@@ -791,7 +791,7 @@ namespace PanelRefresher {
             this.ctlUDSpin9.Parameter = ((short)(30000));
             this.ctlUDSpin9.PathName = "Device";
             this.ctlUDSpin9.ReadOnly = false;
-            this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.One;
+            this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlUDSpin9.SectionName = "Psu";
             this.ctlUDSpin9.Size = new System.Drawing.Size(68, 35);
             this.ctlUDSpin9.TabIndex = 8;
@@ -800,10 +800,10 @@ namespace PanelRefresher {
             // ctlUDSpin7
             // 
             this.ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin7.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin7.BoxWidth = 64;
-            this.ctlUDSpin7.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin7.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin7.DestinationObject = ((uint)(4u));
             this.ctlUDSpin7.ExcludeFromSerialization = true;
             this.ctlUDSpin7.Label = "DSP Warn";
@@ -823,7 +823,7 @@ namespace PanelRefresher {
             this.ctlUDSpin7.Parameter = ((short)(16200));
             this.ctlUDSpin7.PathName = "Device";
             this.ctlUDSpin7.ReadOnly = false;
-            this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.One;
+            this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlUDSpin7.SectionName = "Status";
             this.ctlUDSpin7.Size = new System.Drawing.Size(68, 35);
             this.ctlUDSpin7.TabIndex = 7;
@@ -832,10 +832,10 @@ namespace PanelRefresher {
             // ctlUDSpin91
             // 
             this.ctlUDSpin91.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin91.BandwidthUnit = ControlLib.BandwidthUnits.Bw;
+            this.ctlUDSpin91.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin91.BoxWidth = 64;
-            this.ctlUDSpin91.DataType = ObcomLib.DataTypes.Uint;
-            this.ctlUDSpin91.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin91.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin91.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin91.DestinationObject = ((uint)(4u));
             this.ctlUDSpin91.ExcludeFromSerialization = true;
             this.ctlUDSpin91.Label = "DSP Danger";
@@ -855,7 +855,7 @@ namespace PanelRefresher {
             this.ctlUDSpin91.Parameter = ((short)(17800));
             this.ctlUDSpin91.PathName = "Device";
             this.ctlUDSpin91.ReadOnly = false;
-            this.ctlUDSpin91.ScanRate = ObcomLib.ScanRates.One;
+            this.ctlUDSpin91.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlUDSpin91.SectionName = "Status";
             this.ctlUDSpin91.Size = new System.Drawing.Size(68, 35);
             this.ctlUDSpin91.TabIndex = 7;

@@ -33,14 +33,14 @@ namespace PanelRefresher
             // ctlUDSpin6
             // 
             this.ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin6.BoxWidth = 64;
-            this.ctlUDSpin6.DataType = ObcomLib.DataTypes.PowerSupply;
-            this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin6.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin6.DestinationObject = 9;
             this.ctlUDSpin6.ExcludeFromSerialization = true;
             this.ctlUDSpin6.Label = "Warn TC";
-            this.ctlUDSpin6.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin6.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin6.Location = new System.Drawing.Point(84, 48);
             this.ctlUDSpin6.MaxDecPlaces = 0;
             this.ctlUDSpin6.MaxText = "";
@@ -56,7 +56,7 @@ namespace PanelRefresher
             this.ctlUDSpin6.Parameter = 16456;
             this.ctlUDSpin6.PathName = "PSU";
             this.ctlUDSpin6.ReadOnly = false;
-            this.ctlUDSpin6.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin6.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin6.SectionName = "Device";
             this.ctlUDSpin6.Size = new System.Drawing.Size(65, 35);
             this.ctlUDSpin6.TabIndex = 11;
@@ -65,14 +65,14 @@ namespace PanelRefresher
             // ctlUDSpin11
             // 
             this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin11.BoxWidth = 64;
-            this.ctlUDSpin11.DataType = ObcomLib.DataTypes.EightFourByte;
-            this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin11.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin11.DestinationObject = 9;
             this.ctlUDSpin11.ExcludeFromSerialization = true;
             this.ctlUDSpin11.Label = "Warn TempCo";
-            this.ctlUDSpin11.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin11.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin11.Location = new System.Drawing.Point(6, 48);
             this.ctlUDSpin11.MaxDecPlaces = 3;
             this.ctlUDSpin11.MaxText = "";
@@ -88,7 +88,7 @@ namespace PanelRefresher
             this.ctlUDSpin11.Parameter = 6651;
             this.ctlUDSpin11.PathName = "PSU";
             this.ctlUDSpin11.ReadOnly = false;
-            this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin11.SectionName = "Device";
             this.ctlUDSpin11.Size = new System.Drawing.Size(79, 35);
             this.ctlUDSpin11.TabIndex = 13;
@@ -108,19 +108,19 @@ namespace PanelRefresher
         	"3d:20h"};
             
             this.ctlDeviceLog12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLog12.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlDeviceLog12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLog12.BlendFactor = 0.75F;
             this.ctlDeviceLog12.Blob = new byte[66];
             this.ctlDeviceLog12.BottomColor = System.Drawing.Color.Lime;
-            this.ctlDeviceLog12.DataType = ObcomLib.DataTypes.Dbm;
-            this.ctlDeviceLog12.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlDeviceLog12.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlDeviceLog12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLog12.DestinationObject = 9;
             this.ctlDeviceLog12.ExcludeFromSerialization = true;
-            this.ctlDeviceLog12.FillStyle = ControlLib.FillStyles.Smooth;
+            this.ctlDeviceLog12.FillStyle = ControlLib.FillStyles.Top;
             this.ctlDeviceLog12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLog12.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLog12.Label = "output power";
-            this.ctlDeviceLog12.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDeviceLog12.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLog12.Location = new System.Drawing.Point(0, 217);
             this.ctlDeviceLog12.MarkerValue = ((byte)(128));
             this.ctlDeviceLog12.MaskColor = System.Drawing.Color.Silver;
@@ -128,7 +128,7 @@ namespace PanelRefresher
             this.ctlDeviceLog12.MethodName = "OutputPower";
             this.ctlDeviceLog12.MiddleColor = System.Drawing.Color.Yellow;
             this.ctlDeviceLog12.Name = "ctlDeviceLog12";
-            this.ctlDeviceLog12.NoOfColors = ControlLib.MeterColors.ThreeColors;
+            this.ctlDeviceLog12.NoOfColors = ControlLib.MeterColors.Three;
             this.ctlDeviceLog12.NumberOfTicks = 11;
             this.ctlDeviceLog12.NumberOfTimeTicks = 8;
             this.ctlDeviceLog12.ObcomGranularity = 1;
@@ -136,7 +136,7 @@ namespace PanelRefresher
             this.ctlDeviceLog12.ObcomMin = 8000;
             this.ctlDeviceLog12.Parameter = 66;
             this.ctlDeviceLog12.PathName = "PSU";
-         this.ctlDeviceLog12.ScaleDataType = DataTypes.EightFourByte;
+         this.ctlDeviceLog12.ScaleDataType = DataTypes.t8Bits;
          this.ctlDeviceLog12.ScaleValues = new string[] {
         	"20000",
         	"2000",
@@ -153,14 +153,14 @@ namespace PanelRefresher
             // ctlUDSpin12
             // 
             this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 64;
-            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.EightFourByte;
-            this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin12.DataType = ObcomLib.DataTypes.tA;
+            this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin12.DestinationObject = 9;
             this.ctlUDSpin12.ExcludeFromSerialization = true;
             this.ctlUDSpin12.Label = "Danger";
-            this.ctlUDSpin12.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin12.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin12.Location = new System.Drawing.Point(84, 12);
             this.ctlUDSpin12.MaxDecPlaces = 3;
             this.ctlUDSpin12.MaxText = "";
@@ -175,7 +175,7 @@ namespace PanelRefresher
             this.ctlUDSpin12.Parameter = 17908;
             this.ctlUDSpin12.PathName = "PSU";
             this.ctlUDSpin12.ReadOnly = false;
-            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin12.SectionName = "Device";
             this.ctlUDSpin12.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin12.TabIndex = 10;
@@ -184,14 +184,14 @@ namespace PanelRefresher
             // ctlUDSpin25
             // 
             this.ctlUDSpin25.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin25.BoxWidth = 64;
-            this.ctlUDSpin25.DataType = ObcomLib.DataTypes.EightFourByte;
-            this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin25.DataType = ObcomLib.DataTypes.tA;
+            this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin25.DestinationObject = 9;
             this.ctlUDSpin25.ExcludeFromSerialization = true;
             this.ctlUDSpin25.Label = "Warning";
-            this.ctlUDSpin25.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin25.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin25.Location = new System.Drawing.Point(6, 12);
             this.ctlUDSpin25.MaxDecPlaces = 3;
             this.ctlUDSpin25.MaxText = "";
@@ -206,7 +206,7 @@ namespace PanelRefresher
             this.ctlUDSpin25.Parameter = 15252;
             this.ctlUDSpin25.PathName = "PSU";
             this.ctlUDSpin25.ReadOnly = false;
-            this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin25.SectionName = "Device";
             this.ctlUDSpin25.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin25.TabIndex = 10;
@@ -215,12 +215,12 @@ namespace PanelRefresher
             // ctlNumberText29
             // 
             this.ctlNumberText29.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText29.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText29.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText29.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText29.ControlWidth = 50;
-            this.ctlNumberText29.DataType = ObcomLib.DataTypes.EightFourByte;
-            this.ctlNumberText29.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText29.DataType = ObcomLib.DataTypes.tA;
+            this.ctlNumberText29.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText29.DestinationObject = 9;
             this.ctlNumberText29.ExcludeFromChecksum = false;
             this.ctlNumberText29.ExcludeFromSerialization = true;
@@ -249,12 +249,12 @@ namespace PanelRefresher
             // ctlNumberText15
             // 
             this.ctlNumberText15.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText15.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText15.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText15.ControlWidth = 50;
-            this.ctlNumberText15.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlNumberText15.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText15.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText15.DestinationObject = 9;
             this.ctlNumberText15.ExcludeFromChecksum = false;
             this.ctlNumberText15.ExcludeFromSerialization = true;
@@ -284,12 +284,12 @@ namespace PanelRefresher
             // ctlNumberText14
             // 
             this.ctlNumberText14.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText14.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText14.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText14.ControlWidth = 50;
-            this.ctlNumberText14.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlNumberText14.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText14.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText14.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText14.DestinationObject = 9;
             this.ctlNumberText14.ExcludeFromChecksum = false;
             this.ctlNumberText14.ExcludeFromSerialization = true;
@@ -318,12 +318,12 @@ namespace PanelRefresher
             // ctlNumberText4
             // 
             this.ctlNumberText4.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText4.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText4.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText4.ControlWidth = 50;
-            this.ctlNumberText4.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlNumberText4.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText4.DataType = ObcomLib.DataTypes.tV;
+            this.ctlNumberText4.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText4.DestinationObject = 9;
             this.ctlNumberText4.ExcludeFromChecksum = false;
             this.ctlNumberText4.ExcludeFromSerialization = true;
@@ -352,12 +352,12 @@ namespace PanelRefresher
             // ctlNumberText10
             // 
             this.ctlNumberText10.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText10.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText10.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText10.ControlWidth = 50;
-            this.ctlNumberText10.DataType = ObcomLib.DataTypes.PowerSupplyCurrentMax;
-            this.ctlNumberText10.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText10.DataType = ObcomLib.DataTypes.tA;
+            this.ctlNumberText10.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText10.DestinationObject = 9;
             this.ctlNumberText10.ExcludeFromChecksum = false;
             this.ctlNumberText10.ExcludeFromSerialization = true;
@@ -433,12 +433,12 @@ namespace PanelRefresher
             // ctlNumberText50
             // 
             this.ctlNumberText50.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText50.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText50.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText50.ControlWidth = 30;
-            this.ctlNumberText50.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText50.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText50.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText50.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText50.DestinationObject = 4;
             this.ctlNumberText50.ExcludeFromSerialization = true;
             this.ctlNumberText50.HexDisplay = false;
@@ -465,12 +465,12 @@ namespace PanelRefresher
             // ctlNumberText33
             // 
             this.ctlNumberText33.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText33.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText33.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText33.ControlWidth = 30;
-            this.ctlNumberText33.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText33.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText33.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText33.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText33.DestinationObject = 4;
             this.ctlNumberText33.ExcludeFromSerialization = true;
             this.ctlNumberText33.HexDisplay = false;
@@ -497,12 +497,12 @@ namespace PanelRefresher
             // ctlNumberText28
             // 
             this.ctlNumberText28.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText28.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText28.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText28.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText28.ControlWidth = 30;
-            this.ctlNumberText28.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText28.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText28.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText28.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText28.DestinationObject = 9;
             this.ctlNumberText28.ExcludeFromSerialization = true;
             this.ctlNumberText28.HexDisplay = false;
@@ -519,7 +519,7 @@ namespace PanelRefresher
             this.ctlNumberText28.ObcomGranularity = 1;
             this.ctlNumberText28.Parameter = 0;
             this.ctlNumberText28.PathName = "PSU";
-            this.ctlNumberText28.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText28.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText28.SectionName = "PSU";
             this.ctlNumberText28.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText28.TabIndex = 100;
@@ -529,12 +529,12 @@ namespace PanelRefresher
             // ctlNumberText25
             // 
             this.ctlNumberText25.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText25.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText25.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText25.ControlWidth = 30;
-            this.ctlNumberText25.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText25.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText25.DataType = ObcomLib.DataTypes.tRPM;
+            this.ctlNumberText25.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText25.DestinationObject = 4;
             this.ctlNumberText25.ExcludeFromSerialization = true;
             this.ctlNumberText25.HexDisplay = false;
@@ -551,7 +551,7 @@ namespace PanelRefresher
             this.ctlNumberText25.ObcomGranularity = 1;
             this.ctlNumberText25.Parameter = 0;
             this.ctlNumberText25.PathName = "Status";
-            this.ctlNumberText25.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText25.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText25.SectionName = "Device";
             this.ctlNumberText25.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText25.TabIndex = 100;
@@ -561,12 +561,12 @@ namespace PanelRefresher
             // ctlNumberText27
             // 
             this.ctlNumberText27.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText27.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText27.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText27.ControlWidth = 30;
-            this.ctlNumberText27.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText27.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText27.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText27.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText27.DestinationObject = 9;
             this.ctlNumberText27.ExcludeFromSerialization = true;
             this.ctlNumberText27.HexDisplay = false;
@@ -583,7 +583,7 @@ namespace PanelRefresher
             this.ctlNumberText27.ObcomGranularity = 1;
             this.ctlNumberText27.Parameter = 0;
             this.ctlNumberText27.PathName = "PSU";
-            this.ctlNumberText27.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText27.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText27.SectionName = "PSU";
             this.ctlNumberText27.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText27.TabIndex = 100;
@@ -593,12 +593,12 @@ namespace PanelRefresher
             // ctlNumberText24
             // 
             this.ctlNumberText24.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText24.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText24.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText24.ControlWidth = 30;
-            this.ctlNumberText24.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText24.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText24.DataType = ObcomLib.DataTypes.tRPM;
+            this.ctlNumberText24.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText24.DestinationObject = 4;
             this.ctlNumberText24.ExcludeFromSerialization = true;
             this.ctlNumberText24.HexDisplay = false;
@@ -615,7 +615,7 @@ namespace PanelRefresher
             this.ctlNumberText24.ObcomGranularity = 1;
             this.ctlNumberText24.Parameter = 0;
             this.ctlNumberText24.PathName = "Status";
-            this.ctlNumberText24.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText24.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText24.SectionName = "Device";
             this.ctlNumberText24.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText24.TabIndex = 100;
@@ -625,12 +625,12 @@ namespace PanelRefresher
             // ctlNumberText31
             // 
             this.ctlNumberText31.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText31.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText31.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText31.ControlWidth = 30;
-            this.ctlNumberText31.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText31.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText31.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText31.DestinationObject = 9;
             this.ctlNumberText31.ExcludeFromSerialization = true;
             this.ctlNumberText31.HexDisplay = false;
@@ -647,7 +647,7 @@ namespace PanelRefresher
             this.ctlNumberText31.ObcomGranularity = 1;
             this.ctlNumberText31.Parameter = 0;
             this.ctlNumberText31.PathName = "PSU";
-            this.ctlNumberText31.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText31.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText31.SectionName = "PSU";
             this.ctlNumberText31.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText31.TabIndex = 100;
@@ -657,12 +657,12 @@ namespace PanelRefresher
             // ctlNumberText37
             // 
             this.ctlNumberText37.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText37.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText37.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText37.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText37.ControlWidth = 30;
-            this.ctlNumberText37.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText37.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText37.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText37.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText37.DestinationObject = 9;
             this.ctlNumberText37.ExcludeFromSerialization = true;
             this.ctlNumberText37.HexDisplay = false;
@@ -679,7 +679,7 @@ namespace PanelRefresher
             this.ctlNumberText37.ObcomGranularity = 1;
             this.ctlNumberText37.Parameter = 0;
             this.ctlNumberText37.PathName = "PSU";
-            this.ctlNumberText37.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText37.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText37.SectionName = "PSU";
             this.ctlNumberText37.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText37.TabIndex = 100;
@@ -689,12 +689,12 @@ namespace PanelRefresher
             // ctlNumberText32
             // 
             this.ctlNumberText32.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText32.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText32.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText32.ControlWidth = 30;
-            this.ctlNumberText32.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText32.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText32.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText32.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText32.DestinationObject = 9;
             this.ctlNumberText32.ExcludeFromSerialization = true;
             this.ctlNumberText32.HexDisplay = false;
@@ -711,7 +711,7 @@ namespace PanelRefresher
             this.ctlNumberText32.ObcomGranularity = 1;
             this.ctlNumberText32.Parameter = 0;
             this.ctlNumberText32.PathName = "PSU";
-            this.ctlNumberText32.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText32.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText32.SectionName = "PSU";
             this.ctlNumberText32.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText32.TabIndex = 100;
@@ -721,12 +721,12 @@ namespace PanelRefresher
             // ctlNumberText30
             // 
             this.ctlNumberText30.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText30.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText30.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText30.ControlWidth = 30;
-            this.ctlNumberText30.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText30.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText30.DataType = ObcomLib.DataTypes.tV;
+            this.ctlNumberText30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText30.DestinationObject = 9;
             this.ctlNumberText30.ExcludeFromSerialization = true;
             this.ctlNumberText30.HexDisplay = false;
@@ -743,7 +743,7 @@ namespace PanelRefresher
             this.ctlNumberText30.ObcomGranularity = 1;
             this.ctlNumberText30.Parameter = 0;
             this.ctlNumberText30.PathName = "PSU";
-            this.ctlNumberText30.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText30.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText30.SectionName = "PSU";
             this.ctlNumberText30.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText30.TabIndex = 100;
@@ -753,12 +753,12 @@ namespace PanelRefresher
             // ctlNumberText5
             // 
             this.ctlNumberText5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText5.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText5.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText5.ControlWidth = 30;
-            this.ctlNumberText5.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText5.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText5.DestinationObject = 4;
             this.ctlNumberText5.ExcludeFromSerialization = true;
             this.ctlNumberText5.HexDisplay = false;
@@ -775,7 +775,7 @@ namespace PanelRefresher
             this.ctlNumberText5.ObcomGranularity = 1;
             this.ctlNumberText5.Parameter = 0;
             this.ctlNumberText5.PathName = "Status";
-            this.ctlNumberText5.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText5.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText5.SectionName = "Device";
             this.ctlNumberText5.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText5.TabIndex = 100;
@@ -785,12 +785,12 @@ namespace PanelRefresher
             // ctlNumberText8
             // 
             this.ctlNumberText8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText8.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText8.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText8.ControlWidth = 30;
-            this.ctlNumberText8.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText8.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText8.DataType = ObcomLib.DataTypes.tRPM;
+            this.ctlNumberText8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText8.DestinationObject = 9;
             this.ctlNumberText8.ExcludeFromSerialization = true;
             this.ctlNumberText8.HexDisplay = false;
@@ -807,7 +807,7 @@ namespace PanelRefresher
             this.ctlNumberText8.ObcomGranularity = 1;
             this.ctlNumberText8.Parameter = 0;
             this.ctlNumberText8.PathName = "PSU";
-            this.ctlNumberText8.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText8.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText8.SectionName = "Device";
             this.ctlNumberText8.Size = new System.Drawing.Size(150, 16);
             this.ctlNumberText8.TabIndex = 100;
@@ -817,12 +817,12 @@ namespace PanelRefresher
             // ctlNumberText1
             // 
             this.ctlNumberText1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Bytes;
+            this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText1.Blob = new byte[] {
         ((byte)(0))};
             this.ctlNumberText1.ControlWidth = 30;
-            this.ctlNumberText1.DataType = ObcomLib.DataTypes.Elapsed;
-            this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberText1.DataType = ObcomLib.DataTypes.tC;
+            this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText1.DestinationObject = 4;
             this.ctlNumberText1.ExcludeFromSerialization = true;
             this.ctlNumberText1.HexDisplay = false;
@@ -839,7 +839,7 @@ namespace PanelRefresher
             this.ctlNumberText1.ObcomGranularity = 1;
             this.ctlNumberText1.Parameter = 0;
             this.ctlNumberText1.PathName = "Status";
-            this.ctlNumberText1.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberText1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberText1.SectionName = "Device";
         }
 

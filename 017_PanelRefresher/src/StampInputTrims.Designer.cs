@@ -54,10 +54,10 @@ namespace PanelRefresher
             this.ctlSourceInA.AlwaysNotify = false;
             this.ctlSourceInA.AlwaysSync = true;
             this.ctlSourceInA.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSourceInA.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlSourceInA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSourceInA.BoxWidth = 0;
-            this.ctlSourceInA.DataType = ObcomLib.DataTypes.UNSIGNED;
-            this.ctlSourceInA.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlSourceInA.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlSourceInA.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSourceInA.DestinationObject = 25;
             this.ctlSourceInA.ExcludeFromChecksum = false;
             this.ctlSourceInA.ForeColor = System.Drawing.Color.White;
@@ -77,7 +77,7 @@ namespace PanelRefresher
             this.ctlSourceInA.PathName = "In1";
             this.ctlSourceInA.PositioningOrder = 2;
             this.ctlSourceInA.ReadOnly = false;
-            this.ctlSourceInA.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlSourceInA.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSourceInA.SectionName = "Routing";
             this.ctlSourceInA.ShowLabel = false;
             this.ctlSourceInA.Size = new System.Drawing.Size(60, 21);
@@ -97,10 +97,10 @@ namespace PanelRefresher
             // ctlAesTrimInB
             // 
             this.ctlAesTrimInB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlAesTrimInB.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlAesTrimInB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlAesTrimInB.BoxWidth = 0;
-            this.ctlAesTrimInB.DataType = ObcomLib.DataTypes.INTEGER;
-            this.ctlAesTrimInB.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlAesTrimInB.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlAesTrimInB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlAesTrimInB.DestinationObject = 45;
             this.ctlAesTrimInB.Label = "Label";
             this.ctlAesTrimInB.LabelPosition = ControlLib.LabelPositions.Left;
@@ -119,7 +119,7 @@ namespace PanelRefresher
             this.ctlAesTrimInB.PathName = "In2";
             this.ctlAesTrimInB.PositioningOrder = 4;
             this.ctlAesTrimInB.ReadOnly = false;
-            this.ctlAesTrimInB.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlAesTrimInB.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlAesTrimInB.SectionName = "Routing";
             this.ctlAesTrimInB.ShowLabel = false;
             this.ctlAesTrimInB.Size = new System.Drawing.Size(60, 21);
@@ -131,10 +131,10 @@ namespace PanelRefresher
             // ctlAesTrimInA
             // 
             this.ctlAesTrimInA.BackColor = System.Drawing.Color.Transparent;
-            this.ctlAesTrimInA.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlAesTrimInA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlAesTrimInA.BoxWidth = 0;
-            this.ctlAesTrimInA.DataType = ObcomLib.DataTypes.INTEGER;
-            this.ctlAesTrimInA.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlAesTrimInA.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlAesTrimInA.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlAesTrimInA.DestinationObject = 25;
             this.ctlAesTrimInA.Label = "Label";
             this.ctlAesTrimInA.LabelPosition = ControlLib.LabelPositions.Left;
@@ -153,7 +153,7 @@ namespace PanelRefresher
             this.ctlAesTrimInA.PathName = "In1";
             this.ctlAesTrimInA.PositioningOrder = 4;
             this.ctlAesTrimInA.ReadOnly = false;
-            this.ctlAesTrimInA.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlAesTrimInA.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlAesTrimInA.SectionName = "Routing";
             this.ctlAesTrimInA.ShowLabel = false;
             this.ctlAesTrimInA.Size = new System.Drawing.Size(60, 21);
@@ -165,10 +165,10 @@ namespace PanelRefresher
             // ctlAesTrimInC
             // 
             this.ctlAesTrimInC.BackColor = System.Drawing.Color.Transparent;
-            this.ctlAesTrimInC.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlAesTrimInC.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlAesTrimInC.BoxWidth = 0;
-            this.ctlAesTrimInC.DataType = ObcomLib.DataTypes.INTEGER;
-            this.ctlAesTrimInC.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlAesTrimInC.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlAesTrimInC.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlAesTrimInC.DestinationObject = 65;
             this.ctlAesTrimInC.Label = "Label";
             this.ctlAesTrimInC.LabelPosition = ControlLib.LabelPositions.Left;
@@ -187,7 +187,7 @@ namespace PanelRefresher
             this.ctlAesTrimInC.PathName = "In3";
             this.ctlAesTrimInC.PositioningOrder = 4;
             this.ctlAesTrimInC.ReadOnly = false;
-            this.ctlAesTrimInC.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlAesTrimInC.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlAesTrimInC.SectionName = "Routing";
             this.ctlAesTrimInC.ShowLabel = false;
             this.ctlAesTrimInC.Size = new System.Drawing.Size(60, 21);
@@ -201,10 +201,10 @@ namespace PanelRefresher
             this.ctlSourceInD.AlwaysNotify = false;
             this.ctlSourceInD.AlwaysSync = true;
             this.ctlSourceInD.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSourceInD.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlSourceInD.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSourceInD.BoxWidth = 0;
-            this.ctlSourceInD.DataType = ObcomLib.DataTypes.UNSIGNED;
-            this.ctlSourceInD.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlSourceInD.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlSourceInD.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSourceInD.DestinationObject = 85;
             this.ctlSourceInD.ExcludeFromChecksum = false;
             this.ctlSourceInD.ForeColor = System.Drawing.Color.White;
@@ -224,7 +224,7 @@ namespace PanelRefresher
             this.ctlSourceInD.PathName = "In4";
             this.ctlSourceInD.PositioningOrder = 2;
             this.ctlSourceInD.ReadOnly = false;
-            this.ctlSourceInD.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlSourceInD.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSourceInD.SectionName = "Routing";
             this.ctlSourceInD.ShowLabel = false;
             this.ctlSourceInD.Size = new System.Drawing.Size(60, 21);
@@ -237,10 +237,10 @@ namespace PanelRefresher
             this.ctlSourceInB.AlwaysNotify = false;
             this.ctlSourceInB.AlwaysSync = true;
             this.ctlSourceInB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSourceInB.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlSourceInB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSourceInB.BoxWidth = 0;
-            this.ctlSourceInB.DataType = ObcomLib.DataTypes.UNSIGNED;
-            this.ctlSourceInB.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlSourceInB.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlSourceInB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSourceInB.DestinationObject = 45;
             this.ctlSourceInB.ExcludeFromChecksum = false;
             this.ctlSourceInB.ForeColor = System.Drawing.Color.White;
@@ -260,7 +260,7 @@ namespace PanelRefresher
             this.ctlSourceInB.PathName = "In2";
             this.ctlSourceInB.PositioningOrder = 2;
             this.ctlSourceInB.ReadOnly = false;
-            this.ctlSourceInB.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlSourceInB.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSourceInB.SectionName = "Routing";
             this.ctlSourceInB.ShowLabel = false;
             this.ctlSourceInB.Size = new System.Drawing.Size(60, 21);
@@ -273,10 +273,10 @@ namespace PanelRefresher
             this.ctlSourceInC.AlwaysNotify = false;
             this.ctlSourceInC.AlwaysSync = true;
             this.ctlSourceInC.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSourceInC.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlSourceInC.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSourceInC.BoxWidth = 0;
-            this.ctlSourceInC.DataType = ObcomLib.DataTypes.UNSIGNED;
-            this.ctlSourceInC.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlSourceInC.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlSourceInC.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSourceInC.DestinationObject = 65;
             this.ctlSourceInC.ExcludeFromChecksum = false;
             this.ctlSourceInC.ForeColor = System.Drawing.Color.White;
@@ -296,7 +296,7 @@ namespace PanelRefresher
             this.ctlSourceInC.PathName = "In3";
             this.ctlSourceInC.PositioningOrder = 2;
             this.ctlSourceInC.ReadOnly = false;
-            this.ctlSourceInC.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlSourceInC.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSourceInC.SectionName = "Routing";
             this.ctlSourceInC.ShowLabel = false;
             this.ctlSourceInC.Size = new System.Drawing.Size(60, 21);
@@ -307,10 +307,10 @@ namespace PanelRefresher
             // ctlAesTrimInD
             // 
             this.ctlAesTrimInD.BackColor = System.Drawing.Color.Transparent;
-            this.ctlAesTrimInD.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlAesTrimInD.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlAesTrimInD.BoxWidth = 0;
-            this.ctlAesTrimInD.DataType = ObcomLib.DataTypes.INTEGER;
-            this.ctlAesTrimInD.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlAesTrimInD.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlAesTrimInD.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlAesTrimInD.DestinationObject = 85;
             this.ctlAesTrimInD.Label = "Label";
             this.ctlAesTrimInD.LabelPosition = ControlLib.LabelPositions.Left;
@@ -329,7 +329,7 @@ namespace PanelRefresher
             this.ctlAesTrimInD.PathName = "In4";
             this.ctlAesTrimInD.PositioningOrder = 4;
             this.ctlAesTrimInD.ReadOnly = false;
-            this.ctlAesTrimInD.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlAesTrimInD.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlAesTrimInD.SectionName = "Routing";
             this.ctlAesTrimInD.ShowLabel = false;
             this.ctlAesTrimInD.Size = new System.Drawing.Size(60, 21);

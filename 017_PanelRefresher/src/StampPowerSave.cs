@@ -128,7 +128,7 @@ namespace PanelRefresher
                 _panelType = value;
 
                 // EBP can only be used on certain panel types
-                spinEBP.ExcludeFromSerialization = _panelType == PanelTypes.StampDT11;
+                spinEBP.ExcludeFromSerialization = _panelType == PanelTypes.None;
             }
         }
 
@@ -180,19 +180,19 @@ namespace PanelRefresher
             this.buttonStandby.BackColor = System.Drawing.Color.Transparent;
             this.buttonStandby.BackgroundImage = global::PanelRefresher.Properties.Resources.power4_16;
             this.buttonStandby.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.buttonStandby.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.buttonStandby.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.buttonStandby.BoxWidth = 0;
             this.buttonStandby.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.buttonStandby.Changed = true;
             this.buttonStandby.CheckButtonColour = true;
             this.buttonStandby.Checked = true;
-            this.buttonStandby.CheckedStyle = ControlPrimitives.CheckedStyle.Round;            
+            this.buttonStandby.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;            
             this.buttonStandby.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(204)))), ((int)(((byte)(0)))));
             this.buttonStandby.ColorFlash1 = System.Drawing.Color.Empty;
             this.buttonStandby.ColorFlash2 = System.Drawing.Color.Empty;
             this.buttonStandby.ColorUnchecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
-            this.buttonStandby.DataType = ObcomLib.DataTypes.UInt16;
-            this.buttonStandby.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.buttonStandby.DataType = ObcomLib.DataTypes.t4Bits;
+            this.buttonStandby.DelayUnit = ControlLib.DelayUnits.time;
             this.buttonStandby.DestinationObject = (byte)4;
             this.buttonStandby.ExcludeFromChecksum = false;
             this.buttonStandby.ExcludeFromSerialization = true;
@@ -202,9 +202,9 @@ namespace PanelRefresher
             this.buttonStandby.HonourThemes = true;
             this.buttonStandby.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.buttonStandby.Label = "Label";
-            this.buttonStandby.LabelPosition = ControlLib.LabelPositions.Top;
+            this.buttonStandby.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.buttonStandby.LedCheckedColour = System.Drawing.Color.Red;
-            this.buttonStandby.LedPosition = ControlPrimitives.LedPosition.TopRight;
+            this.buttonStandby.LedPosition = ControlPrimitives.LedPosition.Right;
             this.buttonStandby.LedShape = ControlPrimitives.LedShape.Round;
             this.buttonStandby.LedSize = new System.Drawing.Size(8, 8);
             this.buttonStandby.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -220,7 +220,7 @@ namespace PanelRefresher
             this.buttonStandby.Parameter = 1;
             this.buttonStandby.PathName = "Out1";
             this.buttonStandby.PositioningOrder = 3;
-            this.buttonStandby.ScanRate = ObcomLib.ScanRates.Medium;
+            this.buttonStandby.ScanRate = ObcomLib.ScanRates.Med;
             this.buttonStandby.SectionName = "Routing";
             this.buttonStandby.ShowFocusRectangle = true;
             this.buttonStandby.ShowLabel = false;
@@ -236,19 +236,19 @@ namespace PanelRefresher
             this.buttonSleep.BackColor = System.Drawing.Color.Transparent;
             this.buttonSleep.BackgroundImage = global::PanelRefresher.Properties.Resources.sleep7_16;
             this.buttonSleep.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.buttonSleep.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.buttonSleep.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.buttonSleep.BoxWidth = 0;
             this.buttonSleep.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.buttonSleep.Changed = true;
             this.buttonSleep.CheckButtonColour = true;
             this.buttonSleep.Checked = true;
-            this.buttonSleep.CheckedStyle = ControlPrimitives.CheckedStyle.Round;
+            this.buttonSleep.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.buttonSleep.ColorChecked = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(204)))), ((int)(((byte)(0)))));
             this.buttonSleep.ColorFlash1 = System.Drawing.Color.Empty;
             this.buttonSleep.ColorFlash2 = System.Drawing.Color.Empty;
             this.buttonSleep.ColorUnchecked = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(106)))), ((int)(((byte)(106)))));
-            this.buttonSleep.DataType = ObcomLib.DataTypes.UInt16;
-            this.buttonSleep.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.buttonSleep.DataType = ObcomLib.DataTypes.t4Bits;
+            this.buttonSleep.DelayUnit = ControlLib.DelayUnits.time;
             this.buttonSleep.DestinationObject = (byte)1;
             this.buttonSleep.ExcludeFromChecksum = false;
             this.buttonSleep.ExcludeFromSerialization = true;
@@ -258,9 +258,9 @@ namespace PanelRefresher
             this.buttonSleep.HonourThemes = true;
             this.buttonSleep.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.buttonSleep.Label = "Label";
-            this.buttonSleep.LabelPosition = ControlLib.LabelPositions.Top;
+            this.buttonSleep.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.buttonSleep.LedCheckedColour = System.Drawing.Color.Red;
-            this.buttonSleep.LedPosition = ControlPrimitives.LedPosition.TopRight;
+            this.buttonSleep.LedPosition = ControlPrimitives.LedPosition.Right;
             this.buttonSleep.LedShape = ControlPrimitives.LedShape.Round;
             this.buttonSleep.LedSize = new System.Drawing.Size(8, 8);
             this.buttonSleep.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -276,7 +276,7 @@ namespace PanelRefresher
             this.buttonSleep.Parameter = 1;
             this.buttonSleep.PathName = "Out1";
             this.buttonSleep.PositioningOrder = 3;
-            this.buttonSleep.ScanRate = ObcomLib.ScanRates.Medium;
+            this.buttonSleep.ScanRate = ObcomLib.ScanRates.Med;
             this.buttonSleep.SectionName = "Routing";
             this.buttonSleep.ShowFocusRectangle = true;
             this.buttonSleep.ShowLabel = false;
@@ -291,13 +291,13 @@ namespace PanelRefresher
             // ctlSpinStandbyTime
             // 
             this.ctlSpinStandbyTime.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSpinStandbyTime.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.ctlSpinStandbyTime.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSpinStandbyTime.BoxWidth = 0;
-            this.ctlSpinStandbyTime.DataType = ObcomLib.DataTypes.UInt8;
-            this.ctlSpinStandbyTime.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.ctlSpinStandbyTime.DataType = ObcomLib.DataTypes.mS;
+            this.ctlSpinStandbyTime.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSpinStandbyTime.DestinationObject = (byte)4;
             this.ctlSpinStandbyTime.Label = "Label";
-            this.ctlSpinStandbyTime.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlSpinStandbyTime.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlSpinStandbyTime.Location = new System.Drawing.Point(4, 13);
             this.ctlSpinStandbyTime.MaxDecPlaces = 3;
             this.ctlSpinStandbyTime.MaxText = "manual";
@@ -313,7 +313,7 @@ namespace PanelRefresher
             this.ctlSpinStandbyTime.PathName = "In1";
             this.ctlSpinStandbyTime.PositioningOrder = 4;
             this.ctlSpinStandbyTime.ReadOnly = false;
-            this.ctlSpinStandbyTime.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlSpinStandbyTime.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSpinStandbyTime.SectionName = "Routing";
             this.ctlSpinStandbyTime.ShowLabel = false;
             this.ctlSpinStandbyTime.Size = new System.Drawing.Size(58, 21);
@@ -326,13 +326,13 @@ namespace PanelRefresher
             // ctlSpinSleepTime
             // 
             this.ctlSpinSleepTime.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSpinSleepTime.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.ctlSpinSleepTime.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlSpinSleepTime.BoxWidth = 0;
-            this.ctlSpinSleepTime.DataType = ObcomLib.DataTypes.UInt8;
-            this.ctlSpinSleepTime.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.ctlSpinSleepTime.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlSpinSleepTime.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlSpinSleepTime.DestinationObject = (byte)4;
             this.ctlSpinSleepTime.Label = "sleep time";
-            this.ctlSpinSleepTime.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlSpinSleepTime.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlSpinSleepTime.Location = new System.Drawing.Point(4, 36);
             this.ctlSpinSleepTime.MaxDecPlaces = 3;
             this.ctlSpinSleepTime.MaxText = "manual";
@@ -348,7 +348,7 @@ namespace PanelRefresher
             this.ctlSpinSleepTime.PathName = "In1";
             this.ctlSpinSleepTime.PositioningOrder = 4;
             this.ctlSpinSleepTime.ReadOnly = false;
-            this.ctlSpinSleepTime.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlSpinSleepTime.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlSpinSleepTime.SectionName = "Routing";
             this.ctlSpinSleepTime.Size = new System.Drawing.Size(58, 35);
             this.ctlSpinSleepTime.TabIndex = 214;
@@ -360,13 +360,13 @@ namespace PanelRefresher
             // spinEBP
             // 
             this.spinEBP.BackColor = System.Drawing.Color.Transparent;
-            this.spinEBP.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.spinEBP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.spinEBP.BoxWidth = 0;
-            this.spinEBP.DataType = ObcomLib.DataTypes.UInt32;
-            this.spinEBP.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.spinEBP.DataType = ObcomLib.DataTypes.tdB;
+            this.spinEBP.DelayUnit = ControlLib.DelayUnits.time;
             this.spinEBP.DestinationObject = (byte)9;
             this.spinEBP.Label = "EBP";
-            this.spinEBP.LabelPosition = ControlLib.LabelPositions.Top;
+            this.spinEBP.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.spinEBP.Location = new System.Drawing.Point(4, 91);
             this.spinEBP.MaxDecPlaces = 3;
             this.spinEBP.MaxText = "";
@@ -382,7 +382,7 @@ namespace PanelRefresher
             this.spinEBP.PathName = "In1";
             this.spinEBP.PositioningOrder = 4;
             this.spinEBP.ReadOnly = false;
-            this.spinEBP.ScanRate = ObcomLib.ScanRates.Medium;
+            this.spinEBP.ScanRate = ObcomLib.ScanRates.Med;
             this.spinEBP.SectionName = "Routing";
             this.spinEBP.Size = new System.Drawing.Size(58, 35);
             this.spinEBP.TabIndex = 281;
@@ -393,15 +393,15 @@ namespace PanelRefresher
             // 
             this.ctlNumberBox1.AddValue = ((uint)(0u));
             this.ctlNumberBox1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Instantaneous;
+            this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBox1.BoxWidth = 58;
-            this.ctlNumberBox1.DataType = ObcomLib.DataTypes.UInt32;
-            this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.Manual;
+            this.ctlNumberBox1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberBox1.DestinationObject = (byte)9;
             this.ctlNumberBox1.ExcludeFromSerialization = true;
             this.ctlNumberBox1.HexDisplay = false;
             this.ctlNumberBox1.Label = "draw";
-            this.ctlNumberBox1.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlNumberBox1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlNumberBox1.Location = new System.Drawing.Point(69, 91);
             this.ctlNumberBox1.MaxText = "";
             this.ctlNumberBox1.Method = (byte)25;
@@ -412,7 +412,7 @@ namespace PanelRefresher
             this.ctlNumberBox1.Parameter = ((ushort)(0));
             this.ctlNumberBox1.PathName = null;
             this.ctlNumberBox1.ReadOnly = true;
-            this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberBox1.SectionName = null;
             this.ctlNumberBox1.Size = new System.Drawing.Size(58, 35);
             this.ctlNumberBox1.TabIndex = 288;

@@ -29,15 +29,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay8.AlwaysSync = true;
 			this.ctlOemDelay8.BackColor = Color.Transparent;
-			this.ctlOemDelay8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay8.BoxWidth = 0;
-			this.ctlOemDelay8.DataType = DataTypes.WORD16;
-			this.ctlOemDelay8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay8.DataType = DataTypes.mS;
+			this.ctlOemDelay8.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay8.DestinationObject = 0;
 			this.ctlOemDelay8.ExcludeFromChecksum = false;
 			this.ctlOemDelay8.InPreset = true;
 			this.ctlOemDelay8.Label = "Label";
-			this.ctlOemDelay8.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay8.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay8.Location = new Point(560, 110);
 			this.ctlOemDelay8.MaxDecPlaces = 3;
 			this.ctlOemDelay8.MaxText = "";
@@ -54,7 +54,7 @@ namespace PanelRefresher
 			this.ctlOemDelay8.PathName = "Out1";
 			this.ctlOemDelay8.PositioningOrder = 6;
 			this.ctlOemDelay8.ReadOnly = false;
-			this.ctlOemDelay8.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay8.ScanRate = ScanRates.Med;
 			this.ctlOemDelay8.SectionName = "Delay";
 			this.ctlOemDelay8.ShowLabel = false;
 			this.ctlOemDelay8.Size = new Size(60, 21);
@@ -65,17 +65,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain8.AlwaysSync = true;
 			this.ctlOemGain8.BackColor = Color.Transparent;
-			this.ctlOemGain8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain8.BoxWidth = 0;
-			this.ctlOemGain8.DataType = DataTypes.LONG32;
-			this.ctlOemGain8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain8.DataType = DataTypes.tdB;
+			this.ctlOemGain8.DelayUnit = DelayUnits.time;
 			this.ctlOemGain8.DestinationObject = 0;
 			this.ctlOemGain8.ExcludeFromChecksum = false;
 			this.ctlOemGain8.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain8.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain8.InPreset = true;
 			this.ctlOemGain8.Label = "Label";
-			this.ctlOemGain8.LabelPosition = LabelPositions.North;
+			this.ctlOemGain8.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain8.Location = new Point(496, 110);
 			this.ctlOemGain8.MaxDecPlaces = 1;
 			this.ctlOemGain8.MaxText = "";
@@ -92,7 +92,7 @@ namespace PanelRefresher
 			this.ctlOemGain8.PathName = "Out1";
 			this.ctlOemGain8.PositioningOrder = 7;
 			this.ctlOemGain8.ReadOnly = false;
-			this.ctlOemGain8.ScanRate = ScanRates.Medium;
+			this.ctlOemGain8.ScanRate = ScanRates.Med;
 			this.ctlOemGain8.SectionName = "Gain";
 			this.ctlOemGain8.ShowLabel = false;
 			this.ctlOemGain8.Size = new Size(60, 21);
@@ -103,15 +103,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay7.AlwaysSync = true;
 			this.ctlOemDelay7.BackColor = Color.Transparent;
-			this.ctlOemDelay7.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay7.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay7.BoxWidth = 0;
-			this.ctlOemDelay7.DataType = DataTypes.WORD16;
-			this.ctlOemDelay7.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay7.DataType = DataTypes.mS;
+			this.ctlOemDelay7.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay7.DestinationObject = 0;
 			this.ctlOemDelay7.ExcludeFromChecksum = false;
 			this.ctlOemDelay7.InPreset = true;
 			this.ctlOemDelay7.Label = "Label";
-			this.ctlOemDelay7.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay7.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay7.Location = new Point(560, 101);
 			this.ctlOemDelay7.MaxDecPlaces = 3;
 			this.ctlOemDelay7.MaxText = "";
@@ -128,7 +128,7 @@ namespace PanelRefresher
 			this.ctlOemDelay7.PathName = "Out1";
 			this.ctlOemDelay7.PositioningOrder = 6;
 			this.ctlOemDelay7.ReadOnly = false;
-			this.ctlOemDelay7.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay7.ScanRate = ScanRates.Med;
 			this.ctlOemDelay7.SectionName = "Delay";
 			this.ctlOemDelay7.ShowLabel = false;
 			this.ctlOemDelay7.Size = new Size(60, 21);
@@ -139,17 +139,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain7.AlwaysSync = true;
 			this.ctlOemGain7.BackColor = Color.Transparent;
-			this.ctlOemGain7.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain7.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain7.BoxWidth = 0;
-			this.ctlOemGain7.DataType = DataTypes.LONG32;
-			this.ctlOemGain7.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain7.DataType = DataTypes.tdB;
+			this.ctlOemGain7.DelayUnit = DelayUnits.time;
 			this.ctlOemGain7.DestinationObject = 0;
 			this.ctlOemGain7.ExcludeFromChecksum = false;
 			this.ctlOemGain7.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain7.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain7.InPreset = true;
 			this.ctlOemGain7.Label = "Label";
-			this.ctlOemGain7.LabelPosition = LabelPositions.North;
+			this.ctlOemGain7.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain7.Location = new Point(496, 101);
 			this.ctlOemGain7.MaxDecPlaces = 1;
 			this.ctlOemGain7.MaxText = "";
@@ -166,7 +166,7 @@ namespace PanelRefresher
 			this.ctlOemGain7.PathName = "Out1";
 			this.ctlOemGain7.PositioningOrder = 7;
 			this.ctlOemGain7.ReadOnly = false;
-			this.ctlOemGain7.ScanRate = ScanRates.Medium;
+			this.ctlOemGain7.ScanRate = ScanRates.Med;
 			this.ctlOemGain7.SectionName = "Gain";
 			this.ctlOemGain7.ShowLabel = false;
 			this.ctlOemGain7.Size = new Size(60, 21);
@@ -177,15 +177,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay6.AlwaysSync = true;
 			this.ctlOemDelay6.BackColor = Color.Transparent;
-			this.ctlOemDelay6.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay6.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay6.BoxWidth = 0;
-			this.ctlOemDelay6.DataType = DataTypes.WORD16;
-			this.ctlOemDelay6.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay6.DataType = DataTypes.mS;
+			this.ctlOemDelay6.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay6.DestinationObject = 0;
 			this.ctlOemDelay6.ExcludeFromChecksum = false;
 			this.ctlOemDelay6.InPreset = true;
 			this.ctlOemDelay6.Label = "Label";
-			this.ctlOemDelay6.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay6.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay6.Location = new Point(560, 90);
 			this.ctlOemDelay6.MaxDecPlaces = 3;
 			this.ctlOemDelay6.MaxText = "";
@@ -202,7 +202,7 @@ namespace PanelRefresher
 			this.ctlOemDelay6.PathName = "Out1";
 			this.ctlOemDelay6.PositioningOrder = 6;
 			this.ctlOemDelay6.ReadOnly = false;
-			this.ctlOemDelay6.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay6.ScanRate = ScanRates.Med;
 			this.ctlOemDelay6.SectionName = "Delay";
 			this.ctlOemDelay6.ShowLabel = false;
 			this.ctlOemDelay6.Size = new Size(60, 21);
@@ -213,17 +213,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain6.AlwaysSync = true;
 			this.ctlOemGain6.BackColor = Color.Transparent;
-			this.ctlOemGain6.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain6.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain6.BoxWidth = 0;
-			this.ctlOemGain6.DataType = DataTypes.LONG32;
-			this.ctlOemGain6.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain6.DataType = DataTypes.tdB;
+			this.ctlOemGain6.DelayUnit = DelayUnits.time;
 			this.ctlOemGain6.DestinationObject = 0;
 			this.ctlOemGain6.ExcludeFromChecksum = false;
 			this.ctlOemGain6.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain6.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain6.InPreset = true;
 			this.ctlOemGain6.Label = "Label";
-			this.ctlOemGain6.LabelPosition = LabelPositions.North;
+			this.ctlOemGain6.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain6.Location = new Point(496, 90);
 			this.ctlOemGain6.MaxDecPlaces = 1;
 			this.ctlOemGain6.MaxText = "";
@@ -240,7 +240,7 @@ namespace PanelRefresher
 			this.ctlOemGain6.PathName = "Out1";
 			this.ctlOemGain6.PositioningOrder = 7;
 			this.ctlOemGain6.ReadOnly = false;
-			this.ctlOemGain6.ScanRate = ScanRates.Medium;
+			this.ctlOemGain6.ScanRate = ScanRates.Med;
 			this.ctlOemGain6.SectionName = "Gain";
 			this.ctlOemGain6.ShowLabel = false;
 			this.ctlOemGain6.Size = new Size(60, 21);
@@ -251,15 +251,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay5.AlwaysSync = true;
 			this.ctlOemDelay5.BackColor = Color.Transparent;
-			this.ctlOemDelay5.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay5.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay5.BoxWidth = 0;
-			this.ctlOemDelay5.DataType = DataTypes.WORD16;
-			this.ctlOemDelay5.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay5.DataType = DataTypes.mS;
+			this.ctlOemDelay5.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay5.DestinationObject = 0;
 			this.ctlOemDelay5.ExcludeFromChecksum = false;
 			this.ctlOemDelay5.InPreset = true;
 			this.ctlOemDelay5.Label = "Label";
-			this.ctlOemDelay5.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay5.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay5.Location = new Point(560, 83);
 			this.ctlOemDelay5.MaxDecPlaces = 3;
 			this.ctlOemDelay5.MaxText = "";
@@ -276,7 +276,7 @@ namespace PanelRefresher
 			this.ctlOemDelay5.PathName = "Out1";
 			this.ctlOemDelay5.PositioningOrder = 6;
 			this.ctlOemDelay5.ReadOnly = false;
-			this.ctlOemDelay5.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay5.ScanRate = ScanRates.Med;
 			this.ctlOemDelay5.SectionName = "Delay";
 			this.ctlOemDelay5.ShowLabel = false;
 			this.ctlOemDelay5.Size = new Size(60, 21);
@@ -287,17 +287,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain5.AlwaysSync = true;
 			this.ctlOemGain5.BackColor = Color.Transparent;
-			this.ctlOemGain5.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain5.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain5.BoxWidth = 0;
-			this.ctlOemGain5.DataType = DataTypes.LONG32;
-			this.ctlOemGain5.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain5.DataType = DataTypes.tdB;
+			this.ctlOemGain5.DelayUnit = DelayUnits.time;
 			this.ctlOemGain5.DestinationObject = 0;
 			this.ctlOemGain5.ExcludeFromChecksum = false;
 			this.ctlOemGain5.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain5.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain5.InPreset = true;
 			this.ctlOemGain5.Label = "Label";
-			this.ctlOemGain5.LabelPosition = LabelPositions.North;
+			this.ctlOemGain5.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain5.Location = new Point(496, 83);
 			this.ctlOemGain5.MaxDecPlaces = 1;
 			this.ctlOemGain5.MaxText = "";
@@ -314,7 +314,7 @@ namespace PanelRefresher
 			this.ctlOemGain5.PathName = "Out1";
 			this.ctlOemGain5.PositioningOrder = 7;
 			this.ctlOemGain5.ReadOnly = false;
-			this.ctlOemGain5.ScanRate = ScanRates.Medium;
+			this.ctlOemGain5.ScanRate = ScanRates.Med;
 			this.ctlOemGain5.SectionName = "Gain";
 			this.ctlOemGain5.ShowLabel = false;
 			this.ctlOemGain5.Size = new Size(60, 21);
@@ -325,15 +325,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay4.AlwaysSync = true;
 			this.ctlOemDelay4.BackColor = Color.Transparent;
-			this.ctlOemDelay4.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay4.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay4.BoxWidth = 0;
-			this.ctlOemDelay4.DataType = DataTypes.WORD16;
-			this.ctlOemDelay4.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay4.DataType = DataTypes.mS;
+			this.ctlOemDelay4.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay4.DestinationObject = 0;
 			this.ctlOemDelay4.ExcludeFromChecksum = false;
 			this.ctlOemDelay4.InPreset = true;
 			this.ctlOemDelay4.Label = "Label";
-			this.ctlOemDelay4.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay4.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay4.Location = new Point(560, 75);
 			this.ctlOemDelay4.MaxDecPlaces = 3;
 			this.ctlOemDelay4.MaxText = "";
@@ -350,7 +350,7 @@ namespace PanelRefresher
 			this.ctlOemDelay4.PathName = "Out1";
 			this.ctlOemDelay4.PositioningOrder = 6;
 			this.ctlOemDelay4.ReadOnly = false;
-			this.ctlOemDelay4.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay4.ScanRate = ScanRates.Med;
 			this.ctlOemDelay4.SectionName = "Delay";
 			this.ctlOemDelay4.ShowLabel = false;
 			this.ctlOemDelay4.Size = new Size(60, 21);
@@ -361,17 +361,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain4.AlwaysSync = true;
 			this.ctlOemGain4.BackColor = Color.Transparent;
-			this.ctlOemGain4.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain4.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain4.BoxWidth = 0;
-			this.ctlOemGain4.DataType = DataTypes.LONG32;
-			this.ctlOemGain4.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain4.DataType = DataTypes.tdB;
+			this.ctlOemGain4.DelayUnit = DelayUnits.time;
 			this.ctlOemGain4.DestinationObject = 0;
 			this.ctlOemGain4.ExcludeFromChecksum = false;
 			this.ctlOemGain4.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain4.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain4.InPreset = true;
 			this.ctlOemGain4.Label = "Label";
-			this.ctlOemGain4.LabelPosition = LabelPositions.North;
+			this.ctlOemGain4.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain4.Location = new Point(496, 75);
 			this.ctlOemGain4.MaxDecPlaces = 1;
 			this.ctlOemGain4.MaxText = "";
@@ -388,7 +388,7 @@ namespace PanelRefresher
 			this.ctlOemGain4.PathName = "Out1";
 			this.ctlOemGain4.PositioningOrder = 7;
 			this.ctlOemGain4.ReadOnly = false;
-			this.ctlOemGain4.ScanRate = ScanRates.Medium;
+			this.ctlOemGain4.ScanRate = ScanRates.Med;
 			this.ctlOemGain4.SectionName = "Gain";
 			this.ctlOemGain4.ShowLabel = false;
 			this.ctlOemGain4.Size = new Size(60, 21);
@@ -399,15 +399,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay3.AlwaysSync = true;
 			this.ctlOemDelay3.BackColor = Color.Transparent;
-			this.ctlOemDelay3.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay3.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay3.BoxWidth = 0;
-			this.ctlOemDelay3.DataType = DataTypes.WORD16;
-			this.ctlOemDelay3.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay3.DataType = DataTypes.mS;
+			this.ctlOemDelay3.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay3.DestinationObject = 0;
 			this.ctlOemDelay3.ExcludeFromChecksum = false;
 			this.ctlOemDelay3.InPreset = true;
 			this.ctlOemDelay3.Label = "Label";
-			this.ctlOemDelay3.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay3.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay3.Location = new Point(560, 68);
 			this.ctlOemDelay3.MaxDecPlaces = 3;
 			this.ctlOemDelay3.MaxText = "";
@@ -424,7 +424,7 @@ namespace PanelRefresher
 			this.ctlOemDelay3.PathName = "Out1";
 			this.ctlOemDelay3.PositioningOrder = 6;
 			this.ctlOemDelay3.ReadOnly = false;
-			this.ctlOemDelay3.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay3.ScanRate = ScanRates.Med;
 			this.ctlOemDelay3.SectionName = "Delay";
 			this.ctlOemDelay3.ShowLabel = false;
 			this.ctlOemDelay3.Size = new Size(60, 21);
@@ -435,17 +435,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain3.AlwaysSync = true;
 			this.ctlOemGain3.BackColor = Color.Transparent;
-			this.ctlOemGain3.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain3.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain3.BoxWidth = 0;
-			this.ctlOemGain3.DataType = DataTypes.LONG32;
-			this.ctlOemGain3.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain3.DataType = DataTypes.tdB;
+			this.ctlOemGain3.DelayUnit = DelayUnits.time;
 			this.ctlOemGain3.DestinationObject = 0;
 			this.ctlOemGain3.ExcludeFromChecksum = false;
 			this.ctlOemGain3.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain3.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain3.InPreset = true;
 			this.ctlOemGain3.Label = "Label";
-			this.ctlOemGain3.LabelPosition = LabelPositions.North;
+			this.ctlOemGain3.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain3.Location = new Point(496, 68);
 			this.ctlOemGain3.MaxDecPlaces = 1;
 			this.ctlOemGain3.MaxText = "";
@@ -462,7 +462,7 @@ namespace PanelRefresher
 			this.ctlOemGain3.PathName = "Out1";
 			this.ctlOemGain3.PositioningOrder = 7;
 			this.ctlOemGain3.ReadOnly = false;
-			this.ctlOemGain3.ScanRate = ScanRates.Medium;
+			this.ctlOemGain3.ScanRate = ScanRates.Med;
 			this.ctlOemGain3.SectionName = "Gain";
 			this.ctlOemGain3.ShowLabel = false;
 			this.ctlOemGain3.Size = new Size(60, 21);
@@ -473,15 +473,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay2.AlwaysSync = true;
 			this.ctlOemDelay2.BackColor = Color.Transparent;
-			this.ctlOemDelay2.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay2.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay2.BoxWidth = 0;
-			this.ctlOemDelay2.DataType = DataTypes.WORD16;
-			this.ctlOemDelay2.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay2.DataType = DataTypes.mS;
+			this.ctlOemDelay2.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay2.DestinationObject = 0;
 			this.ctlOemDelay2.ExcludeFromChecksum = false;
 			this.ctlOemDelay2.InPreset = true;
 			this.ctlOemDelay2.Label = "Label";
-			this.ctlOemDelay2.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay2.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay2.Location = new Point(560, 58);
 			this.ctlOemDelay2.MaxDecPlaces = 3;
 			this.ctlOemDelay2.MaxText = "";
@@ -498,7 +498,7 @@ namespace PanelRefresher
 			this.ctlOemDelay2.PathName = "Out1";
 			this.ctlOemDelay2.PositioningOrder = 6;
 			this.ctlOemDelay2.ReadOnly = false;
-			this.ctlOemDelay2.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay2.ScanRate = ScanRates.Med;
 			this.ctlOemDelay2.SectionName = "Delay";
 			this.ctlOemDelay2.ShowLabel = false;
 			this.ctlOemDelay2.Size = new Size(60, 21);
@@ -509,17 +509,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain2.AlwaysSync = true;
 			this.ctlOemGain2.BackColor = Color.Transparent;
-			this.ctlOemGain2.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain2.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain2.BoxWidth = 0;
-			this.ctlOemGain2.DataType = DataTypes.LONG32;
-			this.ctlOemGain2.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain2.DataType = DataTypes.tdB;
+			this.ctlOemGain2.DelayUnit = DelayUnits.time;
 			this.ctlOemGain2.DestinationObject = 0;
 			this.ctlOemGain2.ExcludeFromChecksum = false;
 			this.ctlOemGain2.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain2.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain2.InPreset = true;
 			this.ctlOemGain2.Label = "Label";
-			this.ctlOemGain2.LabelPosition = LabelPositions.North;
+			this.ctlOemGain2.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain2.Location = new Point(496, 58);
 			this.ctlOemGain2.MaxDecPlaces = 1;
 			this.ctlOemGain2.MaxText = "";
@@ -536,7 +536,7 @@ namespace PanelRefresher
 			this.ctlOemGain2.PathName = "Out1";
 			this.ctlOemGain2.PositioningOrder = 7;
 			this.ctlOemGain2.ReadOnly = false;
-			this.ctlOemGain2.ScanRate = ScanRates.Medium;
+			this.ctlOemGain2.ScanRate = ScanRates.Med;
 			this.ctlOemGain2.SectionName = "Gain";
 			this.ctlOemGain2.ShowLabel = false;
 			this.ctlOemGain2.Size = new Size(60, 21);
@@ -547,15 +547,15 @@ namespace PanelRefresher
 			//
 			this.ctlOemDelay1.AlwaysSync = true;
 			this.ctlOemDelay1.BackColor = Color.Transparent;
-			this.ctlOemDelay1.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemDelay1.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemDelay1.BoxWidth = 0;
-			this.ctlOemDelay1.DataType = DataTypes.WORD16;
-			this.ctlOemDelay1.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemDelay1.DataType = DataTypes.mS;
+			this.ctlOemDelay1.DelayUnit = DelayUnits.time;
 			this.ctlOemDelay1.DestinationObject = 0;
 			this.ctlOemDelay1.ExcludeFromChecksum = false;
 			this.ctlOemDelay1.InPreset = true;
 			this.ctlOemDelay1.Label = "Label";
-			this.ctlOemDelay1.LabelPosition = LabelPositions.North;
+			this.ctlOemDelay1.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemDelay1.Location = new Point(560, 31);
 			this.ctlOemDelay1.MaxDecPlaces = 3;
 			this.ctlOemDelay1.MaxText = "";
@@ -572,7 +572,7 @@ namespace PanelRefresher
 			this.ctlOemDelay1.PathName = "Out1";
 			this.ctlOemDelay1.PositioningOrder = 6;
 			this.ctlOemDelay1.ReadOnly = false;
-			this.ctlOemDelay1.ScanRate = ScanRates.Medium;
+			this.ctlOemDelay1.ScanRate = ScanRates.Med;
 			this.ctlOemDelay1.SectionName = "Delay";
 			this.ctlOemDelay1.ShowLabel = false;
 			this.ctlOemDelay1.Size = new Size(60, 21);
@@ -583,17 +583,17 @@ namespace PanelRefresher
 			//
 			this.ctlOemGain1.AlwaysSync = true;
 			this.ctlOemGain1.BackColor = Color.Transparent;
-			this.ctlOemGain1.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOemGain1.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOemGain1.BoxWidth = 0;
-			this.ctlOemGain1.DataType = DataTypes.LONG32;
-			this.ctlOemGain1.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOemGain1.DataType = DataTypes.tdB;
+			this.ctlOemGain1.DelayUnit = DelayUnits.time;
 			this.ctlOemGain1.DestinationObject = 0;
 			this.ctlOemGain1.ExcludeFromChecksum = false;
 			this.ctlOemGain1.Font = new Font("Arial", 10.6667f, FontStyle.Regular, GraphicsUnit.Pixel);
 			this.ctlOemGain1.ForeColor = Color.FromArgb(214, 232, 245);
 			this.ctlOemGain1.InPreset = true;
 			this.ctlOemGain1.Label = "Label";
-			this.ctlOemGain1.LabelPosition = LabelPositions.North;
+			this.ctlOemGain1.LabelPosition = LabelPositions.TopCentre;
 			this.ctlOemGain1.Location = new Point(496, 31);
 			this.ctlOemGain1.MaxDecPlaces = 1;
 			this.ctlOemGain1.MaxText = "";
@@ -610,7 +610,7 @@ namespace PanelRefresher
 			this.ctlOemGain1.PathName = "Out1";
 			this.ctlOemGain1.PositioningOrder = 7;
 			this.ctlOemGain1.ReadOnly = false;
-			this.ctlOemGain1.ScanRate = ScanRates.Medium;
+			this.ctlOemGain1.ScanRate = ScanRates.Med;
 			this.ctlOemGain1.SectionName = "Gain";
 			this.ctlOemGain1.ShowLabel = false;
 			this.ctlOemGain1.Size = new Size(60, 21);
@@ -620,7 +620,7 @@ namespace PanelRefresher
 			// ctlOutName8
 			//
 			this.ctlOutName8.BackColor = Color.Transparent;
-			this.ctlOutName8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutName8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutName8.Blob = new byte[] {
 				32,
 				32,
@@ -636,11 +636,11 @@ namespace PanelRefresher
 				32
 			};
 			this.ctlOutName8.BoxWidth = 0;
-			this.ctlOutName8.DataType = DataTypes.STRING;
-			this.ctlOutName8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutName8.DataType = DataTypes.Blob;
+			this.ctlOutName8.DelayUnit = DelayUnits.time;
 			this.ctlOutName8.DestinationObject = 364;
 			this.ctlOutName8.Label = "Label";
-			this.ctlOutName8.LabelPosition = LabelPositions.NorthWest;
+			this.ctlOutName8.LabelPosition = LabelPositions.TopLeft;
 			this.ctlOutName8.Location = new Point(28, 110);
 			this.ctlOutName8.MethodName = "BandName";
 			this.ctlOutName8.Name = "ctlOutName8";
@@ -649,7 +649,7 @@ namespace PanelRefresher
 			this.ctlOutName8.PathName = "Out8";
 			this.ctlOutName8.PositioningOrder = 2;
 			this.ctlOutName8.ReadOnly = false;
-			this.ctlOutName8.ScanRate = ScanRates.Medium;
+			this.ctlOutName8.ScanRate = ScanRates.Med;
 			this.ctlOutName8.SectionName = "BandInfo";
 			this.ctlOutName8.ShowContractor = true;
 			this.ctlOutName8.ShowLabel = false;
@@ -662,15 +662,15 @@ namespace PanelRefresher
 			// ctlOutHpFreq8
 			//
 			this.ctlOutHpFreq8.BackColor = Color.Transparent;
-			this.ctlOutHpFreq8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutHpFreq8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutHpFreq8.BoxWidth = 70;
-			this.ctlOutHpFreq8.DataType = DataTypes.BYTE8;
-			this.ctlOutHpFreq8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutHpFreq8.DataType = DataTypes.tHz;
+			this.ctlOutHpFreq8.DelayUnit = DelayUnits.time;
 			this.ctlOutHpFreq8.DestinationObject = 348;
 			this.ctlOutHpFreq8.ExcludeFromChecksum = false;
 			this.ctlOutHpFreq8.InPreset = true;
 			this.ctlOutHpFreq8.Label = "Label";
-			this.ctlOutHpFreq8.LabelPosition = LabelPositions.West;
+			this.ctlOutHpFreq8.LabelPosition = LabelPositions.Left;
 			this.ctlOutHpFreq8.Location = new Point(92, 110);
 			this.ctlOutHpFreq8.MaxDecPlaces = 3;
 			this.ctlOutHpFreq8.MaxText = "";
@@ -685,7 +685,7 @@ namespace PanelRefresher
 			this.ctlOutHpFreq8.Parameter = -6796;
 			this.ctlOutHpFreq8.PathName = "Out8";
 			this.ctlOutHpFreq8.ReadOnly = false;
-			this.ctlOutHpFreq8.ScanRate = ScanRates.Medium;
+			this.ctlOutHpFreq8.ScanRate = ScanRates.Med;
 			this.ctlOutHpFreq8.SectionName = "FilterHP";
 			this.ctlOutHpFreq8.ShowLabel = false;
 			this.ctlOutHpFreq8.Size = new Size(70, 21);
@@ -698,10 +698,10 @@ namespace PanelRefresher
 			//
 			this.ctlOutLpShape8.AlwaysNotify = false;
 			this.ctlOutLpShape8.BackColor = Color.Transparent;
-			this.ctlOutLpShape8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutLpShape8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutLpShape8.BoxWidth = 120;
-			this.ctlOutLpShape8.DataType = DataTypes.ENUM8;
-			this.ctlOutLpShape8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutLpShape8.DataType = DataTypes.t8Bits;
+			this.ctlOutLpShape8.DelayUnit = DelayUnits.time;
 			this.ctlOutLpShape8.DestinationObject = 349;
 			this.ctlOutLpShape8.ExcludeFromChecksum = false;
 			this.ctlOutLpShape8.InPreset = true;
@@ -722,7 +722,7 @@ namespace PanelRefresher
 				"LIR Linear Phase"
 			};
 			this.ctlOutLpShape8.Label = "Label";
-			this.ctlOutLpShape8.LabelPosition = LabelPositions.West;
+			this.ctlOutLpShape8.LabelPosition = LabelPositions.Left;
 			this.ctlOutLpShape8.Location = new Point(364, 110);
 			this.ctlOutLpShape8.Method = 1;
 			this.ctlOutLpShape8.MethodName = "Shape";
@@ -733,7 +733,7 @@ namespace PanelRefresher
 			this.ctlOutLpShape8.Parameter = 8;
 			this.ctlOutLpShape8.PathName = "Out8";
 			this.ctlOutLpShape8.ReadOnly = false;
-			this.ctlOutLpShape8.ScanRate = ScanRates.Medium;
+			this.ctlOutLpShape8.ScanRate = ScanRates.Med;
 			this.ctlOutLpShape8.SectionName = "FilterLP";
 			this.ctlOutLpShape8.ShowLabel = false;
 			this.ctlOutLpShape8.Size = new Size(120, 21);
@@ -745,15 +745,15 @@ namespace PanelRefresher
 			// ctlOutLpFreq8
 			//
 			this.ctlOutLpFreq8.BackColor = Color.Transparent;
-			this.ctlOutLpFreq8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutLpFreq8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutLpFreq8.BoxWidth = 70;
-			this.ctlOutLpFreq8.DataType = DataTypes.BYTE8;
-			this.ctlOutLpFreq8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutLpFreq8.DataType = DataTypes.tHz;
+			this.ctlOutLpFreq8.DelayUnit = DelayUnits.time;
 			this.ctlOutLpFreq8.DestinationObject = 349;
 			this.ctlOutLpFreq8.ExcludeFromChecksum = false;
 			this.ctlOutLpFreq8.InPreset = true;
 			this.ctlOutLpFreq8.Label = "Label";
-			this.ctlOutLpFreq8.LabelPosition = LabelPositions.West;
+			this.ctlOutLpFreq8.LabelPosition = LabelPositions.Left;
 			this.ctlOutLpFreq8.Location = new Point(290, 110);
 			this.ctlOutLpFreq8.MaxDecPlaces = 3;
 			this.ctlOutLpFreq8.MaxText = "Out";
@@ -768,7 +768,7 @@ namespace PanelRefresher
 			this.ctlOutLpFreq8.Parameter = 5632;
 			this.ctlOutLpFreq8.PathName = "Out8";
 			this.ctlOutLpFreq8.ReadOnly = false;
-			this.ctlOutLpFreq8.ScanRate = ScanRates.Medium;
+			this.ctlOutLpFreq8.ScanRate = ScanRates.Med;
 			this.ctlOutLpFreq8.SectionName = "FilterLP";
 			this.ctlOutLpFreq8.ShowLabel = false;
 			this.ctlOutLpFreq8.Size = new Size(70, 21);
@@ -781,10 +781,10 @@ namespace PanelRefresher
 			//
 			this.ctlOutHpShape8.AlwaysNotify = false;
 			this.ctlOutHpShape8.BackColor = Color.Transparent;
-			this.ctlOutHpShape8.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutHpShape8.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutHpShape8.BoxWidth = 120;
-			this.ctlOutHpShape8.DataType = DataTypes.ENUM8;
-			this.ctlOutHpShape8.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutHpShape8.DataType = DataTypes.t8Bits;
+			this.ctlOutHpShape8.DelayUnit = DelayUnits.time;
 			this.ctlOutHpShape8.DestinationObject = 348;
 			this.ctlOutHpShape8.ExcludeFromChecksum = false;
 			this.ctlOutHpShape8.Font = new Font("Microsoft Sans Serif", 8.25f);
@@ -806,7 +806,7 @@ namespace PanelRefresher
 				"LIR Linear Phase"
 			};
 			this.ctlOutHpShape8.Label = "Label";
-			this.ctlOutHpShape8.LabelPosition = LabelPositions.West;
+			this.ctlOutHpShape8.LabelPosition = LabelPositions.Left;
 			this.ctlOutHpShape8.Location = new Point(166, 110);
 			this.ctlOutHpShape8.Method = 1;
 			this.ctlOutHpShape8.MethodName = "Shape";
@@ -817,7 +817,7 @@ namespace PanelRefresher
 			this.ctlOutHpShape8.Parameter = 8;
 			this.ctlOutHpShape8.PathName = "Out8";
 			this.ctlOutHpShape8.ReadOnly = false;
-			this.ctlOutHpShape8.ScanRate = ScanRates.Medium;
+			this.ctlOutHpShape8.ScanRate = ScanRates.Med;
 			this.ctlOutHpShape8.SectionName = "FilterHP";
 			this.ctlOutHpShape8.ShowLabel = false;
 			this.ctlOutHpShape8.Size = new Size(120, 21);
@@ -829,7 +829,7 @@ namespace PanelRefresher
 			// ctlOutName7
 			//
 			this.ctlOutName7.BackColor = Color.Transparent;
-			this.ctlOutName7.BandwidthUnit = BandwidthUnits.None;
+			this.ctlOutName7.BandwidthUnit = BandwidthUnits.Octaves;
 			this.ctlOutName7.Blob = new byte[] {
 				32,
 				32,
@@ -845,11 +845,11 @@ namespace PanelRefresher
 				32
 			};
 			this.ctlOutName7.BoxWidth = 0;
-			this.ctlOutName7.DataType = DataTypes.STRING;
-			this.ctlOutName7.DelayUnit = DelayUnits.milliSeconds;
+			this.ctlOutName7.DataType = DataTypes.Blob;
+			this.ctlOutName7.DelayUnit = DelayUnits.time;
 			this.ctlOutName7.DestinationObject = 339;
 			this.ctlOutName7.Label = "Label";
-			this.ctlOutName7.LabelPosition = LabelPositions.NorthWest;
+			this.ctlOutName7.LabelPosition = LabelPositions.TopLeft;
 			this.ctlOutName7.Location = new Point(28, 101);
 			this.ctlOutName7.MethodName = "BandName";
 			this.ctlOutName7.Name = "ctlOutName7";

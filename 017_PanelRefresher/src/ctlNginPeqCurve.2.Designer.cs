@@ -9,7 +9,7 @@ namespace PanelRefresher
             cFirshelffiltresp2.DragHandleAPFMode = false;
             cFirshelffiltresp2.DragHandleColor = System.Drawing.Color.Transparent;
             cFirshelffiltresp2.DragHandleLegend = "H";
-            cFirshelffiltresp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cFirshelffiltresp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cFirshelffiltresp2.DragHandleSize = new System.Drawing.Size(34, 26);
             cFirshelffiltresp2.DragHandleStartTabIndex = 7;
             cFirshelffiltresp2.DragHandleTransparency = 160;
@@ -58,8 +58,7 @@ namespace PanelRefresher
             cCurve12.CurveColor = System.Drawing.Color.Orange;
             cCurve12.ExportCurveColor = System.Drawing.Color.Orange;
             cCurve12.Fill = true;
-            cCurve12.FilledCurve = false;
-            cCurve12.FillStyle = FilterCurveLib.FillStyles.Solid;
+            cCurve12.FillStyle = FilterCurveLib.FillStyles.Centre;
             cCurve12.ForeColor = System.Drawing.Color.Orange;
             cCurve12.LegendOrder = 1;
             cCurve12.LegendText = "bell 1";
@@ -84,7 +83,7 @@ namespace PanelRefresher
             cBellFiltResp1.DragHandleAPFMode = false;
             cBellFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp1.DragHandleLegend = "1";
-            cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltResp1.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp1.DragHandleStartTabIndex = 1;
             cBellFiltResp1.DragHandleTransparency = 160;
@@ -141,8 +140,7 @@ namespace PanelRefresher
             cCurveInB.CurveColor = System.Drawing.Color.Gainsboro;
             cCurveInB.ExportCurveColor = System.Drawing.Color.Silver;
             cCurveInB.Fill = false;
-            cCurveInB.FilledCurve = false;
-            cCurveInB.FillStyle = FilterCurveLib.FillStyles.Solid;
+            cCurveInB.FillStyle = FilterCurveLib.FillStyles.Centre;
             cCurveInB.ForeColor = System.Drawing.Color.White;
             cCurveInB.LegendOrder = 8;
             cCurveInB.LegendText = "EQB";
@@ -167,7 +165,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand4.DragHandleAPFMode = false;
             cBellFiltRespInBBand4.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand4.DragHandleLegend = "2";
-            cBellFiltRespInBBand4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand4.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand4.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand4.DragHandleTransparency = 160;
@@ -217,7 +215,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand3.DragHandleAPFMode = false;
             cBellFiltRespInBBand3.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand3.DragHandleLegend = "2";
-            cBellFiltRespInBBand3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand3.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand3.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand3.DragHandleTransparency = 160;
@@ -267,7 +265,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand2.DragHandleAPFMode = false;
             cBellFiltRespInBBand2.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand2.DragHandleLegend = "2";
-            cBellFiltRespInBBand2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand2.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand2.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand2.DragHandleTransparency = 160;
@@ -317,7 +315,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand1.DragHandleAPFMode = false;
             cBellFiltRespInBBand1.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand1.DragHandleLegend = "2";
-            cBellFiltRespInBBand1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand1.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand1.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand1.DragHandleTransparency = 160;
@@ -369,7 +367,7 @@ namespace PanelRefresher
             cShelfFiltRespInBLo1.DragHandleAPFMode = false;
             cShelfFiltRespInBLo1.DragHandleColor = System.Drawing.Color.Transparent;
             cShelfFiltRespInBLo1.DragHandleLegend = "2";
-            cShelfFiltRespInBLo1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cShelfFiltRespInBLo1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cShelfFiltRespInBLo1.DragHandleSize = new System.Drawing.Size(24, 16);
             cShelfFiltRespInBLo1.DragHandleStartTabIndex = 0;
             cShelfFiltRespInBLo1.DragHandleTransparency = 160;
@@ -423,7 +421,7 @@ namespace PanelRefresher
             cShelfFiltRespInBLo2.DragHandleAPFMode = false;
             cShelfFiltRespInBLo2.DragHandleColor = System.Drawing.Color.Transparent;
             cShelfFiltRespInBLo2.DragHandleLegend = "2";
-            cShelfFiltRespInBLo2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cShelfFiltRespInBLo2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cShelfFiltRespInBLo2.DragHandleSize = new System.Drawing.Size(24, 16);
             cShelfFiltRespInBLo2.DragHandleStartTabIndex = 0;
             cShelfFiltRespInBLo2.DragHandleTransparency = 160;
@@ -475,7 +473,7 @@ namespace PanelRefresher
             cFirshelffiltrespInBHi.DragHandleAPFMode = false;
             cFirshelffiltrespInBHi.DragHandleColor = System.Drawing.Color.Transparent;
             cFirshelffiltrespInBHi.DragHandleLegend = "2";
-            cFirshelffiltrespInBHi.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cFirshelffiltrespInBHi.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cFirshelffiltrespInBHi.DragHandleSize = new System.Drawing.Size(24, 16);
             cFirshelffiltrespInBHi.DragHandleStartTabIndex = 0;
             cFirshelffiltrespInBHi.DragHandleTransparency = 160;
@@ -525,7 +523,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand5.DragHandleAPFMode = false;
             cBellFiltRespInBBand5.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand5.DragHandleLegend = "2";
-            cBellFiltRespInBBand5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand5.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand5.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand5.DragHandleTransparency = 160;
@@ -575,7 +573,7 @@ namespace PanelRefresher
             cBellFiltRespInBBand6.DragHandleAPFMode = false;
             cBellFiltRespInBBand6.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInBBand6.DragHandleLegend = "2";
-            cBellFiltRespInBBand6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltRespInBBand6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltRespInBBand6.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInBBand6.DragHandleStartTabIndex = 0;
             cBellFiltRespInBBand6.DragHandleTransparency = 160;
@@ -623,8 +621,7 @@ namespace PanelRefresher
             cCurve14.CurveColor = System.Drawing.Color.MediumPurple;
             cCurve14.ExportCurveColor = System.Drawing.Color.MediumPurple;
             cCurve14.Fill = true;
-            cCurve14.FilledCurve = false;
-            cCurve14.FillStyle = FilterCurveLib.FillStyles.Solid;
+            cCurve14.FillStyle = FilterCurveLib.FillStyles.Centre;
             cCurve14.ForeColor = System.Drawing.Color.MediumPurple;
             cCurve14.LegendOrder = 2;
             cCurve14.LegendText = "bell 2";
@@ -649,7 +646,7 @@ namespace PanelRefresher
             cBellFiltResp20.DragHandleAPFMode = false;
             cBellFiltResp20.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp20.DragHandleLegend = "2";
-            cBellFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltResp20.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp20.DragHandleStartTabIndex = 2;
             cBellFiltResp20.DragHandleTransparency = 160;
@@ -698,8 +695,7 @@ namespace PanelRefresher
             cCurve15.CurveColor = System.Drawing.Color.Magenta;
             cCurve15.ExportCurveColor = System.Drawing.Color.Magenta;
             cCurve15.Fill = true;
-            cCurve15.FilledCurve = false;
-            cCurve15.FillStyle = FilterCurveLib.FillStyles.Solid;
+            cCurve15.FillStyle = FilterCurveLib.FillStyles.Centre;
             cCurve15.ForeColor = System.Drawing.Color.Magenta;
             cCurve15.LegendOrder = 6;
             cCurve15.LegendText = "bell 6";
@@ -724,7 +720,7 @@ namespace PanelRefresher
             cBellFiltResp21.DragHandleAPFMode = false;
             cBellFiltResp21.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp21.DragHandleLegend = "6";
-            cBellFiltResp21.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltResp21.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltResp21.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp21.DragHandleStartTabIndex = 6;
             cBellFiltResp21.DragHandleTransparency = 160;
@@ -773,8 +769,7 @@ namespace PanelRefresher
             cCurve16.CurveColor = System.Drawing.Color.Cyan;
             cCurve16.ExportCurveColor = System.Drawing.Color.Cyan;
             cCurve16.Fill = true;
-            cCurve16.FilledCurve = false;
-            cCurve16.FillStyle = FilterCurveLib.FillStyles.Solid;
+            cCurve16.FillStyle = FilterCurveLib.FillStyles.Centre;
             cCurve16.ForeColor = System.Drawing.Color.Cyan;
             cCurve16.LegendOrder = 3;
             cCurve16.LegendText = "bell 3";
@@ -799,7 +794,7 @@ namespace PanelRefresher
             cBellFiltResp22.DragHandleAPFMode = false;
             cBellFiltResp22.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp22.DragHandleLegend = "3";
-            cBellFiltResp22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Letter;
+            cBellFiltResp22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             cBellFiltResp22.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp22.DragHandleStartTabIndex = 3;
             cBellFiltResp22.DragHandleTransparency = 160;

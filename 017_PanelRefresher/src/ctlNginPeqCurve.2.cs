@@ -55,7 +55,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleSize = new System.Drawing.Size(24, 16);
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo1)).DragHandleTransparency = 160;
@@ -108,7 +108,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleSize = new System.Drawing.Size(24, 16);
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltRespInDLo2)).DragHandleTransparency = 160;
@@ -159,7 +159,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleSize = new System.Drawing.Size(24, 16);
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cFirshelffiltrespInDHi)).DragHandleTransparency = 160;
@@ -208,7 +208,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleSize = new System.Drawing.Size(24, 16);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand5)).DragHandleTransparency = 160;
@@ -257,7 +257,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleSize = new System.Drawing.Size(24, 16);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltRespInDBand6)).DragHandleTransparency = 160;
@@ -303,8 +303,7 @@ namespace PanelRefresher
              this.cCurve32.CurveColor = System.Drawing.Color.MediumPurple;
              this.cCurve32.ExportCurveColor = System.Drawing.Color.MediumPurple;
              this.cCurve32.Fill = true;
-             this.cCurve32.FilledCurve = false;
-             this.cCurve32.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve32.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve32.ForeColor = System.Drawing.Color.MediumPurple;
              this.cCurve32.LegendOrder = ((System.Byte)(2));
              this.cCurve32.LegendText = "bell 2";
@@ -328,7 +327,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleLegend = "2";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleStartTabIndex = 2;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp44)).DragHandleTransparency = 160;
@@ -374,8 +373,7 @@ namespace PanelRefresher
              this.cCurve33.CurveColor = System.Drawing.Color.Magenta;
              this.cCurve33.ExportCurveColor = System.Drawing.Color.Magenta;
              this.cCurve33.Fill = true;
-             this.cCurve33.FilledCurve = false;
-             this.cCurve33.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve33.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve33.ForeColor = System.Drawing.Color.Magenta;
              this.cCurve33.LegendOrder = ((System.Byte)(6));
              this.cCurve33.LegendText = "bell 6";
@@ -399,7 +397,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleLegend = "6";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleStartTabIndex = 6;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp45)).DragHandleTransparency = 160;
@@ -445,8 +443,7 @@ namespace PanelRefresher
              this.cCurve34.CurveColor = System.Drawing.Color.Cyan;
              this.cCurve34.ExportCurveColor = System.Drawing.Color.Cyan;
              this.cCurve34.Fill = true;
-             this.cCurve34.FilledCurve = false;
-             this.cCurve34.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve34.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve34.ForeColor = System.Drawing.Color.Cyan;
              this.cCurve34.LegendOrder = ((System.Byte)(3));
              this.cCurve34.LegendText = "bell 3";
@@ -470,7 +467,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleLegend = "3";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleStartTabIndex = 3;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp46)).DragHandleTransparency = 160;
@@ -516,8 +513,7 @@ namespace PanelRefresher
              this.cCurve35.CurveColor = System.Drawing.Color.Yellow;
              this.cCurve35.ExportCurveColor = System.Drawing.Color.Yellow;
              this.cCurve35.Fill = true;
-             this.cCurve35.FilledCurve = false;
-             this.cCurve35.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve35.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve35.ForeColor = System.Drawing.Color.Yellow;
              this.cCurve35.LegendOrder = ((System.Byte)(5));
              this.cCurve35.LegendText = "bell 5";
@@ -541,7 +537,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleLegend = "5";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleStartTabIndex = 5;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp47)).DragHandleTransparency = 160;
@@ -587,8 +583,7 @@ namespace PanelRefresher
              this.cCurve36.CurveColor = System.Drawing.Color.Lime;
              this.cCurve36.ExportCurveColor = System.Drawing.Color.Lime;
              this.cCurve36.Fill = true;
-             this.cCurve36.FilledCurve = false;
-             this.cCurve36.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve36.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve36.ForeColor = System.Drawing.Color.Lime;
              this.cCurve36.LegendOrder = ((System.Byte)(4));
              this.cCurve36.LegendText = "bell 4";
@@ -612,7 +607,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleLegend = "4";
-             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleStartTabIndex = 4;
              ((FilterCurveLib.cFiltResp)(this.cBellFiltResp48)).DragHandleTransparency = 160;
@@ -658,8 +653,7 @@ namespace PanelRefresher
              this.cCurve37.CurveColor = System.Drawing.Color.Blue;
              this.cCurve37.ExportCurveColor = System.Drawing.Color.Blue;
              this.cCurve37.Fill = true;
-             this.cCurve37.FilledCurve = false;
-             this.cCurve37.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve37.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve37.ForeColor = System.Drawing.Color.Blue;
              this.cCurve37.LegendOrder = ((System.Byte)(9));
              this.cCurve37.LegendText = "low shelf";
@@ -685,7 +679,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleLegend = "L";
-             ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleStartTabIndex = 0;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp17)).DragHandleTransparency = 160;
@@ -733,8 +727,7 @@ namespace PanelRefresher
              this.cCurve38.CurveColor = System.Drawing.Color.Red;
              this.cCurve38.ExportCurveColor = System.Drawing.Color.Red;
              this.cCurve38.Fill = true;
-             this.cCurve38.FilledCurve = false;
-             this.cCurve38.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve38.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve38.ForeColor = System.Drawing.Color.Red;
              this.cCurve38.LegendOrder = ((System.Byte)(10));
              this.cCurve38.LegendText = "high shelf";
@@ -760,7 +753,7 @@ namespace PanelRefresher
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleAPFMode = false;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleColor = System.Drawing.Color.Transparent;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleLegend = "H";
-             ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Method;
+             ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleSize = new System.Drawing.Size(34, 26);
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleStartTabIndex = 7;
              ((FilterCurveLib.cFiltResp)(this.cShelfFiltResp18)).DragHandleTransparency = 160;
@@ -808,8 +801,7 @@ namespace PanelRefresher
              this.cCurve39.CurveColor = System.Drawing.Color.Orange;
              this.cCurve39.ExportCurveColor = System.Drawing.Color.Orange;
              this.cCurve39.Fill = true;
-             this.cCurve39.FilledCurve = false;
-             this.cCurve39.FillStyle = FilterCurveLib.FillStyles.Primary;
+             this.cCurve39.FillStyle = FilterCurveLib.FillStyles.Centre;
              this.cCurve39.ForeColor = System.Drawing.Color.Orange;
              this.cCurve39.LegendOrder = ((System.Byte)(1));
              this.cCurve39.LegendText = "bell 1";

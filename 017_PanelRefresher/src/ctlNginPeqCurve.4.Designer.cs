@@ -12,7 +12,7 @@ namespace PanelRefresher
 		private void InitializeComponentPart7()
 		{
 			cBellFiltResp49.DragHandleLegend = "1";
-			cBellFiltResp49.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp49.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp49.DragHandleSize = new Size(34, 26);
 			cBellFiltResp49.DragHandleStartTabIndex = 1;
 			cBellFiltResp49.DragHandleTransparency = 160;
@@ -39,7 +39,7 @@ namespace PanelRefresher
 			cBellFiltResp49.Name = "cBellFiltResp49";
 			cBellFiltResp49.NumDragHandles = 1;
 			cBellFiltResp49.OffAtEnd = true;
-			cBellFiltResp49.Overlay = EqType.NoOverlay;
+			cBellFiltResp49.Overlay = 0;
 			cBellFiltResp49.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp49.StartFreq = 20;
 			cBellFiltResp49.TabIndex = 2;
@@ -67,8 +67,7 @@ namespace PanelRefresher
 			cCurve40.CurveColor = System.Drawing.Color.Gainsboro;
 			cCurve40.ExportCurveColor = System.Drawing.Color.Silver;
 			cCurve40.Fill = false;
-			cCurve40.FilledCurve = false;
-			cCurve40.FillStyle = FillStyles.None;
+			cCurve40.FillStyle = FillStyles.Centre;
 			cCurve40.ForeColor = System.Drawing.Color.White;
 			cCurve40.LegendOrder = 8;
 			cCurve40.LegendText = "EQ1";
@@ -92,7 +91,7 @@ namespace PanelRefresher
 			cBellFiltResp161.DragHandleAPFMode = false;
 			cBellFiltResp161.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp161.DragHandleLegend = "8";
-			cBellFiltResp161.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp161.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp161.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp161.DragHandleStartTabIndex = 6;
 			cBellFiltResp161.DragHandleTransparency = 160;
@@ -119,7 +118,7 @@ namespace PanelRefresher
 			cBellFiltResp161.Name = "cBellFiltResp161";
 			cBellFiltResp161.NumDragHandles = 1;
 			cBellFiltResp161.OffAtEnd = true;
-			cBellFiltResp161.Overlay = EqType.NoOverlay;
+			cBellFiltResp161.Overlay = 0;
 			cBellFiltResp161.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp161.StartFreq = 20;
 			cBellFiltResp161.TabIndex = 9;
@@ -141,7 +140,7 @@ namespace PanelRefresher
 			cBellFiltResp50.DragHandleAPFMode = false;
 			cBellFiltResp50.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp50.DragHandleLegend = "4";
-			cBellFiltResp50.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp50.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp50.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp50.DragHandleStartTabIndex = 0;
 			cBellFiltResp50.DragHandleTransparency = 160;
@@ -168,7 +167,7 @@ namespace PanelRefresher
 			cBellFiltResp50.Name = "cBellFiltResp50";
 			cBellFiltResp50.NumDragHandles = 1;
 			cBellFiltResp50.OffAtEnd = true;
-			cBellFiltResp50.Overlay = EqType.NoOverlay;
+			cBellFiltResp50.Overlay = 0;
 			cBellFiltResp50.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp50.StartFreq = 20;
 			cBellFiltResp50.TabIndex = 6;
@@ -190,7 +189,7 @@ namespace PanelRefresher
 			cBellFiltResp162.DragHandleAPFMode = false;
 			cBellFiltResp162.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp162.DragHandleLegend = "7";
-			cBellFiltResp162.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp162.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp162.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp162.DragHandleStartTabIndex = 5;
 			cBellFiltResp162.DragHandleTransparency = 160;
@@ -217,7 +216,7 @@ namespace PanelRefresher
 			cBellFiltResp162.Name = "cBellFiltResp162";
 			cBellFiltResp162.NumDragHandles = 1;
 			cBellFiltResp162.OffAtEnd = true;
-			cBellFiltResp162.Overlay = EqType.NoOverlay;
+			cBellFiltResp162.Overlay = 0;
 			cBellFiltResp162.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp162.StartFreq = 20;
 			cBellFiltResp162.TabIndex = 8;
@@ -239,7 +238,7 @@ namespace PanelRefresher
 			cBellFiltResp51.DragHandleAPFMode = false;
 			cBellFiltResp51.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp51.DragHandleLegend = "3";
-			cBellFiltResp51.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp51.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp51.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp51.DragHandleStartTabIndex = 0;
 			cBellFiltResp51.DragHandleTransparency = 160;
@@ -266,7 +265,7 @@ namespace PanelRefresher
 			cBellFiltResp51.Name = "cBellFiltResp51";
 			cBellFiltResp51.NumDragHandles = 1;
 			cBellFiltResp51.OffAtEnd = true;
-			cBellFiltResp51.Overlay = EqType.NoOverlay;
+			cBellFiltResp51.Overlay = 0;
 			cBellFiltResp51.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp51.StartFreq = 20;
 			cBellFiltResp51.TabIndex = 5;
@@ -288,7 +287,7 @@ namespace PanelRefresher
 			cBellFiltResp52.DragHandleAPFMode = false;
 			cBellFiltResp52.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp52.DragHandleLegend = "2";
-			cBellFiltResp52.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp52.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp52.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp52.DragHandleStartTabIndex = 0;
 			cBellFiltResp52.DragHandleTransparency = 160;
@@ -315,7 +314,7 @@ namespace PanelRefresher
 			cBellFiltResp52.Name = "cBellFiltResp52";
 			cBellFiltResp52.NumDragHandles = 1;
 			cBellFiltResp52.OffAtEnd = true;
-			cBellFiltResp52.Overlay = EqType.NoOverlay;
+			cBellFiltResp52.Overlay = 0;
 			cBellFiltResp52.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp52.StartFreq = 20;
 			cBellFiltResp52.TabIndex = 4;
@@ -337,7 +336,7 @@ namespace PanelRefresher
 			cBellFiltResp53.DragHandleAPFMode = false;
 			cBellFiltResp53.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp53.DragHandleLegend = "1";
-			cBellFiltResp53.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp53.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp53.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp53.DragHandleStartTabIndex = 0;
 			cBellFiltResp53.DragHandleTransparency = 160;
@@ -364,7 +363,7 @@ namespace PanelRefresher
 			cBellFiltResp53.Name = "cBellFiltResp53";
 			cBellFiltResp53.NumDragHandles = 1;
 			cBellFiltResp53.OffAtEnd = true;
-			cBellFiltResp53.Overlay = EqType.NoOverlay;
+			cBellFiltResp53.Overlay = 0;
 			cBellFiltResp53.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp53.StartFreq = 20;
 			cBellFiltResp53.TabIndex = 3;
@@ -388,7 +387,7 @@ namespace PanelRefresher
 			cShelfFiltResp19.DragHandleAPFMode = false;
 			cShelfFiltResp19.DragHandleColor = System.Drawing.Color.Transparent;
 			cShelfFiltResp19.DragHandleLegend = "2";
-			cShelfFiltResp19.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cShelfFiltResp19.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp19.DragHandleSize = new System.Drawing.Size(24, 16);
 			cShelfFiltResp19.DragHandleStartTabIndex = 0;
 			cShelfFiltResp19.DragHandleTransparency = 160;
@@ -416,7 +415,7 @@ namespace PanelRefresher
 			cShelfFiltResp19.Name = "cShelfFiltResp19";
 			cShelfFiltResp19.NumDragHandles = 1;
 			cShelfFiltResp19.OffAtEnd = true;
-			cShelfFiltResp19.Overlay = EqType.NoOverlay;
+			cShelfFiltResp19.Overlay = 0;
 			cShelfFiltResp19.Size = new System.Drawing.Size(16, 16);
 			cShelfFiltResp19.Slope = 12;
 			cShelfFiltResp19.SlopeMethod = 1;
@@ -441,7 +440,7 @@ namespace PanelRefresher
 			cShelfFiltResp20.DragHandleAPFMode = false;
 			cShelfFiltResp20.DragHandleColor = System.Drawing.Color.Transparent;
 			cShelfFiltResp20.DragHandleLegend = "2";
-			cShelfFiltResp20.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cShelfFiltResp20.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp20.DragHandleSize = new System.Drawing.Size(24, 16);
 			cShelfFiltResp20.DragHandleStartTabIndex = 0;
 			cShelfFiltResp20.DragHandleTransparency = 160;
@@ -469,7 +468,7 @@ namespace PanelRefresher
 			cShelfFiltResp20.Name = "cShelfFiltResp20";
 			cShelfFiltResp20.NumDragHandles = 1;
 			cShelfFiltResp20.OffAtEnd = true;
-			cShelfFiltResp20.Overlay = EqType.NoOverlay;
+			cShelfFiltResp20.Overlay = 0;
 			cShelfFiltResp20.Size = new System.Drawing.Size(16, 16);
 			cShelfFiltResp20.Slope = 12;
 			cShelfFiltResp20.SlopeMethod = 1;
@@ -492,7 +491,7 @@ namespace PanelRefresher
 			cBellFiltResp54.DragHandleAPFMode = false;
 			cBellFiltResp54.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp54.DragHandleLegend = "5";
-			cBellFiltResp54.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp54.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp54.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp54.DragHandleStartTabIndex = 0;
 			cBellFiltResp54.DragHandleTransparency = 160;
@@ -519,7 +518,7 @@ namespace PanelRefresher
 			cBellFiltResp54.Name = "cBellFiltResp54";
 			cBellFiltResp54.NumDragHandles = 1;
 			cBellFiltResp54.OffAtEnd = true;
-			cBellFiltResp54.Overlay = EqType.NoOverlay;
+			cBellFiltResp54.Overlay = 0;
 			cBellFiltResp54.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp54.StartFreq = 20;
 			cBellFiltResp54.TabIndex = 6;
@@ -541,7 +540,7 @@ namespace PanelRefresher
 			cBellFiltResp55.DragHandleAPFMode = false;
 			cBellFiltResp55.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp55.DragHandleLegend = "6";
-			cBellFiltResp55.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp55.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp55.DragHandleSize = new System.Drawing.Size(24, 16);
 			cBellFiltResp55.DragHandleStartTabIndex = 0;
 			cBellFiltResp55.DragHandleTransparency = 160;
@@ -568,7 +567,7 @@ namespace PanelRefresher
 			cBellFiltResp55.Name = "cBellFiltResp55";
 			cBellFiltResp55.NumDragHandles = 1;
 			cBellFiltResp55.OffAtEnd = true;
-			cBellFiltResp55.Overlay = EqType.NoOverlay;
+			cBellFiltResp55.Overlay = 0;
 			cBellFiltResp55.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp55.StartFreq = 20;
 			cBellFiltResp55.TabIndex = 6;
@@ -587,8 +586,7 @@ namespace PanelRefresher
 			cCurve41.CurveColor = System.Drawing.Color.MediumPurple;
 			cCurve41.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			cCurve41.Fill = true;
-			cCurve41.FilledCurve = false;
-			cCurve41.FillStyle = FillStyles.None;
+			cCurve41.FillStyle = FillStyles.Centre;
 			cCurve41.ForeColor = System.Drawing.Color.MediumPurple;
 			cCurve41.LegendOrder = 2;
 			cCurve41.LegendText = "bell 2";
@@ -612,7 +610,7 @@ namespace PanelRefresher
 			cBellFiltResp56.DragHandleAPFMode = false;
 			cBellFiltResp56.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp56.DragHandleLegend = "2";
-			cBellFiltResp56.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp56.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp56.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp56.DragHandleStartTabIndex = 2;
 			cBellFiltResp56.DragHandleTransparency = 160;
@@ -639,7 +637,7 @@ namespace PanelRefresher
 			cBellFiltResp56.Name = "cBellFiltResp56";
 			cBellFiltResp56.NumDragHandles = 1;
 			cBellFiltResp56.OffAtEnd = true;
-			cBellFiltResp56.Overlay = EqType.NoOverlay;
+			cBellFiltResp56.Overlay = 0;
 			cBellFiltResp56.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp56.StartFreq = 20;
 			cBellFiltResp56.TabIndex = 3;
@@ -658,8 +656,7 @@ namespace PanelRefresher
 			cCurve42.CurveColor = System.Drawing.Color.Magenta;
 			cCurve42.ExportCurveColor = System.Drawing.Color.Magenta;
 			cCurve42.Fill = true;
-			cCurve42.FilledCurve = false;
-			cCurve42.FillStyle = FillStyles.None;
+			cCurve42.FillStyle = FillStyles.Centre;
 			cCurve42.ForeColor = System.Drawing.Color.Magenta;
 			cCurve42.LegendOrder = 6;
 			cCurve42.LegendText = "bell 6";
@@ -683,7 +680,7 @@ namespace PanelRefresher
 			cBellFiltResp57.DragHandleAPFMode = false;
 			cBellFiltResp57.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp57.DragHandleLegend = "6";
-			cBellFiltResp57.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp57.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp57.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp57.DragHandleStartTabIndex = 6;
 			cBellFiltResp57.DragHandleTransparency = 160;
@@ -710,7 +707,7 @@ namespace PanelRefresher
 			cBellFiltResp57.Name = "cBellFiltResp57";
 			cBellFiltResp57.NumDragHandles = 1;
 			cBellFiltResp57.OffAtEnd = true;
-			cBellFiltResp57.Overlay = EqType.NoOverlay;
+			cBellFiltResp57.Overlay = 0;
 			cBellFiltResp57.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp57.StartFreq = 20;
 			cBellFiltResp57.TabIndex = 7;
@@ -729,8 +726,7 @@ namespace PanelRefresher
 			cCurve43.CurveColor = System.Drawing.Color.Cyan;
 			cCurve43.ExportCurveColor = System.Drawing.Color.Cyan;
 			cCurve43.Fill = true;
-			cCurve43.FilledCurve = false;
-			cCurve43.FillStyle = FillStyles.None;
+			cCurve43.FillStyle = FillStyles.Centre;
 			cCurve43.ForeColor = System.Drawing.Color.Cyan;
 			cCurve43.LegendOrder = 3;
 			cCurve43.LegendText = "bell 3";
@@ -754,7 +750,7 @@ namespace PanelRefresher
 			cBellFiltResp58.DragHandleAPFMode = false;
 			cBellFiltResp58.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp58.DragHandleLegend = "3";
-			cBellFiltResp58.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp58.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp58.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp58.DragHandleStartTabIndex = 3;
 			cBellFiltResp58.DragHandleTransparency = 160;
@@ -781,7 +777,7 @@ namespace PanelRefresher
 			cBellFiltResp58.Name = "cBellFiltResp58";
 			cBellFiltResp58.NumDragHandles = 1;
 			cBellFiltResp58.OffAtEnd = true;
-			cBellFiltResp58.Overlay = EqType.NoOverlay;
+			cBellFiltResp58.Overlay = 0;
 			cBellFiltResp58.Size = new System.Drawing.Size(16, 16);
 			cBellFiltResp58.StartFreq = 20;
 			cBellFiltResp58.TabIndex = 4;
@@ -800,8 +796,7 @@ namespace PanelRefresher
 			cCurve44.CurveColor = System.Drawing.Color.Yellow;
 			cCurve44.ExportCurveColor = System.Drawing.Color.Yellow;
 			cCurve44.Fill = true;
-			cCurve44.FilledCurve = false;
-			cCurve44.FillStyle = FillStyles.None;
+			cCurve44.FillStyle = FillStyles.Centre;
 			cCurve44.ForeColor = System.Drawing.Color.Yellow;
 			cCurve44.LegendOrder = 5;
 			cCurve44.LegendText = "bell 5";
@@ -825,7 +820,7 @@ namespace PanelRefresher
 			cBellFiltResp59.DragHandleAPFMode = false;
 			cBellFiltResp59.DragHandleColor = System.Drawing.Color.Transparent;
 			cBellFiltResp59.DragHandleLegend = "5";
-			cBellFiltResp59.DragHandleLegendStyle = EqIconLegendStyle.CircleNumber3;
+			cBellFiltResp59.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp59.DragHandleSize = new System.Drawing.Size(34, 26);
 			cBellFiltResp59.DragHandleStartTabIndex = 5;
 			cBellFiltResp59.DragHandleTransparency = 160;

@@ -36,7 +36,6 @@ namespace PanelRefresher
             this.cCurve50.CurveColor = Color.MediumPurple;
             this.cCurve50.ExportCurveColor = Color.MediumPurple;
             this.cCurve50.Fill = true;
-            this.cCurve50.FilledCurve = false;
             this.cCurve50.FillStyle = 0;
             this.cCurve50.ForeColor = Color.MediumPurple;
             this.cCurve50.LegendOrder = 2;
@@ -61,7 +60,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp68).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp68).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp68).DragHandleLegend = "2";
-            ((cFiltResp)this.cBellFiltResp68).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp68).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp68).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp68).DragHandleStartTabIndex = 2;
             ((cFiltResp)this.cBellFiltResp68).DragHandleTransparency = 160;
@@ -107,7 +106,6 @@ namespace PanelRefresher
             this.cCurve51.CurveColor = Color.Magenta;
             this.cCurve51.ExportCurveColor = Color.Magenta;
             this.cCurve51.Fill = true;
-            this.cCurve51.FilledCurve = false;
             this.cCurve51.FillStyle = 0;
             this.cCurve51.ForeColor = Color.Magenta;
             this.cCurve51.LegendOrder = 6;
@@ -132,7 +130,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp69).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp69).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp69).DragHandleLegend = "6";
-            ((cFiltResp)this.cBellFiltResp69).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp69).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp69).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp69).DragHandleStartTabIndex = 6;
             ((cFiltResp)this.cBellFiltResp69).DragHandleTransparency = 160;
@@ -178,7 +176,6 @@ namespace PanelRefresher
             this.cCurve52.CurveColor = Color.Cyan;
             this.cCurve52.ExportCurveColor = Color.Cyan;
             this.cCurve52.Fill = true;
-            this.cCurve52.FilledCurve = false;
             this.cCurve52.FillStyle = 0;
             this.cCurve52.ForeColor = Color.Cyan;
             this.cCurve52.LegendOrder = 3;
@@ -203,7 +200,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp70).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp70).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp70).DragHandleLegend = "3";
-            ((cFiltResp)this.cBellFiltResp70).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp70).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp70).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp70).DragHandleStartTabIndex = 3;
             ((cFiltResp)this.cBellFiltResp70).DragHandleTransparency = 160;
@@ -249,7 +246,6 @@ namespace PanelRefresher
             this.cCurve53.CurveColor = Color.Yellow;
             this.cCurve53.ExportCurveColor = Color.Yellow;
             this.cCurve53.Fill = true;
-            this.cCurve53.FilledCurve = false;
             this.cCurve53.FillStyle = 0;
             this.cCurve53.ForeColor = Color.Yellow;
             this.cCurve53.LegendOrder = 5;
@@ -274,7 +270,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp71).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp71).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp71).DragHandleLegend = "5";
-            ((cFiltResp)this.cBellFiltResp71).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp71).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp71).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp71).DragHandleStartTabIndex = 5;
             ((cFiltResp)this.cBellFiltResp71).DragHandleTransparency = 160;
@@ -320,7 +316,6 @@ namespace PanelRefresher
             this.cCurve54.CurveColor = Color.Lime;
             this.cCurve54.ExportCurveColor = Color.Lime;
             this.cCurve54.Fill = true;
-            this.cCurve54.FilledCurve = false;
             this.cCurve54.FillStyle = 0;
             this.cCurve54.ForeColor = Color.Lime;
             this.cCurve54.LegendOrder = 4;
@@ -345,7 +340,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp72).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp72).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp72).DragHandleLegend = "4";
-            ((cFiltResp)this.cBellFiltResp72).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp72).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp72).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp72).DragHandleStartTabIndex = 4;
             ((cFiltResp)this.cBellFiltResp72).DragHandleTransparency = 160;
@@ -391,7 +386,6 @@ namespace PanelRefresher
             this.cCurve55.CurveColor = Color.Blue;
             this.cCurve55.ExportCurveColor = Color.Blue;
             this.cCurve55.Fill = true;
-            this.cCurve55.FilledCurve = false;
             this.cCurve55.FillStyle = 0;
             this.cCurve55.ForeColor = Color.Blue;
             this.cCurve55.LegendOrder = 9;
@@ -418,7 +412,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cShelfFiltResp25).DragHandleAPFMode = false;
             ((cFiltResp)this.cShelfFiltResp25).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cShelfFiltResp25).DragHandleLegend = "L";
-            ((cFiltResp)this.cShelfFiltResp25).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cShelfFiltResp25).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cShelfFiltResp25).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cShelfFiltResp25).DragHandleStartTabIndex = 0;
             ((cFiltResp)this.cShelfFiltResp25).DragHandleTransparency = 160;
@@ -466,7 +460,6 @@ namespace PanelRefresher
             this.cCurve56.CurveColor = Color.Red;
             this.cCurve56.ExportCurveColor = Color.Red;
             this.cCurve56.Fill = true;
-            this.cCurve56.FilledCurve = false;
             this.cCurve56.FillStyle = 0;
             this.cCurve56.ForeColor = Color.Red;
             this.cCurve56.LegendOrder = 10;
@@ -493,7 +486,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cShelfFiltResp26).DragHandleAPFMode = false;
             ((cFiltResp)this.cShelfFiltResp26).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cShelfFiltResp26).DragHandleLegend = "H";
-            ((cFiltResp)this.cShelfFiltResp26).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cShelfFiltResp26).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cShelfFiltResp26).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cShelfFiltResp26).DragHandleStartTabIndex = 7;
             ((cFiltResp)this.cShelfFiltResp26).DragHandleTransparency = 160;
@@ -541,7 +534,6 @@ namespace PanelRefresher
             this.cCurve57.CurveColor = Color.Orange;
             this.cCurve57.ExportCurveColor = Color.Orange;
             this.cCurve57.Fill = true;
-            this.cCurve57.FilledCurve = false;
             this.cCurve57.FillStyle = 0;
             this.cCurve57.ForeColor = Color.Orange;
             this.cCurve57.LegendOrder = 1;
@@ -566,7 +558,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp73).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp73).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp73).DragHandleLegend = "1";
-            ((cFiltResp)this.cBellFiltResp73).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp73).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp73).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp73).DragHandleStartTabIndex = 1;
             ((cFiltResp)this.cBellFiltResp73).DragHandleTransparency = 160;
@@ -621,7 +613,6 @@ namespace PanelRefresher
             this.cCurve58.CurveColor = Color.Gainsboro;
             this.cCurve58.ExportCurveColor = Color.Silver;
             this.cCurve58.Fill = false;
-            this.cCurve58.FilledCurve = false;
             this.cCurve58.FillStyle = 0;
             this.cCurve58.ForeColor = Color.White;
             this.cCurve58.LegendOrder = 8;
@@ -646,7 +637,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp165).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp165).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp165).DragHandleLegend = "8";
-            ((cFiltResp)this.cBellFiltResp165).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp165).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp165).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp165).DragHandleStartTabIndex = 6;
             ((cFiltResp)this.cBellFiltResp165).DragHandleTransparency = 160;
@@ -695,7 +686,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp74).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp74).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp74).DragHandleLegend = "4";
-            ((cFiltResp)this.cBellFiltResp74).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp74).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp74).DragHandleSize = new Size(0x18, 0x10);
             ((cFiltResp)this.cBellFiltResp74).DragHandleStartTabIndex = 0;
             ((cFiltResp)this.cBellFiltResp74).DragHandleTransparency = 160;
@@ -744,7 +735,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp166).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp166).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp166).DragHandleLegend = "7";
-            ((cFiltResp)this.cBellFiltResp166).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp166).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp166).DragHandleSize = new Size(0x22, 0x1a);
             ((cFiltResp)this.cBellFiltResp166).DragHandleStartTabIndex = 5;
             ((cFiltResp)this.cBellFiltResp166).DragHandleTransparency = 160;
@@ -793,7 +784,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp75).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp75).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp75).DragHandleLegend = "3";
-            ((cFiltResp)this.cBellFiltResp75).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp75).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp75).DragHandleSize = new Size(0x18, 0x10);
             ((cFiltResp)this.cBellFiltResp75).DragHandleStartTabIndex = 0;
             ((cFiltResp)this.cBellFiltResp75).DragHandleTransparency = 160;
@@ -842,7 +833,7 @@ namespace PanelRefresher
             ((cFiltResp)this.cBellFiltResp76).DragHandleAPFMode = false;
             ((cFiltResp)this.cBellFiltResp76).DragHandleColor = Color.Transparent;
             ((cFiltResp)this.cBellFiltResp76).DragHandleLegend = "2";
-            ((cFiltResp)this.cBellFiltResp76).DragHandleLegendStyle = EqIconLegendStyle.Main;
+            ((cFiltResp)this.cBellFiltResp76).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             ((cFiltResp)this.cBellFiltResp76).DragHandleSize = new Size(0x18, 0x10);
             ((cFiltResp)this.cBellFiltResp76).DragHandleStartTabIndex = 0;
             ((cFiltResp)this.cBellFiltResp76).DragHandleTransparency = 160;

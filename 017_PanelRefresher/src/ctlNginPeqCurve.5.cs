@@ -8,13 +8,6 @@ namespace PanelRefresher
 	using System.Timers;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using ObjectIDs;
-	using Options;
-	using Parameters;
-	using MidiLib;
-	using IODeviceClasses;
-	using ParameterClasses;
-	using TrackClasses;
     using StackLib;
     using PodConst;
     using ControlPrimitives;
@@ -59,8 +52,7 @@ namespace PanelRefresher
                             this.cCurve67.CurveColor = System.Drawing.Color.Gainsboro;
                             this.cCurve67.ExportCurveColor = System.Drawing.Color.Silver;
                             this.cCurve67.Fill = false;
-                            this.cCurve67.FilledCurve = false;
-                            this.cCurve67.FillStyle = FilterCurveLib.FillStyles.GradientFromTrackColour;
+                            this.cCurve67.FillStyle = FilterCurveLib.FillStyles.Centre;
                             this.cCurve67.ForeColor = System.Drawing.Color.White;
                             this.cCurve67.LegendOrder = 8;
                             this.cCurve67.LegendText = "EQ4";
@@ -84,7 +76,7 @@ namespace PanelRefresher
                             this.cBellFiltResp167.DragHandleAPFMode = false;
                             this.cBellFiltResp167.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp167.DragHandleLegend = "8";
-                            this.cBellFiltResp167.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp167.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp167.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp167.DragHandleStartTabIndex = 6;
                             this.cBellFiltResp167.DragHandleTransparency = 160;
@@ -133,7 +125,7 @@ namespace PanelRefresher
                             this.cBellFiltResp86.DragHandleAPFMode = false;
                             this.cBellFiltResp86.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp86.DragHandleLegend = "4";
-                            this.cBellFiltResp86.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp86.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp86.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp86.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp86.DragHandleTransparency = 160;
@@ -182,7 +174,7 @@ namespace PanelRefresher
                             this.cBellFiltResp168.DragHandleAPFMode = false;
                             this.cBellFiltResp168.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp168.DragHandleLegend = "7";
-                            this.cBellFiltResp168.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp168.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp168.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp168.DragHandleStartTabIndex = 5;
                             this.cBellFiltResp168.DragHandleTransparency = 160;
@@ -231,7 +223,7 @@ namespace PanelRefresher
                             this.cBellFiltResp87.DragHandleAPFMode = false;
                             this.cBellFiltResp87.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp87.DragHandleLegend = "3";
-                            this.cBellFiltResp87.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp87.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp87.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp87.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp87.DragHandleTransparency = 160;
@@ -280,7 +272,7 @@ namespace PanelRefresher
                             this.cBellFiltResp88.DragHandleAPFMode = false;
                             this.cBellFiltResp88.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp88.DragHandleLegend = "2";
-                            this.cBellFiltResp88.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp88.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp88.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp88.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp88.DragHandleTransparency = 160;
@@ -329,7 +321,7 @@ namespace PanelRefresher
                             this.cBellFiltResp89.DragHandleAPFMode = false;
                             this.cBellFiltResp89.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp89.DragHandleLegend = "1";
-                            this.cBellFiltResp89.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp89.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp89.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp89.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp89.DragHandleTransparency = 160;
@@ -380,7 +372,7 @@ namespace PanelRefresher
                             this.cShelfFiltResp31.DragHandleAPFMode = false;
                             this.cShelfFiltResp31.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cShelfFiltResp31.DragHandleLegend = "2";
-                            this.cShelfFiltResp31.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cShelfFiltResp31.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cShelfFiltResp31.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cShelfFiltResp31.DragHandleStartTabIndex = 0;
                             this.cShelfFiltResp31.DragHandleTransparency = 160;
@@ -433,7 +425,7 @@ namespace PanelRefresher
                             this.cShelfFiltResp32.DragHandleAPFMode = false;
                             this.cShelfFiltResp32.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cShelfFiltResp32.DragHandleLegend = "2";
-                            this.cShelfFiltResp32.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cShelfFiltResp32.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cShelfFiltResp32.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cShelfFiltResp32.DragHandleStartTabIndex = 0;
                             this.cShelfFiltResp32.DragHandleTransparency = 160;
@@ -484,7 +476,7 @@ namespace PanelRefresher
                             this.cBellFiltResp90.DragHandleAPFMode = false;
                             this.cBellFiltResp90.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp90.DragHandleLegend = "5";
-                            this.cBellFiltResp90.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp90.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp90.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp90.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp90.DragHandleTransparency = 160;
@@ -533,7 +525,7 @@ namespace PanelRefresher
                             this.cBellFiltResp91.DragHandleAPFMode = false;
                             this.cBellFiltResp91.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp91.DragHandleLegend = "6";
-                            this.cBellFiltResp91.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp91.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp91.DragHandleSize = new System.Drawing.Size(24, 16);
                             this.cBellFiltResp91.DragHandleStartTabIndex = 0;
                             this.cBellFiltResp91.DragHandleTransparency = 160;
@@ -579,8 +571,7 @@ namespace PanelRefresher
                             this.cCurve68.CurveColor = System.Drawing.Color.MediumPurple;
                             this.cCurve68.ExportCurveColor = System.Drawing.Color.MediumPurple;
                             this.cCurve68.Fill = true;
-                            this.cCurve68.FilledCurve = false;
-                            this.cCurve68.FillStyle = FilterCurveLib.FillStyles.GradientFromTrackColour;
+                            this.cCurve68.FillStyle = FilterCurveLib.FillStyles.Centre;
                             this.cCurve68.ForeColor = System.Drawing.Color.MediumPurple;
                             this.cCurve68.LegendOrder = 2;
                             this.cCurve68.LegendText = "bell 2";
@@ -604,7 +595,7 @@ namespace PanelRefresher
                             this.cBellFiltResp92.DragHandleAPFMode = false;
                             this.cBellFiltResp92.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp92.DragHandleLegend = "2";
-                            this.cBellFiltResp92.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp92.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp92.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp92.DragHandleStartTabIndex = 2;
                             this.cBellFiltResp92.DragHandleTransparency = 160;
@@ -650,8 +641,7 @@ namespace PanelRefresher
                             this.cCurve69.CurveColor = System.Drawing.Color.Magenta;
                             this.cCurve69.ExportCurveColor = System.Drawing.Color.Magenta;
                             this.cCurve69.Fill = true;
-                            this.cCurve69.FilledCurve = false;
-                            this.cCurve69.FillStyle = FilterCurveLib.FillStyles.GradientFromTrackColour;
+                            this.cCurve69.FillStyle = FilterCurveLib.FillStyles.Centre;
                             this.cCurve69.ForeColor = System.Drawing.Color.Magenta;
                             this.cCurve69.LegendOrder = 6;
                             this.cCurve69.LegendText = "bell 6";
@@ -675,7 +665,7 @@ namespace PanelRefresher
                             this.cBellFiltResp93.DragHandleAPFMode = false;
                             this.cBellFiltResp93.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp93.DragHandleLegend = "6";
-                            this.cBellFiltResp93.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp93.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp93.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp93.DragHandleStartTabIndex = 6;
                             this.cBellFiltResp93.DragHandleTransparency = 160;
@@ -721,8 +711,7 @@ namespace PanelRefresher
                             this.cCurve70.CurveColor = System.Drawing.Color.Cyan;
                             this.cCurve70.ExportCurveColor = System.Drawing.Color.Cyan;
                             this.cCurve70.Fill = true;
-                            this.cCurve70.FilledCurve = false;
-                            this.cCurve70.FillStyle = FilterCurveLib.FillStyles.GradientFromTrackColour;
+                            this.cCurve70.FillStyle = FilterCurveLib.FillStyles.Centre;
                             this.cCurve70.ForeColor = System.Drawing.Color.Cyan;
                             this.cCurve70.LegendOrder = 3;
                             this.cCurve70.LegendText = "bell 3";
@@ -746,7 +735,7 @@ namespace PanelRefresher
                             this.cBellFiltResp94.DragHandleAPFMode = false;
                             this.cBellFiltResp94.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp94.DragHandleLegend = "3";
-                            this.cBellFiltResp94.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp94.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp94.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp94.DragHandleStartTabIndex = 3;
                             this.cBellFiltResp94.DragHandleTransparency = 160;
@@ -792,8 +781,7 @@ namespace PanelRefresher
                             this.cCurve71.CurveColor = System.Drawing.Color.Yellow;
                             this.cCurve71.ExportCurveColor = System.Drawing.Color.Yellow;
                             this.cCurve71.Fill = true;
-                            this.cCurve71.FilledCurve = false;
-                            this.cCurve71.FillStyle = FilterCurveLib.FillStyles.GradientFromTrackColour;
+                            this.cCurve71.FillStyle = FilterCurveLib.FillStyles.Centre;
                             this.cCurve71.ForeColor = System.Drawing.Color.Yellow;
                             this.cCurve71.LegendOrder = 5;
                             this.cCurve71.LegendText = "bell 5";
@@ -817,7 +805,7 @@ namespace PanelRefresher
                             this.cBellFiltResp95.DragHandleAPFMode = false;
                             this.cBellFiltResp95.DragHandleColor = System.Drawing.Color.Transparent;
                             this.cBellFiltResp95.DragHandleLegend = "5";
-                            this.cBellFiltResp95.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Normal;
+                            this.cBellFiltResp95.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                             this.cBellFiltResp95.DragHandleSize = new System.Drawing.Size(34, 26);
                             this.cBellFiltResp95.DragHandleStartTabIndex = 5;
                             this.cBellFiltResp95.DragHandleTransparency = 160;

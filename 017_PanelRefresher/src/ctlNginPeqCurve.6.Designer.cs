@@ -11,8 +11,7 @@ namespace PanelRefresher
             this.cCurve99.CurveColor = Color.Magenta;
             this.cCurve99.ExportCurveColor = Color.Magenta;
             this.cCurve99.Fill = true;
-            this.cCurve99.FilledCurve = false;
-            this.cCurve99.FillStyle = FillStyles.Solid;
+            this.cCurve99.FillStyle = FillStyles.Centre;
             this.cCurve99.ForeColor = Color.Magenta;
             this.cCurve99.LegendOrder = 6;
             this.cCurve99.LegendText = "bell 6";
@@ -36,7 +35,7 @@ namespace PanelRefresher
             this.cBellFiltResp130.DragHandleAPFMode = false;
             this.cBellFiltResp130.DragHandleColor = Color.Transparent;
             this.cBellFiltResp130.DragHandleLegend = "6";
-            this.cBellFiltResp130.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp130.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp130.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp130.DragHandleStartTabIndex = 6;
             this.cBellFiltResp130.DragHandleTransparency = 160;
@@ -91,8 +90,7 @@ namespace PanelRefresher
             this.cCurve100.CurveColor = Color.Gainsboro;
             this.cCurve100.ExportCurveColor = Color.Silver;
             this.cCurve100.Fill = false;
-            this.cCurve100.FilledCurve = false;
-            this.cCurve100.FillStyle = FillStyles.Solid;
+            this.cCurve100.FillStyle = FillStyles.Centre;
             this.cCurve100.ForeColor = Color.White;
             this.cCurve100.LegendOrder = 8;
             this.cCurve100.LegendText = "EQ5";
@@ -116,7 +114,7 @@ namespace PanelRefresher
             this.cBellFiltResp169.DragHandleAPFMode = false;
             this.cBellFiltResp169.DragHandleColor = Color.Transparent;
             this.cBellFiltResp169.DragHandleLegend = "8";
-            this.cBellFiltResp169.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp169.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp169.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp169.DragHandleStartTabIndex = 6;
             this.cBellFiltResp169.DragHandleTransparency = 160;
@@ -165,7 +163,7 @@ namespace PanelRefresher
             this.cBellFiltResp131.DragHandleAPFMode = false;
             this.cBellFiltResp131.DragHandleColor = Color.Transparent;
             this.cBellFiltResp131.DragHandleLegend = "4";
-            this.cBellFiltResp131.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp131.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp131.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp131.DragHandleStartTabIndex = 0;
             this.cBellFiltResp131.DragHandleTransparency = 160;
@@ -214,7 +212,7 @@ namespace PanelRefresher
             this.cBellFiltResp170.DragHandleAPFMode = false;
             this.cBellFiltResp170.DragHandleColor = Color.Transparent;
             this.cBellFiltResp170.DragHandleLegend = "7";
-            this.cBellFiltResp170.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp170.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp170.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp170.DragHandleStartTabIndex = 5;
             this.cBellFiltResp170.DragHandleTransparency = 160;
@@ -263,7 +261,7 @@ namespace PanelRefresher
             this.cBellFiltResp132.DragHandleAPFMode = false;
             this.cBellFiltResp132.DragHandleColor = Color.Transparent;
             this.cBellFiltResp132.DragHandleLegend = "3";
-            this.cBellFiltResp132.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp132.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp132.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp132.DragHandleStartTabIndex = 0;
             this.cBellFiltResp132.DragHandleTransparency = 160;
@@ -312,7 +310,7 @@ namespace PanelRefresher
             this.cBellFiltResp133.DragHandleAPFMode = false;
             this.cBellFiltResp133.DragHandleColor = Color.Transparent;
             this.cBellFiltResp133.DragHandleLegend = "2";
-            this.cBellFiltResp133.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp133.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp133.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp133.DragHandleStartTabIndex = 0;
             this.cBellFiltResp133.DragHandleTransparency = 160;
@@ -361,7 +359,7 @@ namespace PanelRefresher
             this.cBellFiltResp134.DragHandleAPFMode = false;
             this.cBellFiltResp134.DragHandleColor = Color.Transparent;
             this.cBellFiltResp134.DragHandleLegend = "1";
-            this.cBellFiltResp134.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp134.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp134.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp134.DragHandleStartTabIndex = 0;
             this.cBellFiltResp134.DragHandleTransparency = 160;
@@ -412,7 +410,7 @@ namespace PanelRefresher
             this.cShelfFiltResp47.DragHandleAPFMode = false;
             this.cShelfFiltResp47.DragHandleColor = Color.Transparent;
             this.cShelfFiltResp47.DragHandleLegend = "2";
-            this.cShelfFiltResp47.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cShelfFiltResp47.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cShelfFiltResp47.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp47.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp47.DragHandleTransparency = 160;
@@ -465,7 +463,7 @@ namespace PanelRefresher
             this.cShelfFiltResp48.DragHandleAPFMode = false;
             this.cShelfFiltResp48.DragHandleColor = Color.Transparent;
             this.cShelfFiltResp48.DragHandleLegend = "2";
-            this.cShelfFiltResp48.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cShelfFiltResp48.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cShelfFiltResp48.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp48.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp48.DragHandleTransparency = 160;
@@ -516,7 +514,7 @@ namespace PanelRefresher
             this.cBellFiltResp135.DragHandleAPFMode = false;
             this.cBellFiltResp135.DragHandleColor = Color.Transparent;
             this.cBellFiltResp135.DragHandleLegend = "5";
-            this.cBellFiltResp135.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp135.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp135.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp135.DragHandleStartTabIndex = 0;
             this.cBellFiltResp135.DragHandleTransparency = 160;
@@ -565,7 +563,7 @@ namespace PanelRefresher
             this.cBellFiltResp136.DragHandleAPFMode = false;
             this.cBellFiltResp136.DragHandleColor = Color.Transparent;
             this.cBellFiltResp136.DragHandleLegend = "6";
-            this.cBellFiltResp136.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp136.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp136.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp136.DragHandleStartTabIndex = 0;
             this.cBellFiltResp136.DragHandleTransparency = 160;
@@ -611,8 +609,7 @@ namespace PanelRefresher
             this.cCurve101.CurveColor = Color.Cyan;
             this.cCurve101.ExportCurveColor = Color.Cyan;
             this.cCurve101.Fill = true;
-            this.cCurve101.FilledCurve = false;
-            this.cCurve101.FillStyle = FillStyles.Solid;
+            this.cCurve101.FillStyle = FillStyles.Centre;
             this.cCurve101.ForeColor = Color.Cyan;
             this.cCurve101.LegendOrder = 3;
             this.cCurve101.LegendText = "bell 3";
@@ -636,7 +633,7 @@ namespace PanelRefresher
             this.cBellFiltResp137.DragHandleAPFMode = false;
             this.cBellFiltResp137.DragHandleColor = Color.Transparent;
             this.cBellFiltResp137.DragHandleLegend = "3";
-            this.cBellFiltResp137.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp137.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp137.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp137.DragHandleStartTabIndex = 3;
             this.cBellFiltResp137.DragHandleTransparency = 160;
@@ -682,8 +679,7 @@ namespace PanelRefresher
             this.cCurve102.CurveColor = Color.Yellow;
             this.cCurve102.ExportCurveColor = Color.Yellow;
             this.cCurve102.Fill = true;
-            this.cCurve102.FilledCurve = false;
-            this.cCurve102.FillStyle = FillStyles.Solid;
+            this.cCurve102.FillStyle = FillStyles.Centre;
             this.cCurve102.ForeColor = Color.Yellow;
             this.cCurve102.LegendOrder = 5;
             this.cCurve102.LegendText = "bell 5";
@@ -707,7 +703,7 @@ namespace PanelRefresher
             this.cBellFiltResp138.DragHandleAPFMode = false;
             this.cBellFiltResp138.DragHandleColor = Color.Transparent;
             this.cBellFiltResp138.DragHandleLegend = "5";
-            this.cBellFiltResp138.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp138.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp138.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp138.DragHandleStartTabIndex = 5;
             this.cBellFiltResp138.DragHandleTransparency = 160;
@@ -753,8 +749,7 @@ namespace PanelRefresher
             this.cCurve103.CurveColor = Color.MediumPurple;
             this.cCurve103.ExportCurveColor = Color.MediumPurple;
             this.cCurve103.Fill = true;
-            this.cCurve103.FilledCurve = false;
-            this.cCurve103.FillStyle = FillStyles.Solid;
+            this.cCurve103.FillStyle = FillStyles.Centre;
             this.cCurve103.ForeColor = Color.MediumPurple;
             this.cCurve103.LegendOrder = 2;
             this.cCurve103.LegendText = "bell 2";
@@ -778,7 +773,7 @@ namespace PanelRefresher
             this.cBellFiltResp139.DragHandleAPFMode = false;
             this.cBellFiltResp139.DragHandleColor = Color.Transparent;
             this.cBellFiltResp139.DragHandleLegend = "2";
-            this.cBellFiltResp139.DragHandleLegendStyle = EqIconLegendStyle.Default;
+            this.cBellFiltResp139.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cBellFiltResp139.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp139.DragHandleStartTabIndex = 2;
             this.cBellFiltResp139.DragHandleTransparency = 160;
@@ -824,8 +819,7 @@ namespace PanelRefresher
             this.cCurve104.CurveColor = Color.Lime;
             this.cCurve104.ExportCurveColor = Color.Lime;
             this.cCurve104.Fill = true;
-            this.cCurve104.FilledCurve = false;
-            this.cCurve104.FillStyle = FillStyles.Solid;
+            this.cCurve104.FillStyle = FillStyles.Centre;
         }
     }
 }

@@ -17,8 +17,7 @@ namespace PanelRefresher
 			cCurve72.CurveColor = Color.Lime;
 			cCurve72.ExportCurveColor = Color.Lime;
 			cCurve72.Fill = true;
-			cCurve72.FilledCurve = false;
-			cCurve72.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve72.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve72).ForeColor = Color.Lime;
 			cCurve72.LegendOrder = 4;
 			cCurve72.LegendText = "bell 4";
@@ -42,7 +41,7 @@ namespace PanelRefresher
 			cBellFiltResp96.DragHandleAPFMode = false;
 			cBellFiltResp96.DragHandleColor = Color.Transparent;
 			cBellFiltResp96.DragHandleLegend = "4";
-			cBellFiltResp96.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp96.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp96.DragHandleSize = new Size(34, 26);
 			cBellFiltResp96.DragHandleStartTabIndex = 4;
 			cBellFiltResp96.DragHandleTransparency = 160;
@@ -88,8 +87,7 @@ namespace PanelRefresher
 			cCurve73.CurveColor = Color.Blue;
 			cCurve73.ExportCurveColor = Color.Blue;
 			cCurve73.Fill = true;
-			cCurve73.FilledCurve = false;
-			cCurve73.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve73.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve73).ForeColor = Color.Blue;
 			cCurve73.LegendOrder = 9;
 			cCurve73.LegendText = "low shelf";
@@ -115,7 +113,7 @@ namespace PanelRefresher
 			cShelfFiltResp33.DragHandleAPFMode = false;
 			cShelfFiltResp33.DragHandleColor = Color.Transparent;
 			cShelfFiltResp33.DragHandleLegend = "L";
-			cShelfFiltResp33.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cShelfFiltResp33.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp33.DragHandleSize = new Size(34, 26);
 			cShelfFiltResp33.DragHandleStartTabIndex = 0;
 			cShelfFiltResp33.DragHandleTransparency = 160;
@@ -163,8 +161,7 @@ namespace PanelRefresher
 			cCurve74.CurveColor = Color.Blue;
 			cCurve74.ExportCurveColor = Color.Blue;
 			cCurve74.Fill = true;
-			cCurve74.FilledCurve = false;
-			cCurve74.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve74.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve74).ForeColor = Color.Blue;
 			cCurve74.LegendOrder = 9;
 			cCurve74.LegendText = "low shelf";
@@ -190,7 +187,7 @@ namespace PanelRefresher
 			cShelfFiltResp34.DragHandleAPFMode = false;
 			cShelfFiltResp34.DragHandleColor = Color.Transparent;
 			cShelfFiltResp34.DragHandleLegend = "L";
-			cShelfFiltResp34.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cShelfFiltResp34.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp34.DragHandleSize = new Size(34, 26);
 			cShelfFiltResp34.DragHandleStartTabIndex = 0;
 			cShelfFiltResp34.DragHandleTransparency = 160;
@@ -238,8 +235,7 @@ namespace PanelRefresher
 			cCurve75.CurveColor = Color.Red;
 			cCurve75.ExportCurveColor = Color.Red;
 			cCurve75.Fill = true;
-			cCurve75.FilledCurve = false;
-			cCurve75.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve75.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve75).ForeColor = Color.Red;
 			cCurve75.LegendOrder = 10;
 			cCurve75.LegendText = "high shelf";
@@ -265,7 +261,7 @@ namespace PanelRefresher
 			cShelfFiltResp35.DragHandleAPFMode = false;
 			cShelfFiltResp35.DragHandleColor = Color.Transparent;
 			cShelfFiltResp35.DragHandleLegend = "H";
-			cShelfFiltResp35.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cShelfFiltResp35.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp35.DragHandleSize = new Size(34, 26);
 			cShelfFiltResp35.DragHandleStartTabIndex = 7;
 			cShelfFiltResp35.DragHandleTransparency = 160;
@@ -313,8 +309,7 @@ namespace PanelRefresher
 			cCurve76.CurveColor = Color.Blue;
 			cCurve76.ExportCurveColor = Color.Blue;
 			cCurve76.Fill = true;
-			cCurve76.FilledCurve = false;
-			cCurve76.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve76.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve76).ForeColor = Color.Blue;
 			cCurve76.LegendOrder = 9;
 			cCurve76.LegendText = "low shelf";
@@ -340,7 +335,7 @@ namespace PanelRefresher
 			cShelfFiltResp36.DragHandleAPFMode = false;
 			cShelfFiltResp36.DragHandleColor = Color.Transparent;
 			cShelfFiltResp36.DragHandleLegend = "L";
-			cShelfFiltResp36.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cShelfFiltResp36.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp36.DragHandleSize = new Size(34, 26);
 			cShelfFiltResp36.DragHandleStartTabIndex = 0;
 			cShelfFiltResp36.DragHandleTransparency = 160;
@@ -388,8 +383,7 @@ namespace PanelRefresher
 			cCurve77.CurveColor = Color.Orange;
 			cCurve77.ExportCurveColor = Color.Orange;
 			cCurve77.Fill = true;
-			cCurve77.FilledCurve = false;
-			cCurve77.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve77.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve77).ForeColor = Color.Orange;
 			cCurve77.LegendOrder = 1;
 			cCurve77.LegendText = "bell 1";
@@ -413,7 +407,7 @@ namespace PanelRefresher
 			cBellFiltResp97.DragHandleAPFMode = false;
 			cBellFiltResp97.DragHandleColor = Color.Transparent;
 			cBellFiltResp97.DragHandleLegend = "1";
-			cBellFiltResp97.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp97.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp97.DragHandleSize = new Size(34, 26);
 			cBellFiltResp97.DragHandleStartTabIndex = 1;
 			cBellFiltResp97.DragHandleTransparency = 160;
@@ -459,8 +453,7 @@ namespace PanelRefresher
 			cCurve78.CurveColor = Color.Red;
 			cCurve78.ExportCurveColor = Color.Red;
 			cCurve78.Fill = true;
-			cCurve78.FilledCurve = false;
-			cCurve78.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve78.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve78).ForeColor = Color.Red;
 			cCurve78.LegendOrder = 10;
 			cCurve78.LegendText = "high shelf";
@@ -486,7 +479,7 @@ namespace PanelRefresher
 			cShelfFiltResp37.DragHandleAPFMode = false;
 			cShelfFiltResp37.DragHandleColor = Color.Transparent;
 			cShelfFiltResp37.DragHandleLegend = "H";
-			cShelfFiltResp37.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cShelfFiltResp37.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cShelfFiltResp37.DragHandleSize = new Size(34, 26);
 			cShelfFiltResp37.DragHandleStartTabIndex = 7;
 			cShelfFiltResp37.DragHandleTransparency = 160;
@@ -543,8 +536,7 @@ namespace PanelRefresher
 			cCurve79.CurveColor = Color.Silver;
 			cCurve79.ExportCurveColor = Color.Silver;
 			cCurve79.Fill = false;
-			cCurve79.FilledCurve = false;
-			cCurve79.FillStyle = FilterCurveLib.FillStyles.ObscureInverted;
+			cCurve79.FillStyle = FilterCurveLib.FillStyles.Centre;
 			((Control)cCurve79).ForeColor = Color.White;
 			cCurve79.LegendOrder = 8;
 			cCurve79.LegendText = "EQ8";
@@ -568,7 +560,7 @@ namespace PanelRefresher
 			cBellFiltResp175.DragHandleAPFMode = false;
 			cBellFiltResp175.DragHandleColor = Color.Transparent;
 			cBellFiltResp175.DragHandleLegend = "8";
-			cBellFiltResp175.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp175.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp175.DragHandleSize = new Size(34, 26);
 			cBellFiltResp175.DragHandleStartTabIndex = 6;
 			cBellFiltResp175.DragHandleTransparency = 160;
@@ -617,7 +609,7 @@ namespace PanelRefresher
 			cBellFiltResp98.DragHandleAPFMode = false;
 			cBellFiltResp98.DragHandleColor = Color.Transparent;
 			cBellFiltResp98.DragHandleLegend = "4";
-			cBellFiltResp98.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp98.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp98.DragHandleSize = new Size(24, 16);
 			cBellFiltResp98.DragHandleStartTabIndex = 0;
 			cBellFiltResp98.DragHandleTransparency = 160;
@@ -666,7 +658,7 @@ namespace PanelRefresher
 			cBellFiltResp176.DragHandleAPFMode = false;
 			cBellFiltResp176.DragHandleColor = Color.Transparent;
 			cBellFiltResp176.DragHandleLegend = "7";
-			cBellFiltResp176.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp176.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp176.DragHandleSize = new Size(34, 26);
 			cBellFiltResp176.DragHandleStartTabIndex = 5;
 			cBellFiltResp176.DragHandleTransparency = 160;
@@ -715,7 +707,7 @@ namespace PanelRefresher
 			cBellFiltResp99.DragHandleAPFMode = false;
 			cBellFiltResp99.DragHandleColor = Color.Transparent;
 			cBellFiltResp99.DragHandleLegend = "3";
-			cBellFiltResp99.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp99.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp99.DragHandleSize = new Size(24, 16);
 			cBellFiltResp99.DragHandleStartTabIndex = 0;
 			cBellFiltResp99.DragHandleTransparency = 160;
@@ -764,7 +756,7 @@ namespace PanelRefresher
 			cBellFiltResp100.DragHandleAPFMode = false;
 			cBellFiltResp100.DragHandleColor = Color.Transparent;
 			cBellFiltResp100.DragHandleLegend = "2";
-			cBellFiltResp100.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp100.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp100.DragHandleSize = new Size(24, 16);
 			cBellFiltResp100.DragHandleStartTabIndex = 0;
 			cBellFiltResp100.DragHandleTransparency = 160;
@@ -813,7 +805,7 @@ namespace PanelRefresher
 			cBellFiltResp101.DragHandleAPFMode = false;
 			cBellFiltResp101.DragHandleColor = Color.Transparent;
 			cBellFiltResp101.DragHandleLegend = "1";
-			cBellFiltResp101.DragHandleLegendStyle = EqIconLegendStyle.DynamicModeText;
+			cBellFiltResp101.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
 			cBellFiltResp101.DragHandleSize = new Size(24, 16);
 			cBellFiltResp101.DragHandleStartTabIndex = 0;
 			cBellFiltResp101.DragHandleTransparency = 160;

@@ -22,7 +22,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cShelfFiltResp38).DragHandleAPFMode = false;
       ((cFiltResp)this.cShelfFiltResp38).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cShelfFiltResp38).DragHandleLegend = "2";
-      ((cFiltResp)this.cShelfFiltResp38).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cShelfFiltResp38).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cShelfFiltResp38).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cShelfFiltResp38).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cShelfFiltResp38).DragHandleTransparency = 160;
@@ -75,7 +75,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cShelfFiltResp39).DragHandleAPFMode = false;
       ((cFiltResp)this.cShelfFiltResp39).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cShelfFiltResp39).DragHandleLegend = "2";
-      ((cFiltResp)this.cShelfFiltResp39).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cShelfFiltResp39).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cShelfFiltResp39).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cShelfFiltResp39).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cShelfFiltResp39).DragHandleTransparency = 160;
@@ -126,7 +126,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp102).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp102).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp102).DragHandleLegend = "5";
-      ((cFiltResp)this.cBellFiltResp102).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp102).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp102).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp102).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp102).DragHandleTransparency = 160;
@@ -175,7 +175,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp103).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp103).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp103).DragHandleLegend = "6";
-      ((cFiltResp)this.cBellFiltResp103).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp103).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp103).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp103).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp103).DragHandleTransparency = 160;
@@ -221,8 +221,7 @@ namespace PanelRefresher {
       this.cCurve80.CurveColor = System.Drawing.Color.Blue;
       this.cCurve80.ExportCurveColor = System.Drawing.Color.Blue;
       this.cCurve80.Fill = true;
-      this.cCurve80.FilledCurve = false;
-      this.cCurve80.FillStyle = FillStyles.SolidFill;
+      this.cCurve80.FillStyle = FillStyles.Centre;
       ((System.Windows.Forms.Control)this.cCurve80).ForeColor = System.Drawing.Color.Blue;
       this.cCurve80.LegendOrder = 9;
       this.cCurve80.LegendText = "low shelf";
@@ -248,7 +247,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cShelfFiltResp40).DragHandleAPFMode = false;
       ((cFiltResp)this.cShelfFiltResp40).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cShelfFiltResp40).DragHandleLegend = "L";
-      ((cFiltResp)this.cShelfFiltResp40).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cShelfFiltResp40).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cShelfFiltResp40).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cShelfFiltResp40).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cShelfFiltResp40).DragHandleTransparency = 160;
@@ -296,8 +295,7 @@ namespace PanelRefresher {
       this.cCurve81.CurveColor = System.Drawing.Color.MediumPurple;
       this.cCurve81.ExportCurveColor = System.Drawing.Color.MediumPurple;
       this.cCurve81.Fill = true;
-      this.cCurve81.FilledCurve = false;
-      this.cCurve81.FillStyle = FillStyles.SolidFill;
+      this.cCurve81.FillStyle = FillStyles.Centre;
       ((System.Windows.Forms.Control)this.cCurve81).ForeColor = System.Drawing.Color.MediumPurple;
       this.cCurve81.LegendOrder = 2;
       this.cCurve81.LegendText = "bell 2";
@@ -321,7 +319,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp104).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp104).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp104).DragHandleLegend = "2";
-      ((cFiltResp)this.cBellFiltResp104).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp104).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp104).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cBellFiltResp104).DragHandleStartTabIndex = 2;
       ((cFiltResp)this.cBellFiltResp104).DragHandleTransparency = 160;
@@ -367,8 +365,7 @@ namespace PanelRefresher {
       this.cCurve82.CurveColor = System.Drawing.Color.Orange;
       this.cCurve82.ExportCurveColor = System.Drawing.Color.Orange;
       this.cCurve82.Fill = true;
-      this.cCurve82.FilledCurve = false;
-      this.cCurve82.FillStyle = FillStyles.SolidFill;
+      this.cCurve82.FillStyle = FillStyles.Centre;
       ((System.Windows.Forms.Control)this.cCurve82).ForeColor = System.Drawing.Color.Orange;
       this.cCurve82.LegendOrder = 1;
       this.cCurve82.LegendText = "bell 1";
@@ -392,7 +389,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp105).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp105).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp105).DragHandleLegend = "1";
-      ((cFiltResp)this.cBellFiltResp105).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp105).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp105).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cBellFiltResp105).DragHandleStartTabIndex = 1;
       ((cFiltResp)this.cBellFiltResp105).DragHandleTransparency = 160;
@@ -438,8 +435,7 @@ namespace PanelRefresher {
       this.cCurve83.CurveColor = System.Drawing.Color.Magenta;
       this.cCurve83.ExportCurveColor = System.Drawing.Color.Magenta;
       this.cCurve83.Fill = true;
-      this.cCurve83.FilledCurve = false;
-      this.cCurve83.FillStyle = FillStyles.SolidFill;
+      this.cCurve83.FillStyle = FillStyles.Centre;
       ((System.Windows.Forms.Control)this.cCurve83).ForeColor = System.Drawing.Color.Magenta;
       this.cCurve83.LegendOrder = 6;
       this.cCurve83.LegendText = "bell 6";
@@ -463,7 +459,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp106).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp106).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp106).DragHandleLegend = "6";
-      ((cFiltResp)this.cBellFiltResp106).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp106).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp106).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cBellFiltResp106).DragHandleStartTabIndex = 6;
       ((cFiltResp)this.cBellFiltResp106).DragHandleTransparency = 160;
@@ -518,8 +514,7 @@ namespace PanelRefresher {
       this.cCurve84.CurveColor = System.Drawing.Color.Silver;
       this.cCurve84.ExportCurveColor = System.Drawing.Color.Silver;
       this.cCurve84.Fill = false;
-      this.cCurve84.FilledCurve = false;
-      this.cCurve84.FillStyle = FillStyles.SolidFill;
+      this.cCurve84.FillStyle = FillStyles.Centre;
       ((System.Windows.Forms.Control)this.cCurve84).ForeColor = System.Drawing.Color.White;
       this.cCurve84.LegendOrder = 8;
       this.cCurve84.LegendText = "EQ7";
@@ -543,7 +538,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp173).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp173).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp173).DragHandleLegend = "8";
-      ((cFiltResp)this.cBellFiltResp173).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp173).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp173).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cBellFiltResp173).DragHandleStartTabIndex = 6;
       ((cFiltResp)this.cBellFiltResp173).DragHandleTransparency = 160;
@@ -592,7 +587,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp107).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp107).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp107).DragHandleLegend = "4";
-      ((cFiltResp)this.cBellFiltResp107).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp107).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp107).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp107).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp107).DragHandleTransparency = 160;
@@ -641,7 +636,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp174).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp174).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp174).DragHandleLegend = "7";
-      ((cFiltResp)this.cBellFiltResp174).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp174).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp174).DragHandleSize = new System.Drawing.Size(34, 26);
       ((cFiltResp)this.cBellFiltResp174).DragHandleStartTabIndex = 5;
       ((cFiltResp)this.cBellFiltResp174).DragHandleTransparency = 160;
@@ -690,7 +685,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp108).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp108).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp108).DragHandleLegend = "3";
-      ((cFiltResp)this.cBellFiltResp108).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp108).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp108).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp108).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp108).DragHandleTransparency = 160;
@@ -739,7 +734,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp109).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp109).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp109).DragHandleLegend = "2";
-      ((cFiltResp)this.cBellFiltResp109).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp109).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp109).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp109).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp109).DragHandleTransparency = 160;
@@ -788,7 +783,7 @@ namespace PanelRefresher {
       ((cFiltResp)this.cBellFiltResp110).DragHandleAPFMode = false;
       ((cFiltResp)this.cBellFiltResp110).DragHandleColor = System.Drawing.Color.Transparent;
       ((cFiltResp)this.cBellFiltResp110).DragHandleLegend = "1";
-      ((cFiltResp)this.cBellFiltResp110).DragHandleLegendStyle = EqIconLegendStyle.Inherit;
+      ((cFiltResp)this.cBellFiltResp110).DragHandleLegendStyle = EqIconLegendStyle.Opaque;
       ((cFiltResp)this.cBellFiltResp110).DragHandleSize = new System.Drawing.Size(24, 16);
       ((cFiltResp)this.cBellFiltResp110).DragHandleStartTabIndex = 0;
       ((cFiltResp)this.cBellFiltResp110).DragHandleTransparency = 160;

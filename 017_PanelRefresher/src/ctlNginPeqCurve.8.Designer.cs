@@ -20,8 +20,7 @@ namespace PanelRefresher
             this.cCurve116.CurveColor = System.Drawing.Color.Salmon;
             this.cCurve116.ExportCurveColor = System.Drawing.Color.Salmon;
             this.cCurve116.Fill = true;
-            this.cCurve116.FilledCurve = false;
-            this.cCurve116.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve116.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve116.ForeColor = System.Drawing.Color.Salmon;
             this.cCurve116.LegendOrder = 7;
             this.cCurve116.LegendText = "bell 7";
@@ -48,7 +47,7 @@ namespace PanelRefresher
             this.cBellFiltResp152.DragHandleAPFMode = false;
             this.cBellFiltResp152.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp152.DragHandleLegend = "7";
-            this.cBellFiltResp152.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp152.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp152.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp152.DragHandleStartTabIndex = 7;
             this.cBellFiltResp152.DragHandleTransparency = 160;
@@ -97,8 +96,7 @@ namespace PanelRefresher
             this.cCurve117.CurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve117.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve117.Fill = true;
-            this.cCurve117.FilledCurve = false;
-            this.cCurve117.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve117.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve117.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve117.LegendOrder = 8;
             this.cCurve117.LegendText = "bell 8";
@@ -125,7 +123,7 @@ namespace PanelRefresher
             this.cBellFiltResp153.DragHandleAPFMode = false;
             this.cBellFiltResp153.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp153.DragHandleLegend = "8";
-            this.cBellFiltResp153.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp153.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp153.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp153.DragHandleStartTabIndex = 8;
             this.cBellFiltResp153.DragHandleTransparency = 160;
@@ -175,8 +173,7 @@ namespace PanelRefresher
             this.cCurve118.CurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve118.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve118.Fill = true;
-            this.cCurve118.FilledCurve = false;
-            this.cCurve118.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve118.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve118.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve118.LegendOrder = 8;
             this.cCurve118.LegendText = "bell 8";
@@ -203,7 +200,7 @@ namespace PanelRefresher
             this.cBellFiltResp154.DragHandleAPFMode = false;
             this.cBellFiltResp154.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp154.DragHandleLegend = "8";
-            this.cBellFiltResp154.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp154.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp154.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp154.DragHandleStartTabIndex = 8;
             this.cBellFiltResp154.DragHandleTransparency = 160;
@@ -252,8 +249,7 @@ namespace PanelRefresher
             this.cCurve119.CurveColor = System.Drawing.Color.Salmon;
             this.cCurve119.ExportCurveColor = System.Drawing.Color.Salmon;
             this.cCurve119.Fill = true;
-            this.cCurve119.FilledCurve = false;
-            this.cCurve119.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve119.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve119.ForeColor = System.Drawing.Color.Salmon;
             this.cCurve119.LegendOrder = 7;
             this.cCurve119.LegendText = "bell 7";
@@ -280,7 +276,7 @@ namespace PanelRefresher
             this.cBellFiltResp155.DragHandleAPFMode = false;
             this.cBellFiltResp155.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp155.DragHandleLegend = "7";
-            this.cBellFiltResp155.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp155.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp155.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp155.DragHandleStartTabIndex = 7;
             this.cBellFiltResp155.DragHandleTransparency = 160;
@@ -329,8 +325,7 @@ namespace PanelRefresher
             this.cCurve120.CurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve120.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve120.Fill = true;
-            this.cCurve120.FilledCurve = false;
-            this.cCurve120.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve120.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve120.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve120.LegendOrder = 8;
             this.cCurve120.LegendText = "bell 8";
@@ -357,7 +352,7 @@ namespace PanelRefresher
             this.cBellFiltResp156.DragHandleAPFMode = false;
             this.cBellFiltResp156.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp156.DragHandleLegend = "8";
-            this.cBellFiltResp156.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp156.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp156.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp156.DragHandleStartTabIndex = 8;
             this.cBellFiltResp156.DragHandleTransparency = 160;
@@ -406,8 +401,7 @@ namespace PanelRefresher
             this.cCurve121.CurveColor = System.Drawing.Color.Salmon;
             this.cCurve121.ExportCurveColor = System.Drawing.Color.Salmon;
             this.cCurve121.Fill = true;
-            this.cCurve121.FilledCurve = false;
-            this.cCurve121.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve121.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve121.ForeColor = System.Drawing.Color.Salmon;
             this.cCurve121.LegendOrder = 7;
             this.cCurve121.LegendText = "bell 7";
@@ -434,7 +428,7 @@ namespace PanelRefresher
             this.cBellFiltResp157.DragHandleAPFMode = false;
             this.cBellFiltResp157.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp157.DragHandleLegend = "7";
-            this.cBellFiltResp157.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp157.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp157.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp157.DragHandleStartTabIndex = 7;
             this.cBellFiltResp157.DragHandleTransparency = 160;
@@ -483,8 +477,7 @@ namespace PanelRefresher
             this.cCurve122.CurveColor = System.Drawing.Color.Salmon;
             this.cCurve122.ExportCurveColor = System.Drawing.Color.Salmon;
             this.cCurve122.Fill = true;
-            this.cCurve122.FilledCurve = false;
-            this.cCurve122.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve122.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve122.ForeColor = System.Drawing.Color.Salmon;
             this.cCurve122.LegendOrder = 7;
             this.cCurve122.LegendText = "bell 7";
@@ -511,7 +504,7 @@ namespace PanelRefresher
             this.cBellFiltResp158.DragHandleAPFMode = false;
             this.cBellFiltResp158.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp158.DragHandleLegend = "7";
-            this.cBellFiltResp158.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp158.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp158.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp158.DragHandleStartTabIndex = 7;
             this.cBellFiltResp158.DragHandleTransparency = 160;
@@ -560,8 +553,7 @@ namespace PanelRefresher
             this.cCurve123.CurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve123.ExportCurveColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve123.Fill = true;
-            this.cCurve123.FilledCurve = false;
-            this.cCurve123.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve123.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve123.ForeColor = System.Drawing.Color.CornflowerBlue;
             this.cCurve123.LegendOrder = 8;
             this.cCurve123.LegendText = "bell 8";
@@ -588,7 +580,7 @@ namespace PanelRefresher
             this.cBellFiltResp159.DragHandleAPFMode = false;
             this.cBellFiltResp159.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp159.DragHandleLegend = "8";
-            this.cBellFiltResp159.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp159.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp159.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp159.DragHandleStartTabIndex = 8;
             this.cBellFiltResp159.DragHandleTransparency = 160;
@@ -637,8 +629,7 @@ namespace PanelRefresher
             this.cCurve124.CurveColor = System.Drawing.Color.Salmon;
             this.cCurve124.ExportCurveColor = System.Drawing.Color.Salmon;
             this.cCurve124.Fill = true;
-            this.cCurve124.FilledCurve = false;
-            this.cCurve124.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve124.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve124.ForeColor = System.Drawing.Color.Salmon;
             this.cCurve124.LegendOrder = 7;
             this.cCurve124.LegendText = "bell 7";
@@ -665,7 +656,7 @@ namespace PanelRefresher
             this.cBellFiltResp160.DragHandleAPFMode = false;
             this.cBellFiltResp160.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp160.DragHandleLegend = "7";
-            this.cBellFiltResp160.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cBellFiltResp160.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp160.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp160.DragHandleStartTabIndex = 7;
             this.cBellFiltResp160.DragHandleTransparency = 160;
@@ -714,8 +705,7 @@ namespace PanelRefresher
             this.cCurve125.CurveColor = System.Drawing.Color.Blue;
             this.cCurve125.ExportCurveColor = System.Drawing.Color.Blue;
             this.cCurve125.Fill = true;
-            this.cCurve125.FilledCurve = false;
-            this.cCurve125.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve125.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve125.ForeColor = System.Drawing.Color.Blue;
             this.cCurve125.LegendOrder = 7;
             this.cCurve125.LegendText = "low shelf";
@@ -744,7 +734,7 @@ namespace PanelRefresher
             this.cShelfFiltResp49.DragHandleAPFMode = false;
             this.cShelfFiltResp49.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp49.DragHandleLegend = "L";
-            this.cShelfFiltResp49.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cShelfFiltResp49.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp49.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp49.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp49.DragHandleTransparency = 160;
@@ -795,8 +785,7 @@ namespace PanelRefresher
             this.cCurve126.CurveColor = System.Drawing.Color.Blue;
             this.cCurve126.ExportCurveColor = System.Drawing.Color.Blue;
             this.cCurve126.Fill = true;
-            this.cCurve126.FilledCurve = false;
-            this.cCurve126.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve126.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve126.ForeColor = System.Drawing.Color.Blue;
             this.cCurve126.LegendOrder = 7;
             this.cCurve126.LegendText = "low shelf";
@@ -825,7 +814,7 @@ namespace PanelRefresher
             this.cShelfFiltResp50.DragHandleAPFMode = false;
             this.cShelfFiltResp50.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp50.DragHandleLegend = "L";
-            this.cShelfFiltResp50.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cShelfFiltResp50.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp50.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp50.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp50.DragHandleTransparency = 160;
@@ -876,8 +865,7 @@ namespace PanelRefresher
             this.cCurve127.CurveColor = System.Drawing.Color.Blue;
             this.cCurve127.ExportCurveColor = System.Drawing.Color.Blue;
             this.cCurve127.Fill = true;
-            this.cCurve127.FilledCurve = false;
-            this.cCurve127.FillStyle = FilterCurveLib.FillStyles.Off;
+            this.cCurve127.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve127.ForeColor = System.Drawing.Color.Blue;
             this.cCurve127.LegendOrder = 7;
             this.cCurve127.LegendText = "low shelf";
@@ -906,7 +894,7 @@ namespace PanelRefresher
             this.cShelfFiltResp51.DragHandleAPFMode = false;
             this.cShelfFiltResp51.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp51.DragHandleLegend = "L";
-            this.cShelfFiltResp51.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.None;
+            this.cShelfFiltResp51.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp51.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp51.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp51.DragHandleTransparency = 160;

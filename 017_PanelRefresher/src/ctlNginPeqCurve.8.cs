@@ -22,8 +22,7 @@ namespace PanelRefresher
 			cCurve94.CurveColor = Color.Yellow;
 			cCurve94.ExportCurveColor = Color.Yellow;
 			cCurve94.Fill = true;
-			cCurve94.FilledCurve = false;
-			cCurve94.FillStyle = FilterCurveLib.FillStyles.LeftPct;
+			cCurve94.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve94.ForeColor = Color.Yellow;
 			cCurve94.LegendOrder = 5;
 			cCurve94.LegendText = "bell 5";
@@ -47,7 +46,7 @@ namespace PanelRefresher
 			cBellFiltResp120.DragHandleAPFMode = false;
 			cBellFiltResp120.DragHandleColor = Color.Transparent;
 			cBellFiltResp120.DragHandleLegend = "5";
-			cBellFiltResp120.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp120.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp120.DragHandleSize = new Size(34, 26);
 			cBellFiltResp120.DragHandleStartTabIndex = 5;
 			cBellFiltResp120.DragHandleTransparency = 160;
@@ -102,8 +101,7 @@ namespace PanelRefresher
 			cCurve95.CurveColor = Color.Silver;
 			cCurve95.ExportCurveColor = Color.Silver;
 			cCurve95.Fill = false;
-			cCurve95.FilledCurve = false;
-			cCurve95.FillStyle = FilterCurveLib.FillStyles.LeftPct;
+			cCurve95.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve95.ForeColor = Color.White;
 			cCurve95.LegendOrder = 8;
 			cCurve95.LegendText = "EQ6";
@@ -127,7 +125,7 @@ namespace PanelRefresher
 			cBellFiltResp171.DragHandleAPFMode = false;
 			cBellFiltResp171.DragHandleColor = Color.Transparent;
 			cBellFiltResp171.DragHandleLegend = "8";
-			cBellFiltResp171.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp171.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp171.DragHandleSize = new Size(34, 26);
 			cBellFiltResp171.DragHandleStartTabIndex = 6;
 			cBellFiltResp171.DragHandleTransparency = 160;
@@ -176,7 +174,7 @@ namespace PanelRefresher
 			cBellFiltResp121.DragHandleAPFMode = false;
 			cBellFiltResp121.DragHandleColor = Color.Transparent;
 			cBellFiltResp121.DragHandleLegend = "4";
-			cBellFiltResp121.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp121.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp121.DragHandleSize = new Size(24, 16);
 			cBellFiltResp121.DragHandleStartTabIndex = 0;
 			cBellFiltResp121.DragHandleTransparency = 160;
@@ -225,7 +223,7 @@ namespace PanelRefresher
 			cBellFiltResp172.DragHandleAPFMode = false;
 			cBellFiltResp172.DragHandleColor = Color.Transparent;
 			cBellFiltResp172.DragHandleLegend = "7";
-			cBellFiltResp172.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp172.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp172.DragHandleSize = new Size(34, 26);
 			cBellFiltResp172.DragHandleStartTabIndex = 5;
 			cBellFiltResp172.DragHandleTransparency = 160;
@@ -274,7 +272,7 @@ namespace PanelRefresher
 			cBellFiltResp122.DragHandleAPFMode = false;
 			cBellFiltResp122.DragHandleColor = Color.Transparent;
 			cBellFiltResp122.DragHandleLegend = "3";
-			cBellFiltResp122.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp122.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp122.DragHandleSize = new Size(24, 16);
 			cBellFiltResp122.DragHandleStartTabIndex = 0;
 			cBellFiltResp122.DragHandleTransparency = 160;
@@ -323,7 +321,7 @@ namespace PanelRefresher
 			cBellFiltResp123.DragHandleAPFMode = false;
 			cBellFiltResp123.DragHandleColor = Color.Transparent;
 			cBellFiltResp123.DragHandleLegend = "2";
-			cBellFiltResp123.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp123.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp123.DragHandleSize = new Size(24, 16);
 			cBellFiltResp123.DragHandleStartTabIndex = 0;
 			cBellFiltResp123.DragHandleTransparency = 160;
@@ -372,7 +370,7 @@ namespace PanelRefresher
 			cBellFiltResp124.DragHandleAPFMode = false;
 			cBellFiltResp124.DragHandleColor = Color.Transparent;
 			cBellFiltResp124.DragHandleLegend = "1";
-			cBellFiltResp124.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp124.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp124.DragHandleSize = new Size(24, 16);
 			cBellFiltResp124.DragHandleStartTabIndex = 0;
 			cBellFiltResp124.DragHandleTransparency = 160;
@@ -423,7 +421,7 @@ namespace PanelRefresher
 			cShelfFiltResp45.DragHandleAPFMode = false;
 			cShelfFiltResp45.DragHandleColor = Color.Transparent;
 			cShelfFiltResp45.DragHandleLegend = "2";
-			cShelfFiltResp45.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cShelfFiltResp45.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cShelfFiltResp45.DragHandleSize = new Size(24, 16);
 			cShelfFiltResp45.DragHandleStartTabIndex = 0;
 			cShelfFiltResp45.DragHandleTransparency = 160;
@@ -476,7 +474,7 @@ namespace PanelRefresher
 			cShelfFiltResp46.DragHandleAPFMode = false;
 			cShelfFiltResp46.DragHandleColor = Color.Transparent;
 			cShelfFiltResp46.DragHandleLegend = "2";
-			cShelfFiltResp46.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cShelfFiltResp46.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cShelfFiltResp46.DragHandleSize = new Size(24, 16);
 			cShelfFiltResp46.DragHandleStartTabIndex = 0;
 			cShelfFiltResp46.DragHandleTransparency = 160;
@@ -527,7 +525,7 @@ namespace PanelRefresher
 			cBellFiltResp125.DragHandleAPFMode = false;
 			cBellFiltResp125.DragHandleColor = Color.Transparent;
 			cBellFiltResp125.DragHandleLegend = "5";
-			cBellFiltResp125.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp125.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp125.DragHandleSize = new Size(24, 16);
 			cBellFiltResp125.DragHandleStartTabIndex = 0;
 			cBellFiltResp125.DragHandleTransparency = 160;
@@ -576,7 +574,7 @@ namespace PanelRefresher
 			cBellFiltResp126.DragHandleAPFMode = false;
 			cBellFiltResp126.DragHandleColor = Color.Transparent;
 			cBellFiltResp126.DragHandleLegend = "6";
-			cBellFiltResp126.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp126.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp126.DragHandleSize = new Size(24, 16);
 			cBellFiltResp126.DragHandleStartTabIndex = 0;
 			cBellFiltResp126.DragHandleTransparency = 160;
@@ -622,8 +620,7 @@ namespace PanelRefresher
 			cCurve96.CurveColor = Color.Lime;
 			cCurve96.ExportCurveColor = Color.Lime;
 			cCurve96.Fill = true;
-			cCurve96.FilledCurve = false;
-			cCurve96.FillStyle = FilterCurveLib.FillStyles.LeftPct;
+			cCurve96.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve96.ForeColor = Color.Lime;
 			cCurve96.LegendOrder = 4;
 			cCurve96.LegendText = "bell 4";
@@ -647,7 +644,7 @@ namespace PanelRefresher
 			cBellFiltResp127.DragHandleAPFMode = false;
 			cBellFiltResp127.DragHandleColor = Color.Transparent;
 			cBellFiltResp127.DragHandleLegend = "4";
-			cBellFiltResp127.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp127.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp127.DragHandleSize = new Size(34, 26);
 			cBellFiltResp127.DragHandleStartTabIndex = 4;
 			cBellFiltResp127.DragHandleTransparency = 160;
@@ -693,8 +690,7 @@ namespace PanelRefresher
 			cCurve97.CurveColor = Color.Orange;
 			cCurve97.ExportCurveColor = Color.Orange;
 			cCurve97.Fill = true;
-			cCurve97.FilledCurve = false;
-			cCurve97.FillStyle = FilterCurveLib.FillStyles.LeftPct;
+			cCurve97.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve97.ForeColor = Color.Orange;
 			cCurve97.LegendOrder = 1;
 			cCurve97.LegendText = "bell 1";
@@ -718,7 +714,7 @@ namespace PanelRefresher
 			cBellFiltResp128.DragHandleAPFMode = false;
 			cBellFiltResp128.DragHandleColor = Color.Transparent;
 			cBellFiltResp128.DragHandleLegend = "1";
-			cBellFiltResp128.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp128.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp128.DragHandleSize = new Size(34, 26);
 			cBellFiltResp128.DragHandleStartTabIndex = 1;
 			cBellFiltResp128.DragHandleTransparency = 160;
@@ -764,8 +760,7 @@ namespace PanelRefresher
 			cCurve98.CurveColor = Color.MediumPurple;
 			cCurve98.ExportCurveColor = Color.MediumPurple;
 			cCurve98.Fill = true;
-			cCurve98.FilledCurve = false;
-			cCurve98.FillStyle = FilterCurveLib.FillStyles.LeftPct;
+			cCurve98.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve98.ForeColor = Color.MediumPurple;
 			cCurve98.LegendOrder = 2;
 			cCurve98.LegendText = "bell 2";
@@ -789,7 +784,7 @@ namespace PanelRefresher
 			cBellFiltResp129.DragHandleAPFMode = false;
 			cBellFiltResp129.DragHandleColor = Color.Transparent;
 			cBellFiltResp129.DragHandleLegend = "2";
-			cBellFiltResp129.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Off;
+			cBellFiltResp129.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			cBellFiltResp129.DragHandleSize = new Size(34, 26);
 			cBellFiltResp129.DragHandleStartTabIndex = 2;
 			cBellFiltResp129.DragHandleTransparency = 160;

@@ -44,8 +44,7 @@ namespace PanelRefresher
             this.cCurve128.CurveColor = Color.Blue;
             this.cCurve128.ExportCurveColor = Color.Blue;
             this.cCurve128.Fill = true;
-            this.cCurve128.FilledCurve = false;
-            this.cCurve128.FillStyle = FillStyles.Solid;
+            this.cCurve128.FillStyle = FillStyles.Centre;
             this.cCurve128.ForeColor = Color.Blue;
             this.cCurve128.LegendOrder = 7;
             this.cCurve128.LegendText = "low shelf";
@@ -75,7 +74,7 @@ namespace PanelRefresher
             this.cShelfFiltResp52.DragHandleAPFMode = false;
             this.cShelfFiltResp52.DragHandleColor = Color.Transparent;
             this.cShelfFiltResp52.DragHandleLegend = "L";
-            this.cShelfFiltResp52.DragHandleLegendStyle = EqIconLegendStyle.Off;
+            this.cShelfFiltResp52.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cShelfFiltResp52.DragHandleSize = new Size(0x22, 0x1a);
             this.cShelfFiltResp52.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp52.DragHandleTransparency = 160;
@@ -186,8 +185,7 @@ namespace PanelRefresher
             this.cCurveOverlaysInA.CurveColor = Color.Olive;
             this.cCurveOverlaysInA.ExportCurveColor = Color.Empty;
             this.cCurveOverlaysInA.Fill = false;
-            this.cCurveOverlaysInA.FilledCurve = false;
-            this.cCurveOverlaysInA.FillStyle = FillStyles.Solid;
+            this.cCurveOverlaysInA.FillStyle = FillStyles.Centre;
             this.cCurveOverlaysInA.ForeColor = Color.White;
             this.cCurveOverlaysInA.LegendOrder = 8;
             this.cCurveOverlaysInA.LegendText = "EQA";
@@ -211,8 +209,7 @@ namespace PanelRefresher
             this.cCurveOverlaysInB.CurveColor = Color.Olive;
             this.cCurveOverlaysInB.ExportCurveColor = Color.Silver;
             this.cCurveOverlaysInB.Fill = false;
-            this.cCurveOverlaysInB.FilledCurve = false;
-            this.cCurveOverlaysInB.FillStyle = FillStyles.Solid;
+            this.cCurveOverlaysInB.FillStyle = FillStyles.Centre;
             this.cCurveOverlaysInB.ForeColor = Color.White;
             this.cCurveOverlaysInB.LegendOrder = 8;
             this.cCurveOverlaysInB.LegendText = "EQB";
@@ -236,8 +233,7 @@ namespace PanelRefresher
             this.cCurveOverlaysInC.CurveColor = Color.Olive;
             this.cCurveOverlaysInC.ExportCurveColor = Color.Silver;
             this.cCurveOverlaysInC.Fill = false;
-            this.cCurveOverlaysInC.FilledCurve = false;
-            this.cCurveOverlaysInC.FillStyle = FillStyles.Solid;
+            this.cCurveOverlaysInC.FillStyle = FillStyles.Centre;
             this.cCurveOverlaysInC.ForeColor = Color.White;
             this.cCurveOverlaysInC.LegendOrder = 8;
             this.cCurveOverlaysInC.LegendText = "EQC";
@@ -261,8 +257,7 @@ namespace PanelRefresher
             this.cCurveOverlaysInD.CurveColor = Color.Olive;
             this.cCurveOverlaysInD.ExportCurveColor = Color.Silver;
             this.cCurveOverlaysInD.Fill = false;
-            this.cCurveOverlaysInD.FilledCurve = false;
-            this.cCurveOverlaysInD.FillStyle = FillStyles.Solid;
+            this.cCurveOverlaysInD.FillStyle = FillStyles.Centre;
             this.cCurveOverlaysInD.ForeColor = Color.White;
             this.cCurveOverlaysInD.LegendOrder = 8;
             this.cCurveOverlaysInD.LegendText = "EQD";

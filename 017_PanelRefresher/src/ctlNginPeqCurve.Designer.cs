@@ -523,7 +523,7 @@ namespace PanelRefresher
             this.cResponsePanel1.ExportScaleColor = System.Drawing.Color.Black;
             this.cResponsePanel1.ForeColor = System.Drawing.Color.White;
             this.cResponsePanel1.FreqSteps = 200;
-            this.cResponsePanel1.GraphType = FilterCurveLib.cResponsePanel.GraphTypes.mag;
+            this.cResponsePanel1.GraphType = FilterCurveLib.cResponsePanel.GraphTypes.Peq;
             this.cResponsePanel1.GridColor = System.Drawing.Color.DarkGray;
             this.cResponsePanel1.GridOn = true;
             this.cResponsePanel1.Location = new System.Drawing.Point(759, 383);
@@ -544,8 +544,7 @@ namespace PanelRefresher
             this.cCurve2.CurveColor = System.Drawing.Color.DarkViolet;
             this.cCurve2.ExportCurveColor = System.Drawing.Color.Blue;
             this.cCurve2.Fill = true;
-            this.cCurve2.FilledCurve = false;
-            this.cCurve2.FillStyle = FilterCurveLib.FillStyles.vertical;
+            this.cCurve2.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve2.ForeColor = System.Drawing.Color.Blue;
             this.cCurve2.LegendOrder = 7;
             this.cCurve2.LegendText = "low shelf";
@@ -574,7 +573,7 @@ namespace PanelRefresher
             this.cShelfFiltResp3.DragHandleAPFMode = false;
             this.cShelfFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp3.DragHandleLegend = "L";
-            this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.string_only;
+            this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp3.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cShelfFiltResp3.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp3.DragHandleTransparency = 160;
@@ -625,8 +624,7 @@ namespace PanelRefresher
             this.cCurve3.CurveColor = System.Drawing.Color.Red;
             this.cCurve3.ExportCurveColor = System.Drawing.Color.Red;
             this.cCurve3.Fill = true;
-            this.cCurve3.FilledCurve = false;
-            this.cCurve3.FillStyle = FilterCurveLib.FillStyles.vertical;
+            this.cCurve3.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve3.ForeColor = System.Drawing.Color.Red;
             this.cCurve3.LegendOrder = 8;
             this.cCurve3.LegendText = "high shelf";
@@ -653,7 +651,7 @@ namespace PanelRefresher
             this.cFirshelffiltresp4.DragHandleAPFMode = false;
             this.cFirshelffiltresp4.DragHandleColor = System.Drawing.Color.Transparent;
             this.cFirshelffiltresp4.DragHandleLegend = "H";
-            this.cFirshelffiltresp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.string_only;
+            this.cFirshelffiltresp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cFirshelffiltresp4.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cFirshelffiltresp4.DragHandleStartTabIndex = 7;
             this.cFirshelffiltresp4.DragHandleTransparency = 160;
@@ -702,8 +700,7 @@ namespace PanelRefresher
             this.cCurve4.CurveColor = System.Drawing.Color.Orange;
             this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
             this.cCurve4.Fill = true;
-            this.cCurve4.FilledCurve = false;
-            this.cCurve4.FillStyle = FilterCurveLib.FillStyles.vertical;
+            this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve4.ForeColor = System.Drawing.Color.Orange;
             this.cCurve4.LegendOrder = 1;
             this.cCurve4.LegendText = "bell 1";
@@ -730,7 +727,7 @@ namespace PanelRefresher
             this.cBellFiltResp5.DragHandleAPFMode = false;
             this.cBellFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp5.DragHandleLegend = "1";
-            this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.string_only;
+            this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp5.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp5.DragHandleStartTabIndex = 1;
             this.cBellFiltResp5.DragHandleTransparency = 160;
@@ -779,8 +776,7 @@ namespace PanelRefresher
             this.cCurve5.CurveColor = System.Drawing.Color.MediumPurple;
             this.cCurve5.ExportCurveColor = System.Drawing.Color.MediumPurple;
             this.cCurve5.Fill = true;
-            this.cCurve5.FilledCurve = false;
-            this.cCurve5.FillStyle = FilterCurveLib.FillStyles.vertical;
+            this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve5.ForeColor = System.Drawing.Color.MediumPurple;
             this.cCurve5.LegendOrder = 2;
             this.cCurve5.LegendText = "bell 2";
@@ -807,7 +803,7 @@ namespace PanelRefresher
             this.cBellFiltResp6.DragHandleAPFMode = false;
             this.cBellFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp6.DragHandleLegend = "2";
-            this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.string_only;
+            this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp6.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp6.DragHandleStartTabIndex = 2;
             this.cBellFiltResp6.DragHandleTransparency = 160;
@@ -856,8 +852,7 @@ namespace PanelRefresher
             this.cCurve6.CurveColor = System.Drawing.Color.Cyan;
             this.cCurve6.ExportCurveColor = System.Drawing.Color.Cyan;
             this.cCurve6.Fill = true;
-            this.cCurve6.FilledCurve = false;
-            this.cCurve6.FillStyle = FilterCurveLib.FillStyles.vertical;
+            this.cCurve6.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve6.ForeColor = System.Drawing.Color.Cyan;
             this.cCurve6.LegendOrder = 3;
             this.cCurve6.LegendText = "bell 3";
@@ -884,7 +879,7 @@ namespace PanelRefresher
             this.cBellFiltResp7.DragHandleAPFMode = false;
             this.cBellFiltResp7.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp7.DragHandleLegend = "3";
-            this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.string_only;
+            this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp7.DragHandleSize = new System.Drawing.Size(34, 26);
             this.cBellFiltResp7.DragHandleStartTabIndex = 3;
             this.cBellFiltResp7.DragHandleTransparency = 160;

@@ -36,8 +36,7 @@ namespace PanelRefresher
             cCurve17.CurveColor = System.Drawing.Color.Yellow;
             cCurve17.ExportCurveColor = System.Drawing.Color.Yellow;
             cCurve17.Fill = true;
-            cCurve17.FilledCurve = false;
-            cCurve17.FillStyle = FillStyles.Solid;
+            cCurve17.FillStyle = FillStyles.Centre;
             cCurve17.ForeColor = System.Drawing.Color.Yellow;
             cCurve17.LegendOrder = 5;
             cCurve17.LegendText = "bell 5";
@@ -64,7 +63,7 @@ namespace PanelRefresher
             cBellFiltResp23.DragHandleAPFMode = false;
             cBellFiltResp23.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp23.DragHandleLegend = "5";
-            cBellFiltResp23.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltResp23.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltResp23.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp23.DragHandleStartTabIndex = 5;
             cBellFiltResp23.DragHandleTransparency = 160;
@@ -113,8 +112,7 @@ namespace PanelRefresher
             cCurve18.CurveColor = System.Drawing.Color.Lime;
             cCurve18.ExportCurveColor = System.Drawing.Color.Lime;
             cCurve18.Fill = true;
-            cCurve18.FilledCurve = false;
-            cCurve18.FillStyle = FillStyles.Solid;
+            cCurve18.FillStyle = FillStyles.Centre;
             cCurve18.ForeColor = System.Drawing.Color.Lime;
             cCurve18.LegendOrder = 4;
             cCurve18.LegendText = "bell 4";
@@ -141,7 +139,7 @@ namespace PanelRefresher
             cBellFiltResp24.DragHandleAPFMode = false;
             cBellFiltResp24.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp24.DragHandleLegend = "4";
-            cBellFiltResp24.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltResp24.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltResp24.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp24.DragHandleStartTabIndex = 4;
             cBellFiltResp24.DragHandleTransparency = 160;
@@ -190,8 +188,7 @@ namespace PanelRefresher
             cCurve19.CurveColor = System.Drawing.Color.DarkViolet;
             cCurve19.ExportCurveColor = System.Drawing.Color.Blue;
             cCurve19.Fill = true;
-            cCurve19.FilledCurve = false;
-            cCurve19.FillStyle = FillStyles.Solid;
+            cCurve19.FillStyle = FillStyles.Centre;
             cCurve19.ForeColor = System.Drawing.Color.Blue;
             cCurve19.LegendOrder = 7;
             cCurve19.LegendText = "low shelf";
@@ -220,7 +217,7 @@ namespace PanelRefresher
             cShelfFiltResp9.DragHandleAPFMode = false;
             cShelfFiltResp9.DragHandleColor = System.Drawing.Color.Transparent;
             cShelfFiltResp9.DragHandleLegend = "L";
-            cShelfFiltResp9.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cShelfFiltResp9.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cShelfFiltResp9.DragHandleSize = new System.Drawing.Size(34, 26);
             cShelfFiltResp9.DragHandleStartTabIndex = 0;
             cShelfFiltResp9.DragHandleTransparency = 160;
@@ -271,8 +268,7 @@ namespace PanelRefresher
             cCurve20.CurveColor = System.Drawing.Color.Red;
             cCurve20.ExportCurveColor = System.Drawing.Color.Red;
             cCurve20.Fill = true;
-            cCurve20.FilledCurve = false;
-            cCurve20.FillStyle = FillStyles.Solid;
+            cCurve20.FillStyle = FillStyles.Centre;
             cCurve20.ForeColor = System.Drawing.Color.Red;
             cCurve20.LegendOrder = 8;
             cCurve20.LegendText = "high shelf";
@@ -299,7 +295,7 @@ namespace PanelRefresher
             cFirshelffiltresp10.DragHandleAPFMode = false;
             cFirshelffiltresp10.DragHandleColor = System.Drawing.Color.Transparent;
             cFirshelffiltresp10.DragHandleLegend = "H";
-            cFirshelffiltresp10.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cFirshelffiltresp10.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cFirshelffiltresp10.DragHandleSize = new System.Drawing.Size(34, 26);
             cFirshelffiltresp10.DragHandleStartTabIndex = 7;
             cFirshelffiltresp10.DragHandleTransparency = 160;
@@ -348,8 +344,7 @@ namespace PanelRefresher
             cCurve21.CurveColor = System.Drawing.Color.Orange;
             cCurve21.ExportCurveColor = System.Drawing.Color.Orange;
             cCurve21.Fill = true;
-            cCurve21.FilledCurve = false;
-            cCurve21.FillStyle = FillStyles.Solid;
+            cCurve21.FillStyle = FillStyles.Centre;
             cCurve21.ForeColor = System.Drawing.Color.Orange;
             cCurve21.LegendOrder = 1;
             cCurve21.LegendText = "bell 1";
@@ -376,7 +371,7 @@ namespace PanelRefresher
             cBellFiltResp25.DragHandleAPFMode = false;
             cBellFiltResp25.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltResp25.DragHandleLegend = "1";
-            cBellFiltResp25.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltResp25.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltResp25.DragHandleSize = new System.Drawing.Size(34, 26);
             cBellFiltResp25.DragHandleStartTabIndex = 1;
             cBellFiltResp25.DragHandleTransparency = 160;
@@ -433,8 +428,7 @@ namespace PanelRefresher
             cCurveInC.CurveColor = System.Drawing.Color.Gainsboro;
             cCurveInC.ExportCurveColor = System.Drawing.Color.Silver;
             cCurveInC.Fill = false;
-            cCurveInC.FilledCurve = false;
-            cCurveInC.FillStyle = FillStyles.Solid;
+            cCurveInC.FillStyle = FillStyles.Centre;
             cCurveInC.ForeColor = System.Drawing.Color.White;
             cCurveInC.LegendOrder = 8;
             cCurveInC.LegendText = "EQC";
@@ -461,7 +455,7 @@ namespace PanelRefresher
             cBellFiltRespInCBand4.DragHandleAPFMode = false;
             cBellFiltRespInCBand4.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInCBand4.DragHandleLegend = "2";
-            cBellFiltRespInCBand4.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltRespInCBand4.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltRespInCBand4.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInCBand4.DragHandleStartTabIndex = 0;
             cBellFiltRespInCBand4.DragHandleTransparency = 160;
@@ -513,7 +507,7 @@ namespace PanelRefresher
             cBellFiltRespInCBand3.DragHandleAPFMode = false;
             cBellFiltRespInCBand3.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInCBand3.DragHandleLegend = "2";
-            cBellFiltRespInCBand3.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltRespInCBand3.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltRespInCBand3.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInCBand3.DragHandleStartTabIndex = 0;
             cBellFiltRespInCBand3.DragHandleTransparency = 160;
@@ -565,7 +559,7 @@ namespace PanelRefresher
             cBellFiltRespInCBand2.DragHandleAPFMode = false;
             cBellFiltRespInCBand2.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInCBand2.DragHandleLegend = "2";
-            cBellFiltRespInCBand2.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltRespInCBand2.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltRespInCBand2.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInCBand2.DragHandleStartTabIndex = 0;
             cBellFiltRespInCBand2.DragHandleTransparency = 160;
@@ -617,7 +611,7 @@ namespace PanelRefresher
             cBellFiltRespInCBand1.DragHandleAPFMode = false;
             cBellFiltRespInCBand1.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInCBand1.DragHandleLegend = "2";
-            cBellFiltRespInCBand1.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltRespInCBand1.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltRespInCBand1.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInCBand1.DragHandleStartTabIndex = 0;
             cBellFiltRespInCBand1.DragHandleTransparency = 160;
@@ -671,7 +665,7 @@ namespace PanelRefresher
             cShelfFiltRespInCLo1.DragHandleAPFMode = false;
             cShelfFiltRespInCLo1.DragHandleColor = System.Drawing.Color.Transparent;
             cShelfFiltRespInCLo1.DragHandleLegend = "2";
-            cShelfFiltRespInCLo1.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cShelfFiltRespInCLo1.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cShelfFiltRespInCLo1.DragHandleSize = new System.Drawing.Size(24, 16);
             cShelfFiltRespInCLo1.DragHandleStartTabIndex = 0;
             cShelfFiltRespInCLo1.DragHandleTransparency = 160;
@@ -727,7 +721,7 @@ namespace PanelRefresher
             cShelfFiltRespInCLo2.DragHandleAPFMode = false;
             cShelfFiltRespInCLo2.DragHandleColor = System.Drawing.Color.Transparent;
             cShelfFiltRespInCLo2.DragHandleLegend = "2";
-            cShelfFiltRespInCLo2.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cShelfFiltRespInCLo2.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cShelfFiltRespInCLo2.DragHandleSize = new System.Drawing.Size(24, 16);
             cShelfFiltRespInCLo2.DragHandleStartTabIndex = 0;
             cShelfFiltRespInCLo2.DragHandleTransparency = 160;
@@ -781,7 +775,7 @@ namespace PanelRefresher
             cFirshelffiltrespInCHi.DragHandleAPFMode = false;
             cFirshelffiltrespInCHi.DragHandleColor = System.Drawing.Color.Transparent;
             cFirshelffiltrespInCHi.DragHandleLegend = "2";
-            cFirshelffiltrespInCHi.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cFirshelffiltrespInCHi.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cFirshelffiltrespInCHi.DragHandleSize = new System.Drawing.Size(24, 16);
             cFirshelffiltrespInCHi.DragHandleStartTabIndex = 0;
             cFirshelffiltrespInCHi.DragHandleTransparency = 160;
@@ -833,7 +827,7 @@ namespace PanelRefresher
             cBellFiltRespInCBand5.DragHandleAPFMode = false;
             cBellFiltRespInCBand5.DragHandleColor = System.Drawing.Color.Transparent;
             cBellFiltRespInCBand5.DragHandleLegend = "2";
-            cBellFiltRespInCBand5.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            cBellFiltRespInCBand5.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             cBellFiltRespInCBand5.DragHandleSize = new System.Drawing.Size(24, 16);
             cBellFiltRespInCBand5.DragHandleStartTabIndex = 0;
             cBellFiltRespInCBand5.DragHandleTransparency = 160;

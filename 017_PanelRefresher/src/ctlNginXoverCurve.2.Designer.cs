@@ -41,8 +41,7 @@ namespace PanelRefresher
 			this.cCurve4.CurveColor = System.Drawing.Color.LimeGreen;
 			this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
 			this.cCurve4.Fill = false;
-			this.cCurve4.FilledCurve = false;
-			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve4.ForeColor = System.Drawing.Color.Orange;
 			this.cCurve4.LegendOrder = 8;
 			this.cCurve4.LegendText = "out 8";
@@ -68,7 +67,7 @@ namespace PanelRefresher
 			this.cFiltRespXover15.DragHandleAPFMode = false;
 			this.cFiltRespXover15.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover15.DragHandleLegend = "8";
-			this.cFiltRespXover15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover15.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover15.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXover15.DragHandleStartTabIndex = 15;
 			this.cFiltRespXover15.DragHandleTransparency = 160;
@@ -108,7 +107,7 @@ namespace PanelRefresher
 			this.cFiltRespXover16.DragHandleAPFMode = false;
 			this.cFiltRespXover16.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover16.DragHandleLegend = "8";
-			this.cFiltRespXover16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover16.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover16.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXover16.DragHandleStartTabIndex = 14;
 			this.cFiltRespXover16.DragHandleTransparency = 160;
@@ -147,8 +146,7 @@ namespace PanelRefresher
 			this.cCurve5.CurveColor = System.Drawing.Color.LimeGreen;
 			this.cCurve5.ExportCurveColor = System.Drawing.Color.Honeydew;
 			this.cCurve5.Fill = false;
-			this.cCurve5.FilledCurve = false;
-			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurve5.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve5.ForeColor = System.Drawing.Color.Honeydew;
 			this.cCurve5.LegendOrder = 7;
 			this.cCurve5.LegendText = "out 7";
@@ -174,7 +172,7 @@ namespace PanelRefresher
 			this.cFiltRespXover17.DragHandleAPFMode = false;
 			this.cFiltRespXover17.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover17.DragHandleLegend = "7";
-			this.cFiltRespXover17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover17.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXover17.DragHandleStartTabIndex = 6;
 			this.cFiltRespXover17.DragHandleTransparency = 160;
@@ -214,7 +212,7 @@ namespace PanelRefresher
 			this.cFiltRespXover18.DragHandleAPFMode = false;
 			this.cFiltRespXover18.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cFiltRespXover18.DragHandleLegend = "7";
-			this.cFiltRespXover18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover18.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXover18.DragHandleStartTabIndex = 7;
 			this.cFiltRespXover18.DragHandleTransparency = 160;
@@ -252,8 +250,7 @@ namespace PanelRefresher
 			this.hpfCurveInC.CurveColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInC.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInC.Fill = true;
-			this.hpfCurveInC.FilledCurve = true;
-			this.hpfCurveInC.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.hpfCurveInC.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.hpfCurveInC.ForeColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInC.LegendOrder = 0;
 			this.hpfCurveInC.LegendText = "input C";
@@ -279,7 +276,7 @@ namespace PanelRefresher
 			this.cFiltRespXover20.DragHandleAPFMode = false;
 			this.cFiltRespXover20.DragHandleColor = System.Drawing.Color.Yellow;
 			this.cFiltRespXover20.DragHandleLegend = "C";
-			this.cFiltRespXover20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover20.DragHandleSize = new System.Drawing.Size(34, 26);
 			this.cFiltRespXover20.DragHandleStartTabIndex = 0;
 			this.cFiltRespXover20.DragHandleTransparency = 160;
@@ -317,8 +314,7 @@ namespace PanelRefresher
 			this.hpfCurveInD.CurveColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInD.ExportCurveColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInD.Fill = true;
-			this.hpfCurveInD.FilledCurve = true;
-			this.hpfCurveInD.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.hpfCurveInD.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.hpfCurveInD.ForeColor = System.Drawing.Color.Yellow;
 			this.hpfCurveInD.LegendOrder = 0;
 			this.hpfCurveInD.LegendText = "input D";
@@ -344,7 +340,7 @@ namespace PanelRefresher
 			this.cFiltRespXover22.DragHandleAPFMode = false;
 			this.cFiltRespXover22.DragHandleColor = System.Drawing.Color.Yellow;
 			this.cFiltRespXover22.DragHandleLegend = "D";
-			this.cFiltRespXover22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXover22.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXover22.DragHandleSize = new System.Drawing.Size(34, 26);
 			this.cFiltRespXover22.DragHandleStartTabIndex = 0;
 			this.cFiltRespXover22.DragHandleTransparency = 160;
@@ -392,7 +388,7 @@ namespace PanelRefresher
 			this.cResponsePanel1.ExportScaleColor = System.Drawing.Color.Black;
 			this.cResponsePanel1.ForeColor = System.Drawing.Color.White;
 			this.cResponsePanel1.FreqSteps = 194;
-			this.cResponsePanel1.GraphType = FilterCurveLib.cResponsePanel.GraphTypes.Response;
+			this.cResponsePanel1.GraphType = FilterCurveLib.cResponsePanel.GraphTypes.None;
 			this.cResponsePanel1.GridColor = System.Drawing.Color.Gray;
 			this.cResponsePanel1.GridOn = true;
 			this.cResponsePanel1.Location = new System.Drawing.Point(6, 373);
@@ -415,7 +411,7 @@ namespace PanelRefresher
 			this.cFiltRespXoverLimLpB.DragHandleAPFMode = false;
 			this.cFiltRespXoverLimLpB.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverLimLpB.DragHandleLegend = "La";
-			this.cFiltRespXoverLimLpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXoverLimLpB.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverLimLpB.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXoverLimLpB.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverLimLpB.DragHandleTransparency = 255;
@@ -461,8 +457,7 @@ namespace PanelRefresher
 			this.cCurveLim1.CurveColor = System.Drawing.Color.Red;
 			this.cCurveLim1.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurveLim1.Fill = false;
-			this.cCurveLim1.FilledCurve = false;
-			this.cCurveLim1.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurveLim1.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurveLim1.ForeColor = System.Drawing.Color.Red;
 			this.cCurveLim1.LegendOrder = 9;
 			this.cCurveLim1.LegendText = "lim 1";
@@ -491,7 +486,7 @@ namespace PanelRefresher
 			this.cShelfFiltResp17.DragHandleAPFMode = false;
 			this.cShelfFiltResp17.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp17.DragHandleLegend = "2";
-			this.cShelfFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cShelfFiltResp17.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp17.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cShelfFiltResp17.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp17.DragHandleTransparency = 160;
@@ -543,8 +538,7 @@ namespace PanelRefresher
 			this.cCurve11.CurveColor = System.Drawing.Color.Red;
 			this.cCurve11.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve11.Fill = false;
-			this.cCurve11.FilledCurve = false;
-			this.cCurve11.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurve11.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve11.ForeColor = System.Drawing.Color.Red;
 			this.cCurve11.LegendOrder = 9;
 			this.cCurve11.LegendText = "lim 2";
@@ -573,7 +567,7 @@ namespace PanelRefresher
 			this.cShelfFiltResp18.DragHandleAPFMode = false;
 			this.cShelfFiltResp18.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp18.DragHandleLegend = "2";
-			this.cShelfFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cShelfFiltResp18.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp18.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cShelfFiltResp18.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp18.DragHandleTransparency = 160;
@@ -626,7 +620,7 @@ namespace PanelRefresher
 			this.cFiltRespXoverWithGain1.DragHandleAPFMode = false;
 			this.cFiltRespXoverWithGain1.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverWithGain1.DragHandleLegend = "La";
-			this.cFiltRespXoverWithGain1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXoverWithGain1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverWithGain1.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXoverWithGain1.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverWithGain1.DragHandleTransparency = 255;
@@ -672,8 +666,7 @@ namespace PanelRefresher
 			this.cCurve12.CurveColor = System.Drawing.Color.Red;
 			this.cCurve12.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve12.Fill = false;
-			this.cCurve12.FilledCurve = false;
-			this.cCurve12.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurve12.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve12.ForeColor = System.Drawing.Color.Red;
 			this.cCurve12.LegendOrder = 9;
 			this.cCurve12.LegendText = "lim 3";
@@ -702,7 +695,7 @@ namespace PanelRefresher
 			this.cShelfFiltResp19.DragHandleAPFMode = false;
 			this.cShelfFiltResp19.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp19.DragHandleLegend = "2";
-			this.cShelfFiltResp19.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cShelfFiltResp19.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp19.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cShelfFiltResp19.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp19.DragHandleTransparency = 160;
@@ -755,7 +748,7 @@ namespace PanelRefresher
 			this.cFiltRespXoverWithGain3.DragHandleAPFMode = false;
 			this.cFiltRespXoverWithGain3.DragHandleColor = System.Drawing.Color.Aqua;
 			this.cFiltRespXoverWithGain3.DragHandleLegend = "La";
-			this.cFiltRespXoverWithGain3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cFiltRespXoverWithGain3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cFiltRespXoverWithGain3.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cFiltRespXoverWithGain3.DragHandleStartTabIndex = 0;
 			this.cFiltRespXoverWithGain3.DragHandleTransparency = 255;
@@ -801,8 +794,7 @@ namespace PanelRefresher
 			this.cCurve13.CurveColor = System.Drawing.Color.Red;
 			this.cCurve13.ExportCurveColor = System.Drawing.Color.Red;
 			this.cCurve13.Fill = false;
-			this.cCurve13.FilledCurve = false;
-			this.cCurve13.FillStyle = FilterCurveLib.FillStyles.NoFill;
+			this.cCurve13.FillStyle = FilterCurveLib.FillStyles.Centre;
 			this.cCurve13.ForeColor = System.Drawing.Color.Red;
 			this.cCurve13.LegendOrder = 9;
 			this.cCurve13.LegendText = "lim 4";
@@ -831,7 +823,7 @@ namespace PanelRefresher
 			this.cShelfFiltResp20.DragHandleAPFMode = false;
 			this.cShelfFiltResp20.DragHandleColor = System.Drawing.Color.Transparent;
 			this.cShelfFiltResp20.DragHandleLegend = "2";
-			this.cShelfFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+			this.cShelfFiltResp20.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.cShelfFiltResp20.DragHandleSize = new System.Drawing.Size(24, 16);
 			this.cShelfFiltResp20.DragHandleStartTabIndex = 0;
 			this.cShelfFiltResp20.DragHandleTransparency = 160;

@@ -18,8 +18,7 @@ namespace PanelRefresher
             this.hpfCurveInG.CurveColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInG.ExportCurveColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInG.Fill = true;
-            this.hpfCurveInG.FilledCurve = true;
-            this.hpfCurveInG.FillStyle = FillStyles.Solid;
+            this.hpfCurveInG.FillStyle = FillStyles.Centre;
             this.hpfCurveInG.ForeColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInG.LegendOrder = 0;
             this.hpfCurveInG.LegendText = "input G";
@@ -42,7 +41,7 @@ namespace PanelRefresher
             this.cFiltRespXover19.DragHandleAPFMode = false;
             this.cFiltRespXover19.DragHandleColor = global::System.Drawing.Color.Yellow;
             this.cFiltRespXover19.DragHandleLegend = "G";
-            this.cFiltRespXover19.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            this.cFiltRespXover19.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cFiltRespXover19.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cFiltRespXover19.DragHandleStartTabIndex = 0;
             this.cFiltRespXover19.DragHandleTransparency = 160;
@@ -77,8 +76,7 @@ namespace PanelRefresher
             this.hpfCurveInH.CurveColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInH.ExportCurveColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInH.Fill = true;
-            this.hpfCurveInH.FilledCurve = true;
-            this.hpfCurveInH.FillStyle = FillStyles.Solid;
+            this.hpfCurveInH.FillStyle = FillStyles.Centre;
             this.hpfCurveInH.ForeColor = global::System.Drawing.Color.Yellow;
             this.hpfCurveInH.LegendOrder = 0;
             this.hpfCurveInH.LegendText = "input H";
@@ -101,7 +99,7 @@ namespace PanelRefresher
             this.cFiltRespXover21.DragHandleAPFMode = false;
             this.cFiltRespXover21.DragHandleColor = global::System.Drawing.Color.Yellow;
             this.cFiltRespXover21.DragHandleLegend = "H";
-            this.cFiltRespXover21.DragHandleLegendStyle = EqIconLegendStyle.Normal;
+            this.cFiltRespXover21.DragHandleLegendStyle = EqIconLegendStyle.Opaque;
             this.cFiltRespXover21.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cFiltRespXover21.DragHandleStartTabIndex = 0;
             this.cFiltRespXover21.DragHandleTransparency = 160;

@@ -113,7 +113,7 @@ namespace PanelRefresher
         {
             InitializeComponent();
 
-            base.InitialiseBase(this.cResponsePanel1, cResponsePanel.GraphTypes.XoverAndLimiter);
+            base.InitialiseBase(this.cResponsePanel1, cResponsePanel.GraphTypes.None);
         }
 
         [Browsable(false), DefaultValue(null)]

@@ -1,7 +1,7 @@
 namespace PanelRefresher
 {
     using Grouping;
-    using NavPanel;
+    using static NavPanel;
     using System;
     using System.Linq;
     using System.Windows.Forms;
@@ -116,7 +116,7 @@ namespace PanelRefresher
                     {
                         _level1Buttons[1].Click -= naviButtonNginSetup_Click;
                         _level1Buttons[2].Click -= naviButtonHome_Click;
-                        if (PanelType >= ControlPanelLib.PanelTypes.Nin2Mx)
+                        if (PanelType >= ControlPanelLib.PanelTypes.Contractor)
                         {
                             _level1Buttons[9].Click -= naviButtonHPF_Click;
                         }
@@ -181,12 +181,12 @@ namespace PanelRefresher
                     {
                         hamburgerMenu.Click -= naviButtonHamburgerMenu_Click;
 
-                        if (PanelType >= ControlPanelLib.PanelTypes.Nin2Mx)
+                        if (PanelType >= ControlPanelLib.PanelTypes.Contractor)
                         {
                             _level1Buttons[8].Click -= naviButtonEvtalinSetup_Click;
                         }
 
-                        if (PanelType >= ControlPanelLib.PanelTypes.Nin4LC)
+                        if (PanelType >= ControlPanelLib.PanelTypes.Oem)
                         {
                             _level1Buttons[7].Click -= naviButtonOemHides_Click;
                             _level1Buttons[6].Click -= naviButtonComponentNames_Click;
@@ -494,7 +494,7 @@ namespace PanelRefresher
                 {
                     _level2Mode = value;
 
-                    if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.Module)
+                    if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.ModulesView)
                     {
                         if (PanelMetrics.DevViewArgs.InputModuleIndex == null)
                         {
@@ -512,7 +512,7 @@ namespace PanelRefresher
                     else
                     {
                         char inputText;
-                        if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.Alphabetical)
+                        if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.DevicesView)
                         {
                             inputText = FirstLevel2ButtonTextAlphaMode;
                         }
@@ -612,7 +612,7 @@ namespace PanelRefresher
                             var button = _level3Buttons[i];
                             if (button != null)
                             {
-                                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Alphabetical)
+                                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
                                 {
                                     button.Visible = true;
                                 }
@@ -727,7 +727,7 @@ namespace PanelRefresher
                                                 Legend1 = toolStripItem.Text,
                                                 Legend2 = toolStripItem.Text,
                                                 ToolTipText = toolStripItem.ToolTipText,
-                                                ButtonShape = ControlPrimitives.ButtonShape.Rectangle,
+                                                ButtonShape = ControlPrimitives.ButtonShape.Rectangular,
                                                 Checked = false,
                                                 CheckedStyle = ControlPrimitives.CheckedStyle.Led,
                                                 HonourThemes = true,
@@ -1109,7 +1109,7 @@ namespace PanelRefresher
 
         private void OnClickHamMenuRevertToFactorySettings(object sender, EventArgs e)
         {
-            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+            if (cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
             {
                 // This options requires that we are online
                 const string infoMessage = "This operation can only be performed while online to a device.";
@@ -1215,7 +1215,7 @@ namespace PanelRefresher
                     {
                         currentLevel2ButtonModel = OutputSources[CurrentLevel3ButtonIndex];
 
-                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Alphabetical)
+                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
                         {
                             // Workaround for OBSCF-1682.  We shouldn't have to do this - The Extra for each
                             // Level2Button should already contain "CurrentLevel2ButtonIndex"... or something
@@ -1227,7 +1227,7 @@ namespace PanelRefresher
                     for (int i = 0; i < _level2Buttons.Length; i++)
                     {
                         var button = _level2Buttons[i];
-                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Module)
+                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
                         {
                             // Only manage visibility in these modes
                             button.Visible = true;
@@ -1245,7 +1245,7 @@ namespace PanelRefresher
                     for (int i = 0; i < _level3Buttons.Length; i++)
                     {
                         var button = _level3Buttons[i];
-                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Module)
+                        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
                         {
                             // Only manage visibility in these modes
                             button.Visible = ((i < _level3Buttons.Length)
@@ -1374,7 +1374,7 @@ namespace PanelRefresher
 
                             _level1Buttons[2].Click += naviButtonHome_Click;
 
-                            if (PanelType >= ControlPanelLib.PanelTypes.Nin2Mx)
+                            if (PanelType >= ControlPanelLib.PanelTypes.Contractor)
                             {
                                 _level1Buttons[9] = AddToolStripItem(_toolStrip, "naviButtonHPF");
                                 _level1Buttons[9].Click += naviButtonHPF_Click;
@@ -1406,7 +1406,7 @@ namespace PanelRefresher
 
                                 // Get an interactive Level 2 navigation buttons (LA, LB, RA etc if 4 channels) button
                                 // and connect event handler.
-                                if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.Alphabetical)
+                                if (PanelMetrics.DevViewArgs.DevicesViewType == DevicesViewType.DevicesView)
                                 {
                                     _level2Buttons[0] = AddToolStripItem(_toolStrip, "naviButtonInA");
                                     _level2Buttons[DeviceConfigButtonIndex].Click += naviButtonInA_Click;
@@ -1556,7 +1556,7 @@ namespace PanelRefresher
                                 _level1Buttons[8] = AddToolStripItem(_toolStrip, "naviButtonEvtalinSetup");
                                 _level1Buttons[8].Click += naviButtonEvtalinSetup_Click;
 
-                                if (PanelType >= ControlPanelLib.PanelTypes.Nin4LC)
+                                if (PanelType >= ControlPanelLib.PanelTypes.Oem)
                                 {
                                     _level1Buttons[7] = AddToolStripItem(_toolStrip, "naviButtonOemHides");
                                     _level1Buttons[7].Click += naviButtonOemHides_Click;

@@ -39,7 +39,7 @@ namespace PanelTest
         public ctlFilterCurveOut1()
         {
             InitializeComponent();
-            InitialiseBase(this.cResponsePanel1, cResponsePanel.GraphTypes.Frequency);
+            InitialiseBase(this.cResponsePanel1, cResponsePanel.GraphTypes.None);
         }
 
         private void InitializeComponent()
@@ -110,7 +110,7 @@ namespace PanelTest
             this.cCurve4.CurveColor = System.Drawing.Color.Orange;
             this.cCurve4.ExportCurveColor = System.Drawing.Color.Orange;
             this.cCurve4.Fill = true;
-            this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Solid;
+            this.cCurve4.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve4.ForeColor = System.Drawing.Color.Orange;
             this.cCurve4.LegendOrder = 1;
             this.cCurve4.LegendText = "Bell 1";
@@ -136,7 +136,7 @@ namespace PanelTest
             this.cBellFiltResp5.Draggable = true;
             this.cBellFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp5.DragHandleLegend = "1";
-            this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp5.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp5.DragHandleStartTabIndex = 1;
             this.cBellFiltResp5.DragHandleTransparency = 160;
@@ -183,7 +183,7 @@ namespace PanelTest
             this.cCurve1.CurveColor = System.Drawing.Color.Silver;
             this.cCurve1.ExportCurveColor = System.Drawing.Color.Orange;
             this.cCurve1.Fill = true;
-            this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Solid;
+            this.cCurve1.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve1.ForeColor = System.Drawing.Color.Orange;
             this.cCurve1.LegendOrder = 1;
             this.cCurve1.LegendText = "Bell 1";
@@ -209,7 +209,7 @@ namespace PanelTest
             this.cBellFiltResp1.Draggable = true;
             this.cBellFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp1.DragHandleLegend = "1";
-            this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp1.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp1.DragHandleStartTabIndex = 1;
             this.cBellFiltResp1.DragHandleTransparency = 160;
@@ -275,7 +275,7 @@ namespace PanelTest
             this.cCurve129.CurveColor = System.Drawing.Color.DarkGray;
             this.cCurve129.ExportCurveColor = System.Drawing.Color.Silver;
             this.cCurve129.Fill = false;
-            this.cCurve129.FillStyle = FilterCurveLib.FillStyles.Solid;
+            this.cCurve129.FillStyle = FilterCurveLib.FillStyles.Centre;
             this.cCurve129.ForeColor = System.Drawing.Color.White;
             this.cCurve129.LegendOrder = 8;
             this.cCurve129.LegendText = "Overlay";
@@ -301,7 +301,7 @@ namespace PanelTest
             this.cBellFiltResp8.Draggable = false;
             this.cBellFiltResp8.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp8.DragHandleLegend = "2";
-            this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp8.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp8.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp8.DragHandleStartTabIndex = 0;
             this.cBellFiltResp8.DragHandleTransparency = 160;
@@ -350,7 +350,7 @@ namespace PanelTest
             this.cBellFiltResp177.Draggable = false;
             this.cBellFiltResp177.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp177.DragHandleLegend = "2";
-            this.cBellFiltResp177.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp177.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp177.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp177.DragHandleStartTabIndex = 0;
             this.cBellFiltResp177.DragHandleTransparency = 160;
@@ -399,7 +399,7 @@ namespace PanelTest
             this.cBellFiltResp7.Draggable = false;
             this.cBellFiltResp7.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp7.DragHandleLegend = "2";
-            this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp7.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp7.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp7.DragHandleStartTabIndex = 0;
             this.cBellFiltResp7.DragHandleTransparency = 160;
@@ -448,7 +448,7 @@ namespace PanelTest
             this.cBellFiltResp178.Draggable = false;
             this.cBellFiltResp178.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp178.DragHandleLegend = "2";
-            this.cBellFiltResp178.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp178.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp178.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp178.DragHandleStartTabIndex = 0;
             this.cBellFiltResp178.DragHandleTransparency = 160;
@@ -497,7 +497,7 @@ namespace PanelTest
             this.cBellFiltResp6.Draggable = false;
             this.cBellFiltResp6.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp6.DragHandleLegend = "2";
-            this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp6.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp6.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp6.DragHandleStartTabIndex = 0;
             this.cBellFiltResp6.DragHandleTransparency = 160;
@@ -546,7 +546,7 @@ namespace PanelTest
             this.cBellFiltResp179.Draggable = false;
             this.cBellFiltResp179.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp179.DragHandleLegend = "2";
-            this.cBellFiltResp179.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp179.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp179.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp179.DragHandleStartTabIndex = 0;
             this.cBellFiltResp179.DragHandleTransparency = 160;
@@ -595,7 +595,7 @@ namespace PanelTest
             this.cBellFiltResp4.Draggable = false;
             this.cBellFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp4.DragHandleLegend = "2";
-            this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp4.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp4.DragHandleStartTabIndex = 0;
             this.cBellFiltResp4.DragHandleTransparency = 160;
@@ -644,7 +644,7 @@ namespace PanelTest
             this.cBellFiltResp180.Draggable = false;
             this.cBellFiltResp180.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp180.DragHandleLegend = "2";
-            this.cBellFiltResp180.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp180.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp180.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp180.DragHandleStartTabIndex = 0;
             this.cBellFiltResp180.DragHandleTransparency = 160;
@@ -694,7 +694,7 @@ namespace PanelTest
             this.cShelfFiltResp3.Draggable = false;
             this.cShelfFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp3.DragHandleLegend = "2";
-            this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp3.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp3.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp3.DragHandleTransparency = 160;
@@ -746,7 +746,7 @@ namespace PanelTest
             this.cShelfFiltResp2.Draggable = false;
             this.cShelfFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp2.DragHandleLegend = "2";
-            this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp2.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp2.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp2.DragHandleTransparency = 160;
@@ -798,7 +798,7 @@ namespace PanelTest
             this.cShelfFiltResp57.Draggable = false;
             this.cShelfFiltResp57.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp57.DragHandleLegend = "2";
-            this.cShelfFiltResp57.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp57.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp57.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp57.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp57.DragHandleTransparency = 160;
@@ -849,7 +849,7 @@ namespace PanelTest
             this.cShelfFiltResp5.Draggable = false;
             this.cShelfFiltResp5.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp5.DragHandleLegend = "2";
-            this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp5.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp5.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp5.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp5.DragHandleTransparency = 160;
@@ -898,7 +898,7 @@ namespace PanelTest
             this.cShelfFiltResp4.Draggable = false;
             this.cShelfFiltResp4.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp4.DragHandleLegend = "2";
-            this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp4.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp4.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp4.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp4.DragHandleTransparency = 160;
@@ -947,7 +947,7 @@ namespace PanelTest
             this.cShelfFiltResp1.Draggable = false;
             this.cShelfFiltResp1.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp1.DragHandleLegend = "2";
-            this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp1.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp1.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp1.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp1.DragHandleTransparency = 160;
@@ -997,7 +997,7 @@ namespace PanelTest
             this.cShelfFiltResp58.Draggable = false;
             this.cShelfFiltResp58.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp58.DragHandleLegend = "2";
-            this.cShelfFiltResp58.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp58.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp58.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp58.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp58.DragHandleTransparency = 160;
@@ -1048,7 +1048,7 @@ namespace PanelTest
             this.cBellFiltResp3.Draggable = false;
             this.cBellFiltResp3.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp3.DragHandleLegend = "2";
-            this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp3.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp3.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp3.DragHandleStartTabIndex = 0;
             this.cBellFiltResp3.DragHandleTransparency = 160;
@@ -1097,7 +1097,7 @@ namespace PanelTest
             this.cShelfFiltResp59.Draggable = false;
             this.cShelfFiltResp59.DragHandleColor = System.Drawing.Color.Transparent;
             this.cShelfFiltResp59.DragHandleLegend = "2";
-            this.cShelfFiltResp59.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cShelfFiltResp59.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cShelfFiltResp59.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cShelfFiltResp59.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp59.DragHandleTransparency = 160;
@@ -1146,7 +1146,7 @@ namespace PanelTest
             this.cBellFiltResp2.Draggable = false;
             this.cBellFiltResp2.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp2.DragHandleLegend = "2";
-            this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp2.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp2.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp2.DragHandleStartTabIndex = 0;
             this.cBellFiltResp2.DragHandleTransparency = 160;
@@ -1195,7 +1195,7 @@ namespace PanelTest
             this.cBellFiltResp181.Draggable = false;
             this.cBellFiltResp181.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp181.DragHandleLegend = "2";
-            this.cBellFiltResp181.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp181.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp181.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp181.DragHandleStartTabIndex = 0;
             this.cBellFiltResp181.DragHandleTransparency = 160;
@@ -1244,7 +1244,7 @@ namespace PanelTest
             this.cBellFiltResp182.Draggable = false;
             this.cBellFiltResp182.DragHandleColor = System.Drawing.Color.Transparent;
             this.cBellFiltResp182.DragHandleLegend = "2";
-            this.cBellFiltResp182.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Alphanumeric;
+            this.cBellFiltResp182.DragHandleLegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.cBellFiltResp182.DragHandleSize = new System.Drawing.Size(24, 16);
             this.cBellFiltResp182.DragHandleStartTabIndex = 0;
             this.cBellFiltResp182.DragHandleTransparency = 160;

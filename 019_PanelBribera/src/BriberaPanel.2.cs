@@ -32,12 +32,12 @@ namespace PanelBribera
 			//
 			// ctlUDSpin133
 			// 
-			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).DestinationObject = 12;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).Label = "Frequency";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.top));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.TopCentre));
 			this.ctlUDSpin133.Location = new System.Drawing.Point(8, 16);
 			this.ctlUDSpin133.MaxDecPlaces = 3;
 			this.ctlUDSpin133.MaxText = "Off";
@@ -52,7 +52,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).Parameter = -6796;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).PathName = "InA";
 			this.ctlUDSpin133.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin133)).SectionName = "FilterHP";
 			this.ctlUDSpin133.Size = new System.Drawing.Size(188, 21);
 			this.ctlUDSpin133.TabIndex = 0;
@@ -72,7 +72,7 @@ namespace PanelBribera
 			this.tabInB.Hidden = false;
 			this.tabInB.Name = "tabInB";
 			this.tabInB.TabButtonColor = System.Drawing.Color.FromArgb(148, 171, 187);
-			this.tabInB.TabButtonTheming = ((ControlLib.TabButtonTheming)(ControlLib.TabButtonTheming.StaggeredGlassGradientRight));
+			this.tabInB.TabButtonTheming = ((ControlLib.TabButtonTheming)(ControlLib.TabButtonTheming.Transparent));
 			this.tabInB.Tag = "SubPanel";
 			this.tabInB.Text = "EQ / Delay B";
 			// 
@@ -136,10 +136,10 @@ namespace PanelBribera
 			this.eqIcon17.FontFiddleFactor = 1F;
 			this.eqIcon17.ForeColor = System.Drawing.Color.Tan;
 			this.eqIcon17.Legend = "7";
-			this.eqIcon17.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon17.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon17.Location = new System.Drawing.Point(456, 172);
 			this.eqIcon17.Name = "eqIcon17";
-			this.eqIcon17.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon17.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon17.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon17.TabIndex = 143;
 			this.eqIcon17.TabStop = false;
@@ -147,15 +147,15 @@ namespace PanelBribera
 			// ctlUDSpin60
 			// 
 			this.ctlUDSpin60.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin60.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t16Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DestinationObject = 37;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin60.Location = new System.Drawing.Point(444, 192);
 			this.ctlUDSpin60.MaxDecPlaces = 3;
 			this.ctlUDSpin60.MaxText = "";
@@ -170,7 +170,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).Parameter = 2857;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).PathName = "InB";
 			this.ctlUDSpin60.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).SectionName = "Parametric7";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).ShowLabel = false;
 			this.ctlUDSpin60.Size = new System.Drawing.Size(64, 21);
@@ -181,15 +181,15 @@ namespace PanelBribera
 			// ctlUDSpin61
 			// 
 			this.ctlUDSpin61.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin61.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).DestinationObject = 37;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin61.Location = new System.Drawing.Point(444, 240);
 			this.ctlUDSpin61.MaxDecPlaces = 3;
 			this.ctlUDSpin61.MaxText = "";
@@ -205,7 +205,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).PathName = "InB";
 			this.ctlUDSpin61.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).SectionName = "Parametric7";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin61)).ShowLabel = false;
 			this.ctlUDSpin61.Size = new System.Drawing.Size(64, 21);
@@ -220,10 +220,10 @@ namespace PanelBribera
 			this.eqIcon18.FontFiddleFactor = 1F;
 			this.eqIcon18.ForeColor = System.Drawing.Color.Orange;
 			this.eqIcon18.Legend = "1";
-			this.eqIcon18.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon18.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon18.Location = new System.Drawing.Point(52, 172);
 			this.eqIcon18.Name = "eqIcon18";
-			this.eqIcon18.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon18.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon18.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon18.TabIndex = 138;
 			this.eqIcon18.TabStop = false;
@@ -235,10 +235,10 @@ namespace PanelBribera
 			this.eqIcon19.FontFiddleFactor = 1F;
 			this.eqIcon19.ForeColor = System.Drawing.Color.MediumPurple;
 			this.eqIcon19.Legend = "2";
-			this.eqIcon19.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon19.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon19.Location = new System.Drawing.Point(120, 172);
 			this.eqIcon19.Name = "eqIcon19";
-			this.eqIcon19.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon19.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon19.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon19.TabIndex = 139;
 			this.eqIcon19.TabStop = false;
@@ -250,10 +250,10 @@ namespace PanelBribera
 			this.eqIcon20.FontFiddleFactor = 1F;
 			this.eqIcon20.ForeColor = System.Drawing.Color.Cyan;
 			this.eqIcon20.Legend = "3";
-			this.eqIcon20.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon20.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon20.Location = new System.Drawing.Point(184, 172);
 			this.eqIcon20.Name = "eqIcon20";
-			this.eqIcon20.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon20.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon20.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon20.TabIndex = 134;
 			this.eqIcon20.TabStop = false;
@@ -265,10 +265,10 @@ namespace PanelBribera
 			this.eqIcon21.FontFiddleFactor = 1F;
 			this.eqIcon21.ForeColor = System.Drawing.Color.Lime;
 			this.eqIcon21.Legend = "4";
-			this.eqIcon21.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon21.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon21.Location = new System.Drawing.Point(252, 172);
 			this.eqIcon21.Name = "eqIcon21";
-			this.eqIcon21.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon21.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon21.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon21.TabIndex = 137;
 			this.eqIcon21.TabStop = false;
@@ -280,10 +280,10 @@ namespace PanelBribera
 			this.eqIcon22.FontFiddleFactor = 1F;
 			this.eqIcon22.ForeColor = System.Drawing.Color.Yellow;
 			this.eqIcon22.Legend = "5";
-			this.eqIcon22.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon22.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon22.Location = new System.Drawing.Point(320, 172);
 			this.eqIcon22.Name = "eqIcon22";
-			this.eqIcon22.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon22.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon22.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon22.TabIndex = 135;
 			this.eqIcon22.TabStop = false;
@@ -295,10 +295,10 @@ namespace PanelBribera
 			this.eqIcon23.FontFiddleFactor = 1F;
 			this.eqIcon23.ForeColor = System.Drawing.Color.Magenta;
 			this.eqIcon23.Legend = "6";
-			this.eqIcon23.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon23.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon23.Location = new System.Drawing.Point(388, 172);
 			this.eqIcon23.Name = "eqIcon23";
-			this.eqIcon23.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon23.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon23.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon23.TabIndex = 136;
 			this.eqIcon23.TabStop = false;
@@ -306,15 +306,15 @@ namespace PanelBribera
 			// ctlUDSpin62
 			// 
 			this.ctlUDSpin62.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin62.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tNone));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DestinationObject = DELAY_MAX_TO_BUFFER_OFFSET;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin62.Location = new System.Drawing.Point(104, 192);
 			this.ctlUDSpin62.MaxDecPlaces = 3;
 			this.ctlUDSpin62.MaxText = "";
@@ -329,7 +329,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Parameter = -2857;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).PathName = "InB";
 			this.ctlUDSpin62.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ShowLabel = false;
 			this.ctlUDSpin62.Size = new System.Drawing.Size(64, 21);
@@ -340,15 +340,15 @@ namespace PanelBribera
 			// ctlUDSpin63
 			// 
 			this.ctlUDSpin63.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin63.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DestinationObject = DELAY_MAX_TO_BUFFER_OFFSET;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin63.Location = new System.Drawing.Point(104, 240);
 			this.ctlUDSpin63.MaxDecPlaces = 3;
 			this.ctlUDSpin63.MaxText = "";
@@ -364,7 +364,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).PathName = "InB";
 			this.ctlUDSpin63.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).SectionName = "Parametric2";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ShowLabel = false;
 			this.ctlUDSpin63.Size = new System.Drawing.Size(64, 21);
@@ -375,15 +375,15 @@ namespace PanelBribera
 			// ctlUDSpin64
 			// 
 			this.ctlUDSpin64.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin64.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).DestinationObject = 33;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin64.Location = new System.Drawing.Point(172, 240);
 			this.ctlUDSpin64.MaxDecPlaces = 3;
 			this.ctlUDSpin64.MaxText = "";
@@ -399,7 +399,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).PathName = "InB";
 			this.ctlUDSpin64.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin64)).ShowLabel = false;
 			this.ctlUDSpin64.Size = new System.Drawing.Size(64, 21);
@@ -410,15 +410,15 @@ namespace PanelBribera
 			// ctlUDSpin65
 			// 
 			this.ctlUDSpin65.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin65.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DestinationObject = 33;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin65.Location = new System.Drawing.Point(172, 192);
 			this.ctlUDSpin65.MaxDecPlaces = 3;
 			this.ctlUDSpin65.MaxText = "";
@@ -433,7 +433,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).Parameter = -1713;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).PathName = "InB";
 			this.ctlUDSpin65.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).SectionName = "Parametric3";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).ShowLabel = false;
 			this.ctlUDSpin65.Size = new System.Drawing.Size(64, 21);
@@ -444,15 +444,15 @@ namespace PanelBribera
 			// ctlUDSpin66
 			// 
 			this.ctlUDSpin66.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin66.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DestinationObject = 34;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin66.Location = new System.Drawing.Point(240, 192);
 			this.ctlUDSpin66.MaxDecPlaces = 3;
 			this.ctlUDSpin66.MaxText = "";
@@ -467,7 +467,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Parameter = -570;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).PathName = "InB";
 			this.ctlUDSpin66.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ShowLabel = false;
 			this.ctlUDSpin66.Size = new System.Drawing.Size(64, 21);
@@ -478,15 +478,15 @@ namespace PanelBribera
 			// ctlUDSpin67
 			// 
 			this.ctlUDSpin67.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin67.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).DestinationObject = 34;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin67.Location = new System.Drawing.Point(240, 240);
 			this.ctlUDSpin67.MaxDecPlaces = 3;
 			this.ctlUDSpin67.MaxText = "";
@@ -502,7 +502,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).PathName = "InB";
 			this.ctlUDSpin67.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).SectionName = "Parametric4";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin67)).ShowLabel = false;
 			this.ctlUDSpin67.Size = new System.Drawing.Size(64, 21);
@@ -513,15 +513,15 @@ namespace PanelBribera
 			// ctlUDSpin68
 			// 
 			this.ctlUDSpin68.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin68.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).DestinationObject = 35;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin68.Location = new System.Drawing.Point(308, 240);
 			this.ctlUDSpin68.MaxDecPlaces = 3;
 			this.ctlUDSpin68.MaxText = "";
@@ -537,7 +537,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).PathName = "InB";
 			this.ctlUDSpin68.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin68)).ShowLabel = false;
 			this.ctlUDSpin68.Size = new System.Drawing.Size(64, 21);
@@ -548,15 +548,15 @@ namespace PanelBribera
 			// ctlUDSpin69
 			// 
 			this.ctlUDSpin69.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin69.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tC));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DestinationObject = 35;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin69.Location = new System.Drawing.Point(308, 192);
 			this.ctlUDSpin69.MaxDecPlaces = 3;
 			this.ctlUDSpin69.MaxText = "";
@@ -571,7 +571,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Parameter = 572;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).PathName = "InB";
 			this.ctlUDSpin69.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).SectionName = "Parametric5";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ShowLabel = false;
 			this.ctlUDSpin69.Size = new System.Drawing.Size(64, 21);
@@ -582,15 +582,15 @@ namespace PanelBribera
 			// ctlUDSpin70
 			// 
 			this.ctlUDSpin70.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin70.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tC));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DestinationObject = 36;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin70.Location = new System.Drawing.Point(376, 192);
 			this.ctlUDSpin70.MaxDecPlaces = 3;
 			this.ctlUDSpin70.MaxText = "";
@@ -605,7 +605,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Parameter = 1714;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).PathName = "InB";
 			this.ctlUDSpin70.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).SectionName = "Parametric6";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ShowLabel = false;
 			this.ctlUDSpin70.Size = new System.Drawing.Size(64, 21);
@@ -616,15 +616,15 @@ namespace PanelBribera
 			// ctlUDSpin71
 			// 
 			this.ctlUDSpin71.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin71.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).DestinationObject = 36;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin71.Location = new System.Drawing.Point(376, 240);
 			this.ctlUDSpin71.MaxDecPlaces = 3;
 			this.ctlUDSpin71.MaxText = "";
@@ -640,7 +640,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).PathName = "InB";
 			this.ctlUDSpin71.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).SectionName = "Parametric6";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin71)).ShowLabel = false;
 			this.ctlUDSpin71.Size = new System.Drawing.Size(64, 21);
@@ -651,15 +651,15 @@ namespace PanelBribera
 			// ctlUDSpin72
 			// 
 			this.ctlUDSpin72.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin72.BoxWidth = 64;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t16Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DestinationObject = 31;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.top));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.TopCentre));
 			this.ctlUDSpin72.Location = new System.Drawing.Point(2, 192);
 			this.ctlUDSpin72.MaxDecPlaces = 3;
 			this.ctlUDSpin72.MaxText = "";
@@ -674,7 +674,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).Parameter = -4000;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).PathName = "InB";
 			this.ctlUDSpin72.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).SectionName = "Parametric1";
 			this.ctlUDSpin72.Size = new System.Drawing.Size(98, 21);
 			this.ctlUDSpin72.TabIndex = 0;
@@ -684,15 +684,15 @@ namespace PanelBribera
 			// ctlUDSpin73
 			// 
 			this.ctlUDSpin73.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin73.BoxWidth = 64;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).DestinationObject = 31;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.top));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.TopCentre));
 			this.ctlUDSpin73.Location = new System.Drawing.Point(2, 240);
 			this.ctlUDSpin73.MaxDecPlaces = 3;
 			this.ctlUDSpin73.MaxText = "";
@@ -708,7 +708,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).PathName = "InB";
 			this.ctlUDSpin73.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin73)).SectionName = "Parametric1";
 			this.ctlUDSpin73.Size = new System.Drawing.Size(98, 21);
 			this.ctlUDSpin73.TabIndex = 20;
@@ -718,15 +718,15 @@ namespace PanelBribera
 			// ctlUDSpin74
 			// 
 			this.ctlUDSpin74.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin74.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UDP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tNone));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DestinationObject = 38;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Label = "Freq";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin74.Location = new System.Drawing.Point(512, 192);
 			this.ctlUDSpin74.MaxDecPlaces = 3;
 			this.ctlUDSpin74.MaxText = "";
@@ -741,7 +741,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Parameter = 4000;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).PathName = "InB";
 			this.ctlUDSpin74.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).SectionName = "Parametric8";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ShowLabel = false;
 			this.ctlUDSpin74.Size = new System.Drawing.Size(64, 21);
@@ -756,10 +756,10 @@ namespace PanelBribera
 			this.eqIcon24.FontFiddleFactor = 1F;
 			this.eqIcon24.ForeColor = System.Drawing.Color.Green;
 			this.eqIcon24.Legend = "8";
-			this.eqIcon24.LegendStyle = FilterCurveLib.EqIconLegendStyle.Overlay;
+			this.eqIcon24.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon24.Location = new System.Drawing.Point(524, 172);
 			this.eqIcon24.Name = "eqIcon24";
-			this.eqIcon24.Shape = FilterCurveLib.EqIconShapes.Oval;
+			this.eqIcon24.Shape = FilterCurveLib.EqIconShapes.Bell;
 			this.eqIcon24.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon24.TabIndex = 143;
 			this.eqIcon24.TabStop = false;
@@ -767,15 +767,15 @@ namespace PanelBribera
 			// ctlUDSpin75
 			// 
 			this.ctlUDSpin75.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin75.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.DB));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).DestinationObject = 38;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).Label = "Gain";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.left));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
 			this.ctlUDSpin75.Location = new System.Drawing.Point(512, 240);
 			this.ctlUDSpin75.MaxDecPlaces = 3;
 			this.ctlUDSpin75.MaxText = "";
@@ -791,7 +791,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).Parameter = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).PathName = "InB";
 			this.ctlUDSpin75.ReadOnly = false;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.ONCE_PER_SCREEN));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ScanRate = ((ObcomLib.ScanRates)(ObcomLib.ScanRates.Once));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).SectionName = "Parametric8";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin75)).ShowLabel = false;
 			this.ctlUDSpin75.Size = new System.Drawing.Size(64, 21);
@@ -802,15 +802,15 @@ namespace PanelBribera
 			// ctlUDSpin76
 			// 
 			this.ctlUDSpin76.BackColor = System.Drawing.Color.Transparent;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octave));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin76.BoxWidth = 64;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.UP));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.none));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tNone));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DestinationObject = 31;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).Label = "Width";
-			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.top));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.TopCentre));
 			this.ctlUDSpin76.Location = new System.Drawing.Point(2, 216);
 			this.ctlUDSpin76.MaxDecPlaces = 3;
 			this.ctlUDSpin76.MaxText = "";

@@ -21,27 +21,27 @@ namespace PanelBribera
 			//
 			this.ctlButtonPushPushBridge.AlwaysSync = true;
 			this.ctlButtonPushPushBridge.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPushBridge.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlButtonPushPushBridge.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPushBridge.BoxWidth = 40;
-			this.ctlButtonPushPushBridge.ButtonShape = ControlPrimitives.ButtonShape.rectangular1Double;
+			this.ctlButtonPushPushBridge.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
 			this.ctlButtonPushPushBridge.Changed = true;
 			this.ctlButtonPushPushBridge.CheckButtonColour = true;
-			this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.State;
-			this.ctlButtonPushPushBridge.ColorPressed = System.Drawing.Color.Red;
-			this.ctlButtonPushPushBridge.ColorUnPressed = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.cmvUsInt;
-			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
+			this.ctlButtonPushPushBridge.ColorChecked = System.Drawing.Color.Red;
+			this.ctlButtonPushPushBridge.ColorUnchecked = System.Drawing.SystemColors.Control;
+			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushBridge.DestinationObject = 58;
 			this.ctlButtonPushPushBridge.HonourThemes = false;
 			this.ctlButtonPushPushBridge.Label = "Bridge";
 			this.ctlButtonPushPushBridge.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlButtonPushPushBridge.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPushBridge.LedPosition = ControlPrimitives.LedPosition.bottom;
-			this.ctlButtonPushPushBridge.LedShape = ControlPrimitives.LedShape.circular;
+			this.ctlButtonPushPushBridge.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPushBridge.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPushBridge.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPushBridge.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPushBridge.LegendPressed = "On";
-			this.ctlButtonPushPushBridge.LegendUnPressed = "Norm";
+			this.ctlButtonPushPushBridge.LegendChecked = "On";
+			this.ctlButtonPushPushBridge.LegendUnchecked = "Norm";
 			this.ctlButtonPushPushBridge.Location = new System.Drawing.Point(17, 306);
 			this.ctlButtonPushPushBridge.Method = 10;
 			this.ctlButtonPushPushBridge.MethodName = "Bridge";
@@ -49,7 +49,7 @@ namespace PanelBribera
 			this.ctlButtonPushPushBridge.ObcomGranularity = 1;
 			this.ctlButtonPushPushBridge.Parameter = 0;
 			this.ctlButtonPushPushBridge.PathName = "Out1";
-			this.ctlButtonPushPushBridge.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlButtonPushPushBridge.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlButtonPushPushBridge.SectionName = "Amplifier";
 			this.ctlButtonPushPushBridge.ShowFocusRectangle = true;
 			this.ctlButtonPushPushBridge.Size = new System.Drawing.Size(80, 27);
@@ -61,16 +61,16 @@ namespace PanelBribera
 			//ctlButtonPushPush7
 			//
 			this.ctlButtonPushPush7.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPush7.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlButtonPushPush7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush7.BoxWidth = 48;
-			this.ctlButtonPushPush7.ButtonShape = ControlPrimitives.ButtonShape.rectangular1Double;
+			this.ctlButtonPushPush7.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
 			this.ctlButtonPushPush7.Changed = true;
 			this.ctlButtonPushPush7.CheckButtonColour = true;
-			this.ctlButtonPushPush7.CheckedStyle = ControlPrimitives.CheckedStyle.State;
-			this.ctlButtonPushPush7.ColorPressed = System.Drawing.Color.Yellow;
-			this.ctlButtonPushPush7.ColorUnPressed = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush7.DataType = ObcomLib.DataTypes.cmvUsInt;
-			this.ctlButtonPushPush7.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlButtonPushPush7.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
+			this.ctlButtonPushPush7.ColorChecked = System.Drawing.Color.Yellow;
+			this.ctlButtonPushPush7.ColorUnchecked = System.Drawing.SystemColors.Control;
+			this.ctlButtonPushPush7.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush7.DestinationObject = 40;
 			this.ctlButtonPushPush7.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush7.HonourThemes = true;
@@ -78,12 +78,12 @@ namespace PanelBribera
 			this.ctlButtonPushPush7.Label = "Pol";
 			this.ctlButtonPushPush7.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlButtonPushPush7.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush7.LedPosition = ControlPrimitives.LedPosition.bottom;
-			this.ctlButtonPushPush7.LedShape = ControlPrimitives.LedShape.circular;
+			this.ctlButtonPushPush7.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush7.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush7.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush7.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPush7.LegendPressed = "Rev.";
-			this.ctlButtonPushPush7.LegendUnPressed = "Norm.";
+			this.ctlButtonPushPush7.LegendChecked = "Rev.";
+			this.ctlButtonPushPush7.LegendUnchecked = "Norm.";
 			this.ctlButtonPushPush7.Location = new System.Drawing.Point(8, 3);
 			this.ctlButtonPushPush7.Method = 1;
 			this.ctlButtonPushPush7.MethodName = "Pol";
@@ -91,7 +91,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush7.ObcomGranularity = 1;
 			this.ctlButtonPushPush7.Parameter = 0;
 			this.ctlButtonPushPush7.PathName = "Out1";
-			this.ctlButtonPushPush7.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlButtonPushPush7.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlButtonPushPush7.SectionName = "Gain";
 			this.ctlButtonPushPush7.ShowFocusRectangle = true;
 			this.ctlButtonPushPush7.ShowLabel = false;
@@ -104,16 +104,16 @@ namespace PanelBribera
 			//ctlButtonPushPush8
 			//
 			this.ctlButtonPushPush8.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPush8.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlButtonPushPush8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush8.BoxWidth = 48;
-			this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.rectangular1Double;
+			this.ctlButtonPushPush8.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
 			this.ctlButtonPushPush8.Changed = true;
 			this.ctlButtonPushPush8.CheckButtonColour = true;
-			this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.State;
-			this.ctlButtonPushPush8.ColorPressed = System.Drawing.Color.Yellow;
-			this.ctlButtonPushPush8.ColorUnPressed = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush8.DataType = ObcomLib.DataTypes.cmvUsInt;
-			this.ctlButtonPushPush8.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
+			this.ctlButtonPushPush8.ColorChecked = System.Drawing.Color.Yellow;
+			this.ctlButtonPushPush8.ColorUnchecked = System.Drawing.SystemColors.Control;
+			this.ctlButtonPushPush8.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush8.DestinationObject = 60;
 			this.ctlButtonPushPush8.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush8.HonourThemes = true;
@@ -121,12 +121,12 @@ namespace PanelBribera
 			this.ctlButtonPushPush8.Label = "Pol";
 			this.ctlButtonPushPush8.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlButtonPushPush8.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush8.LedPosition = ControlPrimitives.LedPosition.bottom;
-			this.ctlButtonPushPush8.LedShape = ControlPrimitives.LedShape.circular;
+			this.ctlButtonPushPush8.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush8.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush8.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush8.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPush8.LegendPressed = "Rev.";
-			this.ctlButtonPushPush8.LegendUnPressed = "Norm.";
+			this.ctlButtonPushPush8.LegendChecked = "Rev.";
+			this.ctlButtonPushPush8.LegendUnchecked = "Norm.";
 			this.ctlButtonPushPush8.Location = new System.Drawing.Point(56, 3);
 			this.ctlButtonPushPush8.Method = 1;
 			this.ctlButtonPushPush8.MethodName = "Pol";
@@ -134,7 +134,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush8.ObcomGranularity = 1;
 			this.ctlButtonPushPush8.Parameter = 0;
 			this.ctlButtonPushPush8.PathName = "Out2";
-			this.ctlButtonPushPush8.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlButtonPushPush8.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlButtonPushPush8.SectionName = "Gain";
 			this.ctlButtonPushPush8.ShowFocusRectangle = true;
 			this.ctlButtonPushPush8.Size = new System.Drawing.Size(72, 24);
@@ -146,14 +146,14 @@ namespace PanelBribera
 			//ctlLimitsIndicator1
 			//
 			this.ctlLimitsIndicator1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlLimitsIndicator1.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlLimitsIndicator1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlLimitsIndicator1.BoxWidth = 60;
 			this.ctlLimitsIndicator1.Changed = false;
 			this.ctlLimitsIndicator1.ColorActive = System.Drawing.Color.Red;
 			this.ctlLimitsIndicator1.ColorInactive = System.Drawing.Color.Lime;
 			this.ctlLimitsIndicator1.ColorIntermediate = System.Drawing.Color.DarkGray;
-			this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlLimitsIndicator1.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlLimitsIndicator1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLimitsIndicator1.DestinationObject = 59;
 			this.ctlLimitsIndicator1.ExcludeFromSerialization = true;
 			this.ctlLimitsIndicator1.Indicator = true;
@@ -173,7 +173,7 @@ namespace PanelBribera
 			this.ctlLimitsIndicator1.ObcomMin = 704;
 			this.ctlLimitsIndicator1.Parameter = 0;
 			this.ctlLimitsIndicator1.PathName = "Out1";
-			this.ctlLimitsIndicator1.ScanRate = ObcomLib.ScanRates.Continuous;
+			this.ctlLimitsIndicator1.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlLimitsIndicator1.SectionName = "Driver";
 			this.ctlLimitsIndicator1.ShowValue = true;
 			this.ctlLimitsIndicator1.Size = new System.Drawing.Size(132, 24);
@@ -184,14 +184,14 @@ namespace PanelBribera
 			//ctlLimitsIndicator2
 			//
 			this.ctlLimitsIndicator2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlLimitsIndicator2.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlLimitsIndicator2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlLimitsIndicator2.BoxWidth = 60;
 			this.ctlLimitsIndicator2.Changed = false;
 			this.ctlLimitsIndicator2.ColorActive = System.Drawing.Color.Red;
 			this.ctlLimitsIndicator2.ColorInactive = System.Drawing.Color.Lime;
 			this.ctlLimitsIndicator2.ColorIntermediate = System.Drawing.Color.DarkGray;
-			this.ctlLimitsIndicator2.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlLimitsIndicator2.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlLimitsIndicator2.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlLimitsIndicator2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLimitsIndicator2.DestinationObject = 79;
 			this.ctlLimitsIndicator2.ExcludeFromSerialization = true;
 			this.ctlLimitsIndicator2.Indicator = true;
@@ -211,7 +211,7 @@ namespace PanelBribera
 			this.ctlLimitsIndicator2.ObcomMin = 704;
 			this.ctlLimitsIndicator2.Parameter = 0;
 			this.ctlLimitsIndicator2.PathName = "Out2";
-			this.ctlLimitsIndicator2.ScanRate = ObcomLib.ScanRates.Continuous;
+			this.ctlLimitsIndicator2.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlLimitsIndicator2.SectionName = "Driver";
 			this.ctlLimitsIndicator2.ShowValue = true;
 			this.ctlLimitsIndicator2.Size = new System.Drawing.Size(132, 24);
@@ -222,11 +222,11 @@ namespace PanelBribera
 			//ctlMinImpA
 			//
 			this.ctlMinImpA.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMinImpA.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlMinImpA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpA.BoxWidth = 60;
 			this.ctlMinImpA.Changed = true;
-			this.ctlMinImpA.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlMinImpA.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlMinImpA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMinImpA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMinImpA.DestinationObject = 59;
 			this.ctlMinImpA.Label = "Min imp. 1";
 			this.ctlMinImpA.LabelPosition = ControlLib.LabelPositions.Right;
@@ -245,7 +245,7 @@ namespace PanelBribera
 			this.ctlMinImpA.Parameter = 0;
 			this.ctlMinImpA.PathName = "Out1";
 			this.ctlMinImpA.ReadOnly = false;
-			this.ctlMinImpA.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlMinImpA.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlMinImpA.SectionName = "Driver";
 			this.ctlMinImpA.Size = new System.Drawing.Size(116, 21);
 			this.ctlMinImpA.TabIndex = 8;
@@ -255,11 +255,11 @@ namespace PanelBribera
 			//ctlMaxImpA
 			//
 			this.ctlMaxImpA.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMaxImpA.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlMaxImpA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpA.BoxWidth = 60;
 			this.ctlMaxImpA.Changed = true;
-			this.ctlMaxImpA.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlMaxImpA.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlMaxImpA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMaxImpA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMaxImpA.DestinationObject = 59;
 			this.ctlMaxImpA.Label = "Max imp. 1";
 			this.ctlMaxImpA.LabelPosition = ControlLib.LabelPositions.Right;
@@ -278,7 +278,7 @@ namespace PanelBribera
 			this.ctlMaxImpA.Parameter = 6408;
 			this.ctlMaxImpA.PathName = "Out1";
 			this.ctlMaxImpA.ReadOnly = false;
-			this.ctlMaxImpA.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlMaxImpA.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlMaxImpA.SectionName = "Driver";
 			this.ctlMaxImpA.Size = new System.Drawing.Size(120, 21);
 			this.ctlMaxImpA.TabIndex = 10;
@@ -288,11 +288,11 @@ namespace PanelBribera
 			//ctlMinImpB
 			//
 			this.ctlMinImpB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpB.BoxWidth = 60;
 			this.ctlMinImpB.Changed = true;
-			this.ctlMinImpB.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlMinImpB.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlMinImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMinImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMinImpB.DestinationObject = 79;
 			this.ctlMinImpB.Label = "Min imp. 2";
 			this.ctlMinImpB.LabelPosition = ControlLib.LabelPositions.Right;
@@ -311,7 +311,7 @@ namespace PanelBribera
 			this.ctlMinImpB.Parameter = 0;
 			this.ctlMinImpB.PathName = "Out2";
 			this.ctlMinImpB.ReadOnly = false;
-			this.ctlMinImpB.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlMinImpB.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlMinImpB.SectionName = "Driver";
 			this.ctlMinImpB.Size = new System.Drawing.Size(116, 21);
 			this.ctlMinImpB.TabIndex = 9;
@@ -321,11 +321,11 @@ namespace PanelBribera
 			//ctlMaxImpB
 			//
 			this.ctlMaxImpB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpB.BoxWidth = 60;
 			this.ctlMaxImpB.Changed = true;
-			this.ctlMaxImpB.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlMaxImpB.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlMaxImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMaxImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMaxImpB.DestinationObject = 79;
 			this.ctlMaxImpB.Label = "Max imp. 2";
 			this.ctlMaxImpB.LabelPosition = ControlLib.LabelPositions.Right;
@@ -344,7 +344,7 @@ namespace PanelBribera
 			this.ctlMaxImpB.Parameter = 6408;
 			this.ctlMaxImpB.PathName = "Out2";
 			this.ctlMaxImpB.ReadOnly = false;
-			this.ctlMaxImpB.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlMaxImpB.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlMaxImpB.SectionName = "Driver";
 			this.ctlMaxImpB.Size = new System.Drawing.Size(120, 21);
 			this.ctlMaxImpB.TabIndex = 11;
@@ -354,17 +354,17 @@ namespace PanelBribera
 			//ctlFreeText4
 			//
 			this.ctlFreeText4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlFreeText4.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlFreeText4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeText4.Blob = new byte[] {
         (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET, (byte)DELAY_MAX_TO_BUFFER_OFFSET};
 			this.ctlFreeText4.BoxWidth = 180;
 			this.ctlFreeText4.Changed = true;
-			this.ctlFreeText4.DataType = ObcomLib.DataTypes.cmvText;
-			this.ctlFreeText4.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlFreeText4.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeText4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlFreeText4.DestinationObject = 1;
 			this.ctlFreeText4.ExcludeFromChecksum = false;
 			this.ctlFreeText4.Label = "Settings Name";
-			this.ctlFreeText4.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlFreeText4.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlFreeText4.Location = new System.Drawing.Point(400, 314);
 			this.ctlFreeText4.Method = 7;
 			this.ctlFreeText4.MethodName = "Settings Name";
@@ -375,7 +375,7 @@ namespace PanelBribera
 			this.ctlFreeText4.Parameter = 24;
 			this.ctlFreeText4.PathName = "Device";
 			this.ctlFreeText4.ReadOnly = false;
-			this.ctlFreeText4.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlFreeText4.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlFreeText4.SectionName = "Device";
 			this.ctlFreeText4.Size = new System.Drawing.Size(180, 35);
 			this.ctlFreeText4.TabIndex = 12;
@@ -408,18 +408,18 @@ namespace PanelBribera
 			this.tabProperties.Hidden = false;
 			this.tabProperties.Name = "tabProperties";
 			this.tabProperties.TabButtonColor = System.Drawing.Color.FromArgb(((System.Byte)(148)), ((System.Byte)(171)), ((System.Byte)(187)));
-			this.tabProperties.TabButtonTheming = ControlLib.TabButtonTheming.Manual;
+			this.tabProperties.TabButtonTheming = ControlLib.TabButtonTheming.Parent;
 			this.tabProperties.Tag = "SubPanel";
 			this.tabProperties.Text = "Properties / Options";
 			//
 			//ctlDisableAlarmLevel
 			//
 			this.ctlDisableAlarmLevel.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDisableAlarmLevel.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlDisableAlarmLevel.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDisableAlarmLevel.BoxWidth = 36;
 			this.ctlDisableAlarmLevel.Changed = false;
-			this.ctlDisableAlarmLevel.DataType = ObcomLib.DataTypes.cmvUShort;
-			this.ctlDisableAlarmLevel.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlDisableAlarmLevel.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlDisableAlarmLevel.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDisableAlarmLevel.DestinationObject = 5;
 			this.ctlDisableAlarmLevel.Label = "Show incidents above this level:";
 			this.ctlDisableAlarmLevel.LabelPosition = ControlLib.LabelPositions.Right;
@@ -437,7 +437,7 @@ namespace PanelBribera
 			this.ctlDisableAlarmLevel.Parameter = 0;
 			this.ctlDisableAlarmLevel.PathName = "Alarm";
 			this.ctlDisableAlarmLevel.ReadOnly = false;
-			this.ctlDisableAlarmLevel.ScanRate = ObcomLib.ScanRates.On_Event;
+			this.ctlDisableAlarmLevel.ScanRate = ObcomLib.ScanRates.OnChange;
 			this.ctlDisableAlarmLevel.SectionName = "Alarm";
 			this.ctlDisableAlarmLevel.Size = new System.Drawing.Size(191, 21);
 			this.ctlDisableAlarmLevel.TabIndex = 112;
@@ -447,29 +447,29 @@ namespace PanelBribera
 			//ctlButtonPushPushPower
 			//
 			this.ctlButtonPushPushPower.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPushPower.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlButtonPushPushPower.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPushPower.BoxWidth = 0;
-			this.ctlButtonPushPushPower.ButtonShape = ControlPrimitives.ButtonShape.rectangular1Double;
+			this.ctlButtonPushPushPower.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
 			this.ctlButtonPushPushPower.Changed = true;
 			this.ctlButtonPushPushPower.CheckButtonColour = true;
-			this.ctlButtonPushPushPower.CheckedStyle = ControlPrimitives.CheckedStyle.State;
-			this.ctlButtonPushPushPower.ColorPressed = System.Drawing.Color.Lime;
-			this.ctlButtonPushPushPower.ColorUnPressed = System.Drawing.Color.Red;
-			this.ctlButtonPushPushPower.DataType = ObcomLib.DataTypes.cmvUsInt;
-			this.ctlButtonPushPushPower.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlButtonPushPushPower.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
+			this.ctlButtonPushPushPower.ColorChecked = System.Drawing.Color.Lime;
+			this.ctlButtonPushPushPower.ColorUnchecked = System.Drawing.Color.Red;
+			this.ctlButtonPushPushPower.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPushPower.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushPower.DestinationObject = 1;
 			this.ctlButtonPushPushPower.ExcludeFromSerialization = true;
 			this.ctlButtonPushPushPower.ForeColor = System.Drawing.Color.Black;
 			this.ctlButtonPushPushPower.HonourThemes = false;
 			this.ctlButtonPushPushPower.Label = "Power";
-			this.ctlButtonPushPushPower.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlButtonPushPushPower.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlButtonPushPushPower.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPushPower.LedPosition = ControlPrimitives.LedPosition.bottom;
-			this.ctlButtonPushPushPower.LedShape = ControlPrimitives.LedShape.circular;
+			this.ctlButtonPushPushPower.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPushPower.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPushPower.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPushPower.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPushPower.LegendPressed = "On";
-			this.ctlButtonPushPushPower.LegendUnPressed = "Save";
+			this.ctlButtonPushPushPower.LegendChecked = "On";
+			this.ctlButtonPushPushPower.LegendUnchecked = "Save";
 			this.ctlButtonPushPushPower.Location = new System.Drawing.Point(71, 319);
 			this.ctlButtonPushPushPower.Method = 18;
 			this.ctlButtonPushPushPower.MethodName = "Power";
@@ -477,7 +477,7 @@ namespace PanelBribera
 			this.ctlButtonPushPushPower.ObcomGranularity = 1;
 			this.ctlButtonPushPushPower.Parameter = 0;
 			this.ctlButtonPushPushPower.PathName = "Device";
-			this.ctlButtonPushPushPower.ScanRate = ObcomLib.ScanRates.On_Event;
+			this.ctlButtonPushPushPower.ScanRate = ObcomLib.ScanRates.OnChange;
 			this.ctlButtonPushPushPower.SectionName = "Device";
 			this.ctlButtonPushPushPower.ShowFocusRectangle = true;
 			this.ctlButtonPushPushPower.Size = new System.Drawing.Size(49, 35);
@@ -488,14 +488,14 @@ namespace PanelBribera
 			//ctlUDSpinSaveTime
 			//
 			this.ctlUDSpinSaveTime.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinSaveTime.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlUDSpinSaveTime.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinSaveTime.BoxWidth = 0;
 			this.ctlUDSpinSaveTime.Changed = true;
-			this.ctlUDSpinSaveTime.DataType = ObcomLib.DataTypes.cmvShort;
-			this.ctlUDSpinSaveTime.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlUDSpinSaveTime.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpinSaveTime.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinSaveTime.DestinationObject = 4;
 			this.ctlUDSpinSaveTime.Label = "Auto Power Save Time";
-			this.ctlUDSpinSaveTime.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpinSaveTime.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpinSaveTime.Location = new System.Drawing.Point(128, 307);
 			this.ctlUDSpinSaveTime.MaxDecPlaces = 0;
 			this.ctlUDSpinSaveTime.MaxText = "Manual";
@@ -511,7 +511,7 @@ namespace PanelBribera
 			this.ctlUDSpinSaveTime.Parameter = 7817;
 			this.ctlUDSpinSaveTime.PathName = null;
 			this.ctlUDSpinSaveTime.ReadOnly = false;
-			this.ctlUDSpinSaveTime.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlUDSpinSaveTime.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlUDSpinSaveTime.SectionName = null;
 			this.ctlUDSpinSaveTime.Size = new System.Drawing.Size(64, 47);
 			this.ctlUDSpinSaveTime.TabIndex = 110;
@@ -520,10 +520,10 @@ namespace PanelBribera
 			//cbxDisableSwitch
 			//
 			this.cbxDisableSwitch.BackColor = System.Drawing.Color.Transparent;
-			this.cbxDisableSwitch.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.cbxDisableSwitch.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.cbxDisableSwitch.Changed = false;
-			this.cbxDisableSwitch.DataType = ObcomLib.DataTypes.cmvUsInt;
-			this.cbxDisableSwitch.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.cbxDisableSwitch.DataType = ObcomLib.DataTypes.t16Bits;
+			this.cbxDisableSwitch.DelayUnit = ControlLib.DelayUnits.time;
 			this.cbxDisableSwitch.DestinationObject = 1;
 			this.cbxDisableSwitch.Label = "Disable User Defeat Button";
 			this.cbxDisableSwitch.LabelPosition = ControlLib.LabelPositions.Left;
@@ -536,7 +536,7 @@ namespace PanelBribera
 			this.cbxDisableSwitch.ObcomMin = 0;
 			this.cbxDisableSwitch.Parameter = 0;
 			this.cbxDisableSwitch.PathName = "Device";
-			this.cbxDisableSwitch.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.cbxDisableSwitch.ScanRate = ObcomLib.ScanRates.Once;
 			this.cbxDisableSwitch.SectionName = "Device";
 			this.cbxDisableSwitch.Size = new System.Drawing.Size(163, 14);
 			this.cbxDisableSwitch.TabIndex = 108;
@@ -561,13 +561,13 @@ namespace PanelBribera
 			//
 			this.ctlNumberTextMaxDelayA.AlwaysSync = true;
 			this.ctlNumberTextMaxDelayA.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberTextMaxDelayA.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlNumberTextMaxDelayA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberTextMaxDelayA.Blob = new byte[] {
                 (byte)0};
 			this.ctlNumberTextMaxDelayA.Changed = true;
 			this.ctlNumberTextMaxDelayA.ControlWidth = 50;
-			this.ctlNumberTextMaxDelayA.DataType = ObcomLib.DataTypes.cmvULong;
-			this.ctlNumberTextMaxDelayA.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlNumberTextMaxDelayA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlNumberTextMaxDelayA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberTextMaxDelayA.DestinationObject = 11;
 			this.ctlNumberTextMaxDelayA.ExcludeFromSerialization = true;
 			this.ctlNumberTextMaxDelayA.HexDisplay = false;
@@ -587,7 +587,7 @@ namespace PanelBribera
 			this.ctlNumberTextMaxDelayA.ObcomMin = 0;
 			this.ctlNumberTextMaxDelayA.Parameter = 8444;
 			this.ctlNumberTextMaxDelayA.PathName = "InA";
-			this.ctlNumberTextMaxDelayA.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlNumberTextMaxDelayA.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlNumberTextMaxDelayA.SectionName = "Delay";
 			this.ctlNumberTextMaxDelayA.Size = new System.Drawing.Size(136, 21);
 			this.ctlNumberTextMaxDelayA.TabIndex = 108;
@@ -600,11 +600,11 @@ namespace PanelBribera
 			//
 			this.ctlUDSpinMinImpAUser.AlwaysSync = true;
 			this.ctlUDSpinMinImpAUser.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinMinImpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlUDSpinMinImpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpAUser.BoxWidth = 60;
 			this.ctlUDSpinMinImpAUser.Changed = true;
-			this.ctlUDSpinMinImpAUser.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlUDSpinMinImpAUser.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlUDSpinMinImpAUser.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMinImpAUser.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMinImpAUser.DestinationObject = 59;
 			this.ctlUDSpinMinImpAUser.ExcludeFromSerialization = true;
 			this.ctlUDSpinMinImpAUser.Label = "Min imp. A";
@@ -624,7 +624,7 @@ namespace PanelBribera
 			this.ctlUDSpinMinImpAUser.Parameter = 704;
 			this.ctlUDSpinMinImpAUser.PathName = "Out1";
 			this.ctlUDSpinMinImpAUser.ReadOnly = false;
-			this.ctlUDSpinMinImpAUser.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlUDSpinMinImpAUser.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlUDSpinMinImpAUser.SectionName = "Driver";
 			this.ctlUDSpinMinImpAUser.Size = new System.Drawing.Size(112, 21);
 			this.ctlUDSpinMinImpAUser.TabIndex = 104;
@@ -635,11 +635,11 @@ namespace PanelBribera
 			//
 			this.ctlUDSpinMaxInpAUser.AlwaysSync = true;
 			this.ctlUDSpinMaxInpAUser.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinMaxInpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlUDSpinMaxInpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxInpAUser.BoxWidth = 60;
 			this.ctlUDSpinMaxInpAUser.Changed = true;
-			this.ctlUDSpinMaxInpAUser.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlUDSpinMaxInpAUser.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlUDSpinMaxInpAUser.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMaxInpAUser.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMaxInpAUser.DestinationObject = 59;
 			this.ctlUDSpinMaxInpAUser.ExcludeFromSerialization = true;
 			this.ctlUDSpinMaxInpAUser.Label = "Max imp. A";
@@ -659,7 +659,7 @@ namespace PanelBribera
 			this.ctlUDSpinMaxInpAUser.Parameter = 6408;
 			this.ctlUDSpinMaxInpAUser.PathName = "Out1";
 			this.ctlUDSpinMaxInpAUser.ReadOnly = false;
-			this.ctlUDSpinMaxInpAUser.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlUDSpinMaxInpAUser.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlUDSpinMaxInpAUser.SectionName = "Driver";
 			this.ctlUDSpinMaxInpAUser.Size = new System.Drawing.Size(120, 21);
 			this.ctlUDSpinMaxInpAUser.TabIndex = 101;
@@ -670,11 +670,11 @@ namespace PanelBribera
 			//
 			this.ctlUDSpinMinImpB.AlwaysSync = true;
 			this.ctlUDSpinMinImpB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlUDSpinMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpB.BoxWidth = 60;
 			this.ctlUDSpinMinImpB.Changed = true;
-			this.ctlUDSpinMinImpB.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlUDSpinMinImpB.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlUDSpinMinImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMinImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMinImpB.DestinationObject = 79;
 			this.ctlUDSpinMinImpB.ExcludeFromSerialization = true;
 			this.ctlUDSpinMinImpB.Label = "Min imp. B";
@@ -694,7 +694,7 @@ namespace PanelBribera
 			this.ctlUDSpinMinImpB.Parameter = 704;
 			this.ctlUDSpinMinImpB.PathName = "Out2";
 			this.ctlUDSpinMinImpB.ReadOnly = false;
-			this.ctlUDSpinMinImpB.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlUDSpinMinImpB.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlUDSpinMinImpB.SectionName = "Driver";
 			this.ctlUDSpinMinImpB.Size = new System.Drawing.Size(112, 21);
 			this.ctlUDSpinMinImpB.TabIndex = 102;
@@ -705,11 +705,11 @@ namespace PanelBribera
 			//
 			this.ctlUDSpinMaxImpB.AlwaysSync = true;
 			this.ctlUDSpinMaxImpB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpinMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlUDSpinMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxImpB.BoxWidth = 60;
 			this.ctlUDSpinMaxImpB.Changed = true;
-			this.ctlUDSpinMaxImpB.DataType = ObcomLib.DataTypes.cmvLong;
-			this.ctlUDSpinMaxImpB.DelayUnit = ControlLib.DelayUnits.ms_1;
+			this.ctlUDSpinMaxImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMaxImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMaxImpB.DestinationObject = 79;
 			this.ctlUDSpinMaxImpB.ExcludeFromSerialization = true;
 			this.ctlUDSpinMaxImpB.Label = "Max imp. B";
@@ -729,7 +729,7 @@ namespace PanelBribera
 			this.ctlUDSpinMaxImpB.Parameter = 6408;
 			this.ctlUDSpinMaxImpB.PathName = "Out2";
 			this.ctlUDSpinMaxImpB.ReadOnly = false;
-			this.ctlUDSpinMaxImpB.ScanRate = ObcomLib.ScanRates.On_Demand;
+			this.ctlUDSpinMaxImpB.ScanRate = ObcomLib.ScanRates.Once;
 			this.ctlUDSpinMaxImpB.SectionName = "Driver";
 			this.ctlUDSpinMaxImpB.Size = new System.Drawing.Size(120, 21);
 			this.ctlUDSpinMaxImpB.TabIndex = 103;
@@ -740,12 +740,12 @@ namespace PanelBribera
 			//
 			this.ctlNumberTextMaxDelayB.AlwaysSync = true;
 			this.ctlNumberTextMaxDelayB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberTextMaxDelayB.BandwidthUnit = ControlLib.BandwidthUnits.Kbps;
+			this.ctlNumberTextMaxDelayB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberTextMaxDelayB.Blob = new byte[] {
                 (byte)0};
 			this.ctlNumberTextMaxDelayB.Changed = true;
 			this.ctlNumberTextMaxDelayB.ControlWidth = 50;
-			this.ctlNumberTextMaxDelayB.DataType = ObcomLib.DataTypes.cmvULong;
+			this.ctlNumberTextMaxDelayB.DataType = ObcomLib.DataTypes.t32Bits;
 		}
 	}
 }

@@ -7,7 +7,6 @@ namespace PanelBribera
     using ObcomLib;
     using ControlLib;
     using ControlPanelLib;
-    using BriberaBranding;
 
     public partial class BriberaPanel : ControlPanelLib.ctlControlPanelBase
     {
@@ -17,7 +16,7 @@ namespace PanelBribera
         /// </summary>
         private void InitializeComponentPart8()
         {
-            this.ctlNumberTextMaxDelayB.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberTextMaxDelayB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberTextMaxDelayB.DestinationObject = 26;
             this.ctlNumberTextMaxDelayB.ExcludeFromSerialization = true;
             this.ctlNumberTextMaxDelayB.HexDisplay = false;
@@ -37,7 +36,7 @@ namespace PanelBribera
             this.ctlNumberTextMaxDelayB.ObcomMin = 0;
             this.ctlNumberTextMaxDelayB.Parameter = 8444;
             this.ctlNumberTextMaxDelayB.PathName = "InB";
-            this.ctlNumberTextMaxDelayB.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlNumberTextMaxDelayB.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberTextMaxDelayB.SectionName = "Delay";
             this.ctlNumberTextMaxDelayB.Size = new System.Drawing.Size(136, 21);
             this.ctlNumberTextMaxDelayB.TabIndex = 108;
@@ -59,7 +58,7 @@ namespace PanelBribera
             this.gbxDeviceProperties.Text = "Speaker Properties";
             this.ctlModelName.AlwaysSync = true;
             this.ctlModelName.BackColor = System.Drawing.Color.Transparent;
-            this.ctlModelName.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlModelName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlModelName.Blob = new byte[] {
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
@@ -87,8 +86,8 @@ namespace PanelBribera
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET))};
             this.ctlModelName.BoxWidth = 120;
             this.ctlModelName.Changed = true;
-            this.ctlModelName.DataType = ObcomLib.DataTypes.Char;
-            this.ctlModelName.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlModelName.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlModelName.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlModelName.DestinationObject = 1;
             this.ctlModelName.ExcludeFromSerialization = true;
             this.ctlModelName.Label = "Model Name";
@@ -112,7 +111,7 @@ namespace PanelBribera
             this.ctlModelName.Updated += new EventHandler(this.ctlModelName_Updated);
             this.ctlDeviceNameUser.AlwaysSync = true;
             this.ctlDeviceNameUser.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceNameUser.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceNameUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceNameUser.Blob = new byte[] {
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
@@ -128,8 +127,8 @@ namespace PanelBribera
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET))};
             this.ctlDeviceNameUser.BoxWidth = 120;
             this.ctlDeviceNameUser.Changed = true;
-            this.ctlDeviceNameUser.DataType = ObcomLib.DataTypes.Char;
-            this.ctlDeviceNameUser.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceNameUser.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceNameUser.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceNameUser.DestinationObject = 1;
             this.ctlDeviceNameUser.ExcludeFromSerialization = true;
             this.ctlDeviceNameUser.Label = "Loudspeaker Name";
@@ -151,7 +150,7 @@ namespace PanelBribera
             this.ctlDeviceNameUser.Tag = "ObControl";
             this.ctlDeviceNameUser.Updated += new EventHandler(this.ctlDeviceNameUser_Updated);
             this.ctlFreeTextSettingsNameUser.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeTextSettingsNameUser.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlFreeTextSettingsNameUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeTextSettingsNameUser.Blob = new byte[] {
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET)),
@@ -179,8 +178,8 @@ namespace PanelBribera
         ((byte)(DELAY_MAX_TO_BUFFER_OFFSET))};
             this.ctlFreeTextSettingsNameUser.BoxWidth = 120;
             this.ctlFreeTextSettingsNameUser.Changed = true;
-            this.ctlFreeTextSettingsNameUser.DataType = ObcomLib.DataTypes.Char;
-            this.ctlFreeTextSettingsNameUser.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlFreeTextSettingsNameUser.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeTextSettingsNameUser.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeTextSettingsNameUser.DestinationObject = 1;
             this.ctlFreeTextSettingsNameUser.ExcludeFromSerialization = true;
             this.ctlFreeTextSettingsNameUser.Label = "Settings Name";
@@ -195,7 +194,7 @@ namespace PanelBribera
             this.ctlFreeTextSettingsNameUser.Parameter = 24;
             this.ctlFreeTextSettingsNameUser.PathName = null;
             this.ctlFreeTextSettingsNameUser.ReadOnly = true;
-            this.ctlFreeTextSettingsNameUser.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlFreeTextSettingsNameUser.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlFreeTextSettingsNameUser.SectionName = null;
             this.ctlFreeTextSettingsNameUser.Size = new System.Drawing.Size(232, 21);
             this.ctlFreeTextSettingsNameUser.TabIndex = 2;
@@ -212,13 +211,13 @@ namespace PanelBribera
             this.gbxExMaintenance.Tag = "SubPanel";
             this.gbxExMaintenance.Text = "Maintenance";
             this.ctlTextBox5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlTextBox5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlTextBox5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlTextBox5.Blob = new byte[] {
         ((byte)(0))};
             this.ctlTextBox5.Changed = true;
             this.ctlTextBox5.ControlWidth = 50;
-            this.ctlTextBox5.DataType = ObcomLib.DataTypes.UInt;
-            this.ctlTextBox5.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlTextBox5.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlTextBox5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlTextBox5.DestinationObject = 4;
             this.ctlTextBox5.ExcludeFromSerialization = true;
             this.ctlTextBox5.HexDisplay = false;
@@ -234,7 +233,7 @@ namespace PanelBribera
             this.ctlTextBox5.ObcomGranularity = 1;
             this.ctlTextBox5.Parameter = 0;
             this.ctlTextBox5.PathName = null;
-            this.ctlTextBox5.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlTextBox5.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlTextBox5.SectionName = null;
             this.ctlTextBox5.Size = new System.Drawing.Size(136, 21);
             this.ctlTextBox5.TabIndex = 99;
@@ -242,7 +241,7 @@ namespace PanelBribera
             this.ctlTextBox5.Tag = "ObControl";
             this.ctlMeterVerticalProtect.AttackTime = 0;
             this.ctlMeterVerticalProtect.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVerticalProtect.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlMeterVerticalProtect.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVerticalProtect.BarsOnly = false;
             this.ctlMeterVerticalProtect.BarWidth = 6;
             this.ctlMeterVerticalProtect.BlendFactor = 0.5F;
@@ -251,8 +250,8 @@ namespace PanelBribera
             this.ctlMeterVerticalProtect.Changed = false;
             this.ctlMeterVerticalProtect.ControlAbsoluteTop = 0;
             this.ctlMeterVerticalProtect.ControlHeight = 0;
-            this.ctlMeterVerticalProtect.DataType = ObcomLib.DataTypes.Int;
-            this.ctlMeterVerticalProtect.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlMeterVerticalProtect.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlMeterVerticalProtect.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVerticalProtect.DestinationObject = 4;
             this.ctlMeterVerticalProtect.ExcludeFromSerialization = true;
             this.ctlMeterVerticalProtect.FixControlAbsoluteTop = false;
@@ -260,11 +259,11 @@ namespace PanelBribera
             this.ctlMeterVerticalProtect.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterVerticalProtect.Indicator = true;
             this.ctlMeterVerticalProtect.Label = "Protect";
-            this.ctlMeterVerticalProtect.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlMeterVerticalProtect.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlMeterVerticalProtect.Location = new System.Drawing.Point(184, 8);
             this.ctlMeterVerticalProtect.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVerticalProtect.MaskTransparency = 255;
-            this.ctlMeterVerticalProtect.MeterBorderStyle = ControlLib.MeterBorderStyle.SingleColour;
+            this.ctlMeterVerticalProtect.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVerticalProtect.Method = 8;
             this.ctlMeterVerticalProtect.MethodName = null;
             this.ctlMeterVerticalProtect.MiddleColor = System.Drawing.Color.Black;
@@ -284,7 +283,7 @@ namespace PanelBribera
         "0dB",
         "-20",
         "-40"};
-            this.ctlMeterVerticalProtect.ScanRate = ObcomLib.ScanRates.Text;
+            this.ctlMeterVerticalProtect.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlMeterVerticalProtect.SectionName = null;
             this.ctlMeterVerticalProtect.ShowToolTip = false;
             this.ctlMeterVerticalProtect.SingleBorderColor = System.Drawing.Color.Black;
@@ -317,21 +316,21 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentA.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentA.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentA.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentA.Blob = new byte[66];
             this.ctlDeviceLogCurrentA.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentA.Changed = false;
-            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.Char;
-            this.ctlDeviceLogCurrentA.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceLogCurrentA.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentA.DestinationObject = 58;
             this.ctlDeviceLogCurrentA.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentA.FillStyle = ControlLib.FillStyles.SolidBlendedBorder;
+            this.ctlDeviceLogCurrentA.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogCurrentA.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentA.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentA.Indicator = true;
             this.ctlDeviceLogCurrentA.Label = "Current 1";
-            this.ctlDeviceLogCurrentA.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDeviceLogCurrentA.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogCurrentA.Location = new System.Drawing.Point(0, 190);
             this.ctlDeviceLogCurrentA.MarkerValue = 128;
             this.ctlDeviceLogCurrentA.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -371,21 +370,21 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentB.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentB.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentB.Blob = new byte[66];
             this.ctlDeviceLogCurrentB.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentB.Changed = false;
-            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.Char;
-            this.ctlDeviceLogCurrentB.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceLogCurrentB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentB.DestinationObject = 78;
             this.ctlDeviceLogCurrentB.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentB.FillStyle = ControlLib.FillStyles.SolidBlendedBorder;
+            this.ctlDeviceLogCurrentB.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogCurrentB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentB.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentB.Indicator = true;
             this.ctlDeviceLogCurrentB.Label = "Current 2";
-            this.ctlDeviceLogCurrentB.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDeviceLogCurrentB.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogCurrentB.Location = new System.Drawing.Point(160, 190);
             this.ctlDeviceLogCurrentB.MarkerValue = 128;
             this.ctlDeviceLogCurrentB.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -425,21 +424,21 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogThermal.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogThermal.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogThermal.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogThermal.BlendFactor = 0.5F;
             this.ctlDeviceLogThermal.Blob = new byte[66];
             this.ctlDeviceLogThermal.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogThermal.Changed = false;
-            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.Char;
-            this.ctlDeviceLogThermal.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceLogThermal.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogThermal.DestinationObject = 4;
             this.ctlDeviceLogThermal.ExcludeFromSerialization = true;
-            this.ctlDeviceLogThermal.FillStyle = ControlLib.FillStyles.SolidBlendedBorder;
+            this.ctlDeviceLogThermal.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogThermal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogThermal.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogThermal.Indicator = true;
             this.ctlDeviceLogThermal.Label = "Thermal";
-            this.ctlDeviceLogThermal.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDeviceLogThermal.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogThermal.Location = new System.Drawing.Point(0, 16);
             this.ctlDeviceLogThermal.MarkerValue = 128;
             this.ctlDeviceLogThermal.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -477,21 +476,21 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogProtect.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogProtect.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogProtect.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogProtect.BlendFactor = 1F;
             this.ctlDeviceLogProtect.Blob = new byte[66];
             this.ctlDeviceLogProtect.BottomColor = System.Drawing.Color.Red;
             this.ctlDeviceLogProtect.Changed = false;
-            this.ctlDeviceLogProtect.DataType = ObcomLib.DataTypes.Char;
-            this.ctlDeviceLogProtect.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogProtect.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceLogProtect.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogProtect.DestinationObject = 4;
             this.ctlDeviceLogProtect.ExcludeFromSerialization = true;
-            this.ctlDeviceLogProtect.FillStyle = ControlLib.FillStyles.SolidBlackBorder;
+            this.ctlDeviceLogProtect.FillStyle = ControlLib.FillStyles.Top;
             this.ctlDeviceLogProtect.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogProtect.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogProtect.Indicator = true;
             this.ctlDeviceLogProtect.Label = "Protection";
-            this.ctlDeviceLogProtect.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDeviceLogProtect.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogProtect.Location = new System.Drawing.Point(160, 16);
             this.ctlDeviceLogProtect.MarkerValue = 128;
             this.ctlDeviceLogProtect.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -560,19 +559,19 @@ namespace PanelBribera
             this.tabOut1.Hidden = false;
             this.tabOut1.Name = "tabOut1";
             this.tabOut1.TabButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(171)))), ((int)(((byte)(187)))));
-            this.tabOut1.TabButtonTheming = ControlLib.TabButtonTheming.GlassButton;
+            this.tabOut1.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabOut1.Tag = "SubPanel";
             this.tabOut1.Text = "EQ Out1";
             this.ctlUDSpin30.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 0;
             this.ctlUDSpin30.Changed = true;
-            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.Int;
-            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin30.DestinationObject = 45;
             this.ctlUDSpin30.ExcludeFromChecksum = false;
             this.ctlUDSpin30.Label = "Gain";
-            this.ctlUDSpin30.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin30.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin30.Location = new System.Drawing.Point(472, 304);
             this.ctlUDSpin30.MaxDecPlaces = 3;
             this.ctlUDSpin30.MaxText = "";
@@ -588,7 +587,7 @@ namespace PanelBribera
             this.ctlUDSpin30.Parameter = 0;
             this.ctlUDSpin30.PathName = "Out1";
             this.ctlUDSpin30.ReadOnly = false;
-            this.ctlUDSpin30.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlUDSpin30.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin30.SectionName = "ShelfHigh";
             this.ctlUDSpin30.ShowLabel = false;
             this.ctlUDSpin30.Size = new System.Drawing.Size(64, 21);
@@ -596,15 +595,15 @@ namespace PanelBribera
             this.ctlUDSpin30.Tag = "ObControl";
             this.ctlUDSpin30.Voiced = true;
             this.ctlUDSpin31.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 0;
             this.ctlUDSpin31.Changed = true;
-            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.Int;
-            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin31.DestinationObject = 45;
             this.ctlUDSpin31.ExcludeFromChecksum = false;
             this.ctlUDSpin31.Label = "LoShelf Level";
-            this.ctlUDSpin31.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin31.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin31.Location = new System.Drawing.Point(400, 304);
             this.ctlUDSpin31.MaxDecPlaces = 3;
             this.ctlUDSpin31.MaxText = "";
@@ -620,7 +619,7 @@ namespace PanelBribera
             this.ctlUDSpin31.Parameter = 2400;
             this.ctlUDSpin31.PathName = "Out1";
             this.ctlUDSpin31.ReadOnly = false;
-            this.ctlUDSpin31.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlUDSpin31.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin31.SectionName = "ShelfHigh";
             this.ctlUDSpin31.ShowLabel = false;
             this.ctlUDSpin31.Size = new System.Drawing.Size(64, 21);
@@ -628,15 +627,15 @@ namespace PanelBribera
             this.ctlUDSpin31.Tag = "ObControl";
             this.ctlUDSpin31.Voiced = true;
             this.ctlUDSpin32.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
             this.ctlUDSpin32.Changed = true;
-            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.Float;
-            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin32.DestinationObject = 45;
             this.ctlUDSpin32.ExcludeFromChecksum = false;
             this.ctlUDSpin32.Label = "LoShelf Frequency";
-            this.ctlUDSpin32.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpin32.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin32.Location = new System.Drawing.Point(328, 304);
             this.ctlUDSpin32.MaxDecPlaces = 3;
             this.ctlUDSpin32.MaxText = "";
@@ -651,7 +650,7 @@ namespace PanelBribera
             this.ctlUDSpin32.Parameter = 4704;
             this.ctlUDSpin32.PathName = "Out1";
             this.ctlUDSpin32.ReadOnly = false;
-            this.ctlUDSpin32.ScanRate = ObcomLib.ScanRates.Normal;
+            this.ctlUDSpin32.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin32.SectionName = "ShelfHigh";
             this.ctlUDSpin32.ShowLabel = false;
             this.ctlUDSpin32.Size = new System.Drawing.Size(64, 21);
@@ -663,10 +662,10 @@ namespace PanelBribera
             this.eqIcon1.FontFiddleFactor = 1F;
             this.eqIcon1.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon1.Legend = "1";
-            this.eqIcon1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon1.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon1.Location = new System.Drawing.Point(24, 232);
             this.eqIcon1.Name = "eqIcon1";
-            this.eqIcon1.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon1.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon1.Size = new System.Drawing.Size(24, 16);
             this.eqIcon1.TabIndex = 138;
             this.eqIcon1.TabStop = false;
@@ -675,10 +674,10 @@ namespace PanelBribera
             this.eqIcon2.FontFiddleFactor = 1F;
             this.eqIcon2.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon2.Legend = "2";
-            this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon2.Location = new System.Drawing.Point(24, 256);
             this.eqIcon2.Name = "eqIcon2";
-            this.eqIcon2.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon2.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon2.Size = new System.Drawing.Size(24, 16);
             this.eqIcon2.TabIndex = 139;
             this.eqIcon2.TabStop = false;
@@ -687,10 +686,10 @@ namespace PanelBribera
             this.eqIcon8.FontFiddleFactor = 1F;
             this.eqIcon8.ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon8.Legend = "3";
-            this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon8.Location = new System.Drawing.Point(24, 280);
             this.eqIcon8.Name = "eqIcon8";
-            this.eqIcon8.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon8.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon8.Size = new System.Drawing.Size(24, 16);
             this.eqIcon8.TabIndex = 134;
             this.eqIcon8.TabStop = false;
@@ -699,10 +698,10 @@ namespace PanelBribera
             this.eqIcon9.FontFiddleFactor = 1F;
             this.eqIcon9.ForeColor = System.Drawing.Color.Lime;
             this.eqIcon9.Legend = "4";
-            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon9.Location = new System.Drawing.Point(24, 304);
             this.eqIcon9.Name = "eqIcon9";
-            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon9.Size = new System.Drawing.Size(24, 16);
             this.eqIcon9.TabIndex = 137;
             this.eqIcon9.TabStop = false;
@@ -711,10 +710,10 @@ namespace PanelBribera
             this.eqIcon10.FontFiddleFactor = 1F;
             this.eqIcon10.ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon10.Legend = "5";
-            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon10.Location = new System.Drawing.Point(24, 328);
             this.eqIcon10.Name = "eqIcon10";
-            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon10.Size = new System.Drawing.Size(24, 16);
             this.eqIcon10.TabIndex = 135;
             this.eqIcon10.TabStop = false;
@@ -723,19 +722,19 @@ namespace PanelBribera
             this.eqIcon11.FontFiddleFactor = 1F;
             this.eqIcon11.ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon11.Legend = "6";
-            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Plain;
+            this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon11.Location = new System.Drawing.Point(24, 352);
             this.eqIcon11.Name = "eqIcon11";
-            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Rectangle;
+            this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon11.Size = new System.Drawing.Size(24, 16);
             this.eqIcon11.TabIndex = 136;
             this.eqIcon11.TabStop = false;
             this.ctlWidthA2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlWidthA2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlWidthA2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA2.BoxWidth = 0;
             this.ctlWidthA2.Changed = true;
-            this.ctlWidthA2.DataType = ObcomLib.DataTypes.IntBandwidth;
-            this.ctlWidthA2.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlWidthA2.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlWidthA2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlWidthA2.DestinationObject = 47;
             this.ctlWidthA2.ExcludeFromChecksum = false;
         }

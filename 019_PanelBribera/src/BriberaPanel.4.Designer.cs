@@ -16,8 +16,8 @@ namespace PanelBribera
     {
         private void InitializeComponentPart10()
         {
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).Label = "Gain";
@@ -38,7 +38,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).PathName = "Out2";
             this.ctlUDSpin20.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).SectionName = "ShelfHigh";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).ShowLabel = false;
             this.ctlUDSpin20.Size = new System.Drawing.Size(64, 21);
@@ -49,11 +49,11 @@ namespace PanelBribera
             // ctlUDSpin21
             // 
             this.ctlUDSpin21.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin21.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Label = "LoShelf Level";
@@ -74,7 +74,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Parameter = ((short)(2400));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).PathName = "Out2";
             this.ctlUDSpin21.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).SectionName = "ShelfHigh";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ShowLabel = false;
             this.ctlUDSpin21.Size = new System.Drawing.Size(64, 21);
@@ -85,11 +85,11 @@ namespace PanelBribera
             // ctlUDSpin22
             // 
             this.ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin22.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).Label = "LoShelf Frequency";
@@ -109,7 +109,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).Parameter = ((short)(4704));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).PathName = "Out2";
             this.ctlUDSpin22.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).SectionName = "ShelfHigh";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).ShowLabel = false;
             this.ctlUDSpin22.Size = new System.Drawing.Size(64, 21);
@@ -120,11 +120,11 @@ namespace PanelBribera
             // ctlUDSpin17
             // 
             this.ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin17.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Label = "Freq";
@@ -144,7 +144,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Parameter = ((short)(-5204));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).PathName = "Out2";
             this.ctlUDSpin17.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).SectionName = "ShelfLow";
             this.ctlUDSpin17.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin17.TabIndex = 6;
@@ -154,11 +154,11 @@ namespace PanelBribera
             // ctlUDSpin18
             // 
             this.ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin18.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).Label = "Slope";
@@ -179,7 +179,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).Parameter = ((short)(2400));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).PathName = "Out2";
             this.ctlUDSpin18.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).SectionName = "ShelfLow";
             this.ctlUDSpin18.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin18.TabIndex = 14;
@@ -189,11 +189,11 @@ namespace PanelBribera
             // ctlUDSpin19
             // 
             this.ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin19.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).Label = "Gain";
@@ -214,7 +214,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).PathName = "Out2";
             this.ctlUDSpin19.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).SectionName = "ShelfLow";
             this.ctlUDSpin19.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin19.TabIndex = 22;
@@ -228,10 +228,10 @@ namespace PanelBribera
             this.eqIcon15.FontFiddleFactor = 1F;
             this.eqIcon15.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon15.Legend = "L";
-            this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon15.Location = new System.Drawing.Point(296, 280);
             this.eqIcon15.Name = "eqIcon15";
-            this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.ShelfUp;
+            this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.HiShelf;
             this.eqIcon15.Size = new System.Drawing.Size(24, 16);
             this.eqIcon15.TabIndex = 171;
             this.eqIcon15.TabStop = false;
@@ -243,10 +243,10 @@ namespace PanelBribera
             this.eqIcon16.FontFiddleFactor = 1F;
             this.eqIcon16.ForeColor = System.Drawing.Color.Red;
             this.eqIcon16.Legend = "H";
-            this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon16.Location = new System.Drawing.Point(296, 304);
             this.eqIcon16.Name = "eqIcon16";
-            this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.ShelfDown;
+            this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.LoShelf;
             this.eqIcon16.Size = new System.Drawing.Size(24, 16);
             this.eqIcon16.TabIndex = 170;
             this.eqIcon16.TabStop = false;
@@ -258,10 +258,10 @@ namespace PanelBribera
             this.eqIcon3.FontFiddleFactor = 1F;
             this.eqIcon3.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon3.Legend = "1";
-            this.eqIcon3.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon3.Location = new System.Drawing.Point(24, 232);
             this.eqIcon3.Name = "eqIcon3";
-            this.eqIcon3.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon3.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon3.Size = new System.Drawing.Size(24, 16);
             this.eqIcon3.TabIndex = 162;
             this.eqIcon3.TabStop = false;
@@ -273,10 +273,10 @@ namespace PanelBribera
             this.eqIcon4.FontFiddleFactor = 1F;
             this.eqIcon4.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon4.Legend = "2";
-            this.eqIcon4.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon4.Location = new System.Drawing.Point(24, 256);
             this.eqIcon4.Name = "eqIcon4";
-            this.eqIcon4.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon4.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon4.Size = new System.Drawing.Size(24, 16);
             this.eqIcon4.TabIndex = 163;
             this.eqIcon4.TabStop = false;
@@ -288,10 +288,10 @@ namespace PanelBribera
             this.eqIcon5.FontFiddleFactor = 1F;
             this.eqIcon5.ForeColor = System.Drawing.Color.Cyan;
             this.eqIcon5.Legend = "3";
-            this.eqIcon5.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon5.Location = new System.Drawing.Point(24, 280);
             this.eqIcon5.Name = "eqIcon5";
-            this.eqIcon5.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon5.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon5.Size = new System.Drawing.Size(24, 16);
             this.eqIcon5.TabIndex = 158;
             this.eqIcon5.TabStop = false;
@@ -303,10 +303,10 @@ namespace PanelBribera
             this.eqIcon6.FontFiddleFactor = 1F;
             this.eqIcon6.ForeColor = System.Drawing.Color.Lime;
             this.eqIcon6.Legend = "4";
-            this.eqIcon6.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon6.Location = new System.Drawing.Point(24, 304);
             this.eqIcon6.Name = "eqIcon6";
-            this.eqIcon6.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon6.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon6.Size = new System.Drawing.Size(24, 16);
             this.eqIcon6.TabIndex = 161;
             this.eqIcon6.TabStop = false;
@@ -318,10 +318,10 @@ namespace PanelBribera
             this.eqIcon13.FontFiddleFactor = 1F;
             this.eqIcon13.ForeColor = System.Drawing.Color.Yellow;
             this.eqIcon13.Legend = "5";
-            this.eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon13.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon13.Location = new System.Drawing.Point(24, 328);
             this.eqIcon13.Name = "eqIcon13";
-            this.eqIcon13.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon13.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon13.Size = new System.Drawing.Size(24, 16);
             this.eqIcon13.TabIndex = 159;
             this.eqIcon13.TabStop = false;
@@ -333,10 +333,10 @@ namespace PanelBribera
             this.eqIcon14.FontFiddleFactor = 1F;
             this.eqIcon14.ForeColor = System.Drawing.Color.Magenta;
             this.eqIcon14.Legend = "6";
-            this.eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.DarkPipedShapes;
+            this.eqIcon14.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon14.Location = new System.Drawing.Point(24, 352);
             this.eqIcon14.Name = "eqIcon14";
-            this.eqIcon14.Shape = FilterCurveLib.EqIconShapes.Triangle;
+            this.eqIcon14.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon14.Size = new System.Drawing.Size(24, 16);
             this.eqIcon14.TabIndex = 160;
             this.eqIcon14.TabStop = false;
@@ -344,11 +344,11 @@ namespace PanelBribera
             // ctlWidthb2
             // 
             this.ctlWidthb2.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthb2.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DataType = ObcomLib.DataTypes.UnsignedInt16;
-            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).Label = "Bandwidth";
@@ -369,7 +369,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).PathName = "Out2";
             this.ctlWidthb2.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).SectionName = "Parametric2";
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).ShowLabel = false;
             this.ctlWidthb2.Size = new System.Drawing.Size(64, 21);
@@ -380,11 +380,11 @@ namespace PanelBribera
             // ctlUDSpin4
             // 
             this.ctlUDSpin4.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin4.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).Label = "Freq";
@@ -404,7 +404,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).Parameter = ((short)(-2408));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).PathName = "Out2";
             this.ctlUDSpin4.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).SectionName = "Parametric2";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).ShowLabel = false;
             this.ctlUDSpin4.Size = new System.Drawing.Size(64, 21);
@@ -415,11 +415,11 @@ namespace PanelBribera
             // ctlUDSpin6
             // 
             this.ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin6.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).Label = "Gain";
@@ -440,7 +440,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).PathName = "Out2";
             this.ctlUDSpin6.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).SectionName = "Parametric2";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).ShowLabel = false;
             this.ctlUDSpin6.Size = new System.Drawing.Size(64, 21);
@@ -451,11 +451,11 @@ namespace PanelBribera
             // ctlUDSpin7
             // 
             this.ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin7.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).Label = "Gain";
@@ -476,7 +476,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).PathName = "Out2";
             this.ctlUDSpin7.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).SectionName = "Parametric3";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).ShowLabel = false;
             this.ctlUDSpin7.Size = new System.Drawing.Size(64, 21);
@@ -487,11 +487,11 @@ namespace PanelBribera
             // ctlWidthB3
             // 
             this.ctlWidthB3.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB3.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DataType = ObcomLib.DataTypes.UnsignedInt16;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).Label = "Bandwidth";
@@ -512,7 +512,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).PathName = "Out2";
             this.ctlWidthB3.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).SectionName = "Parametric3";
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).ShowLabel = false;
             this.ctlWidthB3.Size = new System.Drawing.Size(64, 21);
@@ -523,11 +523,11 @@ namespace PanelBribera
             // ctlUDSpin8
             // 
             this.ctlUDSpin8.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin8.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).Label = "Freq";
@@ -547,7 +547,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).Parameter = ((short)(-803));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).PathName = "Out2";
             this.ctlUDSpin8.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).SectionName = "Parametric3";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).ShowLabel = false;
             this.ctlUDSpin8.Size = new System.Drawing.Size(64, 21);
@@ -558,11 +558,11 @@ namespace PanelBribera
             // ctlUDSpin9
             // 
             this.ctlUDSpin9.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin9.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).Label = "Freq";
@@ -582,7 +582,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).Parameter = ((short)(816));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).PathName = "Out2";
             this.ctlUDSpin9.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).SectionName = "Parametric4";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).ShowLabel = false;
             this.ctlUDSpin9.Size = new System.Drawing.Size(64, 21);
@@ -593,11 +593,11 @@ namespace PanelBribera
             // ctlWidthB4
             // 
             this.ctlWidthB4.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB4.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DataType = ObcomLib.DataTypes.UnsignedInt16;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).Label = "Bandwidth";
@@ -618,7 +618,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).PathName = "Out2";
             this.ctlWidthB4.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).SectionName = "Parametric4";
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).ShowLabel = false;
             this.ctlWidthB4.Size = new System.Drawing.Size(64, 21);
@@ -629,11 +629,11 @@ namespace PanelBribera
             // ctlUDSpin10
             // 
             this.ctlUDSpin10.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin10.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).Label = "Gain";
@@ -654,7 +654,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).PathName = "Out2";
             this.ctlUDSpin10.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).SectionName = "Parametric4";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).ShowLabel = false;
             this.ctlUDSpin10.Size = new System.Drawing.Size(64, 21);
@@ -665,11 +665,11 @@ namespace PanelBribera
             // ctlUDSpin11
             // 
             this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin11.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Label = "Gain";
@@ -690,7 +690,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).PathName = "Out2";
             this.ctlUDSpin11.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).SectionName = "Parametric5";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ShowLabel = false;
             this.ctlUDSpin11.Size = new System.Drawing.Size(64, 21);
@@ -701,11 +701,11 @@ namespace PanelBribera
             // ctlWidthB5
             // 
             this.ctlWidthB5.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB5.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DataType = ObcomLib.DataTypes.UnsignedInt16;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).Label = "Bandwidth";
@@ -726,7 +726,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).PathName = "Out2";
             this.ctlWidthB5.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).SectionName = "Parametric5";
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).ShowLabel = false;
             this.ctlWidthB5.Size = new System.Drawing.Size(64, 21);
@@ -737,11 +737,11 @@ namespace PanelBribera
             // ctlUDSpin12
             // 
             this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).Label = "Freq";
@@ -761,7 +761,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).Parameter = ((short)(2408));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).PathName = "Out2";
             this.ctlUDSpin12.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).SectionName = "Parametric5";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).ShowLabel = false;
             this.ctlUDSpin12.Size = new System.Drawing.Size(64, 21);
@@ -772,11 +772,11 @@ namespace PanelBribera
             // ctlUDSpin13
             // 
             this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin13.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.int16;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Label = "Freq";
@@ -796,7 +796,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Parameter = ((short)(4000));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).PathName = "Out2";
             this.ctlUDSpin13.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).SectionName = "Parametric6";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ShowLabel = false;
             this.ctlUDSpin13.Size = new System.Drawing.Size(64, 21);
@@ -807,11 +807,11 @@ namespace PanelBribera
             // ctlUDSpin14
             // 
             this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin14.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DataType = ObcomLib.DataTypes.int32;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).Label = "Gain";
@@ -832,7 +832,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).Parameter = ((short)(0));
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).PathName = "Out2";
             this.ctlUDSpin14.ReadOnly = false;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).ScanRate = ObcomLib.ScanRates.Async;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).ScanRate = ObcomLib.ScanRates.OnChange;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).SectionName = "Parametric6";
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).ShowLabel = false;
             this.ctlUDSpin14.Size = new System.Drawing.Size(64, 21);
@@ -843,11 +843,11 @@ namespace PanelBribera
             // ctlWidthB6
             // 
             this.ctlWidthB6.BackColor = System.Drawing.Color.Transparent;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB6.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DataType = ObcomLib.DataTypes.UnsignedInt16;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DelayUnit = ControlLib.DelayUnits.mS;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).ExcludeFromChecksum = false;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).Label = "Bandwidth";

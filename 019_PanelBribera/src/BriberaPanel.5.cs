@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using FilterCurveLib;
 
 namespace PanelBribera
@@ -21,7 +20,7 @@ namespace PanelBribera
             this.ctlWidthB6.Parameter = 0;
             this.ctlWidthB6.PathName = "Out2";
             this.ctlWidthB6.ReadOnly = false;
-            this.ctlWidthB6.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlWidthB6.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlWidthB6.SectionName = "Parametric6";
             this.ctlWidthB6.ShowLabel = false;
             this.ctlWidthB6.Size = new System.Drawing.Size(64, 21);
@@ -32,15 +31,15 @@ namespace PanelBribera
             // ctlUDSpin15
             //
             this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin15.BoxWidth = 0;
             this.ctlUDSpin15.Changed = true;
-            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.Word;
-            this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin15.DestinationObject = 66;
             this.ctlUDSpin15.ExcludeFromChecksum = false;
             this.ctlUDSpin15.Label = "Freq";
-            this.ctlUDSpin15.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin15.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin15.Location = new System.Drawing.Point(56, 216);
             this.ctlUDSpin15.MaxDecPlaces = 3;
             this.ctlUDSpin15.MaxText = "";
@@ -55,7 +54,7 @@ namespace PanelBribera
             this.ctlUDSpin15.Parameter = -4000;
             this.ctlUDSpin15.PathName = "Out2";
             this.ctlUDSpin15.ReadOnly = false;
-            this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin15.SectionName = "Parametric1";
             this.ctlUDSpin15.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin15.TabIndex = 0;
@@ -65,15 +64,15 @@ namespace PanelBribera
             // ctlUDSpin16
             //
             this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin16.BoxWidth = 0;
             this.ctlUDSpin16.Changed = true;
-            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.SignedInt;
-            this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin16.DestinationObject = 66;
             this.ctlUDSpin16.ExcludeFromChecksum = false;
             this.ctlUDSpin16.Label = "Gain";
-            this.ctlUDSpin16.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin16.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin16.Location = new System.Drawing.Point(200, 216);
             this.ctlUDSpin16.MaxDecPlaces = 3;
             this.ctlUDSpin16.MaxText = "";
@@ -89,7 +88,7 @@ namespace PanelBribera
             this.ctlUDSpin16.Parameter = 0;
             this.ctlUDSpin16.PathName = "Out2";
             this.ctlUDSpin16.ReadOnly = false;
-            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin16.SectionName = "Parametric1";
             this.ctlUDSpin16.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin16.TabIndex = 16;
@@ -99,15 +98,15 @@ namespace PanelBribera
             // ctlWidthB1
             //
             this.ctlWidthB1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlWidthB1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlWidthB1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB1.BoxWidth = 0;
             this.ctlWidthB1.Changed = true;
-            this.ctlWidthB1.DataType = ObcomLib.DataTypes.SignedWord;
-            this.ctlWidthB1.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlWidthB1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlWidthB1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlWidthB1.DestinationObject = 66;
             this.ctlWidthB1.ExcludeFromChecksum = false;
             this.ctlWidthB1.Label = "Bandwidth";
-            this.ctlWidthB1.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlWidthB1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlWidthB1.Location = new System.Drawing.Point(128, 216);
             this.ctlWidthB1.MaxDecPlaces = 3;
             this.ctlWidthB1.MaxText = "";
@@ -123,7 +122,7 @@ namespace PanelBribera
             this.ctlWidthB1.Parameter = 16;
             this.ctlWidthB1.PathName = "Out2";
             this.ctlWidthB1.ReadOnly = false;
-            this.ctlWidthB1.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlWidthB1.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlWidthB1.SectionName = "Parametric1";
             this.ctlWidthB1.Size = new System.Drawing.Size(64, 35);
             this.ctlWidthB1.TabIndex = 8;
@@ -156,7 +155,7 @@ namespace PanelBribera
             this.tabConfig.Hidden = false;
             this.tabConfig.Name = "tabConfig";
             this.tabConfig.TabButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(171)))), ((int)(((byte)(187)))));
-            this.tabConfig.TabButtonTheming = ControlLib.TabButtonTheming.Skinned;
+            this.tabConfig.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabConfig.Tag = "SubPanel";
             this.tabConfig.Text = "Config";
             //
@@ -164,27 +163,27 @@ namespace PanelBribera
             //
             this.ctlButtonPushPush2.AlwaysSync = true;
             this.ctlButtonPushPush2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlButtonPushPush2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush2.BoxWidth = 40;
             this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush2.Changed = true;
             this.ctlButtonPushPush2.CheckButtonColour = true;
             this.ctlButtonPushPush2.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
-            this.ctlButtonPushPush2.ColorPressed = System.Drawing.Color.Red;
-            this.ctlButtonPushPush2.ColorUnPressed = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush2.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlButtonPushPush2.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlButtonPushPush2.ColorChecked = System.Drawing.Color.Red;
+            this.ctlButtonPushPush2.ColorUnchecked = System.Drawing.SystemColors.Control;
+            this.ctlButtonPushPush2.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush2.DestinationObject = 58;
             this.ctlButtonPushPush2.HonourThemes = false;
             this.ctlButtonPushPush2.Label = "Bridge";
-            this.ctlButtonPushPush2.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlButtonPushPush2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlButtonPushPush2.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.BottomCenter;
+            this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush2.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush2.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush2.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-            this.ctlButtonPushPush2.LegendPressed = "On";
-            this.ctlButtonPushPush2.LegendUnPressed = "Norm";
+            this.ctlButtonPushPush2.LegendChecked = "On";
+            this.ctlButtonPushPush2.LegendUnchecked = "Norm";
             this.ctlButtonPushPush2.Location = new System.Drawing.Point(312, 168);
             this.ctlButtonPushPush2.Method = 10;
             this.ctlButtonPushPush2.MethodName = "Bridge";
@@ -192,7 +191,7 @@ namespace PanelBribera
             this.ctlButtonPushPush2.ObcomGranularity = 1;
             this.ctlButtonPushPush2.Parameter = 0;
             this.ctlButtonPushPush2.PathName = "Out1";
-            this.ctlButtonPushPush2.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlButtonPushPush2.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlButtonPushPush2.SectionName = "Amplifier";
             this.ctlButtonPushPush2.ShowFocusRectangle = true;
             this.ctlButtonPushPush2.Size = new System.Drawing.Size(40, 44);
@@ -203,15 +202,15 @@ namespace PanelBribera
             // ctlUDSpin119
             //
             this.ctlUDSpin119.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin119.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin119.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin119.BoxWidth = 0;
             this.ctlUDSpin119.Changed = true;
-            this.ctlUDSpin119.DataType = ObcomLib.DataTypes.UnsignedInt;
-            this.ctlUDSpin119.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin119.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin119.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin119.DestinationObject = 11;
             this.ctlUDSpin119.ExcludeFromChecksum = false;
             this.ctlUDSpin119.Label = "Max Delay InA";
-            this.ctlUDSpin119.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin119.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin119.Location = new System.Drawing.Point(24, 104);
             this.ctlUDSpin119.MaxDecPlaces = 4;
             this.ctlUDSpin119.MaxText = "";
@@ -227,7 +226,7 @@ namespace PanelBribera
             this.ctlUDSpin119.Parameter = 8444;
             this.ctlUDSpin119.PathName = "InA";
             this.ctlUDSpin119.ReadOnly = false;
-            this.ctlUDSpin119.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin119.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin119.SectionName = "Delay";
             this.ctlUDSpin119.Size = new System.Drawing.Size(80, 35);
             this.ctlUDSpin119.TabIndex = 1;
@@ -249,15 +248,15 @@ namespace PanelBribera
             // ctlUDSpin120
             //
             this.ctlUDSpin120.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin120.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin120.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin120.BoxWidth = 0;
             this.ctlUDSpin120.Changed = true;
-            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.UnsignedInt;
-            this.ctlUDSpin120.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin120.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin120.DestinationObject = 26;
             this.ctlUDSpin120.ExcludeFromChecksum = false;
             this.ctlUDSpin120.Label = "Max Delay InB";
-            this.ctlUDSpin120.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin120.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin120.Location = new System.Drawing.Point(24, 152);
             this.ctlUDSpin120.MaxDecPlaces = 4;
             this.ctlUDSpin120.MaxText = "";
@@ -273,7 +272,7 @@ namespace PanelBribera
             this.ctlUDSpin120.Parameter = 8444;
             this.ctlUDSpin120.PathName = "InB";
             this.ctlUDSpin120.ReadOnly = false;
-            this.ctlUDSpin120.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin120.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin120.SectionName = "Delay";
             this.ctlUDSpin120.Size = new System.Drawing.Size(80, 35);
             this.ctlUDSpin120.TabIndex = 2;
@@ -296,15 +295,15 @@ namespace PanelBribera
             // ctlUDSpin116
             //
             this.ctlUDSpin116.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin116.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin116.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin116.BoxWidth = 0;
             this.ctlUDSpin116.Changed = true;
-            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.UnsignedInt;
-            this.ctlUDSpin116.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin116.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin116.DestinationObject = 61;
             this.ctlUDSpin116.ExcludeFromChecksum = false;
             this.ctlUDSpin116.Label = "Max Delay";
-            this.ctlUDSpin116.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin116.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin116.Location = new System.Drawing.Point(8, 80);
             this.ctlUDSpin116.MaxDecPlaces = 4;
             this.ctlUDSpin116.MaxText = "";
@@ -320,7 +319,7 @@ namespace PanelBribera
             this.ctlUDSpin116.Parameter = 4060;
             this.ctlUDSpin116.PathName = "Out2";
             this.ctlUDSpin116.ReadOnly = false;
-            this.ctlUDSpin116.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin116.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin116.SectionName = "Delay";
             this.ctlUDSpin116.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin116.TabIndex = 1;
@@ -343,15 +342,15 @@ namespace PanelBribera
             // ctlUDSpin115
             //
             this.ctlUDSpin115.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin115.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin115.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin115.BoxWidth = 0;
             this.ctlUDSpin115.Changed = true;
-            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.UnsignedInt;
-            this.ctlUDSpin115.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin115.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin115.DestinationObject = 41;
             this.ctlUDSpin115.ExcludeFromChecksum = false;
             this.ctlUDSpin115.Label = "Max Delay";
-            this.ctlUDSpin115.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin115.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin115.Location = new System.Drawing.Point(8, 80);
             this.ctlUDSpin115.MaxDecPlaces = 4;
             this.ctlUDSpin115.MaxText = "";
@@ -367,7 +366,7 @@ namespace PanelBribera
             this.ctlUDSpin115.Parameter = 4060;
             this.ctlUDSpin115.PathName = "Out1";
             this.ctlUDSpin115.ReadOnly = false;
-            this.ctlUDSpin115.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin115.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin115.SectionName = "Delay";
             this.ctlUDSpin115.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin115.TabIndex = 1;
@@ -377,7 +376,7 @@ namespace PanelBribera
             // ctlFreeText8
             //
             this.ctlFreeText8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeText8.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlFreeText8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeText8.Blob = new byte[] {
         ((byte)(100)),
         ((byte)(100)),
@@ -394,11 +393,11 @@ namespace PanelBribera
             this.ctlFreeText8.BoxWidth = 0;
             this.ctlFreeText8.Changed = true;
             this.ctlFreeText8.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlFreeText8.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlFreeText8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeText8.DestinationObject = 1;
             this.ctlFreeText8.ExcludeFromChecksum = false;
             this.ctlFreeText8.Label = "OEM Password";
-            this.ctlFreeText8.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlFreeText8.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlFreeText8.Location = new System.Drawing.Point(24, 100);
             this.ctlFreeText8.Method = 9;
             this.ctlFreeText8.MethodName = null;
@@ -409,7 +408,7 @@ namespace PanelBribera
             this.ctlFreeText8.Parameter = 12;
             this.ctlFreeText8.PathName = null;
             this.ctlFreeText8.ReadOnly = false;
-            this.ctlFreeText8.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlFreeText8.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlFreeText8.SectionName = null;
             this.ctlFreeText8.Size = new System.Drawing.Size(96, 35);
             this.ctlFreeText8.TabIndex = 0;
@@ -435,7 +434,7 @@ namespace PanelBribera
             this.tabPersonality.Hidden = false;
             this.tabPersonality.Name = "tabPersonality";
             this.tabPersonality.TabButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(148)))), ((int)(((byte)(171)))), ((int)(((byte)(187)))));
-            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.Skinned;
+            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabPersonality.Tag = "SubPanel";
             this.tabPersonality.Text = "Personality";
             //
@@ -456,14 +455,14 @@ namespace PanelBribera
             // ctlUDSpin89
             //
             this.ctlUDSpin89.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin89.BoxWidth = 64;
             this.ctlUDSpin89.Changed = true;
-            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.SignedWell;
-            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin89.DestinationObject = 58;
             this.ctlUDSpin89.Label = "Current";
-            this.ctlUDSpin89.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin89.LabelPosition = ControlLib.LabelPositions.TopLeft;
             this.ctlUDSpin89.Location = new System.Drawing.Point(15, 14);
             this.ctlUDSpin89.MaxDecPlaces = 3;
             this.ctlUDSpin89.MaxText = "";
@@ -479,7 +478,7 @@ namespace PanelBribera
             this.ctlUDSpin89.Parameter = 8280;
             this.ctlUDSpin89.PathName = "Out1";
             this.ctlUDSpin89.ReadOnly = false;
-            this.ctlUDSpin89.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin89.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin89.SectionName = "Amplifier";
             this.ctlUDSpin89.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin89.TabIndex = 7;
@@ -488,14 +487,14 @@ namespace PanelBribera
             // ctlUDSpin102
             //
             this.ctlUDSpin102.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin102.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin102.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin102.BoxWidth = 64;
             this.ctlUDSpin102.Changed = true;
-            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.UnsignedInt;
-            this.ctlUDSpin102.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin102.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin102.DestinationObject = 58;
             this.ctlUDSpin102.Label = "Time Const";
-            this.ctlUDSpin102.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin102.LabelPosition = ControlLib.LabelPositions.TopLeft;
             this.ctlUDSpin102.Location = new System.Drawing.Point(15, 53);
             this.ctlUDSpin102.MaxDecPlaces = 3;
             this.ctlUDSpin102.MaxText = "";
@@ -511,7 +510,7 @@ namespace PanelBribera
             this.ctlUDSpin102.Parameter = 10796;
             this.ctlUDSpin102.PathName = "Out1";
             this.ctlUDSpin102.ReadOnly = false;
-            this.ctlUDSpin102.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin102.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin102.SectionName = "Amplifier";
             this.ctlUDSpin102.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin102.TabIndex = 6;
@@ -534,15 +533,15 @@ namespace PanelBribera
             // ctlUDSpin112
             //
             this.ctlUDSpin112.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin112.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin112.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin112.BoxWidth = 64;
             this.ctlUDSpin112.Changed = true;
-            this.ctlUDSpin112.DataType = ObcomLib.DataTypes.SignedInt;
-            this.ctlUDSpin112.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin112.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin112.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin112.DestinationObject = 74;
             this.ctlUDSpin112.ExcludeFromChecksum = false;
             this.ctlUDSpin112.Label = "Ceiling B";
-            this.ctlUDSpin112.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin112.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin112.Location = new System.Drawing.Point(16, 55);
             this.ctlUDSpin112.MaxDecPlaces = 3;
             this.ctlUDSpin112.MaxText = "";
@@ -558,7 +557,7 @@ namespace PanelBribera
             this.ctlUDSpin112.Parameter = -192;
             this.ctlUDSpin112.PathName = "Out2";
             this.ctlUDSpin112.ReadOnly = false;
-            this.ctlUDSpin112.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin112.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin112.SectionName = "Limiter";
             this.ctlUDSpin112.Size = new System.Drawing.Size(80, 35);
             this.ctlUDSpin112.TabIndex = 7;
@@ -568,15 +567,15 @@ namespace PanelBribera
             // ctlUDSpin113
             //
             this.ctlUDSpin113.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin113.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin113.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin113.BoxWidth = 64;
             this.ctlUDSpin113.Changed = true;
-            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.SignedInt;
-            this.ctlUDSpin113.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin113.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin113.DestinationObject = 54;
             this.ctlUDSpin113.ExcludeFromChecksum = false;
             this.ctlUDSpin113.Label = "Ceiling A";
-            this.ctlUDSpin113.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlUDSpin113.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin113.Location = new System.Drawing.Point(16, 15);
             this.ctlUDSpin113.MaxDecPlaces = 3;
             this.ctlUDSpin113.MaxText = "";
@@ -592,7 +591,7 @@ namespace PanelBribera
             this.ctlUDSpin113.Parameter = -192;
             this.ctlUDSpin113.PathName = "Out1";
             this.ctlUDSpin113.ReadOnly = false;
-            this.ctlUDSpin113.ScanRate = ObcomLib.ScanRates.Seldom;
+            this.ctlUDSpin113.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlUDSpin113.SectionName = "Limiter";
             this.ctlUDSpin113.Size = new System.Drawing.Size(80, 35);
             this.ctlUDSpin113.TabIndex = 6;
@@ -628,22 +627,22 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentA_DHP.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentA_DHP.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentA_DHP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentA_DHP.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentA_DHP.Blob = new byte[66];
             this.ctlDeviceLogCurrentA_DHP.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentA_DHP.Changed = false;
             this.ctlDeviceLogCurrentA_DHP.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlDeviceLogCurrentA_DHP.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDeviceLogCurrentA_DHP.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentA_DHP.DestinationObject = 58;
             this.ctlDeviceLogCurrentA_DHP.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentA_DHP.FillStyle = ControlLib.FillStyles.LinePoints;
+            this.ctlDeviceLogCurrentA_DHP.FillStyle = ControlLib.FillStyles.Top;
             this.ctlDeviceLogCurrentA_DHP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentA_DHP.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentA_DHP.Label = "Current A";
-            this.ctlDeviceLogCurrentA_DHP.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlDeviceLogCurrentA_DHP.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogCurrentA_DHP.Location = new System.Drawing.Point(0, 131);
-            this.ctlDeviceLogCurrentA_DHP.MarkerValue = ((uint)(128u));
+            this.ctlDeviceLogCurrentA_DHP.MarkerValue = ((int)(128u));
             this.ctlDeviceLogCurrentA_DHP.MaskColor = System.Drawing.Color.BlanchedAlmond;
             this.ctlDeviceLogCurrentA_DHP.Method = 24;
             this.ctlDeviceLogCurrentA_DHP.MethodName = null;
@@ -663,7 +662,7 @@ namespace PanelBribera
         "40",
         "20",
         "0A"};
-            this.ctlDeviceLogCurrentA_DHP.ScanRate = ObcomLib.ScanRates.Regular;
+            this.ctlDeviceLogCurrentA_DHP.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogCurrentA_DHP.SectionName = null;
             this.ctlDeviceLogCurrentA_DHP.Size = new System.Drawing.Size(120, 120);
             this.ctlDeviceLogCurrentA_DHP.TabIndex = 104;
@@ -684,22 +683,22 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentB_DHP.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentB_DHP.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentB_DHP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentB_DHP.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentB_DHP.Blob = new byte[66];
             this.ctlDeviceLogCurrentB_DHP.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentB_DHP.Changed = false;
             this.ctlDeviceLogCurrentB_DHP.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlDeviceLogCurrentB_DHP.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDeviceLogCurrentB_DHP.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentB_DHP.DestinationObject = 78;
             this.ctlDeviceLogCurrentB_DHP.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentB_DHP.FillStyle = ControlLib.FillStyles.LinePoints;
+            this.ctlDeviceLogCurrentB_DHP.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogCurrentB_DHP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentB_DHP.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentB_DHP.Label = "Current B";
-            this.ctlDeviceLogCurrentB_DHP.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlDeviceLogCurrentB_DHP.LabelPosition = ControlLib.LabelPositions.TopLeft;
             this.ctlDeviceLogCurrentB_DHP.Location = new System.Drawing.Point(120, 131);
-            this.ctlDeviceLogCurrentB_DHP.MarkerValue = ((uint)(128u));
+            this.ctlDeviceLogCurrentB_DHP.MarkerValue = ((int)(128u));
             this.ctlDeviceLogCurrentB_DHP.MaskColor = System.Drawing.Color.BlanchedAlmond;
             this.ctlDeviceLogCurrentB_DHP.Method = 24;
             this.ctlDeviceLogCurrentB_DHP.MethodName = null;
@@ -719,7 +718,7 @@ namespace PanelBribera
         "40",
         "20",
         "0A"};
-            this.ctlDeviceLogCurrentB_DHP.ScanRate = ObcomLib.ScanRates.Regular;
+            this.ctlDeviceLogCurrentB_DHP.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogCurrentB_DHP.SectionName = null;
             this.ctlDeviceLogCurrentB_DHP.Size = new System.Drawing.Size(120, 120);
             this.ctlDeviceLogCurrentB_DHP.TabIndex = 105;
@@ -740,22 +739,22 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogThermalDHP.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogThermalDHP.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogThermalDHP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogThermalDHP.BlendFactor = 0.5F;
             this.ctlDeviceLogThermalDHP.Blob = new byte[66];
             this.ctlDeviceLogThermalDHP.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogThermalDHP.Changed = false;
             this.ctlDeviceLogThermalDHP.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlDeviceLogThermalDHP.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDeviceLogThermalDHP.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogThermalDHP.DestinationObject = 4;
             this.ctlDeviceLogThermalDHP.ExcludeFromSerialization = true;
-            this.ctlDeviceLogThermalDHP.FillStyle = ControlLib.FillStyles.LinePoints;
+            this.ctlDeviceLogThermalDHP.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogThermalDHP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogThermalDHP.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogThermalDHP.Label = "Thermal";
-            this.ctlDeviceLogThermalDHP.LabelPosition = ControlLib.LabelPositions.Raised;
+            this.ctlDeviceLogThermalDHP.LabelPosition = ControlLib.LabelPositions.TopLeft;
             this.ctlDeviceLogThermalDHP.Location = new System.Drawing.Point(0, 16);
-            this.ctlDeviceLogThermalDHP.MarkerValue = ((uint)(128u));
+            this.ctlDeviceLogThermalDHP.MarkerValue = ((int)(128u));
             this.ctlDeviceLogThermalDHP.MaskColor = System.Drawing.Color.BlanchedAlmond;
             this.ctlDeviceLogThermalDHP.Method = 9;
             this.ctlDeviceLogThermalDHP.MethodName = null;
@@ -773,7 +772,7 @@ namespace PanelBribera
         "0%",
         "50",
         "100"};
-            this.ctlDeviceLogThermalDHP.ScanRate = ObcomLib.ScanRates.Regular;
+            this.ctlDeviceLogThermalDHP.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogThermalDHP.SectionName = null;
             this.ctlDeviceLogThermalDHP.Size = new System.Drawing.Size(120, 120);
             this.ctlDeviceLogThermalDHP.TabIndex = 99;
@@ -794,16 +793,16 @@ namespace PanelBribera
         "2days",
         "3d:20h"};
             this.ctlDeviceLogProtectionDHP.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogProtectionDHP.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogProtectionDHP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogProtectionDHP.BlendFactor = 1F;
             this.ctlDeviceLogProtectionDHP.Blob = new byte[66];
             this.ctlDeviceLogProtectionDHP.BottomColor = System.Drawing.Color.Red;
             this.ctlDeviceLogProtectionDHP.Changed = false;
             this.ctlDeviceLogProtectionDHP.DataType = ObcomLib.DataTypes.Blob;
-            this.ctlDeviceLogProtectionDHP.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDeviceLogProtectionDHP.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogProtectionDHP.DestinationObject = 4;
             this.ctlDeviceLogProtectionDHP.ExcludeFromSerialization = true;
-            this.ctlDeviceLogProtectionDHP.FillStyle = ControlLib.FillStyles.SingleBlock;
+            this.ctlDeviceLogProtectionDHP.FillStyle = ControlLib.FillStyles.Top;
         }
     }
 }

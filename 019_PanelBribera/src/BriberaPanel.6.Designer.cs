@@ -27,7 +27,7 @@ namespace PanelBribera
             this.ctlNumberTextVoice.ObcomMin = 0;
             this.ctlNumberTextVoice.Parameter = 1;
             this.ctlNumberTextVoice.PathName = null;
-            this.ctlNumberTextVoice.ScanRate = ObcomLib.ScanRates.ZERO0_1_SEC;
+            this.ctlNumberTextVoice.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlNumberTextVoice.SectionName = null;
             this.ctlNumberTextVoice.ShowLabel = false;
             this.ctlNumberTextVoice.Size = new System.Drawing.Size(36, 46);
@@ -39,10 +39,10 @@ namespace PanelBribera
             // 
             this.cbxHideInHpf.AlwaysSync = true;
             this.cbxHideInHpf.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideInHpf.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideInHpf.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideInHpf.Changed = false;
-            this.cbxHideInHpf.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideInHpf.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideInHpf.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideInHpf.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideInHpf.DestinationObject = 12;
             this.cbxHideInHpf.DestToHide = 12;
             this.cbxHideInHpf.IsOemHide = true;
@@ -56,7 +56,7 @@ namespace PanelBribera
             this.cbxHideInHpf.ObcomGranularity = 1;
             this.cbxHideInHpf.Parameter = 0;
             this.cbxHideInHpf.PathName = "InA";
-            this.cbxHideInHpf.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideInHpf.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideInHpf.SectionName = "FilterHP";
             this.cbxHideInHpf.Size = new System.Drawing.Size(72, 14);
             this.cbxHideInHpf.TabIndex = 79;
@@ -66,10 +66,10 @@ namespace PanelBribera
             // 
             this.cbxHideInHpfB.AlwaysSync = true;
             this.cbxHideInHpfB.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideInHpfB.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideInHpfB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideInHpfB.Changed = false;
-            this.cbxHideInHpfB.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideInHpfB.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideInHpfB.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideInHpfB.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideInHpfB.DestinationObject = 27;
             this.cbxHideInHpfB.DestToHide = 27;
             this.cbxHideInHpfB.IsOemHide = true;
@@ -83,7 +83,7 @@ namespace PanelBribera
             this.cbxHideInHpfB.ObcomGranularity = 1;
             this.cbxHideInHpfB.Parameter = 0;
             this.cbxHideInHpfB.PathName = "InB";
-            this.cbxHideInHpfB.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideInHpfB.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideInHpfB.SectionName = "FilterHP";
             this.cbxHideInHpfB.Size = new System.Drawing.Size(75, 14);
             this.cbxHideInHpfB.TabIndex = 79;
@@ -94,16 +94,16 @@ namespace PanelBribera
             this.ctlNumberBoxRole.AddValue = 0;
             this.ctlNumberBoxRole.AlwaysSync = true;
             this.ctlNumberBoxRole.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberBoxRole.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlNumberBoxRole.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBoxRole.BoxWidth = 0;
             this.ctlNumberBoxRole.Changed = false;
-            this.ctlNumberBoxRole.DataType = ObcomLib.DataTypes.BYTE_S;
-            this.ctlNumberBoxRole.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlNumberBoxRole.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlNumberBoxRole.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberBoxRole.DestinationObject = 1;
             this.ctlNumberBoxRole.ExcludeFromSerialization = true;
             this.ctlNumberBoxRole.HexDisplay = false;
             this.ctlNumberBoxRole.Label = "Role";
-            this.ctlNumberBoxRole.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlNumberBoxRole.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlNumberBoxRole.Location = new System.Drawing.Point(67, 2);
             this.ctlNumberBoxRole.MaxText = "";
             this.ctlNumberBoxRole.Method = 8;
@@ -114,7 +114,7 @@ namespace PanelBribera
             this.ctlNumberBoxRole.Parameter = 0;
             this.ctlNumberBoxRole.PathName = "Device";
             this.ctlNumberBoxRole.ReadOnly = true;
-            this.ctlNumberBoxRole.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlNumberBoxRole.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlNumberBoxRole.SectionName = "Device";
             this.ctlNumberBoxRole.ShowLabel = false;
             this.ctlNumberBoxRole.Size = new System.Drawing.Size(16, 21);
@@ -126,10 +126,10 @@ namespace PanelBribera
             // 
             this.cbxHideBridge.AlwaysSync = true;
             this.cbxHideBridge.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideBridge.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideBridge.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideBridge.Changed = false;
-            this.cbxHideBridge.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideBridge.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideBridge.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideBridge.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideBridge.DestinationObject = 58;
             this.cbxHideBridge.DestToHide = 58;
             this.cbxHideBridge.IsOemHide = true;
@@ -143,7 +143,7 @@ namespace PanelBribera
             this.cbxHideBridge.ObcomGranularity = 1;
             this.cbxHideBridge.Parameter = 0;
             this.cbxHideBridge.PathName = "Out1";
-            this.cbxHideBridge.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideBridge.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideBridge.SectionName = "Amplifier";
             this.cbxHideBridge.Size = new System.Drawing.Size(55, 14);
             this.cbxHideBridge.TabIndex = 111;
@@ -153,10 +153,10 @@ namespace PanelBribera
             // 
             this.cbxHideLim1.AlwaysSync = true;
             this.cbxHideLim1.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideLim1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideLim1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideLim1.Changed = false;
-            this.cbxHideLim1.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideLim1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideLim1.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideLim1.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideLim1.DestinationObject = 54;
             this.cbxHideLim1.DestToHide = 54;
             this.cbxHideLim1.IsOemHide = true;
@@ -170,7 +170,7 @@ namespace PanelBribera
             this.cbxHideLim1.ObcomGranularity = 1;
             this.cbxHideLim1.Parameter = 0;
             this.cbxHideLim1.PathName = "Out1";
-            this.cbxHideLim1.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideLim1.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideLim1.SectionName = "Limiter";
             this.cbxHideLim1.Size = new System.Drawing.Size(55, 14);
             this.cbxHideLim1.TabIndex = 112;
@@ -180,10 +180,10 @@ namespace PanelBribera
             // 
             this.cbxHideLim2.AlwaysSync = true;
             this.cbxHideLim2.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideLim2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideLim2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideLim2.Changed = false;
-            this.cbxHideLim2.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideLim2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideLim2.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideLim2.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideLim2.DestinationObject = 74;
             this.cbxHideLim2.DestToHide = 74;
             this.cbxHideLim2.IsOemHide = true;
@@ -197,7 +197,7 @@ namespace PanelBribera
             this.cbxHideLim2.ObcomGranularity = 1;
             this.cbxHideLim2.Parameter = 0;
             this.cbxHideLim2.PathName = "Out2";
-            this.cbxHideLim2.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideLim2.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideLim2.SectionName = "Limiter";
             this.cbxHideLim2.Size = new System.Drawing.Size(55, 14);
             this.cbxHideLim2.TabIndex = 113;
@@ -207,10 +207,10 @@ namespace PanelBribera
             // 
             this.cbxHideSource1.AlwaysSync = true;
             this.cbxHideSource1.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideSource1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideSource1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideSource1.Changed = false;
-            this.cbxHideSource1.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideSource1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideSource1.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideSource1.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideSource1.DestinationObject = 52;
             this.cbxHideSource1.DestToHide = 52;
             this.cbxHideSource1.IsOemHide = true;
@@ -224,7 +224,7 @@ namespace PanelBribera
             this.cbxHideSource1.ObcomGranularity = 1;
             this.cbxHideSource1.Parameter = 0;
             this.cbxHideSource1.PathName = "Out1";
-            this.cbxHideSource1.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideSource1.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideSource1.SectionName = "Source";
             this.cbxHideSource1.Size = new System.Drawing.Size(57, 14);
             this.cbxHideSource1.TabIndex = 114;
@@ -234,10 +234,10 @@ namespace PanelBribera
             // 
             this.cbxHideSource2.AlwaysSync = true;
             this.cbxHideSource2.BackColor = System.Drawing.Color.Transparent;
-            this.cbxHideSource2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.cbxHideSource2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.cbxHideSource2.Changed = false;
-            this.cbxHideSource2.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.cbxHideSource2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.cbxHideSource2.DataType = ObcomLib.DataTypes.t8Bits;
+            this.cbxHideSource2.DelayUnit = ControlLib.DelayUnits.time;
             this.cbxHideSource2.DestinationObject = 72;
             this.cbxHideSource2.DestToHide = 72;
             this.cbxHideSource2.IsOemHide = true;
@@ -251,7 +251,7 @@ namespace PanelBribera
             this.cbxHideSource2.ObcomGranularity = 1;
             this.cbxHideSource2.Parameter = 0;
             this.cbxHideSource2.PathName = "Out2";
-            this.cbxHideSource2.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.cbxHideSource2.ScanRate = ObcomLib.ScanRates.Med;
             this.cbxHideSource2.SectionName = "Source";
             this.cbxHideSource2.Size = new System.Drawing.Size(57, 14);
             this.cbxHideSource2.TabIndex = 115;
@@ -260,7 +260,7 @@ namespace PanelBribera
             // ctlFreeTextLabelOut2
             // 
             this.ctlFreeTextLabelOut2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeTextLabelOut2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlFreeTextLabelOut2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ControlLib.ctlFreeTextLabel ds = this.ctlFreeTextLabelOut2;
             byte[] blob3 = new byte[] {
         ((byte)(0)),
@@ -278,13 +278,13 @@ namespace PanelBribera
             ds.Blob = blob3;
             this.ctlFreeTextLabelOut2.Changed = false;
             this.ctlFreeTextLabelOut2.ControlWidth = 0;
-            this.ctlFreeTextLabelOut2.DataType = ObcomLib.DataTypes.BLK_14;
-            this.ctlFreeTextLabelOut2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlFreeTextLabelOut2.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeTextLabelOut2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeTextLabelOut2.DestinationObject = 79;
             this.ctlFreeTextLabelOut2.ExcludeFromChecksum = false;
             this.ctlFreeTextLabelOut2.InPreset = true;
             this.ctlFreeTextLabelOut2.Label = "Band Name";
-            this.ctlFreeTextLabelOut2.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlFreeTextLabelOut2.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlFreeTextLabelOut2.Location = new System.Drawing.Point(54, 332);
             this.ctlFreeTextLabelOut2.Method = 12;
             this.ctlFreeTextLabelOut2.MethodName = "Name";
@@ -294,7 +294,7 @@ namespace PanelBribera
             this.ctlFreeTextLabelOut2.ObcomMin = 0;
             this.ctlFreeTextLabelOut2.Parameter = 12;
             this.ctlFreeTextLabelOut2.PathName = "Out2";
-            this.ctlFreeTextLabelOut2.ScanRate = ObcomLib.ScanRates.ZERO1_SEC;
+            this.ctlFreeTextLabelOut2.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlFreeTextLabelOut2.SectionName = "Driver";
             this.ctlFreeTextLabelOut2.ShowLabel = false;
             this.ctlFreeTextLabelOut2.Size = new System.Drawing.Size(50, 16);
@@ -331,14 +331,14 @@ namespace PanelBribera
             // 
             this.ctlIndicatorBridge.AlwaysSync = true;
             this.ctlIndicatorBridge.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicatorBridge.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlIndicatorBridge.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicatorBridge.BoxWidth = 8;
             this.ctlIndicatorBridge.Changed = false;
             this.ctlIndicatorBridge.ColorActive = System.Drawing.Color.Yellow;
             this.ctlIndicatorBridge.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndicatorBridge.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorBridge.DataType = ObcomLib.DataTypes.BYTE_U;
-            this.ctlIndicatorBridge.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlIndicatorBridge.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlIndicatorBridge.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlIndicatorBridge.DestinationObject = 58;
             this.ctlIndicatorBridge.Label = "Bridge";
             this.ctlIndicatorBridge.LabelPosition = ControlLib.LabelPositions.Right;
@@ -352,7 +352,7 @@ namespace PanelBribera
             this.ctlIndicatorBridge.ObcomGranularity = 1;
             this.ctlIndicatorBridge.Parameter = 0;
             this.ctlIndicatorBridge.PathName = "Out1";
-            this.ctlIndicatorBridge.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlIndicatorBridge.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlIndicatorBridge.SectionName = "Amplifier";
             this.ctlIndicatorBridge.ShowLabel = false;
             this.ctlIndicatorBridge.ShowValue = false;
@@ -364,15 +364,15 @@ namespace PanelBribera
             // ctlUDSpinLimUser2
             // 
             this.ctlUDSpinLimUser2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinLimUser2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlUDSpinLimUser2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinLimUser2.BoxWidth = 50;
             this.ctlUDSpinLimUser2.Changed = true;
-            this.ctlUDSpinLimUser2.DataType = ObcomLib.DataTypes.WORD;
-            this.ctlUDSpinLimUser2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlUDSpinLimUser2.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpinLimUser2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinLimUser2.DestinationObject = 74;
             this.ctlUDSpinLimUser2.ExcludeFromChecksum = false;
             this.ctlUDSpinLimUser2.Label = "Limiter 2";
-            this.ctlUDSpinLimUser2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinLimUser2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpinLimUser2.Location = new System.Drawing.Point(53, 9);
             this.ctlUDSpinLimUser2.MaxDecPlaces = 3;
             this.ctlUDSpinLimUser2.MaxText = "Out";
@@ -387,7 +387,7 @@ namespace PanelBribera
             this.ctlUDSpinLimUser2.Parameter = 0;
             this.ctlUDSpinLimUser2.PathName = "Out2";
             this.ctlUDSpinLimUser2.ReadOnly = false;
-            this.ctlUDSpinLimUser2.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlUDSpinLimUser2.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpinLimUser2.SectionName = "Limiter";
             this.ctlUDSpinLimUser2.Size = new System.Drawing.Size(50, 35);
             this.ctlUDSpinLimUser2.TabIndex = 1;
@@ -398,14 +398,14 @@ namespace PanelBribera
             // 
             this.ctlDropDownSelectSourceUser2.AlwaysSync = true;
             this.ctlDropDownSelectSourceUser2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelectSourceUser2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlDropDownSelectSourceUser2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelectSourceUser2.BoxWidth = 0;
             this.ctlDropDownSelectSourceUser2.Changed = true;
-            this.ctlDropDownSelectSourceUser2.DataType = ObcomLib.DataTypes.BYTE;
-            this.ctlDropDownSelectSourceUser2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlDropDownSelectSourceUser2.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelectSourceUser2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelectSourceUser2.DestinationObject = 72;
             this.ctlDropDownSelectSourceUser2.ExcludeFromChecksum = false;
-            this.ctlDropDownSelectSourceUser2.HideStyle = ControlLib.HideStyles.Invisible;
+            this.ctlDropDownSelectSourceUser2.HideStyle = ControlLib.HideStyles.Blank;
             ControlLib.ctlDropDownSelect dt = this.ctlDropDownSelectSourceUser2;
             string[] strArr7 = new string[] {
         "In A",
@@ -414,7 +414,7 @@ namespace PanelBribera
         "Sum+Eq"};
             dt.ItemStrings = strArr7;
             this.ctlDropDownSelectSourceUser2.Label = "Source Out 2";
-            this.ctlDropDownSelectSourceUser2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDropDownSelectSourceUser2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelectSourceUser2.Location = new System.Drawing.Point(54, 60);
             this.ctlDropDownSelectSourceUser2.MethodName = "Source";
             this.ctlDropDownSelectSourceUser2.Name = "ctlDropDownSelectSourceUser2";
@@ -422,7 +422,7 @@ namespace PanelBribera
             this.ctlDropDownSelectSourceUser2.Parameter = 1;
             this.ctlDropDownSelectSourceUser2.PathName = "Out2";
             this.ctlDropDownSelectSourceUser2.ReadOnly = false;
-            this.ctlDropDownSelectSourceUser2.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlDropDownSelectSourceUser2.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDropDownSelectSourceUser2.SectionName = "Source";
             this.ctlDropDownSelectSourceUser2.Size = new System.Drawing.Size(53, 48);
             this.ctlDropDownSelectSourceUser2.TabIndex = 3;
@@ -433,7 +433,7 @@ namespace PanelBribera
             // ctlFreeTextLabelOut1
             // 
             this.ctlFreeTextLabelOut1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeTextLabelOut1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlFreeTextLabelOut1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ControlLib.ctlFreeTextLabel du = this.ctlFreeTextLabelOut1;
             byte[] blob2 = new byte[] {
         ((byte)(0)),
@@ -451,13 +451,13 @@ namespace PanelBribera
             du.Blob = blob2;
             this.ctlFreeTextLabelOut1.Changed = false;
             this.ctlFreeTextLabelOut1.ControlWidth = 0;
-            this.ctlFreeTextLabelOut1.DataType = ObcomLib.DataTypes.BLK_14;
-            this.ctlFreeTextLabelOut1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlFreeTextLabelOut1.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeTextLabelOut1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeTextLabelOut1.DestinationObject = 59;
             this.ctlFreeTextLabelOut1.ExcludeFromChecksum = false;
             this.ctlFreeTextLabelOut1.InPreset = true;
             this.ctlFreeTextLabelOut1.Label = "Band Name";
-            this.ctlFreeTextLabelOut1.LabelPosition = ControlLib.LabelPositions.Bottom;
+            this.ctlFreeTextLabelOut1.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlFreeTextLabelOut1.Location = new System.Drawing.Point(4, 332);
             this.ctlFreeTextLabelOut1.Method = 12;
             this.ctlFreeTextLabelOut1.MethodName = "Name";
@@ -467,7 +467,7 @@ namespace PanelBribera
             this.ctlFreeTextLabelOut1.ObcomMin = 0;
             this.ctlFreeTextLabelOut1.Parameter = 12;
             this.ctlFreeTextLabelOut1.PathName = "Out1";
-            this.ctlFreeTextLabelOut1.ScanRate = ObcomLib.ScanRates.ZERO1_SEC;
+            this.ctlFreeTextLabelOut1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlFreeTextLabelOut1.SectionName = "Driver";
             this.ctlFreeTextLabelOut1.ShowLabel = false;
             this.ctlFreeTextLabelOut1.Size = new System.Drawing.Size(50, 16);
@@ -480,14 +480,14 @@ namespace PanelBribera
             // 
             this.ctlDropDownSelectSourceUser1.AlwaysSync = true;
             this.ctlDropDownSelectSourceUser1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelectSourceUser1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlDropDownSelectSourceUser1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelectSourceUser1.BoxWidth = 0;
             this.ctlDropDownSelectSourceUser1.Changed = true;
-            this.ctlDropDownSelectSourceUser1.DataType = ObcomLib.DataTypes.BYTE;
-            this.ctlDropDownSelectSourceUser1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlDropDownSelectSourceUser1.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelectSourceUser1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelectSourceUser1.DestinationObject = 52;
             this.ctlDropDownSelectSourceUser1.ExcludeFromChecksum = false;
-            this.ctlDropDownSelectSourceUser1.HideStyle = ControlLib.HideStyles.Invisible;
+            this.ctlDropDownSelectSourceUser1.HideStyle = ControlLib.HideStyles.Blank;
             ControlLib.ctlDropDownSelect dv = this.ctlDropDownSelectSourceUser1;
             string[] strArr8 = new string[] {
         "In A",
@@ -496,7 +496,7 @@ namespace PanelBribera
         "Sum+Eq"};
             dv.ItemStrings = strArr8;
             this.ctlDropDownSelectSourceUser1.Label = "Source Out 1";
-            this.ctlDropDownSelectSourceUser1.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlDropDownSelectSourceUser1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDropDownSelectSourceUser1.Location = new System.Drawing.Point(2, 60);
             this.ctlDropDownSelectSourceUser1.MethodName = "Source";
             this.ctlDropDownSelectSourceUser1.Name = "ctlDropDownSelectSourceUser1";
@@ -504,7 +504,7 @@ namespace PanelBribera
             this.ctlDropDownSelectSourceUser1.Parameter = 0;
             this.ctlDropDownSelectSourceUser1.PathName = "Out1";
             this.ctlDropDownSelectSourceUser1.ReadOnly = false;
-            this.ctlDropDownSelectSourceUser1.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlDropDownSelectSourceUser1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDropDownSelectSourceUser1.SectionName = "Source";
             this.ctlDropDownSelectSourceUser1.Size = new System.Drawing.Size(53, 48);
             this.ctlDropDownSelectSourceUser1.TabIndex = 2;
@@ -515,15 +515,15 @@ namespace PanelBribera
             // ctlUDSpinLimUser1
             // 
             this.ctlUDSpinLimUser1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpinLimUser1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlUDSpinLimUser1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinLimUser1.BoxWidth = 50;
             this.ctlUDSpinLimUser1.Changed = true;
-            this.ctlUDSpinLimUser1.DataType = ObcomLib.DataTypes.WORD;
-            this.ctlUDSpinLimUser1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlUDSpinLimUser1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpinLimUser1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinLimUser1.DestinationObject = 54;
             this.ctlUDSpinLimUser1.ExcludeFromChecksum = false;
             this.ctlUDSpinLimUser1.Label = "Limiter 1";
-            this.ctlUDSpinLimUser1.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlUDSpinLimUser1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpinLimUser1.Location = new System.Drawing.Point(4, 9);
             this.ctlUDSpinLimUser1.MaxDecPlaces = 3;
             this.ctlUDSpinLimUser1.MaxText = "Out";
@@ -538,7 +538,7 @@ namespace PanelBribera
             this.ctlUDSpinLimUser1.Parameter = 0;
             this.ctlUDSpinLimUser1.PathName = "Out1";
             this.ctlUDSpinLimUser1.ReadOnly = false;
-            this.ctlUDSpinLimUser1.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlUDSpinLimUser1.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpinLimUser1.SectionName = "Limiter";
             this.ctlUDSpinLimUser1.Size = new System.Drawing.Size(50, 35);
             this.ctlUDSpinLimUser1.TabIndex = 0;
@@ -549,19 +549,19 @@ namespace PanelBribera
             // ctlFaderOutTrim2
             // 
             this.ctlFaderOutTrim2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFaderOutTrim2.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlFaderOutTrim2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFaderOutTrim2.Changed = true;
             this.ctlFaderOutTrim2.ControlAbsoluteTop = 48;
             this.ctlFaderOutTrim2.ControlHeight = 0;
-            this.ctlFaderOutTrim2.DataType = ObcomLib.DataTypes.WORD;
-            this.ctlFaderOutTrim2.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlFaderOutTrim2.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlFaderOutTrim2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFaderOutTrim2.DestinationObject = 60;
             this.ctlFaderOutTrim2.ExcludeFromChecksum = false;
             this.ctlFaderOutTrim2.FixControlAbsoluteTop = false;
             this.ctlFaderOutTrim2.Font = new System.Drawing.Font("Arial", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlFaderOutTrim2.InPreset = true;
             this.ctlFaderOutTrim2.Label = "Output 2";
-            this.ctlFaderOutTrim2.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlFaderOutTrim2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlFaderOutTrim2.Location = new System.Drawing.Point(48, 128);
             this.ctlFaderOutTrim2.MaxDecPlaces = 1;
             this.ctlFaderOutTrim2.Method = 3;
@@ -577,7 +577,7 @@ namespace PanelBribera
             this.ctlFaderOutTrim2.Power = 2.5;
             this.ctlFaderOutTrim2.PowerTaper = false;
             this.ctlFaderOutTrim2.ReadOnly = false;
-            this.ctlFaderOutTrim2.ScaleStyle = ControlLib.ScaleStyles.OutsideLeftTop;
+            this.ctlFaderOutTrim2.ScaleStyle = ControlLib.ScaleStyles.Left;
             ControlLib.ctlFader dw = this.ctlFaderOutTrim2;
             string[] strArr9 = new string[] {
         "+15",
@@ -591,7 +591,7 @@ namespace PanelBribera
         "-25",
         "-30"};
             dw.ScaleValues = strArr9;
-            this.ctlFaderOutTrim2.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlFaderOutTrim2.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlFaderOutTrim2.SectionName = "Gain";
             this.ctlFaderOutTrim2.ShowLabel = false;
             this.ctlFaderOutTrim2.Size = new System.Drawing.Size(62, 204);
@@ -605,19 +605,19 @@ namespace PanelBribera
             // ctlFaderOutTrim1
             // 
             this.ctlFaderOutTrim1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFaderOutTrim1.BandwidthUnit = ControlLib.BandwidthUnits.Bps;
+            this.ctlFaderOutTrim1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFaderOutTrim1.Changed = true;
             this.ctlFaderOutTrim1.ControlAbsoluteTop = 48;
             this.ctlFaderOutTrim1.ControlHeight = 0;
-            this.ctlFaderOutTrim1.DataType = ObcomLib.DataTypes.WORD;
-            this.ctlFaderOutTrim1.DelayUnit = ControlLib.DelayUnits.Seconds;
+            this.ctlFaderOutTrim1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlFaderOutTrim1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFaderOutTrim1.DestinationObject = 40;
             this.ctlFaderOutTrim1.ExcludeFromChecksum = false;
             this.ctlFaderOutTrim1.FixControlAbsoluteTop = false;
             this.ctlFaderOutTrim1.Font = new System.Drawing.Font("Arial", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlFaderOutTrim1.InPreset = true;
             this.ctlFaderOutTrim1.Label = "Output 1";
-            this.ctlFaderOutTrim1.LabelPosition = ControlLib.LabelPositions.Top;
+            this.ctlFaderOutTrim1.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlFaderOutTrim1.Location = new System.Drawing.Point(8, 128);
             this.ctlFaderOutTrim1.MaxDecPlaces = 1;
             this.ctlFaderOutTrim1.Method = 3;
@@ -633,7 +633,7 @@ namespace PanelBribera
             this.ctlFaderOutTrim1.Power = 2.5;
             this.ctlFaderOutTrim1.PowerTaper = false;
             this.ctlFaderOutTrim1.ReadOnly = false;
-            this.ctlFaderOutTrim1.ScaleStyle = ControlLib.ScaleStyles.OutsideLeftTop;
+            this.ctlFaderOutTrim1.ScaleStyle = ControlLib.ScaleStyles.Left;
             ControlLib.ctlFader dx = this.ctlFaderOutTrim1;
             string[] strArr10 = new string[] {
         "+15",
@@ -647,7 +647,7 @@ namespace PanelBribera
         "-25",
         "-30"};
             dx.ScaleValues = strArr10;
-            this.ctlFaderOutTrim1.ScanRate = ObcomLib.ScanRates.BASE_RATE;
+            this.ctlFaderOutTrim1.ScanRate = ObcomLib.ScanRates.Med;
         }
         #endregion
 

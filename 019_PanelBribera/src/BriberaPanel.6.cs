@@ -19,7 +19,7 @@ namespace PanelBribera
 			this.ctlDeviceLogProtectionDHP.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlDeviceLogProtectionDHP.ForeColor = System.Drawing.Color.Black;
 			this.ctlDeviceLogProtectionDHP.Label = "Protection";
-			this.ctlDeviceLogProtectionDHP.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlDeviceLogProtectionDHP.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlDeviceLogProtectionDHP.Location = new System.Drawing.Point(120, 16);
 			this.ctlDeviceLogProtectionDHP.MarkerValue = 128;
 			this.ctlDeviceLogProtectionDHP.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -41,7 +41,7 @@ namespace PanelBribera
 		"-20",
 		"-30",
 		"-40"};
-			this.ctlDeviceLogProtectionDHP.ScanRate = ObcomLib.ScanRates.Control;
+			this.ctlDeviceLogProtectionDHP.ScanRate = ObcomLib.ScanRates.OnChange;
 			this.ctlDeviceLogProtectionDHP.SectionName = null;
 			this.ctlDeviceLogProtectionDHP.Size = new System.Drawing.Size(120, 120);
 			this.ctlDeviceLogProtectionDHP.TabIndex = 98;
@@ -53,16 +53,16 @@ namespace PanelBribera
 			// 
 			this.ctlNumberBox1.AddValue = 0;
 			this.ctlNumberBox1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberBox1.BoxWidth = 0;
 			this.ctlNumberBox1.Changed = true;
 			this.ctlNumberBox1.DataType = ((ObcomLib.DataTypes)(50));
-			this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlNumberBox1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberBox1.DestinationObject = 3;
 			this.ctlNumberBox1.ExcludeFromSerialization = true;
 			this.ctlNumberBox1.HexDisplay = true;
 			this.ctlNumberBox1.Label = "DebugGpio0";
-			this.ctlNumberBox1.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlNumberBox1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberBox1.Location = new System.Drawing.Point(416, 91);
 			this.ctlNumberBox1.MaxText = "";
 			this.ctlNumberBox1.MethodName = "Debug";
@@ -72,7 +72,7 @@ namespace PanelBribera
 			this.ctlNumberBox1.Parameter = 0;
 			this.ctlNumberBox1.PathName = "Device";
 			this.ctlNumberBox1.ReadOnly = false;
-			this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.Control;
+			this.ctlNumberBox1.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberBox1.SectionName = "Gpio";
 			this.ctlNumberBox1.Size = new System.Drawing.Size(96, 35);
 			this.ctlNumberBox1.TabIndex = 3;
@@ -82,16 +82,16 @@ namespace PanelBribera
 			// 
 			this.ctlNumberBoxPowerCyclesDHP.AddValue = 0;
 			this.ctlNumberBoxPowerCyclesDHP.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberBoxPowerCyclesDHP.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlNumberBoxPowerCyclesDHP.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberBoxPowerCyclesDHP.BoxWidth = 0;
 			this.ctlNumberBoxPowerCyclesDHP.Changed = true;
 			this.ctlNumberBoxPowerCyclesDHP.DataType = ((ObcomLib.DataTypes)(50));
-			this.ctlNumberBoxPowerCyclesDHP.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlNumberBoxPowerCyclesDHP.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberBoxPowerCyclesDHP.DestinationObject = 4;
 			this.ctlNumberBoxPowerCyclesDHP.ExcludeFromSerialization = true;
 			this.ctlNumberBoxPowerCyclesDHP.HexDisplay = false;
 			this.ctlNumberBoxPowerCyclesDHP.Label = "Power cycles";
-			this.ctlNumberBoxPowerCyclesDHP.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlNumberBoxPowerCyclesDHP.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberBoxPowerCyclesDHP.Location = new System.Drawing.Point(416, 10);
 			this.ctlNumberBoxPowerCyclesDHP.MaxText = "";
 			this.ctlNumberBoxPowerCyclesDHP.Method = ((byte)(6));
@@ -102,7 +102,7 @@ namespace PanelBribera
 			this.ctlNumberBoxPowerCyclesDHP.Parameter = 0;
 			this.ctlNumberBoxPowerCyclesDHP.PathName = "Device";
 			this.ctlNumberBoxPowerCyclesDHP.ReadOnly = false;
-			this.ctlNumberBoxPowerCyclesDHP.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlNumberBoxPowerCyclesDHP.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlNumberBoxPowerCyclesDHP.SectionName = "Status";
 			this.ctlNumberBoxPowerCyclesDHP.Size = new System.Drawing.Size(96, 35);
 			this.ctlNumberBoxPowerCyclesDHP.TabIndex = 3;
@@ -112,15 +112,15 @@ namespace PanelBribera
 			// 
 			this.ctlNboxHardwareVersion.AddValue = 0;
 			this.ctlNboxHardwareVersion.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNboxHardwareVersion.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlNboxHardwareVersion.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNboxHardwareVersion.BoxWidth = 0;
 			this.ctlNboxHardwareVersion.Changed = false;
 			this.ctlNboxHardwareVersion.DataType = ((ObcomLib.DataTypes)(50));
-			this.ctlNboxHardwareVersion.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlNboxHardwareVersion.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNboxHardwareVersion.DestinationObject = 1;
 			this.ctlNboxHardwareVersion.HexDisplay = false;
 			this.ctlNboxHardwareVersion.Label = "Hardware Version";
-			this.ctlNboxHardwareVersion.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlNboxHardwareVersion.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNboxHardwareVersion.Location = new System.Drawing.Point(416, 50);
 			this.ctlNboxHardwareVersion.MaxText = "";
 			this.ctlNboxHardwareVersion.Method = ((byte)(23));
@@ -132,7 +132,7 @@ namespace PanelBribera
 			this.ctlNboxHardwareVersion.Parameter = 0;
 			this.ctlNboxHardwareVersion.PathName = "Device";
 			this.ctlNboxHardwareVersion.ReadOnly = false;
-			this.ctlNboxHardwareVersion.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlNboxHardwareVersion.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlNboxHardwareVersion.SectionName = "Device";
 			this.ctlNboxHardwareVersion.Size = new System.Drawing.Size(96, 35);
 			this.ctlNboxHardwareVersion.TabIndex = 4;
@@ -159,14 +159,14 @@ namespace PanelBribera
 			// ctlUDSpin99
 			// 
 			this.ctlUDSpin99.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin99.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin99.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin99.BoxWidth = 64;
 			this.ctlUDSpin99.Changed = true;
 			this.ctlUDSpin99.DataType = ((ObcomLib.DataTypes)(34));
-			this.ctlUDSpin99.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin99.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin99.DestinationObject = 58;
 			this.ctlUDSpin99.Label = "Warn TempCo";
-			this.ctlUDSpin99.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin99.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin99.Location = new System.Drawing.Point(24, 72);
 			this.ctlUDSpin99.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin99.MaxText = "";
@@ -182,7 +182,7 @@ namespace PanelBribera
 			this.ctlUDSpin99.Parameter = DELAY_MAX_TO_BUFFER_OFFSET;
 			this.ctlUDSpin99.PathName = "Out1";
 			this.ctlUDSpin99.ReadOnly = false;
-			this.ctlUDSpin99.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin99.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin99.SectionName = "Amplifier";
 			this.ctlUDSpin99.Size = new System.Drawing.Size(80, 35);
 			this.ctlUDSpin99.TabIndex = 9;
@@ -191,14 +191,14 @@ namespace PanelBribera
 			// ctlUDSpin103
 			// 
 			this.ctlUDSpin103.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin103.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin103.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin103.BoxWidth = 64;
 			this.ctlUDSpin103.Changed = true;
 			this.ctlUDSpin103.DataType = ((ObcomLib.DataTypes)(6));
-			this.ctlUDSpin103.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin103.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin103.DestinationObject = 58;
 			this.ctlUDSpin103.Label = "Sensor V / I";
-			this.ctlUDSpin103.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin103.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin103.Location = new System.Drawing.Point(24, 144);
 			this.ctlUDSpin103.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin103.MaxText = "";
@@ -214,7 +214,7 @@ namespace PanelBribera
 			this.ctlUDSpin103.Parameter = -5727;
 			this.ctlUDSpin103.PathName = "Out1";
 			this.ctlUDSpin103.ReadOnly = false;
-			this.ctlUDSpin103.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin103.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin103.SectionName = "Amplifier";
 			this.ctlUDSpin103.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin103.TabIndex = 8;
@@ -223,14 +223,14 @@ namespace PanelBribera
 			// ctlUDSpin104
 			// 
 			this.ctlUDSpin104.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin104.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin104.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin104.BoxWidth = 64;
 			this.ctlUDSpin104.Changed = true;
 			this.ctlUDSpin104.DataType = ((ObcomLib.DataTypes)(4));
-			this.ctlUDSpin104.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin104.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin104.DestinationObject = 58;
 			this.ctlUDSpin104.Label = "Time Const";
-			this.ctlUDSpin104.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin104.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin104.Location = new System.Drawing.Point(24, 180);
 			this.ctlUDSpin104.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin104.MaxText = "";
@@ -246,7 +246,7 @@ namespace PanelBribera
 			this.ctlUDSpin104.Parameter = ((ushort)(15380));
 			this.ctlUDSpin104.PathName = "Out1";
 			this.ctlUDSpin104.ReadOnly = false;
-			this.ctlUDSpin104.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin104.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin104.SectionName = "Amplifier";
 			this.ctlUDSpin104.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin104.TabIndex = 7;
@@ -255,19 +255,19 @@ namespace PanelBribera
 			// ctlNumberText2
 			// 
 			this.ctlNumberText2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText2.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlNumberText2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText2.Blob = new byte[1];
 			this.ctlNumberText2.Changed = false;
 			this.ctlNumberText2.ControlWidth = 45;
 			this.ctlNumberText2.DataType = ((ObcomLib.DataTypes)(34));
-			this.ctlNumberText2.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlNumberText2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText2.DestinationObject = 58;
 			this.ctlNumberText2.ExcludeFromChecksum = false;
 			this.ctlNumberText2.ExcludeFromSerialization = true;
 			this.ctlNumberText2.HexDisplay = false;
 			this.ctlNumberText2.Indicator = true;
 			this.ctlNumberText2.Label = "Curr";
-			this.ctlNumberText2.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlNumberText2.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText2.Location = new System.Drawing.Point(DELAY_MAX_TO_BUFFER_OFFSET, 12);
 			this.ctlNumberText2.MaxDecPlaces = ((System.Byte)(2));
 			this.ctlNumberText2.MaxText = "";
@@ -278,7 +278,7 @@ namespace PanelBribera
 			this.ctlNumberText2.ObcomGranularity = 1;
 			this.ctlNumberText2.Parameter = ((ushort)(0));
 			this.ctlNumberText2.PathName = null;
-			this.ctlNumberText2.ScanRate = ObcomLib.ScanRates.Samples;
+			this.ctlNumberText2.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberText2.SectionName = null;
 			this.ctlNumberText2.Size = new System.Drawing.Size(48, 28);
 			this.ctlNumberText2.TabIndex = 4;
@@ -288,14 +288,14 @@ namespace PanelBribera
 			// ctlUDSpin3
 			// 
 			this.ctlUDSpin3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin3.BoxWidth = 64;
 			this.ctlUDSpin3.Changed = true;
 			this.ctlUDSpin3.DataType = ((ObcomLib.DataTypes)(34));
-			this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin3.DestinationObject = 58;
 			this.ctlUDSpin3.Label = "Warning";
-			this.ctlUDSpin3.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin3.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin3.Location = new System.Drawing.Point(24, 36);
 			this.ctlUDSpin3.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin3.MaxText = "";
@@ -311,7 +311,7 @@ namespace PanelBribera
 			this.ctlUDSpin3.Parameter = ((ushort)(3600));
 			this.ctlUDSpin3.PathName = "Out1";
 			this.ctlUDSpin3.ReadOnly = false;
-			this.ctlUDSpin3.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin3.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin3.SectionName = "Amplifier";
 			this.ctlUDSpin3.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin3.TabIndex = 0;
@@ -320,14 +320,14 @@ namespace PanelBribera
 			// ctlUDSpin25
 			// 
 			this.ctlUDSpin25.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin25.BoxWidth = 64;
 			this.ctlUDSpin25.Changed = true;
 			this.ctlUDSpin25.DataType = ((ObcomLib.DataTypes)(34));
-			this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin25.DestinationObject = 58;
 			this.ctlUDSpin25.Label = "Danger";
-			this.ctlUDSpin25.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin25.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin25.Location = new System.Drawing.Point(24, 108);
 			this.ctlUDSpin25.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin25.MaxText = "";
@@ -343,7 +343,7 @@ namespace PanelBribera
 			this.ctlUDSpin25.Parameter = ((ushort)(13400));
 			this.ctlUDSpin25.PathName = "Out1";
 			this.ctlUDSpin25.ReadOnly = false;
-			this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin25.SectionName = "Amplifier";
 			this.ctlUDSpin25.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin25.TabIndex = 1;
@@ -369,14 +369,14 @@ namespace PanelBribera
 			// ctlUDSpin108
 			// 
 			this.ctlUDSpin108.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin108.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin108.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin108.BoxWidth = 64;
 			this.ctlUDSpin108.Changed = true;
 			this.ctlUDSpin108.DataType = ((ObcomLib.DataTypes)(DELAY_MAX_TO_BUFFER_OFFSET));
-			this.ctlUDSpin108.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin108.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin108.DestinationObject = 4;
 			this.ctlUDSpin108.Label = "Fan Hyst.";
-			this.ctlUDSpin108.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin108.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin108.Location = new System.Drawing.Point(16, 158);
 			this.ctlUDSpin108.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin108.MaxText = "";
@@ -392,7 +392,7 @@ namespace PanelBribera
 			this.ctlUDSpin108.Parameter = ((ushort)(1600));
 			this.ctlUDSpin108.PathName = "Device";
 			this.ctlUDSpin108.ReadOnly = false;
-			this.ctlUDSpin108.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin108.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin108.SectionName = "Status";
 			this.ctlUDSpin108.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin108.TabIndex = 5;
@@ -401,14 +401,14 @@ namespace PanelBribera
 			// ctlUDSpin109
 			// 
 			this.ctlUDSpin109.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin109.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin109.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin109.BoxWidth = 64;
 			this.ctlUDSpin109.Changed = true;
 			this.ctlUDSpin109.DataType = ((ObcomLib.DataTypes)(DELAY_MAX_TO_BUFFER_OFFSET));
-			this.ctlUDSpin109.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin109.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin109.DestinationObject = 4;
 			this.ctlUDSpin109.Label = "Fan";
-			this.ctlUDSpin109.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin109.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin109.Location = new System.Drawing.Point(16, 119);
 			this.ctlUDSpin109.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin109.MaxText = "";
@@ -424,7 +424,7 @@ namespace PanelBribera
 			this.ctlUDSpin109.Parameter = ((ushort)(14000));
 			this.ctlUDSpin109.PathName = "Device";
 			this.ctlUDSpin109.ReadOnly = false;
-			this.ctlUDSpin109.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin109.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin109.SectionName = "Status";
 			this.ctlUDSpin109.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin109.TabIndex = 4;
@@ -433,19 +433,19 @@ namespace PanelBribera
 			// ctlNumberText1
 			// 
 			this.ctlNumberText1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText1.Blob = new byte[1];
 			this.ctlNumberText1.Changed = false;
 			this.ctlNumberText1.ControlWidth = 40;
 			this.ctlNumberText1.DataType = ((ObcomLib.DataTypes)(DELAY_MAX_TO_BUFFER_OFFSET));
-			this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText1.DestinationObject = 4;
 			this.ctlNumberText1.ExcludeFromChecksum = false;
 			this.ctlNumberText1.ExcludeFromSerialization = true;
 			this.ctlNumberText1.HexDisplay = false;
 			this.ctlNumberText1.Indicator = true;
 			this.ctlNumberText1.Label = "Temp";
-			this.ctlNumberText1.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlNumberText1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlNumberText1.Location = new System.Drawing.Point(24, 13);
 			this.ctlNumberText1.MaxDecPlaces = ((System.Byte)(2));
 			this.ctlNumberText1.MaxText = "";
@@ -456,7 +456,7 @@ namespace PanelBribera
 			this.ctlNumberText1.ObcomGranularity = 1;
 			this.ctlNumberText1.Parameter = ((ushort)(0));
 			this.ctlNumberText1.PathName = null;
-			this.ctlNumberText1.ScanRate = ObcomLib.ScanRates.Samples;
+			this.ctlNumberText1.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlNumberText1.SectionName = null;
 			this.ctlNumberText1.Size = new System.Drawing.Size(48, 28);
 			this.ctlNumberText1.TabIndex = 1;
@@ -466,14 +466,14 @@ namespace PanelBribera
 			// ctlUDSpin90
 			// 
 			this.ctlUDSpin90.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin90.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin90.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin90.BoxWidth = 64;
 			this.ctlUDSpin90.Changed = true;
 			this.ctlUDSpin90.DataType = ((ObcomLib.DataTypes)(DELAY_MAX_TO_BUFFER_OFFSET));
-			this.ctlUDSpin90.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin90.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin90.DestinationObject = 4;
 			this.ctlUDSpin90.Label = "Warning";
-			this.ctlUDSpin90.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin90.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin90.Location = new System.Drawing.Point(16, 42);
 			this.ctlUDSpin90.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin90.MaxText = "";
@@ -489,7 +489,7 @@ namespace PanelBribera
 			this.ctlUDSpin90.Parameter = ((ushort)(15200));
 			this.ctlUDSpin90.PathName = "Device";
 			this.ctlUDSpin90.ReadOnly = false;
-			this.ctlUDSpin90.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin90.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin90.SectionName = "Status";
 			this.ctlUDSpin90.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin90.TabIndex = 0;
@@ -498,14 +498,14 @@ namespace PanelBribera
 			// ctlUDSpin91
 			// 
 			this.ctlUDSpin91.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin91.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin91.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin91.BoxWidth = 64;
 			this.ctlUDSpin91.Changed = true;
 			this.ctlUDSpin91.DataType = ((ObcomLib.DataTypes)(DELAY_MAX_TO_BUFFER_OFFSET));
-			this.ctlUDSpin91.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin91.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin91.DestinationObject = 4;
 			this.ctlUDSpin91.Label = "Danger";
-			this.ctlUDSpin91.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin91.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin91.Location = new System.Drawing.Point(16, 81);
 			this.ctlUDSpin91.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin91.MaxText = "";
@@ -521,7 +521,7 @@ namespace PanelBribera
 			this.ctlUDSpin91.Parameter = ((ushort)(16800));
 			this.ctlUDSpin91.PathName = "Device";
 			this.ctlUDSpin91.ReadOnly = false;
-			this.ctlUDSpin91.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin91.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin91.SectionName = "Status";
 			this.ctlUDSpin91.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin91.TabIndex = 1;
@@ -545,29 +545,29 @@ namespace PanelBribera
 			// ctlButtonPushPush11
 			// 
 			this.ctlButtonPushPush11.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPush11.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlButtonPushPush11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush11.BoxWidth = 0;
-			this.ctlButtonPushPush11.ButtonShape = ControlPrimitives.ButtonShape.Rounded;
+			this.ctlButtonPushPush11.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPush11.Changed = true;
 			this.ctlButtonPushPush11.CheckButtonColour = true;
-			this.ctlButtonPushPush11.CheckedStyle = ControlPrimitives.CheckedStyle.None;
-			this.ctlButtonPushPush11.ColorPressed = System.Drawing.Color.Yellow;
-			this.ctlButtonPushPush11.ColorUnPressed = System.Drawing.SystemColors.Control;
+			this.ctlButtonPushPush11.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
+			this.ctlButtonPushPush11.ColorChecked = System.Drawing.Color.Yellow;
+			this.ctlButtonPushPush11.ColorUnchecked = System.Drawing.SystemColors.Control;
 			this.ctlButtonPushPush11.DataType = ((ObcomLib.DataTypes)(48));
-			this.ctlButtonPushPush11.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlButtonPushPush11.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush11.DestinationObject = 78;
 			this.ctlButtonPushPush11.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush11.HonourThemes = true;
 			this.ctlButtonPushPush11.InPreset = true;
 			this.ctlButtonPushPush11.Label = "Amp Pol";
-			this.ctlButtonPushPush11.LabelPosition = ControlLib.LabelPositions.Bottom;
+			this.ctlButtonPushPush11.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlButtonPushPush11.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush11.LedPosition = ControlPrimitives.LedPosition.Centre;
-			this.ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Rounded;
+			this.ctlButtonPushPush11.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush11.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush11.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPush11.LegendPressed = "Rev.";
-			this.ctlButtonPushPush11.LegendUnPressed = "Norm.";
+			this.ctlButtonPushPush11.LegendChecked = "Rev.";
+			this.ctlButtonPushPush11.LegendUnchecked = "Norm.";
 			this.ctlButtonPushPush11.Location = new System.Drawing.Point(12, 88);
 			this.ctlButtonPushPush11.Method = ((byte)(11));
 			this.ctlButtonPushPush11.MethodName = "Pol";
@@ -575,7 +575,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush11.ObcomGranularity = 1;
 			this.ctlButtonPushPush11.Parameter = ((ushort)(0));
 			this.ctlButtonPushPush11.PathName = "Out2";
-			this.ctlButtonPushPush11.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlButtonPushPush11.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlButtonPushPush11.SectionName = "Amplifier";
 			this.ctlButtonPushPush11.ShowFocusRectangle = false;
 			this.ctlButtonPushPush11.Size = new System.Drawing.Size(48, 36);
@@ -586,15 +586,15 @@ namespace PanelBribera
 			// ctlUDSpin101
 			// 
 			this.ctlUDSpin101.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin101.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin101.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin101.BoxWidth = 0;
 			this.ctlUDSpin101.Changed = true;
 			this.ctlUDSpin101.DataType = ((ObcomLib.DataTypes)(3));
-			this.ctlUDSpin101.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin101.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin101.DestinationObject = 78;
 			this.ctlUDSpin101.InPreset = true;
 			this.ctlUDSpin101.Label = "Amp gain";
-			this.ctlUDSpin101.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin101.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin101.Location = new System.Drawing.Point(8, 12);
 			this.ctlUDSpin101.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin101.MaxText = "Out";
@@ -610,7 +610,7 @@ namespace PanelBribera
 			this.ctlUDSpin101.Parameter = ((ushort)(6900));
 			this.ctlUDSpin101.PathName = "Out2";
 			this.ctlUDSpin101.ReadOnly = false;
-			this.ctlUDSpin101.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin101.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin101.SectionName = "Amplifier";
 			this.ctlUDSpin101.Size = new System.Drawing.Size(80, 35);
 			this.ctlUDSpin101.TabIndex = 2;
@@ -619,15 +619,15 @@ namespace PanelBribera
 			// ctlUDSpin24
 			// 
 			this.ctlUDSpin24.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin24.BoxWidth = 0;
 			this.ctlUDSpin24.Changed = true;
 			this.ctlUDSpin24.DataType = ((ObcomLib.DataTypes)(3));
-			this.ctlUDSpin24.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin24.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin24.DestinationObject = 78;
 			this.ctlUDSpin24.InPreset = true;
 			this.ctlUDSpin24.Label = "Pers. Gain";
-			this.ctlUDSpin24.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin24.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin24.Location = new System.Drawing.Point(8, 48);
 			this.ctlUDSpin24.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin24.MaxText = "";
@@ -643,7 +643,7 @@ namespace PanelBribera
 			this.ctlUDSpin24.Parameter = -600;
 			this.ctlUDSpin24.PathName = "Out2";
 			this.ctlUDSpin24.ReadOnly = false;
-			this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin24.SectionName = "Amplifier";
 			this.ctlUDSpin24.Size = new System.Drawing.Size(80, 35);
 			this.ctlUDSpin24.TabIndex = 5;
@@ -667,29 +667,29 @@ namespace PanelBribera
 			// ctlButtonPushPush1
 			// 
 			this.ctlButtonPushPush1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush1.BoxWidth = 48;
-			this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Rounded;
+			this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPush1.Changed = true;
 			this.ctlButtonPushPush1.CheckButtonColour = true;
-			this.ctlButtonPushPush1.CheckedStyle = ControlPrimitives.CheckedStyle.None;
-			this.ctlButtonPushPush1.ColorPressed = System.Drawing.Color.Yellow;
-			this.ctlButtonPushPush1.ColorUnPressed = System.Drawing.SystemColors.Control;
+			this.ctlButtonPushPush1.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
+			this.ctlButtonPushPush1.ColorChecked = System.Drawing.Color.Yellow;
+			this.ctlButtonPushPush1.ColorUnchecked = System.Drawing.SystemColors.Control;
 			this.ctlButtonPushPush1.DataType = ((ObcomLib.DataTypes)(48));
-			this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush1.DestinationObject = 58;
 			this.ctlButtonPushPush1.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush1.HonourThemes = true;
 			this.ctlButtonPushPush1.InPreset = true;
 			this.ctlButtonPushPush1.Label = "Amp Pol";
-			this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlButtonPushPush1.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Centre;
-			this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Rounded;
+			this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush1.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush1.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
-			this.ctlButtonPushPush1.LegendPressed = "Rev.";
-			this.ctlButtonPushPush1.LegendUnPressed = "Norm.";
+			this.ctlButtonPushPush1.LegendChecked = "Rev.";
+			this.ctlButtonPushPush1.LegendUnchecked = "Norm.";
 			this.ctlButtonPushPush1.Location = new System.Drawing.Point(12, 88);
 			this.ctlButtonPushPush1.Method = ((byte)(11));
 			this.ctlButtonPushPush1.MethodName = "Pol";
@@ -697,7 +697,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush1.ObcomGranularity = 1;
 			this.ctlButtonPushPush1.Parameter = ((ushort)(0));
 			this.ctlButtonPushPush1.PathName = "Out1";
-			this.ctlButtonPushPush1.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlButtonPushPush1.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlButtonPushPush1.SectionName = "Amplifier";
 			this.ctlButtonPushPush1.ShowFocusRectangle = false;
 			this.ctlButtonPushPush1.Size = new System.Drawing.Size(48, 36);
@@ -708,15 +708,15 @@ namespace PanelBribera
 			// ctlUDSpin100
 			// 
 			this.ctlUDSpin100.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin100.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin100.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin100.BoxWidth = 0;
 			this.ctlUDSpin100.Changed = true;
 			this.ctlUDSpin100.DataType = ((ObcomLib.DataTypes)(3));
-			this.ctlUDSpin100.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin100.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin100.DestinationObject = 58;
 			this.ctlUDSpin100.InPreset = true;
 			this.ctlUDSpin100.Label = "Amp gain";
-			this.ctlUDSpin100.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin100.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin100.Location = new System.Drawing.Point(12, 12);
 			this.ctlUDSpin100.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin100.MaxText = "Out";
@@ -732,7 +732,7 @@ namespace PanelBribera
 			this.ctlUDSpin100.Parameter = ((ushort)(6900));
 			this.ctlUDSpin100.PathName = "Out1";
 			this.ctlUDSpin100.ReadOnly = false;
-			this.ctlUDSpin100.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin100.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin100.SectionName = "Amplifier";
 			this.ctlUDSpin100.Size = new System.Drawing.Size(80, 35);
 			this.ctlUDSpin100.TabIndex = 2;
@@ -741,15 +741,15 @@ namespace PanelBribera
 			// ctlUDSpin23
 			// 
 			this.ctlUDSpin23.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Off;
+			this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin23.BoxWidth = 0;
 			this.ctlUDSpin23.Changed = true;
 			this.ctlUDSpin23.DataType = ((ObcomLib.DataTypes)(3));
-			this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.Off;
+			this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin23.DestinationObject = 58;
 			this.ctlUDSpin23.InPreset = true;
 			this.ctlUDSpin23.Label = "Pers. Gain";
-			this.ctlUDSpin23.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin23.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin23.Location = new System.Drawing.Point(12, 48);
 			this.ctlUDSpin23.MaxDecPlaces = ((System.Byte)(3));
 			this.ctlUDSpin23.MaxText = "";
@@ -765,7 +765,7 @@ namespace PanelBribera
 			this.ctlUDSpin23.Parameter = -600;
 			this.ctlUDSpin23.PathName = "Out1";
 			this.ctlUDSpin23.ReadOnly = false;
-			this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Normal;
+			this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpin23.SectionName = "Amplifier";
 			this.ctlUDSpin23.Size = new System.Drawing.Size(80, 35);
 			this.ctlUDSpin23.TabIndex = 4;

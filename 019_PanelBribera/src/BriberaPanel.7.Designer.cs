@@ -28,13 +28,13 @@ namespace PanelBribera
             // ctlTextMorphLimThreshUser2
             this.ctlTextMorphLimThreshUser2.AmpGain = 6900;
             this.ctlTextMorphLimThreshUser2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlTextMorphLimThreshUser2.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+            this.ctlTextMorphLimThreshUser2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlTextMorphLimThreshUser2.Bridge = false;
             this.ctlTextMorphLimThreshUser2.Changed = false;
             this.ctlTextMorphLimThreshUser2.ControlWidth = 0;
             this.ctlTextMorphLimThreshUser2.DacRmsVolts = 1.433;
-            this.ctlTextMorphLimThreshUser2.DataType = ObcomLib.DataTypes.Float;
-            this.ctlTextMorphLimThreshUser2.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlTextMorphLimThreshUser2.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlTextMorphLimThreshUser2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlTextMorphLimThreshUser2.DestinationObject = 74;
             this.ctlTextMorphLimThreshUser2.Label = "Label";
             this.ctlTextMorphLimThreshUser2.LabelPosition = ControlLib.LabelPositions.Left;
@@ -59,13 +59,13 @@ namespace PanelBribera
             // ctlTextMorphLimThreshUser1
             this.ctlTextMorphLimThreshUser1.AmpGain = 6900;
             this.ctlTextMorphLimThreshUser1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlTextMorphLimThreshUser1.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+            this.ctlTextMorphLimThreshUser1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlTextMorphLimThreshUser1.Bridge = false;
             this.ctlTextMorphLimThreshUser1.Changed = false;
             this.ctlTextMorphLimThreshUser1.ControlWidth = 0;
             this.ctlTextMorphLimThreshUser1.DacRmsVolts = 1.433;
-            this.ctlTextMorphLimThreshUser1.DataType = ObcomLib.DataTypes.Float;
-            this.ctlTextMorphLimThreshUser1.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlTextMorphLimThreshUser1.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlTextMorphLimThreshUser1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlTextMorphLimThreshUser1.DestinationObject = 54;
             this.ctlTextMorphLimThreshUser1.Label = "Label";
             this.ctlTextMorphLimThreshUser1.LabelPosition = ControlLib.LabelPositions.Left;
@@ -135,11 +135,11 @@ namespace PanelBribera
             this.Controls.Add(this.lblActiveVoice);
             this.Controls.Add(this.lblFactoryVoice);
             this.MinFileVersion = 1;
-            this.ModelNumber = 1227;
+            this.ModelType = PodConst.PodConst.ModelTypes.Bribera;
             this.Name = "BriberaPanel";
             this.NewFileVersion = 1;
             this.NumVoices = 4;
-            this.Theme = Branding.Themes.MR;
+            this.Theme = Branding.Themes.None;
             this.Controls.SetChildIndex(this.lblFactoryVoice, 0);
             this.Controls.SetChildIndex(this.lblActiveVoice, 0);
             this.Controls.SetChildIndex(this.gbxHides, 0);

@@ -1,3 +1,5 @@
+using DspNetPlus;
+
 namespace PanelBribera
 {
     public partial class BriberaPanel
@@ -422,20 +424,20 @@ namespace PanelBribera
             // ctlIndicator1
             // 
             this.ctlIndicator1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicator1.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlIndicator1.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicator1.BoxWidth = 8;
             this.ctlIndicator1.Changed = false;
             this.ctlIndicator1.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator1.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicator1.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator1.DataType = global::ObcomLib.DataTypes.e_Word32_DC;
-            this.ctlIndicator1.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlIndicator1.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicator1.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicator1.DestinationObject = 4;
             this.ctlIndicator1.ExcludeFromSerialization = true;
             this.ctlIndicator1.Indicator = true;
             this.ctlIndicator1.InPreset = true;
             this.ctlIndicator1.Label = "Amplifiers";
-            this.ctlIndicator1.LabelPosition = ControlLib.LabelPositions.e_Right;
+            this.ctlIndicator1.LabelPosition = ControlLib.LabelPositions.Right;
             this.ctlIndicator1.LegendActive = "";
             this.ctlIndicator1.LegendInactive = "";
             this.ctlIndicator1.LegendIntermediate = "";
@@ -445,7 +447,7 @@ namespace PanelBribera
             this.ctlIndicator1.ObcomGranularity = 1;
             this.ctlIndicator1.Parameter = 1;
             this.ctlIndicator1.PathName = "Out1";
-            this.ctlIndicator1.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlIndicator1.ScanRate = global::ObcomLib.ScanRates.Never;
             this.ctlIndicator1.SectionName = null;
             this.ctlIndicator1.ShowLabel = false;
             this.ctlIndicator1.ShowValue = true;
@@ -457,20 +459,20 @@ namespace PanelBribera
             // ctlIndicator2
             // 
             this.ctlIndicator2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicator2.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlIndicator2.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicator2.BoxWidth = 8;
             this.ctlIndicator2.Changed = false;
             this.ctlIndicator2.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator2.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicator2.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator2.DataType = global::ObcomLib.DataTypes.e_Word32_DC;
-            this.ctlIndicator2.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlIndicator2.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicator2.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicator2.DestinationObject = 58;
             this.ctlIndicator2.ExcludeFromSerialization = true;
             this.ctlIndicator2.Indicator = true;
             this.ctlIndicator2.InPreset = true;
             this.ctlIndicator2.Label = "Output Clip";
-            this.ctlIndicator2.LabelPosition = ControlLib.LabelPositions.e_Right;
+            this.ctlIndicator2.LabelPosition = ControlLib.LabelPositions.Right;
             this.ctlIndicator2.LegendActive = "";
             this.ctlIndicator2.LegendInactive = "";
             this.ctlIndicator2.LegendIntermediate = "";
@@ -480,7 +482,7 @@ namespace PanelBribera
             this.ctlIndicator2.ObcomGranularity = 1;
             this.ctlIndicator2.Parameter = 1;
             this.ctlIndicator2.PathName = "Out1";
-            this.ctlIndicator2.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlIndicator2.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlIndicator2.SectionName = null;
             this.ctlIndicator2.ShowLabel = false;
             this.ctlIndicator2.ShowValue = false;
@@ -492,20 +494,20 @@ namespace PanelBribera
             // ctlIndicatorClipB
             // 
             this.ctlIndicatorClipB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicatorClipB.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlIndicatorClipB.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicatorClipB.BoxWidth = 8;
             this.ctlIndicatorClipB.Changed = false;
             this.ctlIndicatorClipB.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicatorClipB.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicatorClipB.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorClipB.DataType = global::ObcomLib.DataTypes.e_Word32_DC;
-            this.ctlIndicatorClipB.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlIndicatorClipB.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicatorClipB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicatorClipB.DestinationObject = 78;
             this.ctlIndicatorClipB.ExcludeFromSerialization = true;
             this.ctlIndicatorClipB.Indicator = true;
             this.ctlIndicatorClipB.InPreset = true;
             this.ctlIndicatorClipB.Label = "Clip B";
-            this.ctlIndicatorClipB.LabelPosition = ControlLib.LabelPositions.e_Right;
+            this.ctlIndicatorClipB.LabelPosition = ControlLib.LabelPositions.Right;
             this.ctlIndicatorClipB.LegendActive = "";
             this.ctlIndicatorClipB.LegendInactive = "";
             this.ctlIndicatorClipB.LegendIntermediate = "";
@@ -515,7 +517,7 @@ namespace PanelBribera
             this.ctlIndicatorClipB.ObcomGranularity = 1;
             this.ctlIndicatorClipB.Parameter = 1;
             this.ctlIndicatorClipB.PathName = "Out2";
-            this.ctlIndicatorClipB.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlIndicatorClipB.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlIndicatorClipB.SectionName = null;
             this.ctlIndicatorClipB.ShowLabel = false;
             this.ctlIndicatorClipB.ShowValue = false;
@@ -527,20 +529,20 @@ namespace PanelBribera
             // ctlLimitsIndicatorDriverA
             // 
             this.ctlLimitsIndicatorDriverA.BackColor = System.Drawing.Color.Transparent;
-            this.ctlLimitsIndicatorDriverA.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlLimitsIndicatorDriverA.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlLimitsIndicatorDriverA.BoxWidth = 8;
             this.ctlLimitsIndicatorDriverA.Changed = false;
             this.ctlLimitsIndicatorDriverA.ColorActive = System.Drawing.Color.Red;
             this.ctlLimitsIndicatorDriverA.ColorInactive = System.Drawing.Color.Lime;
             this.ctlLimitsIndicatorDriverA.ColorIntermediate = System.Drawing.Color.DarkGray;
-            this.ctlLimitsIndicatorDriverA.DataType = global::ObcomLib.DataTypes.e_Byte16;
-            this.ctlLimitsIndicatorDriverA.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlLimitsIndicatorDriverA.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlLimitsIndicatorDriverA.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlLimitsIndicatorDriverA.DestinationObject = 59;
             this.ctlLimitsIndicatorDriverA.ExcludeFromSerialization = true;
             this.ctlLimitsIndicatorDriverA.Indicator = true;
             this.ctlLimitsIndicatorDriverA.InPreset = true;
             this.ctlLimitsIndicatorDriverA.Label = "Driver Impedance A";
-            this.ctlLimitsIndicatorDriverA.LabelPosition = ControlLib.LabelPositions.e_Left;
+            this.ctlLimitsIndicatorDriverA.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlLimitsIndicatorDriverA.LegendActive = "";
             this.ctlLimitsIndicatorDriverA.LegendInactive = "";
             this.ctlLimitsIndicatorDriverA.LegendIntermediate = "";
@@ -555,7 +557,7 @@ namespace PanelBribera
             this.ctlLimitsIndicatorDriverA.Parameter = 0;
             this.ctlLimitsIndicatorDriverA.PathName = "Out1";
             this.ctlLimitsIndicatorDriverA.RampRate = 0.5;
-            this.ctlLimitsIndicatorDriverA.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlLimitsIndicatorDriverA.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlLimitsIndicatorDriverA.SectionName = null;
             this.ctlLimitsIndicatorDriverA.ShowLabel = false;
             this.ctlLimitsIndicatorDriverA.ShowValue = false;
@@ -579,20 +581,20 @@ namespace PanelBribera
             // ctlIndicatorAmp
             // 
             this.ctlIndicatorAmp.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicatorAmp.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlIndicatorAmp.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicatorAmp.BoxWidth = 8;
             this.ctlIndicatorAmp.Changed = false;
             this.ctlIndicatorAmp.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicatorAmp.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicatorAmp.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorAmp.DataType = global::ObcomLib.DataTypes.e_Word32_DC;
-            this.ctlIndicatorAmp.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlIndicatorAmp.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicatorAmp.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicatorAmp.DestinationObject = 4;
             this.ctlIndicatorAmp.ExcludeFromSerialization = true;
             this.ctlIndicatorAmp.Indicator = true;
             this.ctlIndicatorAmp.InPreset = true;
             this.ctlIndicatorAmp.Label = "Amplifiers";
-            this.ctlIndicatorAmp.LabelPosition = ControlLib.LabelPositions.e_Right;
+            this.ctlIndicatorAmp.LabelPosition = ControlLib.LabelPositions.Right;
             this.ctlIndicatorAmp.LegendActive = "";
             this.ctlIndicatorAmp.LegendInactive = "";
             this.ctlIndicatorAmp.LegendIntermediate = "";
@@ -602,7 +604,7 @@ namespace PanelBribera
             this.ctlIndicatorAmp.ObcomGranularity = 1;
             this.ctlIndicatorAmp.Parameter = 1;
             this.ctlIndicatorAmp.PathName = "Out1";
-            this.ctlIndicatorAmp.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlIndicatorAmp.ScanRate = global::ObcomLib.ScanRates.Fast;
             this.ctlIndicatorAmp.SectionName = null;
             this.ctlIndicatorAmp.ShowLabel = false;
             this.ctlIndicatorAmp.ShowValue = true;
@@ -647,7 +649,7 @@ namespace PanelBribera
             // ctlMeterVerticalTemp
             // 
             this.ctlMeterVerticalTemp.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVerticalTemp.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlMeterVerticalTemp.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVerticalTemp.BarsOnly = false;
             this.ctlMeterVerticalTemp.BarWidth = 6;
             this.ctlMeterVerticalTemp.BlendFactor = 0.9F;
@@ -656,8 +658,8 @@ namespace PanelBribera
             this.ctlMeterVerticalTemp.Changed = false;
             this.ctlMeterVerticalTemp.ControlAbsoluteTop = 0;
             this.ctlMeterVerticalTemp.ControlHeight = 28;
-            this.ctlMeterVerticalTemp.DataType = global::ObcomLib.DataTypes.e_EnumByte8;
-            this.ctlMeterVerticalTemp.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlMeterVerticalTemp.DataType = global::ObcomLib.DataTypes.t8Bits;
+            this.ctlMeterVerticalTemp.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlMeterVerticalTemp.DestinationObject = 4;
             this.ctlMeterVerticalTemp.ExcludeFromSerialization = true;
             this.ctlMeterVerticalTemp.FixControlAbsoluteTop = false;
@@ -666,16 +668,16 @@ namespace PanelBribera
             this.ctlMeterVerticalTemp.Indicator = true;
             this.ctlMeterVerticalTemp.InPreset = true;
             this.ctlMeterVerticalTemp.Label = "Temp";
-            this.ctlMeterVerticalTemp.LabelPosition = ControlLib.LabelPositions.e_Left;
+            this.ctlMeterVerticalTemp.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlMeterVerticalTemp.Location = new System.Drawing.Point(75, 5);
             this.ctlMeterVerticalTemp.MaskColor = System.Drawing.Color.Black;
-            this.ctlMeterVerticalTemp.MeterBorderStyle = ControlLib.MeterBorderStyle.e_Segmented;
+            this.ctlMeterVerticalTemp.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVerticalTemp.Method = 5;
             this.ctlMeterVerticalTemp.MethodName = null;
             this.ctlMeterVerticalTemp.MiddleColor = System.Drawing.Color.MediumOrchid;
             this.ctlMeterVerticalTemp.MiddleColourFraction = 0.66F;
             this.ctlMeterVerticalTemp.Name = "ctlMeterVerticalTemp";
-            this.ctlMeterVerticalTemp.NoOfColors = ControlLib.MeterColors.e_TwoColors;
+            this.ctlMeterVerticalTemp.NoOfColors = ControlLib.MeterColors.Two;
             this.ctlMeterVerticalTemp.NumberOfTicks = 3;
             this.ctlMeterVerticalTemp.NumSegments = 1;
             this.ctlMeterVerticalTemp.ObcomGranularity = 1;
@@ -684,12 +686,12 @@ namespace PanelBribera
             this.ctlMeterVerticalTemp.Parameter = 15000;
             this.ctlMeterVerticalTemp.PathName = "Device";
             this.ctlMeterVerticalTemp.ReleaseTime = 10;
-            this.ctlMeterVerticalTemp.ScalePosition = ControlLib.ScalePositions.e_Left;
+            this.ctlMeterVerticalTemp.ScalePosition = ControlLib.ScalePositions.Left;
             this.ctlMeterVerticalTemp.ScaleValues = new string[] {
         "100",
         "50%",
         "0"};
-            this.ctlMeterVerticalTemp.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlMeterVerticalTemp.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlMeterVerticalTemp.SectionName = null;
             this.ctlMeterVerticalTemp.ShowToolTip = false;
             this.ctlMeterVerticalTemp.SingleBorderColor = System.Drawing.Color.Black;
@@ -702,20 +704,20 @@ namespace PanelBribera
             // ctlLimitsIndicatorDriverB
             // 
             this.ctlLimitsIndicatorDriverB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlLimitsIndicatorDriverB.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlLimitsIndicatorDriverB.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlLimitsIndicatorDriverB.BoxWidth = 8;
             this.ctlLimitsIndicatorDriverB.Changed = false;
             this.ctlLimitsIndicatorDriverB.ColorActive = System.Drawing.Color.Red;
             this.ctlLimitsIndicatorDriverB.ColorInactive = System.Drawing.Color.Lime;
             this.ctlLimitsIndicatorDriverB.ColorIntermediate = System.Drawing.Color.DarkGray;
-            this.ctlLimitsIndicatorDriverB.DataType = global::ObcomLib.DataTypes.e_Byte16;
-            this.ctlLimitsIndicatorDriverB.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlLimitsIndicatorDriverB.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlLimitsIndicatorDriverB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlLimitsIndicatorDriverB.DestinationObject = 79;
             this.ctlLimitsIndicatorDriverB.ExcludeFromSerialization = true;
             this.ctlLimitsIndicatorDriverB.Indicator = true;
             this.ctlLimitsIndicatorDriverB.InPreset = true;
             this.ctlLimitsIndicatorDriverB.Label = "Driver Impedance B";
-            this.ctlLimitsIndicatorDriverB.LabelPosition = ControlLib.LabelPositions.e_Left;
+            this.ctlLimitsIndicatorDriverB.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlLimitsIndicatorDriverB.LegendActive = "";
             this.ctlLimitsIndicatorDriverB.LegendInactive = "";
             this.ctlLimitsIndicatorDriverB.LegendIntermediate = "";
@@ -730,7 +732,7 @@ namespace PanelBribera
             this.ctlLimitsIndicatorDriverB.Parameter = 0;
             this.ctlLimitsIndicatorDriverB.PathName = "Out2";
             this.ctlLimitsIndicatorDriverB.RampRate = 0.5;
-            this.ctlLimitsIndicatorDriverB.ScanRate = global::ObcomLib.ScanRates.e_ScanPanel;
+            this.ctlLimitsIndicatorDriverB.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlLimitsIndicatorDriverB.SectionName = null;
             this.ctlLimitsIndicatorDriverB.ShowLabel = false;
             this.ctlLimitsIndicatorDriverB.ShowValue = false;
@@ -743,7 +745,7 @@ namespace PanelBribera
             // 
             this.ctlMeterLimB.AttackTime = 0;
             this.ctlMeterLimB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterLimB.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlMeterLimB.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterLimB.BarsOnly = false;
             this.ctlMeterLimB.BarWidth = 6;
             this.ctlMeterLimB.BlendFactor = 0.0F;
@@ -754,8 +756,8 @@ namespace PanelBribera
             this.ctlMeterLimB.Changed = false;
             this.ctlMeterLimB.ControlAbsoluteTop = 0;
             this.ctlMeterLimB.ControlHeight = 48;
-            this.ctlMeterLimB.DataType = global::ObcomLib.DataTypes.e_Word16;
-            this.ctlMeterLimB.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlMeterLimB.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlMeterLimB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlMeterLimB.DestinationObject = 73;
             this.ctlMeterLimB.ExcludeFromChecksum = false;
             this.ctlMeterLimB.FixControlAbsoluteTop = false;
@@ -763,15 +765,15 @@ namespace PanelBribera
             this.ctlMeterLimB.ForeColor = System.Drawing.Color.Black;
             this.ctlMeterLimB.Indicator = true;
             this.ctlMeterLimB.Label = " 2";
-            this.ctlMeterLimB.LabelPosition = ControlLib.LabelPositions.e_Left;
+            this.ctlMeterLimB.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlMeterLimB.Location = new System.Drawing.Point(69, 11);
             this.ctlMeterLimB.MaskColor = System.Drawing.Color.Black;
-            this.ctlMeterLimB.MeterBorderStyle = ControlLib.MeterBorderStyle.e_Segmented;
+            this.ctlMeterLimB.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterLimB.MethodName = null;
             this.ctlMeterLimB.MiddleColor = System.Drawing.Color.Lime;
             this.ctlMeterLimB.MiddleColourFraction = 0.66F;
             this.ctlMeterLimB.Name = "ctlMeterLimB";
-            this.ctlMeterLimB.NoOfColors = ControlLib.MeterColors.e_TwoColors;
+            this.ctlMeterLimB.NoOfColors = ControlLib.MeterColors.Two;
             this.ctlMeterLimB.NumberOfTicks = 4;
             this.ctlMeterLimB.NumSegments = 16;
             this.ctlMeterLimB.ObcomGranularity = 1;
@@ -780,13 +782,13 @@ namespace PanelBribera
             this.ctlMeterLimB.Parameter = 0;
             this.ctlMeterLimB.PathName = "Out2";
             this.ctlMeterLimB.ReleaseTime = 300;
-            this.ctlMeterLimB.ScalePosition = ControlLib.ScalePositions.e_Left;
+            this.ctlMeterLimB.ScalePosition = ControlLib.ScalePositions.Left;
             this.ctlMeterLimB.ScaleValues = new string[] {
         "+10",
         "Lim  0",
         "-10",
         "-20"};
-            this.ctlMeterLimB.ScanRate = global::ObcomLib.ScanRates.e_ScanBackgroundMedium;
+            this.ctlMeterLimB.ScanRate = global::ObcomLib.ScanRates.Med;
             this.ctlMeterLimB.SectionName = null;
             this.ctlMeterLimB.ShowToolTip = false;
             this.ctlMeterLimB.SingleBorderColor = System.Drawing.Color.Black;
@@ -799,19 +801,19 @@ namespace PanelBribera
             // ctlHfGain
             // 
             this.ctlHfGain.BackColor = System.Drawing.Color.Transparent;
-            this.ctlHfGain.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlHfGain.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlHfGain.Changed = true;
             this.ctlHfGain.ControlAbsoluteTop = 63;
             this.ctlHfGain.ControlHeight = 0;
-            this.ctlHfGain.DataType = global::ObcomLib.DataTypes.e_Word16;
-            this.ctlHfGain.DelayUnit = global::ControlLib.DelayUnits.u_Second;
+            this.ctlHfGain.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlHfGain.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlHfGain.DestinationObject = 60;
             this.ctlHfGain.ExcludeFromChecksum = false;
             this.ctlHfGain.FixControlAbsoluteTop = false;
             this.ctlHfGain.Font = new System.Drawing.Font("Arial", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlHfGain.InPreset = true;
             this.ctlHfGain.Label = "Out 2";
-            this.ctlHfGain.LabelPosition = ControlLib.LabelPositions.e_Bottom;
+            this.ctlHfGain.LabelPosition = ControlLib.LabelPositions.BottomCentre;
             this.ctlHfGain.Location = new System.Drawing.Point(56, 29);
             this.ctlHfGain.MaxDecPlaces = 1;
             this.ctlHfGain.MethodName = "Gain";
@@ -826,7 +828,7 @@ namespace PanelBribera
             this.ctlHfGain.Power = 2.5D;
             this.ctlHfGain.PowerTaper = false;
             this.ctlHfGain.ReadOnly = false;
-            this.ctlHfGain.ScaleStyle = ControlLib.ScaleStyles.e_dB;
+            this.ctlHfGain.ScaleStyle = ControlLib.ScaleStyles.Left;
             this.ctlHfGain.ScaleValues = new string[] {
         "15",
         "10",
@@ -838,7 +840,7 @@ namespace PanelBribera
         "-20",
         "-25",
         "-30"};
-            this.ctlHfGain.ScanRate = global::ObcomLib.ScanRates.e_Scan;
+            this.ctlHfGain.ScanRate = global::ObcomLib.ScanRates.Never;
             this.ctlHfGain.SectionName = "Gain";
             this.ctlHfGain.Size = new System.Drawing.Size(70, 243);
             this.ctlHfGain.TabIndex = 3;
@@ -851,15 +853,15 @@ namespace PanelBribera
             // ctlMute2
             // 
             this.ctlMute2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMute2.BandwidthUnit = global::ControlLib.BandwidthUnits.u_Hz;
+            this.ctlMute2.BandwidthUnit = global::ControlLib.BandwidthUnits.Octaves;
             this.ctlMute2.BoxWidth = 0;
-            this.ctlMute2.ButtonShape = ControlPrimitives.ButtonShape.e_Rectangular;
+            this.ctlMute2.ButtonShape = ControlPrimitives.ButtonShape.Rectangular;
             this.ctlMute2.Changed = false;
             this.ctlMute2.CheckButtonColour = true;
-            this.ctlMute2.CheckedStyle = ControlPrimitives.CheckedStyle.e_IndependentColours;
-            this.ctlMute2.ColorPressed = System.Drawing.Color.Red;
-            this.ctlMute2.ColorUnPressed = System.Drawing.SystemColors.Control;
-            this.ctlMute2.DataType = global::ObcomLib.DataTypes.e_Word32_DC;
+            this.ctlMute2.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
+            this.ctlMute2.ColorChecked = System.Drawing.Color.Red;
+            this.ctlMute2.ColorUnchecked = System.Drawing.SystemColors.Control;
+            this.ctlMute2.DataType = global::ObcomLib.DataTypes.t32Bits;
 
             InitializeComponentPart2();
             InitializeComponentPart3();

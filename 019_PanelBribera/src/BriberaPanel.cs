@@ -27,7 +27,7 @@ namespace PanelBribera
 			ctlUDSpin145.Parameter = 572;
 			ctlUDSpin145.PathName = "InA";
 			ctlUDSpin145.ReadOnly = false;
-			ctlUDSpin145.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			ctlUDSpin145.ScanRate = ObcomLib.ScanRates.Slow;
 			ctlUDSpin145.SectionName = "Parametric5";
 			ctlUDSpin145.ShowLabel = false;
 			ctlUDSpin145.Size = new System.Drawing.Size(64, 21);
@@ -38,15 +38,15 @@ namespace PanelBribera
 			// ctlUDSpin146
 			// 
 			this.ctlUDSpin146.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin146.BoxWidth = 0;
 			this.ctlUDSpin146.Changed = true;
-			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin146.DestinationObject = 21;
 			this.ctlUDSpin146.ExcludeFromChecksum = false;
 			this.ctlUDSpin146.Label = "Freq";
-			this.ctlUDSpin146.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin146.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin146.Location = new System.Drawing.Point(376, 192);
 			this.ctlUDSpin146.MaxDecPlaces = 3;
 			this.ctlUDSpin146.MaxText = "";
@@ -61,7 +61,7 @@ namespace PanelBribera
 			this.ctlUDSpin146.Parameter = 1714;
 			this.ctlUDSpin146.PathName = "InA";
 			this.ctlUDSpin146.ReadOnly = false;
-			this.ctlUDSpin146.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin146.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin146.SectionName = "Parametric6";
 			this.ctlUDSpin146.ShowLabel = false;
 			this.ctlUDSpin146.Size = new System.Drawing.Size(64, 21);
@@ -72,15 +72,15 @@ namespace PanelBribera
 			// ctlUDSpin147
 			// 
 			this.ctlUDSpin147.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin147.BoxWidth = 0;
 			this.ctlUDSpin147.Changed = true;
-			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin147.DestinationObject = 21;
 			this.ctlUDSpin147.ExcludeFromChecksum = false;
 			this.ctlUDSpin147.Label = "Gain";
-			this.ctlUDSpin147.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin147.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin147.Location = new System.Drawing.Point(376, 240);
 			this.ctlUDSpin147.MaxDecPlaces = 3;
 			this.ctlUDSpin147.MaxText = "";
@@ -96,7 +96,7 @@ namespace PanelBribera
 			this.ctlUDSpin147.Parameter = 0;
 			this.ctlUDSpin147.PathName = "InA";
 			this.ctlUDSpin147.ReadOnly = false;
-			this.ctlUDSpin147.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin147.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin147.SectionName = "Parametric6";
 			this.ctlUDSpin147.ShowLabel = false;
 			this.ctlUDSpin147.Size = new System.Drawing.Size(64, 21);
@@ -107,11 +107,11 @@ namespace PanelBribera
 			// ctlUDSpin148
 			// 
 			this.ctlUDSpin148.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin148.BoxWidth = 64;
 			this.ctlUDSpin148.Changed = true;
-			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin148.DestinationObject = 16;
 			this.ctlUDSpin148.ExcludeFromChecksum = false;
 			this.ctlUDSpin148.Label = "Freq";
@@ -130,7 +130,7 @@ namespace PanelBribera
 			this.ctlUDSpin148.Parameter = -4000;
 			this.ctlUDSpin148.PathName = "InA";
 			this.ctlUDSpin148.ReadOnly = false;
-			this.ctlUDSpin148.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin148.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin148.SectionName = "Parametric1";
 			this.ctlUDSpin148.Size = new System.Drawing.Size(98, 21);
 			this.ctlUDSpin148.TabIndex = 0;
@@ -140,11 +140,11 @@ namespace PanelBribera
 			// ctlUDSpin149
 			// 
 			this.ctlUDSpin149.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin149.BoxWidth = 64;
 			this.ctlUDSpin149.Changed = true;
-			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin149.DestinationObject = 16;
 			this.ctlUDSpin149.ExcludeFromChecksum = false;
 			this.ctlUDSpin149.Label = "Gain";
@@ -164,7 +164,7 @@ namespace PanelBribera
 			this.ctlUDSpin149.Parameter = 0;
 			this.ctlUDSpin149.PathName = "InA";
 			this.ctlUDSpin149.ReadOnly = false;
-			this.ctlUDSpin149.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin149.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin149.SectionName = "Parametric1";
 			this.ctlUDSpin149.Size = new System.Drawing.Size(98, 21);
 			this.ctlUDSpin149.TabIndex = 20;
@@ -174,15 +174,15 @@ namespace PanelBribera
 			// ctlUDSpin96
 			// 
 			this.ctlUDSpin96.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin96.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin96.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin96.BoxWidth = 0;
 			this.ctlUDSpin96.Changed = true;
-			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlUDSpin96.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin96.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin96.DestinationObject = 23;
 			this.ctlUDSpin96.ExcludeFromChecksum = false;
 			this.ctlUDSpin96.Label = "Freq";
-			this.ctlUDSpin96.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin96.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin96.Location = new System.Drawing.Point(512, 192);
 			this.ctlUDSpin96.MaxDecPlaces = 3;
 			this.ctlUDSpin96.MaxText = "";
@@ -197,7 +197,7 @@ namespace PanelBribera
 			this.ctlUDSpin96.Parameter = 4000;
 			this.ctlUDSpin96.PathName = "InA";
 			this.ctlUDSpin96.ReadOnly = false;
-			this.ctlUDSpin96.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin96.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin96.SectionName = "Parametric8";
 			this.ctlUDSpin96.ShowLabel = false;
 			this.ctlUDSpin96.Size = new System.Drawing.Size(64, 21);
@@ -212,7 +212,7 @@ namespace PanelBribera
 			this.eqIcon34.FontFiddleFactor = 1F;
 			this.eqIcon34.ForeColor = System.Drawing.Color.Green;
 			this.eqIcon34.Legend = "8";
-			this.eqIcon34.LegendStyle = FilterCurveLib.EqIconLegendStyle.Characters;
+			this.eqIcon34.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon34.Location = new System.Drawing.Point(524, 172);
 			this.eqIcon34.Name = "eqIcon34";
 			this.eqIcon34.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -223,15 +223,15 @@ namespace PanelBribera
 			// ctlUDSpin97
 			// 
 			this.ctlUDSpin97.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin97.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin97.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin97.BoxWidth = 0;
 			this.ctlUDSpin97.Changed = true;
-			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin97.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin97.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin97.DestinationObject = 23;
 			this.ctlUDSpin97.ExcludeFromChecksum = false;
 			this.ctlUDSpin97.Label = "Gain";
-			this.ctlUDSpin97.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin97.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin97.Location = new System.Drawing.Point(512, 240);
 			this.ctlUDSpin97.MaxDecPlaces = 3;
 			this.ctlUDSpin97.MaxText = "";
@@ -247,7 +247,7 @@ namespace PanelBribera
 			this.ctlUDSpin97.Parameter = 0;
 			this.ctlUDSpin97.PathName = "InA";
 			this.ctlUDSpin97.ReadOnly = false;
-			this.ctlUDSpin97.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin97.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin97.SectionName = "Parametric8";
 			this.ctlUDSpin97.ShowLabel = false;
 			this.ctlUDSpin97.Size = new System.Drawing.Size(64, 21);
@@ -258,11 +258,11 @@ namespace PanelBribera
 			// ctlUDSpin44
 			// 
 			this.ctlUDSpin44.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin44.BoxWidth = 64;
 			this.ctlUDSpin44.Changed = true;
-			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin44.DestinationObject = 16;
 			this.ctlUDSpin44.ExcludeFromChecksum = false;
 			this.ctlUDSpin44.Label = "Width";
@@ -282,7 +282,7 @@ namespace PanelBribera
 			this.ctlUDSpin44.Parameter = 0;
 			this.ctlUDSpin44.PathName = "InA";
 			this.ctlUDSpin44.ReadOnly = false;
-			this.ctlUDSpin44.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin44.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin44.SectionName = "Parametric1";
 			this.ctlUDSpin44.Size = new System.Drawing.Size(98, 21);
 			this.ctlUDSpin44.TabIndex = 10;
@@ -292,11 +292,11 @@ namespace PanelBribera
 			// ctlUDSpin46
 			// 
 			this.ctlUDSpin46.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin46.BoxWidth = 64;
 			this.ctlUDSpin46.Changed = true;
-			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin46.DestinationObject = 17;
 			this.ctlUDSpin46.ExcludeFromChecksum = false;
 			this.ctlUDSpin46.Label = "Width";
@@ -316,7 +316,7 @@ namespace PanelBribera
 			this.ctlUDSpin46.Parameter = 0;
 			this.ctlUDSpin46.PathName = "InA";
 			this.ctlUDSpin46.ReadOnly = false;
-			this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin46.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin46.SectionName = "Parametric2";
 			this.ctlUDSpin46.ShowLabel = false;
 			this.ctlUDSpin46.Size = new System.Drawing.Size(64, 21);
@@ -327,11 +327,11 @@ namespace PanelBribera
 			// ctlUDSpin47
 			// 
 			this.ctlUDSpin47.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin47.BoxWidth = 64;
 			this.ctlUDSpin47.Changed = true;
-			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin47.DestinationObject = 18;
 			this.ctlUDSpin47.ExcludeFromChecksum = false;
 			this.ctlUDSpin47.Label = "Width";
@@ -351,7 +351,7 @@ namespace PanelBribera
 			this.ctlUDSpin47.Parameter = 0;
 			this.ctlUDSpin47.PathName = "InA";
 			this.ctlUDSpin47.ReadOnly = false;
-			this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin47.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin47.SectionName = "Parametric3";
 			this.ctlUDSpin47.ShowLabel = false;
 			this.ctlUDSpin47.Size = new System.Drawing.Size(64, 21);
@@ -362,11 +362,11 @@ namespace PanelBribera
 			// ctlUDSpin48
 			// 
 			this.ctlUDSpin48.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin48.BoxWidth = 64;
 			this.ctlUDSpin48.Changed = true;
-			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin48.DestinationObject = 19;
 			this.ctlUDSpin48.ExcludeFromChecksum = false;
 			this.ctlUDSpin48.Label = "Width";
@@ -386,7 +386,7 @@ namespace PanelBribera
 			this.ctlUDSpin48.Parameter = 0;
 			this.ctlUDSpin48.PathName = "InA";
 			this.ctlUDSpin48.ReadOnly = false;
-			this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin48.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin48.SectionName = "Parametric4";
 			this.ctlUDSpin48.ShowLabel = false;
 			this.ctlUDSpin48.Size = new System.Drawing.Size(64, 21);
@@ -397,11 +397,11 @@ namespace PanelBribera
 			// ctlUDSpin49
 			// 
 			this.ctlUDSpin49.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin49.BoxWidth = 64;
 			this.ctlUDSpin49.Changed = true;
-			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin49.DestinationObject = 21;
 			this.ctlUDSpin49.ExcludeFromChecksum = false;
 			this.ctlUDSpin49.Label = "Width";
@@ -421,7 +421,7 @@ namespace PanelBribera
 			this.ctlUDSpin49.Parameter = 0;
 			this.ctlUDSpin49.PathName = "InA";
 			this.ctlUDSpin49.ReadOnly = false;
-			this.ctlUDSpin49.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin49.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin49.SectionName = "Parametric6";
 			this.ctlUDSpin49.ShowLabel = false;
 			this.ctlUDSpin49.Size = new System.Drawing.Size(64, 21);
@@ -432,11 +432,11 @@ namespace PanelBribera
 			// ctlUDSpin50
 			// 
 			this.ctlUDSpin50.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin50.BoxWidth = 64;
 			this.ctlUDSpin50.Changed = true;
-			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin50.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin50.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin50.DestinationObject = 22;
 			this.ctlUDSpin50.ExcludeFromChecksum = false;
 			this.ctlUDSpin50.Label = "Width";
@@ -456,7 +456,7 @@ namespace PanelBribera
 			this.ctlUDSpin50.Parameter = 0;
 			this.ctlUDSpin50.PathName = "InA";
 			this.ctlUDSpin50.ReadOnly = false;
-			this.ctlUDSpin50.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin50.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin50.SectionName = "Parametric7";
 			this.ctlUDSpin50.ShowLabel = false;
 			this.ctlUDSpin50.Size = new System.Drawing.Size(64, 21);
@@ -467,11 +467,11 @@ namespace PanelBribera
 			// ctlUDSpin51
 			// 
 			this.ctlUDSpin51.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin51.BoxWidth = 64;
 			this.ctlUDSpin51.Changed = true;
-			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin51.DestinationObject = 23;
 			this.ctlUDSpin51.ExcludeFromChecksum = false;
 			this.ctlUDSpin51.Label = "Width";
@@ -491,7 +491,7 @@ namespace PanelBribera
 			this.ctlUDSpin51.Parameter = 0;
 			this.ctlUDSpin51.PathName = "InA";
 			this.ctlUDSpin51.ReadOnly = false;
-			this.ctlUDSpin51.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin51.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin51.SectionName = "Parametric8";
 			this.ctlUDSpin51.ShowLabel = false;
 			this.ctlUDSpin51.Size = new System.Drawing.Size(64, 21);
@@ -502,11 +502,11 @@ namespace PanelBribera
 			// ctlUDSpin52
 			// 
 			this.ctlUDSpin52.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin52.BoxWidth = 64;
 			this.ctlUDSpin52.Changed = true;
-			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.Int;
-			this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin52.DestinationObject = 20;
 			this.ctlUDSpin52.ExcludeFromChecksum = false;
 			this.ctlUDSpin52.Label = "Width";
@@ -526,7 +526,7 @@ namespace PanelBribera
 			this.ctlUDSpin52.Parameter = 0;
 			this.ctlUDSpin52.PathName = "InA";
 			this.ctlUDSpin52.ReadOnly = false;
-			this.ctlUDSpin52.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin52.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin52.SectionName = "Parametric5";
 			this.ctlUDSpin52.ShowLabel = false;
 			this.ctlUDSpin52.Size = new System.Drawing.Size(64, 21);
@@ -537,15 +537,15 @@ namespace PanelBribera
 			// ctlUDSpin151
 			// 
 			this.ctlUDSpin151.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin151.BoxWidth = 0;
 			this.ctlUDSpin151.Changed = true;
-			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin151.DestinationObject = 14;
 			this.ctlUDSpin151.ExcludeFromChecksum = false;
 			this.ctlUDSpin151.Label = "Slope";
-			this.ctlUDSpin151.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin151.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin151.Location = new System.Drawing.Point(104, 264);
 			this.ctlUDSpin151.MaxDecPlaces = 3;
 			this.ctlUDSpin151.MaxText = "";
@@ -561,7 +561,7 @@ namespace PanelBribera
 			this.ctlUDSpin151.Parameter = 2400;
 			this.ctlUDSpin151.PathName = "InA";
 			this.ctlUDSpin151.ReadOnly = false;
-			this.ctlUDSpin151.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin151.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin151.SectionName = "ShelfLow";
 			this.ctlUDSpin151.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin151.TabIndex = 18;
@@ -571,15 +571,15 @@ namespace PanelBribera
 			// ctlUDSpin150
 			// 
 			this.ctlUDSpin150.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin150.BoxWidth = 64;
 			this.ctlUDSpin150.Changed = true;
-			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin150.DestinationObject = 14;
 			this.ctlUDSpin150.ExcludeFromChecksum = false;
 			this.ctlUDSpin150.Label = "Low Shelf";
-			this.ctlUDSpin150.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin150.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin150.Location = new System.Drawing.Point(36, 264);
 			this.ctlUDSpin150.MaxDecPlaces = 3;
 			this.ctlUDSpin150.MaxText = "";
@@ -594,7 +594,7 @@ namespace PanelBribera
 			this.ctlUDSpin150.Parameter = -5204;
 			this.ctlUDSpin150.PathName = "InA";
 			this.ctlUDSpin150.ReadOnly = false;
-			this.ctlUDSpin150.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin150.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin150.SectionName = "ShelfLow";
 			this.ctlUDSpin150.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin150.TabIndex = 8;
@@ -608,10 +608,10 @@ namespace PanelBribera
 			this.eqIcon55.FontFiddleFactor = 1F;
 			this.eqIcon55.ForeColor = System.Drawing.Color.Blue;
 			this.eqIcon55.Legend = "L";
-			this.eqIcon55.LegendStyle = FilterCurveLib.EqIconLegendStyle.Characters;
+			this.eqIcon55.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon55.Location = new System.Drawing.Point(8, 280);
 			this.eqIcon55.Name = "eqIcon55";
-			this.eqIcon55.Shape = FilterCurveLib.EqIconShapes.ShelfLow;
+			this.eqIcon55.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 			this.eqIcon55.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon55.TabIndex = 133;
 			this.eqIcon55.TabStop = false;
@@ -619,15 +619,15 @@ namespace PanelBribera
 			// ctlUDSpin152
 			// 
 			this.ctlUDSpin152.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin152.BoxWidth = 0;
 			this.ctlUDSpin152.Changed = true;
-			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin152.DestinationObject = 14;
 			this.ctlUDSpin152.ExcludeFromChecksum = false;
 			this.ctlUDSpin152.Label = "Gain";
-			this.ctlUDSpin152.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin152.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin152.Location = new System.Drawing.Point(172, 264);
 			this.ctlUDSpin152.MaxDecPlaces = 3;
 			this.ctlUDSpin152.MaxText = "";
@@ -643,7 +643,7 @@ namespace PanelBribera
 			this.ctlUDSpin152.Parameter = 0;
 			this.ctlUDSpin152.PathName = "InA";
 			this.ctlUDSpin152.ReadOnly = false;
-			this.ctlUDSpin152.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin152.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin152.SectionName = "ShelfLow";
 			this.ctlUDSpin152.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin152.TabIndex = 28;
@@ -657,10 +657,10 @@ namespace PanelBribera
 			this.eqIcon56.FontFiddleFactor = 1F;
 			this.eqIcon56.ForeColor = System.Drawing.Color.Red;
 			this.eqIcon56.Legend = "H";
-			this.eqIcon56.LegendStyle = FilterCurveLib.EqIconLegendStyle.Characters;
+			this.eqIcon56.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 			this.eqIcon56.Location = new System.Drawing.Point(348, 280);
 			this.eqIcon56.Name = "eqIcon56";
-			this.eqIcon56.Shape = FilterCurveLib.EqIconShapes.ShelfHigh;
+			this.eqIcon56.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 			this.eqIcon56.Size = new System.Drawing.Size(24, 16);
 			this.eqIcon56.TabIndex = 9;
 			this.eqIcon56.TabStop = false;
@@ -668,15 +668,15 @@ namespace PanelBribera
 			// ctlUDSpin54
 			// 
 			this.ctlUDSpin54.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin54.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin54.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin54.BoxWidth = 0;
 			this.ctlUDSpin54.Changed = true;
-			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin54.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin54.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin54.DestinationObject = 15;
 			this.ctlUDSpin54.ExcludeFromChecksum = false;
 			this.ctlUDSpin54.Label = "Gain";
-			this.ctlUDSpin54.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin54.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin54.Location = new System.Drawing.Point(512, 264);
 			this.ctlUDSpin54.MaxDecPlaces = 3;
 			this.ctlUDSpin54.MaxText = "";
@@ -692,7 +692,7 @@ namespace PanelBribera
 			this.ctlUDSpin54.Parameter = 0;
 			this.ctlUDSpin54.PathName = "InA";
 			this.ctlUDSpin54.ReadOnly = false;
-			this.ctlUDSpin54.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin54.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin54.SectionName = "ShelfHigh";
 			this.ctlUDSpin54.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin54.TabIndex = 29;
@@ -702,15 +702,15 @@ namespace PanelBribera
 			// ctlUDSpin53
 			// 
 			this.ctlUDSpin53.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin53.BoxWidth = 0;
 			this.ctlUDSpin53.Changed = true;
-			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.Bandwidth;
-			this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin53.DestinationObject = 15;
 			this.ctlUDSpin53.ExcludeFromChecksum = false;
 			this.ctlUDSpin53.Label = "Slope";
-			this.ctlUDSpin53.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin53.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin53.Location = new System.Drawing.Point(444, 264);
 			this.ctlUDSpin53.MaxDecPlaces = 3;
 			this.ctlUDSpin53.MaxText = "";
@@ -726,7 +726,7 @@ namespace PanelBribera
 			this.ctlUDSpin53.Parameter = 2400;
 			this.ctlUDSpin53.PathName = "InA";
 			this.ctlUDSpin53.ReadOnly = false;
-			this.ctlUDSpin53.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin53.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin53.SectionName = "ShelfHigh";
 			this.ctlUDSpin53.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin53.TabIndex = 19;
@@ -736,15 +736,15 @@ namespace PanelBribera
 			// ctlUDSpin137
 			// 
 			this.ctlUDSpin137.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin137.BoxWidth = 0;
 			this.ctlUDSpin137.Changed = true;
-			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin137.DestinationObject = 15;
 			this.ctlUDSpin137.ExcludeFromChecksum = false;
 			this.ctlUDSpin137.Label = "High Shelf";
-			this.ctlUDSpin137.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlUDSpin137.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlUDSpin137.Location = new System.Drawing.Point(376, 264);
 			this.ctlUDSpin137.MaxDecPlaces = 3;
 			this.ctlUDSpin137.MaxText = "";
@@ -759,7 +759,7 @@ namespace PanelBribera
 			this.ctlUDSpin137.Parameter = 4704;
 			this.ctlUDSpin137.PathName = "InA";
 			this.ctlUDSpin137.ReadOnly = false;
-			this.ctlUDSpin137.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlUDSpin137.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlUDSpin137.SectionName = "ShelfHigh";
 			this.ctlUDSpin137.Size = new System.Drawing.Size(64, 35);
 			this.ctlUDSpin137.TabIndex = 9;
@@ -793,11 +793,11 @@ namespace PanelBribera
 			// ctlDropDownSelect19
 			// 
 			this.ctlDropDownSelect19.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect19.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlDropDownSelect19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect19.BoxWidth = 128;
 			this.ctlDropDownSelect19.Changed = true;
-			this.ctlDropDownSelect19.DataType = ObcomLib.DataTypes.FilterShapeHigh;
-			this.ctlDropDownSelect19.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+			this.ctlDropDownSelect19.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect19.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect19.DestinationObject = 12;
 			this.ctlDropDownSelect19.ExcludeFromChecksum = false;
 			this.ctlDropDownSelect19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -821,7 +821,7 @@ namespace PanelBribera
 			this.ctlDropDownSelect19.Parameter = 7;
 			this.ctlDropDownSelect19.PathName = "InA";
 			this.ctlDropDownSelect19.ReadOnly = false;
-			this.ctlDropDownSelect19.ScanRate = ObcomLib.ScanRates._65534Milliseconds;
+			this.ctlDropDownSelect19.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlDropDownSelect19.SectionName = "FilterHP";
 			this.ctlDropDownSelect19.Size = new System.Drawing.Size(188, 22);
 			this.ctlDropDownSelect19.TabIndex = 1;
@@ -831,7 +831,7 @@ namespace PanelBribera
 			// ctlUDSpin133
 			// 
 			this.ctlUDSpin133.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.KiloHertz;
+			this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin133.BoxWidth = 128;
 			this.ctlUDSpin133.Changed = true;
 		}

@@ -188,9 +188,9 @@ namespace PanelXpod
 			// ctlLFMute
 			// 
 			this.ctlLFMute.BackColor = System.Drawing.Color.Transparent;
-			this.ctlLFMute.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlLFMute.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlLFMute.BoxWidth = 0;
-			this.ctlLFMute.ButtonShape = ControlPrimitives.ButtonShape.Round;
+			this.ctlLFMute.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlLFMute.CheckButtonColour = true;
 			this.ctlLFMute.Checked = false;
 			this.ctlLFMute.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -198,8 +198,8 @@ namespace PanelXpod
 			this.ctlLFMute.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlLFMute.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlLFMute.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlLFMute.DataType = ObcomLib.DataTypes.Bool;
-			this.ctlLFMute.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlLFMute.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlLFMute.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLFMute.DestinationObject = 38;
 			this.ctlLFMute.ExcludeFromChecksum = false;
 			this.ctlLFMute.Flashing = false;
@@ -208,7 +208,7 @@ namespace PanelXpod
 			this.ctlLFMute.Label = "Label";
 			this.ctlLFMute.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlLFMute.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlLFMute.LedPosition = ControlPrimitives.LedPosition.Under;
+			this.ctlLFMute.LedPosition = ControlPrimitives.LedPosition.Left;
 			this.ctlLFMute.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlLFMute.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlLFMute.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -235,9 +235,9 @@ namespace PanelXpod
 			// ctlHFMute
 			// 
 			this.ctlHFMute.BackColor = System.Drawing.Color.Transparent;
-			this.ctlHFMute.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlHFMute.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlHFMute.BoxWidth = 0;
-			this.ctlHFMute.ButtonShape = ControlPrimitives.ButtonShape.Round;
+			this.ctlHFMute.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlHFMute.CheckButtonColour = true;
 			this.ctlHFMute.Checked = false;
 			this.ctlHFMute.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -245,8 +245,8 @@ namespace PanelXpod
 			this.ctlHFMute.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlHFMute.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlHFMute.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlHFMute.DataType = ObcomLib.DataTypes.Bool;
-			this.ctlHFMute.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlHFMute.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlHFMute.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlHFMute.DestinationObject = 27;
 			this.ctlHFMute.ExcludeFromChecksum = false;
 			this.ctlHFMute.Flashing = false;
@@ -255,7 +255,7 @@ namespace PanelXpod
 			this.ctlHFMute.Label = "Label";
 			this.ctlHFMute.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlHFMute.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlHFMute.LedPosition = ControlPrimitives.LedPosition.Under;
+			this.ctlHFMute.LedPosition = ControlPrimitives.LedPosition.Left;
 			this.ctlHFMute.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlHFMute.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlHFMute.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -282,17 +282,17 @@ namespace PanelXpod
 			// ctlLFGain
 			// 
 			this.ctlLFGain.BackColor = System.Drawing.Color.Transparent;
-			this.ctlLFGain.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlLFGain.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlLFGain.ControlAbsoluteTop = 80;
 			this.ctlLFGain.ControlHeight = 0;
-			this.ctlLFGain.DataType = ObcomLib.DataTypes.Normal;
-			this.ctlLFGain.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlLFGain.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlLFGain.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLFGain.DestinationObject = 38;
 			this.ctlLFGain.ExcludeFromChecksum = false;
 			this.ctlLFGain.FixControlAbsoluteTop = false;
 			this.ctlLFGain.Font = new System.Drawing.Font("Tahoma", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlLFGain.Label = "Ch A Gain";
-			this.ctlLFGain.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlLFGain.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlLFGain.Location = new System.Drawing.Point(8, 48);
 			this.ctlLFGain.MaxDecPlaces = 1;
 			this.ctlLFGain.MethodName = "Gain";
@@ -307,7 +307,7 @@ namespace PanelXpod
 			this.ctlLFGain.Power = 2.5;
 			this.ctlLFGain.PowerTaper = false;
 			this.ctlLFGain.ReadOnly = false;
-			this.ctlLFGain.ScaleStyle = ControlLib.ScaleStyles.Fixed;
+			this.ctlLFGain.ScaleStyle = ControlLib.ScaleStyles.Left;
 			this.ctlLFGain.ScaleValues = new string[0];
 			this.ctlLFGain.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlLFGain.SectionName = "Gain";
@@ -322,17 +322,17 @@ namespace PanelXpod
 			// ctlHFGain
 			// 
 			this.ctlHFGain.BackColor = System.Drawing.Color.Transparent;
-			this.ctlHFGain.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlHFGain.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlHFGain.ControlAbsoluteTop = 80;
 			this.ctlHFGain.ControlHeight = 0;
-			this.ctlHFGain.DataType = ObcomLib.DataTypes.Normal;
-			this.ctlHFGain.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlHFGain.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlHFGain.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlHFGain.DestinationObject = 27;
 			this.ctlHFGain.ExcludeFromChecksum = false;
 			this.ctlHFGain.FixControlAbsoluteTop = false;
 			this.ctlHFGain.Font = new System.Drawing.Font("Tahoma", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlHFGain.Label = "Ch B Gain";
-			this.ctlHFGain.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlHFGain.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlHFGain.Location = new System.Drawing.Point(56, 48);
 			this.ctlHFGain.MaxDecPlaces = 1;
 			this.ctlHFGain.MethodName = "Gain";
@@ -347,7 +347,7 @@ namespace PanelXpod
 			this.ctlHFGain.Power = 2.5;
 			this.ctlHFGain.PowerTaper = false;
 			this.ctlHFGain.ReadOnly = false;
-			this.ctlHFGain.ScaleStyle = ControlLib.ScaleStyles.Fixed;
+			this.ctlHFGain.ScaleStyle = ControlLib.ScaleStyles.Left;
 			this.ctlHFGain.ScaleValues = new string[] {
 		"+15",
 		"0dB",
@@ -366,17 +366,17 @@ namespace PanelXpod
 			// ctlInputGain
 			// 
 			this.ctlInputGain.BackColor = System.Drawing.Color.Transparent;
-			this.ctlInputGain.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlInputGain.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlInputGain.ControlAbsoluteTop = 80;
 			this.ctlInputGain.ControlHeight = 0;
-			this.ctlInputGain.DataType = ObcomLib.DataTypes.Normal;
-			this.ctlInputGain.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlInputGain.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlInputGain.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlInputGain.DestinationObject = 15;
 			this.ctlInputGain.ExcludeFromChecksum = false;
 			this.ctlInputGain.FixControlAbsoluteTop = false;
 			this.ctlInputGain.Font = new System.Drawing.Font("Tahoma", 10.6667F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlInputGain.Label = "Input Gain";
-			this.ctlInputGain.LabelPosition = ControlLib.LabelPositions.Top;
+			this.ctlInputGain.LabelPosition = ControlLib.LabelPositions.TopCentre;
 			this.ctlInputGain.Location = new System.Drawing.Point(8, 48);
 			this.ctlInputGain.MaxDecPlaces = 1;
 			this.ctlInputGain.Method = 2;
@@ -392,7 +392,7 @@ namespace PanelXpod
 			this.ctlInputGain.Power = 2.5;
 			this.ctlInputGain.PowerTaper = false;
 			this.ctlInputGain.ReadOnly = false;
-			this.ctlInputGain.ScaleStyle = ControlLib.ScaleStyles.Fixed;
+			this.ctlInputGain.ScaleStyle = ControlLib.ScaleStyles.Left;
 			this.ctlInputGain.ScaleValues = new string[] {
 		"+15",
 		"0dB",
@@ -425,7 +425,7 @@ namespace PanelXpod
 			this.tabctlSection.Name = "tabctlSection";
 			this.tabctlSection.Size = new System.Drawing.Size(600, 296);
 			this.tabctlSection.TabButtonColor = System.Drawing.Color.Gray;
-			this.tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.Others;
+			this.tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			this.tabctlSection.TabIndex = 0;
 			this.tabctlSection.Tag = "SubPanel";
 			// 
@@ -442,7 +442,7 @@ namespace PanelXpod
 			this.tabXoverDelay.Hidden = false;
 			this.tabXoverDelay.Name = "tabXoverDelay";
 			this.tabXoverDelay.TabButtonColor = System.Drawing.Color.Gray;
-			this.tabXoverDelay.TabButtonTheming = ControlLib.TabButtonTheming.Others;
+			this.tabXoverDelay.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 			this.tabXoverDelay.Tag = "SubPanel";
 			this.tabXoverDelay.Text = "Crossover/Delay";
 			// 
@@ -464,10 +464,10 @@ namespace PanelXpod
 			// 
 			this.ctlDropDownSelect1.AlwaysNotify = false;
 			this.ctlDropDownSelect1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlDropDownSelect1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect1.BoxWidth = 0;
-			this.ctlDropDownSelect1.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlDropDownSelect1.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDropDownSelect1.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect1.DestinationObject = 15;
 			this.ctlDropDownSelect1.ExcludeFromChecksum = false;
 			this.ctlDropDownSelect1.ItemStrings = new string[] {
@@ -500,10 +500,10 @@ namespace PanelXpod
 			// ctlUDSpin1
 			// 
 			this.ctlUDSpin1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin1.BoxWidth = 0;
-			this.ctlUDSpin1.DataType = ObcomLib.DataTypes.Hz16;
-			this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin1.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin1.DestinationObject = 15;
 			this.ctlUDSpin1.ExcludeFromChecksum = false;
 			this.ctlUDSpin1.Label = "Hi Pass Frequency";
@@ -549,9 +549,9 @@ namespace PanelXpod
 			// ctlButtonPushPush1
 			// 
 			this.ctlButtonPushPush1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush1.BoxWidth = 0;
-			this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Round;
+			this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPush1.CheckButtonColour = true;
 			this.ctlButtonPushPush1.Checked = false;
 			this.ctlButtonPushPush1.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
@@ -559,8 +559,8 @@ namespace PanelXpod
 			this.ctlButtonPushPush1.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPush1.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPush1.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.Bool;
-			this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.t4Bits;
+			this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush1.DestinationObject = 38;
 			this.ctlButtonPushPush1.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush1.Flashing = false;
@@ -569,7 +569,7 @@ namespace PanelXpod
 			this.ctlButtonPushPush1.Label = "Polarity";
 			this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.Left;
 			this.ctlButtonPushPush1.LedCheckedColour = System.Drawing.Color.Red;
-			this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Under;
+			this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Left;
 			this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush1.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush1.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -595,10 +595,10 @@ namespace PanelXpod
 			// ctlUDSpin5
 			// 
 			this.ctlUDSpin5.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin5.BoxWidth = 0;
-			this.ctlUDSpin5.DataType = ObcomLib.DataTypes.Delay;
-			this.ctlUDSpin5.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin5.DataType = ObcomLib.DataTypes.mS;
+			this.ctlUDSpin5.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin5.DestinationObject = 16;
 			this.ctlUDSpin5.ExcludeFromChecksum = false;
 			this.ctlUDSpin5.Label = "Delay";
@@ -628,10 +628,10 @@ namespace PanelXpod
 			// 
 			this.ctlDropDownSelect3.AlwaysNotify = false;
 			this.ctlDropDownSelect3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect3.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlDropDownSelect3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect3.BoxWidth = 0;
-			this.ctlDropDownSelect3.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlDropDownSelect3.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDropDownSelect3.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect3.DestinationObject = 31;
 			this.ctlDropDownSelect3.ExcludeFromChecksum = false;
 			this.ctlDropDownSelect3.ItemStrings = new string[] {
@@ -667,10 +667,10 @@ namespace PanelXpod
 			// ctlUDSpin2
 			// 
 			this.ctlUDSpin2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin2.BoxWidth = 0;
-			this.ctlUDSpin2.DataType = ObcomLib.DataTypes.Hz16;
-			this.ctlUDSpin2.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin2.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin2.DestinationObject = 31;
 			this.ctlUDSpin2.ExcludeFromChecksum = false;
 			this.ctlUDSpin2.Label = "Lo Pass Frequency";
@@ -719,10 +719,10 @@ namespace PanelXpod
 			// 
 			this.ctlDropDownSelect2.AlwaysNotify = false;
 			this.ctlDropDownSelect2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlDropDownSelect2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect2.BoxWidth = 0;
-			this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect2.DestinationObject = 19;
 			this.ctlDropDownSelect2.ExcludeFromChecksum = false;
 			this.ctlDropDownSelect2.ItemStrings = new string[] {
@@ -758,10 +758,10 @@ namespace PanelXpod
 			// ctlUDSpin3
 			// 
 			this.ctlUDSpin3.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin3.BoxWidth = 0;
-			this.ctlUDSpin3.DataType = ObcomLib.DataTypes.Hz16;
-			this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin3.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin3.DestinationObject = 19;
 			this.ctlUDSpin3.ExcludeFromChecksum = false;
 			this.ctlUDSpin3.Label = "Hi Pass Frequency";
@@ -792,10 +792,10 @@ namespace PanelXpod
 			// 
 			this.ctlDropDownSelect4.AlwaysNotify = false;
 			this.ctlDropDownSelect4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDropDownSelect4.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlDropDownSelect4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect4.BoxWidth = 0;
-			this.ctlDropDownSelect4.DataType = ObcomLib.DataTypes.Enum;
-			this.ctlDropDownSelect4.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDropDownSelect4.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlDropDownSelect4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect4.DestinationObject = 20;
 			this.ctlDropDownSelect4.ExcludeFromChecksum = false;
 			this.ctlDropDownSelect4.ItemStrings = new string[] {
@@ -831,10 +831,10 @@ namespace PanelXpod
 			// ctlUDSpin4
 			// 
 			this.ctlUDSpin4.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin4.BoxWidth = 0;
-			this.ctlUDSpin4.DataType = ObcomLib.DataTypes.Hz16;
-			this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin4.DataType = ObcomLib.DataTypes.tHz;
+			this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin4.DestinationObject = 20;
 			this.ctlUDSpin4.ExcludeFromChecksum = false;
 			this.ctlUDSpin4.Label = "Lo Pass Frequency";
@@ -864,10 +864,10 @@ namespace PanelXpod
 			// ctlUDSpin6
 			// 
 			this.ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
-			this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin6.BoxWidth = 0;
-			this.ctlUDSpin6.DataType = ObcomLib.DataTypes.Delay;
-			this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpin6.DataType = ObcomLib.DataTypes.mS;
+			this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin6.DestinationObject = 16;
 			this.ctlUDSpin6.ExcludeFromChecksum = false;
 			this.ctlUDSpin6.Label = "Delay";

@@ -33,7 +33,7 @@ namespace PanelXpod
             //
             // ctlUDSpin6
             //
-            this.ctlUDSpin6.Method = ObjectMethods.Set;
+            this.ctlUDSpin6.Method = 1;
             this.ctlUDSpin6.MethodName = "Delay";
             this.ctlUDSpin6.MinText = "Out";
             this.ctlUDSpin6.Name = "ctlUDSpin6";
@@ -43,10 +43,10 @@ namespace PanelXpod
             this.ctlUDSpin6.ObcomMax = 4096;
             this.ctlUDSpin6.ObcomMin = -8192;
             this.ctlUDSpin6.Parameter = -8192;
-            this.ctlUDSpin6.PathName = PodPath.Out2;
+            this.ctlUDSpin6.PathName = "Out2";
             this.ctlUDSpin6.ReadOnly = false;
-            this.ctlUDSpin6.ScanRate = ScanRates.Max;
-            this.ctlUDSpin6.SectionName = PodSection.Delay;
+            this.ctlUDSpin6.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin6.SectionName = "Delay";
             this.ctlUDSpin6.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin6.TabIndex = 4;
             this.ctlUDSpin6.Tag = "ObControl";
@@ -55,18 +55,18 @@ namespace PanelXpod
             // ctlButtonPushPush2
             //
             this.ctlButtonPushPush2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush2.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlButtonPushPush2.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlButtonPushPush2.BoxWidth = 0;
-            this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.RoundedCorners;
+            this.ctlButtonPushPush2.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush2.CheckButtonColour = true;
             this.ctlButtonPushPush2.Checked = false;
-            this.ctlButtonPushPush2.CheckedStyle = CheckedStyle.TypeButton;
+            this.ctlButtonPushPush2.CheckedStyle = CheckedStyle.CheckedButton;
             this.ctlButtonPushPush2.ColorChecked = System.Drawing.Color.Red;
             this.ctlButtonPushPush2.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush2.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush2.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush2.DataType = DataTypes.SwitchState;
-            this.ctlButtonPushPush2.DelayUnit = DelayUnits.Samples;
+            this.ctlButtonPushPush2.DataType = DataTypes.t4Bits;
+            this.ctlButtonPushPush2.DelayUnit = DelayUnits.time;
             this.ctlButtonPushPush2.DestinationObject = 27;
             this.ctlButtonPushPush2.ExcludeFromChecksum = false;
             this.ctlButtonPushPush2.Flashing = false;
@@ -75,21 +75,21 @@ namespace PanelXpod
             this.ctlButtonPushPush2.Label = "Polarity";
             this.ctlButtonPushPush2.LabelPosition = LabelPositions.Left;
             this.ctlButtonPushPush2.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.East;
+            this.ctlButtonPushPush2.LedPosition = ControlPrimitives.LedPosition.Right;
             this.ctlButtonPushPush2.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush2.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush2.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPush2.LegendChecked = "Reversed";
             this.ctlButtonPushPush2.LegendUnchecked = "Normal";
             this.ctlButtonPushPush2.Location = new System.Drawing.Point(152, 168);
-            this.ctlButtonPushPush2.Method = ObjectMethods.Special;
+            this.ctlButtonPushPush2.Method = 2;
             this.ctlButtonPushPush2.MethodName = "Pol";
             this.ctlButtonPushPush2.Name = "ctlButtonPushPush2";
             this.ctlButtonPushPush2.ObcomGranularity = 1;
             this.ctlButtonPushPush2.Parameter = 0;
-            this.ctlButtonPushPush2.PathName = PodPath.Out2;
-            this.ctlButtonPushPush2.ScanRate = ScanRates.Max;
-            this.ctlButtonPushPush2.SectionName = PodSection.Gain;
+            this.ctlButtonPushPush2.PathName = "Out2";
+            this.ctlButtonPushPush2.ScanRate = ScanRates.Fast;
+            this.ctlButtonPushPush2.SectionName = "Gain";
             this.ctlButtonPushPush2.ShowFocusRectangle = true;
             this.ctlButtonPushPush2.Size = new System.Drawing.Size(72, 56);
             this.ctlButtonPushPush2.TabIndex = 5;
@@ -110,7 +110,7 @@ namespace PanelXpod
             this.tabLimiter.Hidden = false;
             this.tabLimiter.Name = "tabLimiter";
             this.tabLimiter.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabLimiter.TabButtonTheming = TabButtonTheming.SoftnekoOld;
+            this.tabLimiter.TabButtonTheming = TabButtonTheming.Transparent;
             this.tabLimiter.Tag = "SubPanel";
             this.tabLimiter.Text = "Limiter";
             //
@@ -135,18 +135,18 @@ namespace PanelXpod
             // ctlUDSpin46
             //
             this.ctlUDSpin46.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin46.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin46.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin46.BoxWidth = 0;
-            this.ctlUDSpin46.DataType = DataTypes.UInt;
-            this.ctlUDSpin46.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin46.DestinationObject = DspObject.PolyClipper;
+            this.ctlUDSpin46.DataType = DataTypes.mS;
+            this.ctlUDSpin46.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin46.DestinationObject = 39;
             this.ctlUDSpin46.ExcludeFromChecksum = false;
             this.ctlUDSpin46.Label = "Attack Time";
             this.ctlUDSpin46.LabelPosition = LabelPositions.Left;
             this.ctlUDSpin46.Location = new System.Drawing.Point(336, 72);
             this.ctlUDSpin46.MaxDecPlaces = 1;
             this.ctlUDSpin46.MaxText = "";
-            this.ctlUDSpin46.Method = ObjectMethods.Set;
+            this.ctlUDSpin46.Method = 1;
             this.ctlUDSpin46.MethodName = "Attack";
             this.ctlUDSpin46.MinText = "";
             this.ctlUDSpin46.Name = "ctlUDSpin46";
@@ -156,10 +156,10 @@ namespace PanelXpod
             this.ctlUDSpin46.ObcomMax = 8000;
             this.ctlUDSpin46.ObcomMin = -2048;
             this.ctlUDSpin46.Parameter = 6400;
-            this.ctlUDSpin46.PathName = PodPath.Out1;
+            this.ctlUDSpin46.PathName = "Out1";
             this.ctlUDSpin46.ReadOnly = false;
-            this.ctlUDSpin46.ScanRate = ScanRates.Max;
-            this.ctlUDSpin46.SectionName = PodSection.Limiter;
+            this.ctlUDSpin46.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin46.SectionName = "Limiter";
             this.ctlUDSpin46.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin46.TabIndex = 2;
             this.ctlUDSpin46.Tag = "ObControl";
@@ -168,12 +168,12 @@ namespace PanelXpod
             // textMorph1
             //
             this.textMorph1.BackColor = System.Drawing.Color.Transparent;
-            this.textMorph1.BandwidthUnit = BandwidthUnits.Obcom;
+            this.textMorph1.BandwidthUnit = BandwidthUnits.Octaves;
             this.textMorph1.ControlWidth = 45;
             this.textMorph1.ConversionFactor = 1200D;
-            this.textMorph1.DataType = DataTypes.Int;
-            this.textMorph1.DelayUnit = DelayUnits.Samples;
-            this.textMorph1.DestinationObject = DspObject.Clipper;
+            this.textMorph1.DataType = DataTypes.mS;
+            this.textMorph1.DelayUnit = DelayUnits.time;
+            this.textMorph1.DestinationObject = 39;
             this.textMorph1.ExcludeFromChecksum = false;
             this.textMorph1.ForeColor = System.Drawing.Color.Blue;
             this.textMorph1.HonourThemes = true;
@@ -181,7 +181,7 @@ namespace PanelXpod
             this.textMorph1.LabelPosition = LabelPositions.Right;
             this.textMorph1.Location = new System.Drawing.Point(336, 112);
             this.textMorph1.MaxDecPlaces = 0;
-            this.textMorph1.Method = ObjectMethods.Set;
+            this.textMorph1.Method = 1;
             this.textMorph1.MethodName = null;
             this.textMorph1.Name = "textMorph1";
             this.textMorph1.ObcomGranularity = 1;
@@ -189,13 +189,13 @@ namespace PanelXpod
             this.textMorph1.ObcomMin = 0;
             this.textMorph1.Parameter = -4000;
             this.textMorph1.PathName = null;
-            this.textMorph1.ScanRate = ScanRates.Max;
+            this.textMorph1.ScanRate = ScanRates.Fast;
             this.textMorph1.SectionName = null;
             this.textMorph1.Size = new System.Drawing.Size(112, 23);
             this.textMorph1.TabIndex = 30;
             this.textMorph1.TabStop = false;
             this.textMorph1.Tag = "ObControl";
-            this.textMorph1.ToType = DataTypes.UInt;
+            this.textMorph1.ToType = DataTypes.tHz;
             this.textMorph1.Voiced = true;
             //
             // groupBox1
@@ -236,10 +236,10 @@ namespace PanelXpod
             this.eqIcon13.FontFiddleFactor = 1F;
             this.eqIcon13.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon13.Legend = "1";
-            this.eqIcon13.LegendStyle = EqIconLegendStyle.Centre;
+            this.eqIcon13.LegendStyle = EqIconLegendStyle.Opaque;
             this.eqIcon13.Location = new System.Drawing.Point(136, 128);
             this.eqIcon13.Name = "eqIcon13";
-            this.eqIcon13.Shape = EqIconShapes.Shelving;
+            this.eqIcon13.Shape = EqIconShapes.LoShelf;
             this.eqIcon13.Size = new System.Drawing.Size(24, 16);
             this.eqIcon13.TabIndex = 23;
             this.eqIcon13.TabStop = false;
@@ -251,10 +251,10 @@ namespace PanelXpod
             this.eqIcon14.FontFiddleFactor = 1F;
             this.eqIcon14.ForeColor = System.Drawing.Color.Red;
             this.eqIcon14.Legend = "2";
-            this.eqIcon14.LegendStyle = EqIconLegendStyle.Centre;
+            this.eqIcon14.LegendStyle = EqIconLegendStyle.Opaque;
             this.eqIcon14.Location = new System.Drawing.Point(232, 128);
             this.eqIcon14.Name = "eqIcon14";
-            this.eqIcon14.Shape = EqIconShapes.Shelving;
+            this.eqIcon14.Shape = EqIconShapes.HiShelf;
             this.eqIcon14.Size = new System.Drawing.Size(24, 16);
             this.eqIcon14.TabIndex = 22;
             this.eqIcon14.TabStop = false;
@@ -262,10 +262,10 @@ namespace PanelXpod
             // ctlUDSpin41
             //
             this.ctlUDSpin41.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin41.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin41.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin41.BoxWidth = 80;
-            this.ctlUDSpin41.DataType = DataTypes.Int;
-            this.ctlUDSpin41.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin41.DataType = DataTypes.tHz;
+            this.ctlUDSpin41.DelayUnit = DelayUnits.time;
             this.ctlUDSpin41.DestinationObject = 40;
             this.ctlUDSpin41.ExcludeFromChecksum = false;
             this.ctlUDSpin41.Label = "Freq";
@@ -282,10 +282,10 @@ namespace PanelXpod
             this.ctlUDSpin41.ObcomMax = 5632;
             this.ctlUDSpin41.ObcomMin = -8000;
             this.ctlUDSpin41.Parameter = -5184;
-            this.ctlUDSpin41.PathName = PodPath.Out1;
+            this.ctlUDSpin41.PathName = "Out1";
             this.ctlUDSpin41.ReadOnly = false;
-            this.ctlUDSpin41.ScanRate = ScanRates.Max;
-            this.ctlUDSpin41.SectionName = PodSection.Contour1;
+            this.ctlUDSpin41.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin41.SectionName = "Contour1";
             this.ctlUDSpin41.Size = new System.Drawing.Size(168, 21);
             this.ctlUDSpin41.TabIndex = 0;
             this.ctlUDSpin41.Tag = "ObControl";
@@ -294,11 +294,11 @@ namespace PanelXpod
             // ctlUDSpin42
             //
             this.ctlUDSpin42.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin42.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin42.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin42.BoxWidth = 0;
-            this.ctlUDSpin42.DataType = DataTypes.Int;
-            this.ctlUDSpin42.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin42.DestinationObject = DspObject.Contour;
+            this.ctlUDSpin42.DataType = DataTypes.tHz;
+            this.ctlUDSpin42.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin42.DestinationObject = 41;
             this.ctlUDSpin42.ExcludeFromChecksum = false;
             this.ctlUDSpin42.Label = "Bell 2 Frequency";
             this.ctlUDSpin42.LabelPosition = LabelPositions.Left;
@@ -314,10 +314,10 @@ namespace PanelXpod
             this.ctlUDSpin42.ObcomMax = 5632;
             this.ctlUDSpin42.ObcomMin = -8000;
             this.ctlUDSpin42.Parameter = -3968;
-            this.ctlUDSpin42.PathName = PodPath.Out1;
+            this.ctlUDSpin42.PathName = "Out1";
             this.ctlUDSpin42.ReadOnly = false;
-            this.ctlUDSpin42.ScanRate = ScanRates.Max;
-            this.ctlUDSpin42.SectionName = PodSection.Contour2;
+            this.ctlUDSpin42.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin42.SectionName = "Contour2";
             this.ctlUDSpin42.ShowLabel = false;
             this.ctlUDSpin42.Size = new System.Drawing.Size(80, 21);
             this.ctlUDSpin42.TabIndex = 3;
@@ -327,18 +327,18 @@ namespace PanelXpod
             // ctlUDSpin43
             //
             this.ctlUDSpin43.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin43.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin43.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin43.BoxWidth = 0;
-            this.ctlUDSpin43.DataType = DataTypes.Long;
-            this.ctlUDSpin43.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin43.DestinationObject = DspObject.Contour;
+            this.ctlUDSpin43.DataType = DataTypes.tdB;
+            this.ctlUDSpin43.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin43.DestinationObject = 41;
             this.ctlUDSpin43.ExcludeFromChecksum = false;
             this.ctlUDSpin43.Label = "Bell 2 Level";
             this.ctlUDSpin43.LabelPosition = LabelPositions.Left;
             this.ctlUDSpin43.Location = new System.Drawing.Point(208, 168);
             this.ctlUDSpin43.MaxDecPlaces = 3;
             this.ctlUDSpin43.MaxText = "";
-            this.ctlUDSpin43.Method = ObjectMethods.Set;
+            this.ctlUDSpin43.Method = 1;
             this.ctlUDSpin43.MethodName = "Gain";
             this.ctlUDSpin43.MinText = "";
             this.ctlUDSpin43.Name = "ctlUDSpin43";
@@ -348,10 +348,10 @@ namespace PanelXpod
             this.ctlUDSpin43.ObcomMax = 0;
             this.ctlUDSpin43.ObcomMin = -3000;
             this.ctlUDSpin43.Parameter = 0;
-            this.ctlUDSpin43.PathName = PodPath.Out1;
+            this.ctlUDSpin43.PathName = "Out1";
             this.ctlUDSpin43.ReadOnly = false;
-            this.ctlUDSpin43.ScanRate = ScanRates.Max;
-            this.ctlUDSpin43.SectionName = PodSection.Contour2;
+            this.ctlUDSpin43.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin43.SectionName = "Contour2";
             this.ctlUDSpin43.ShowLabel = false;
             this.ctlUDSpin43.Size = new System.Drawing.Size(80, 21);
             this.ctlUDSpin43.TabIndex = 4;
@@ -361,18 +361,18 @@ namespace PanelXpod
             // C2Bw
             //
             this.C2Bw.BackColor = System.Drawing.Color.Transparent;
-            this.C2Bw.BandwidthUnit = BandwidthUnits.Obcom;
+            this.C2Bw.BandwidthUnit = BandwidthUnits.Octaves;
             this.C2Bw.BoxWidth = 0;
-            this.C2Bw.DataType = DataTypes.Off;
-            this.C2Bw.DelayUnit = DelayUnits.Samples;
-            this.C2Bw.DestinationObject = DspObject.Contour;
+            this.C2Bw.DataType = DataTypes.tOct;
+            this.C2Bw.DelayUnit = DelayUnits.time;
+            this.C2Bw.DestinationObject = 41;
             this.C2Bw.ExcludeFromChecksum = false;
             this.C2Bw.Label = "Bell 2 Bandwidth";
             this.C2Bw.LabelPosition = LabelPositions.Left;
             this.C2Bw.Location = new System.Drawing.Point(208, 192);
             this.C2Bw.MaxDecPlaces = 3;
             this.C2Bw.MaxText = "";
-            this.C2Bw.Method = ObjectMethods.Special;
+            this.C2Bw.Method = 2;
             this.C2Bw.MethodName = "Bandwidth";
             this.C2Bw.MinText = "";
             this.C2Bw.Name = "C2Bw";
@@ -382,10 +382,10 @@ namespace PanelXpod
             this.C2Bw.ObcomMax = 2880;
             this.C2Bw.ObcomMin = -3968;
             this.C2Bw.Parameter = -256;
-            this.C2Bw.PathName = PodPath.Out1;
+            this.C2Bw.PathName = "Out1";
             this.C2Bw.ReadOnly = false;
-            this.C2Bw.ScanRate = ScanRates.Max;
-            this.C2Bw.SectionName = PodSection.Contour2;
+            this.C2Bw.ScanRate = ScanRates.Fast;
+            this.C2Bw.SectionName = "Contour2";
             this.C2Bw.ShowLabel = false;
             this.C2Bw.Size = new System.Drawing.Size(80, 21);
             this.C2Bw.TabIndex = 5;
@@ -395,10 +395,10 @@ namespace PanelXpod
             // C1Bw
             //
             this.C1Bw.BackColor = System.Drawing.Color.Transparent;
-            this.C1Bw.BandwidthUnit = BandwidthUnits.Obcom;
+            this.C1Bw.BandwidthUnit = BandwidthUnits.Octaves;
             this.C1Bw.BoxWidth = 80;
-            this.C1Bw.DataType = DataTypes.Off;
-            this.C1Bw.DelayUnit = DelayUnits.Samples;
+            this.C1Bw.DataType = DataTypes.tOct;
+            this.C1Bw.DelayUnit = DelayUnits.time;
             this.C1Bw.DestinationObject = 40;
             this.C1Bw.ExcludeFromChecksum = false;
             this.C1Bw.Label = "Bandwidth";
@@ -406,7 +406,7 @@ namespace PanelXpod
             this.C1Bw.Location = new System.Drawing.Point(24, 192);
             this.C1Bw.MaxDecPlaces = 3;
             this.C1Bw.MaxText = "";
-            this.C1Bw.Method = ObjectMethods.Special;
+            this.C1Bw.Method = 2;
             this.C1Bw.MethodName = "Bandwidth";
             this.C1Bw.MinText = "";
             this.C1Bw.Name = "C1Bw";
@@ -416,10 +416,10 @@ namespace PanelXpod
             this.C1Bw.ObcomMax = 2880;
             this.C1Bw.ObcomMin = -3968;
             this.C1Bw.Parameter = 0;
-            this.C1Bw.PathName = PodPath.Out1;
+            this.C1Bw.PathName = "Out1";
             this.C1Bw.ReadOnly = false;
-            this.C1Bw.ScanRate = ScanRates.Max;
-            this.C1Bw.SectionName = PodSection.Contour1;
+            this.C1Bw.ScanRate = ScanRates.Fast;
+            this.C1Bw.SectionName = "Contour1";
             this.C1Bw.Size = new System.Drawing.Size(168, 21);
             this.C1Bw.TabIndex = 2;
             this.C1Bw.Tag = "ObControl";
@@ -428,10 +428,10 @@ namespace PanelXpod
             // ctlUDSpin40
             //
             this.ctlUDSpin40.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin40.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin40.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin40.BoxWidth = 80;
-            this.ctlUDSpin40.DataType = DataTypes.Long;
-            this.ctlUDSpin40.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin40.DataType = DataTypes.tdB;
+            this.ctlUDSpin40.DelayUnit = DelayUnits.time;
             this.ctlUDSpin40.DestinationObject = 40;
             this.ctlUDSpin40.ExcludeFromChecksum = false;
             this.ctlUDSpin40.Label = "Gain";
@@ -439,7 +439,7 @@ namespace PanelXpod
             this.ctlUDSpin40.Location = new System.Drawing.Point(24, 168);
             this.ctlUDSpin40.MaxDecPlaces = 3;
             this.ctlUDSpin40.MaxText = "";
-            this.ctlUDSpin40.Method = ObjectMethods.Set;
+            this.ctlUDSpin40.Method = 1;
             this.ctlUDSpin40.MethodName = "Gain";
             this.ctlUDSpin40.MinText = "";
             this.ctlUDSpin40.Name = "ctlUDSpin40";
@@ -449,10 +449,10 @@ namespace PanelXpod
             this.ctlUDSpin40.ObcomMax = 0;
             this.ctlUDSpin40.ObcomMin = -3000;
             this.ctlUDSpin40.Parameter = 0;
-            this.ctlUDSpin40.PathName = PodPath.Out1;
+            this.ctlUDSpin40.PathName = "Out1";
             this.ctlUDSpin40.ReadOnly = false;
-            this.ctlUDSpin40.ScanRate = ScanRates.Max;
-            this.ctlUDSpin40.SectionName = PodSection.Contour1;
+            this.ctlUDSpin40.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin40.SectionName = "Contour1";
             this.ctlUDSpin40.Size = new System.Drawing.Size(168, 21);
             this.ctlUDSpin40.TabIndex = 1;
             this.ctlUDSpin40.Tag = "ObControl";
@@ -461,11 +461,11 @@ namespace PanelXpod
             // ctlUDSpin45
             //
             this.ctlUDSpin45.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin45.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin45.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin45.BoxWidth = 0;
-            this.ctlUDSpin45.DataType = DataTypes.Long;
-            this.ctlUDSpin45.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin45.DestinationObject = DspObject.PolyClipper;
+            this.ctlUDSpin45.DataType = DataTypes.tdB;
+            this.ctlUDSpin45.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin45.DestinationObject = 39;
             this.ctlUDSpin45.ExcludeFromChecksum = false;
             this.ctlUDSpin45.Label = "Threshold";
             this.ctlUDSpin45.LabelPosition = LabelPositions.Left;
@@ -481,10 +481,10 @@ namespace PanelXpod
             this.ctlUDSpin45.ObcomMax = 0;
             this.ctlUDSpin45.ObcomMin = -8000;
             this.ctlUDSpin45.Parameter = 0;
-            this.ctlUDSpin45.PathName = PodPath.Out1;
+            this.ctlUDSpin45.PathName = "Out1";
             this.ctlUDSpin45.ReadOnly = false;
-            this.ctlUDSpin45.ScanRate = ScanRates.Max;
-            this.ctlUDSpin45.SectionName = PodSection.Limiter;
+            this.ctlUDSpin45.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin45.SectionName = "Limiter";
             this.ctlUDSpin45.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin45.TabIndex = 1;
             this.ctlUDSpin45.Tag = "ObControl";
@@ -493,18 +493,18 @@ namespace PanelXpod
             // ctlUDSpin47
             //
             this.ctlUDSpin47.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin47.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin47.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin47.BoxWidth = 0;
-            this.ctlUDSpin47.DataType = DataTypes.ULong;
-            this.ctlUDSpin47.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin47.DestinationObject = DspObject.PolyClipper;
+            this.ctlUDSpin47.DataType = DataTypes.tX;
+            this.ctlUDSpin47.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin47.DestinationObject = 39;
             this.ctlUDSpin47.ExcludeFromChecksum = false;
             this.ctlUDSpin47.Label = "Release Mult.";
             this.ctlUDSpin47.LabelPosition = LabelPositions.Left;
             this.ctlUDSpin47.Location = new System.Drawing.Point(336, 136);
             this.ctlUDSpin47.MaxDecPlaces = 3;
             this.ctlUDSpin47.MaxText = "";
-            this.ctlUDSpin47.Method = ObjectMethods.Special;
+            this.ctlUDSpin47.Method = 2;
             this.ctlUDSpin47.MethodName = "Release";
             this.ctlUDSpin47.MinText = "";
             this.ctlUDSpin47.Name = "ctlUDSpin47";
@@ -514,10 +514,10 @@ namespace PanelXpod
             this.ctlUDSpin47.ObcomMax = 6016;
             this.ctlUDSpin47.ObcomMin = 1216;
             this.ctlUDSpin47.Parameter = 2432;
-            this.ctlUDSpin47.PathName = PodPath.Out1;
+            this.ctlUDSpin47.PathName = "Out1";
             this.ctlUDSpin47.ReadOnly = false;
-            this.ctlUDSpin47.ScanRate = ScanRates.Max;
-            this.ctlUDSpin47.SectionName = PodSection.Limiter;
+            this.ctlUDSpin47.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin47.SectionName = "Limiter";
             this.ctlUDSpin47.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin47.TabIndex = 3;
             this.ctlUDSpin47.Tag = "ObControl";
@@ -526,11 +526,11 @@ namespace PanelXpod
             // ctlUDSpin12
             //
             this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin12.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin12.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 0;
-            this.ctlUDSpin12.DataType = DataTypes.UShort;
-            this.ctlUDSpin12.DelayUnit = DelayUnits.Samples;
-            this.ctlUDSpin12.DestinationObject = DspObject.PolyClipper;
+            this.ctlUDSpin12.DataType = DataTypes.tOneX;
+            this.ctlUDSpin12.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin12.DestinationObject = 39;
             this.ctlUDSpin12.ExcludeFromChecksum = false;
             this.ctlUDSpin12.Label = "Ratio";
             this.ctlUDSpin12.LabelPosition = LabelPositions.Left;
@@ -547,10 +547,10 @@ namespace PanelXpod
             this.ctlUDSpin12.ObcomMax = 7225;
             this.ctlUDSpin12.ObcomMin = 0;
             this.ctlUDSpin12.Parameter = 6020;
-            this.ctlUDSpin12.PathName = PodPath.Out1;
+            this.ctlUDSpin12.PathName = "Out1";
             this.ctlUDSpin12.ReadOnly = false;
-            this.ctlUDSpin12.ScanRate = ScanRates.Max;
-            this.ctlUDSpin12.SectionName = PodSection.Limiter;
+            this.ctlUDSpin12.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin12.SectionName = "Limiter";
             this.ctlUDSpin12.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin12.TabIndex = 3;
             this.ctlUDSpin12.Tag = "ObControl";
@@ -576,10 +576,10 @@ namespace PanelXpod
             // ctlUDSpin48
             //
             this.ctlUDSpin48.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin48.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin48.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin48.BoxWidth = 0;
-            this.ctlUDSpin48.DataType = DataTypes.UInt;
-            this.ctlUDSpin48.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin48.DataType = DataTypes.mS;
+            this.ctlUDSpin48.DelayUnit = DelayUnits.time;
             this.ctlUDSpin48.DestinationObject = 28;
             this.ctlUDSpin48.ExcludeFromChecksum = false;
             this.ctlUDSpin48.Label = "Attack Time";
@@ -587,7 +587,7 @@ namespace PanelXpod
             this.ctlUDSpin48.Location = new System.Drawing.Point(8, 72);
             this.ctlUDSpin48.MaxDecPlaces = 1;
             this.ctlUDSpin48.MaxText = "";
-            this.ctlUDSpin48.Method = ObjectMethods.Set;
+            this.ctlUDSpin48.Method = 1;
             this.ctlUDSpin48.MethodName = "Attack";
             this.ctlUDSpin48.MinText = "";
             this.ctlUDSpin48.Name = "ctlUDSpin48";
@@ -597,10 +597,10 @@ namespace PanelXpod
             this.ctlUDSpin48.ObcomMax = 8000;
             this.ctlUDSpin48.ObcomMin = -2048;
             this.ctlUDSpin48.Parameter = 4032;
-            this.ctlUDSpin48.PathName = PodPath.Out2;
+            this.ctlUDSpin48.PathName = "Out2";
             this.ctlUDSpin48.ReadOnly = false;
-            this.ctlUDSpin48.ScanRate = ScanRates.Max;
-            this.ctlUDSpin48.SectionName = PodSection.Limiter;
+            this.ctlUDSpin48.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin48.SectionName = "Limiter";
             this.ctlUDSpin48.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin48.TabIndex = 1;
             this.ctlUDSpin48.Tag = "ObControl";
@@ -609,10 +609,10 @@ namespace PanelXpod
             // ctlUDSpin49
             //
             this.ctlUDSpin49.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin49.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin49.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin49.BoxWidth = 0;
-            this.ctlUDSpin49.DataType = DataTypes.Long;
-            this.ctlUDSpin49.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin49.DataType = DataTypes.tdB;
+            this.ctlUDSpin49.DelayUnit = DelayUnits.time;
             this.ctlUDSpin49.DestinationObject = 28;
             this.ctlUDSpin49.ExcludeFromChecksum = false;
             this.ctlUDSpin49.Label = "Threshold";
@@ -629,10 +629,10 @@ namespace PanelXpod
             this.ctlUDSpin49.ObcomMax = 0;
             this.ctlUDSpin49.ObcomMin = -8000;
             this.ctlUDSpin49.Parameter = 0;
-            this.ctlUDSpin49.PathName = PodPath.Out2;
+            this.ctlUDSpin49.PathName = "Out2";
             this.ctlUDSpin49.ReadOnly = false;
-            this.ctlUDSpin49.ScanRate = ScanRates.Max;
-            this.ctlUDSpin49.SectionName = PodSection.Limiter;
+            this.ctlUDSpin49.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin49.SectionName = "Limiter";
             this.ctlUDSpin49.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin49.TabIndex = 0;
             this.ctlUDSpin49.Tag = "ObControl";
@@ -641,10 +641,10 @@ namespace PanelXpod
             // ctlUDSpin50
             //
             this.ctlUDSpin50.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin50.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin50.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin50.BoxWidth = 0;
-            this.ctlUDSpin50.DataType = DataTypes.ULong;
-            this.ctlUDSpin50.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin50.DataType = DataTypes.tX;
+            this.ctlUDSpin50.DelayUnit = DelayUnits.time;
             this.ctlUDSpin50.DestinationObject = 28;
             this.ctlUDSpin50.ExcludeFromChecksum = false;
             this.ctlUDSpin50.Label = "Release Mult.";
@@ -652,7 +652,7 @@ namespace PanelXpod
             this.ctlUDSpin50.Location = new System.Drawing.Point(8, 136);
             this.ctlUDSpin50.MaxDecPlaces = 3;
             this.ctlUDSpin50.MaxText = "";
-            this.ctlUDSpin50.Method = ObjectMethods.Special;
+            this.ctlUDSpin50.Method = 2;
             this.ctlUDSpin50.MethodName = "Release";
             this.ctlUDSpin50.MinText = "";
             this.ctlUDSpin50.Name = "ctlUDSpin50";
@@ -662,10 +662,10 @@ namespace PanelXpod
             this.ctlUDSpin50.ObcomMax = 6016;
             this.ctlUDSpin50.ObcomMin = 1216;
             this.ctlUDSpin50.Parameter = 2432;
-            this.ctlUDSpin50.PathName = PodPath.Out2;
+            this.ctlUDSpin50.PathName = "Out2";
             this.ctlUDSpin50.ReadOnly = false;
-            this.ctlUDSpin50.ScanRate = ScanRates.Max;
-            this.ctlUDSpin50.SectionName = PodSection.Limiter;
+            this.ctlUDSpin50.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin50.SectionName = "Limiter";
             this.ctlUDSpin50.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin50.TabIndex = 2;
             this.ctlUDSpin50.Tag = "ObControl";
@@ -674,10 +674,10 @@ namespace PanelXpod
             // ctlUDSpin19
             //
             this.ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin19.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin19.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin19.BoxWidth = 0;
-            this.ctlUDSpin19.DataType = DataTypes.UShort;
-            this.ctlUDSpin19.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin19.DataType = DataTypes.tOneX;
+            this.ctlUDSpin19.DelayUnit = DelayUnits.time;
             this.ctlUDSpin19.DestinationObject = 28;
             this.ctlUDSpin19.ExcludeFromChecksum = false;
             this.ctlUDSpin19.Label = "Ratio";
@@ -695,10 +695,10 @@ namespace PanelXpod
             this.ctlUDSpin19.ObcomMax = 7225;
             this.ctlUDSpin19.ObcomMin = 0;
             this.ctlUDSpin19.Parameter = 6020;
-            this.ctlUDSpin19.PathName = PodPath.Out2;
+            this.ctlUDSpin19.PathName = "Out2";
             this.ctlUDSpin19.ReadOnly = false;
-            this.ctlUDSpin19.ScanRate = ScanRates.Max;
-            this.ctlUDSpin19.SectionName = PodSection.Limiter;
+            this.ctlUDSpin19.ScanRate = ScanRates.Fast;
+            this.ctlUDSpin19.SectionName = "Limiter";
             this.ctlUDSpin19.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin19.TabIndex = 3;
             this.ctlUDSpin19.Tag = "ObControl";
@@ -707,12 +707,12 @@ namespace PanelXpod
             // textMorph2
             //
             this.textMorph2.BackColor = System.Drawing.Color.Transparent;
-            this.textMorph2.BandwidthUnit = BandwidthUnits.Obcom;
+            this.textMorph2.BandwidthUnit = BandwidthUnits.Octaves;
             this.textMorph2.ControlWidth = 45;
             this.textMorph2.ConversionFactor = 1200D;
-            this.textMorph2.DataType = DataTypes.Int;
-            this.textMorph2.DelayUnit = DelayUnits.Samples;
-            this.textMorph2.DestinationObject = DspObject.OutputClipper;
+            this.textMorph2.DataType = DataTypes.mS;
+            this.textMorph2.DelayUnit = DelayUnits.time;
+            this.textMorph2.DestinationObject = 28;
             this.textMorph2.ExcludeFromChecksum = false;
             this.textMorph2.ForeColor = System.Drawing.Color.Blue;
             this.textMorph2.HonourThemes = true;
@@ -720,7 +720,7 @@ namespace PanelXpod
             this.textMorph2.LabelPosition = LabelPositions.Right;
             this.textMorph2.Location = new System.Drawing.Point(8, 112);
             this.textMorph2.MaxDecPlaces = 0;
-            this.textMorph2.Method = ObjectMethods.Set;
+            this.textMorph2.Method = 1;
             this.textMorph2.MethodName = null;
             this.textMorph2.Name = "textMorph2";
             this.textMorph2.ObcomGranularity = 1;
@@ -728,13 +728,13 @@ namespace PanelXpod
             this.textMorph2.ObcomMin = 0;
             this.textMorph2.Parameter = 0;
             this.textMorph2.PathName = null;
-            this.textMorph2.ScanRate = ScanRates.Max;
+            this.textMorph2.ScanRate = ScanRates.Fast;
             this.textMorph2.SectionName = null;
             this.textMorph2.Size = new System.Drawing.Size(104, 23);
             this.textMorph2.TabIndex = 30;
             this.textMorph2.TabStop = false;
             this.textMorph2.Tag = "ObControl";
-            this.textMorph2.ToType = DataTypes.UInt;
+            this.textMorph2.ToType = DataTypes.tHz;
             this.textMorph2.Voiced = true;
             //
             // tabEq
@@ -748,7 +748,7 @@ namespace PanelXpod
             this.tabEq.Hidden = false;
             this.tabEq.Name = "tabEq";
             this.tabEq.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabEq.TabButtonTheming = TabButtonTheming.SoftnekoOld;
+            this.tabEq.TabButtonTheming = TabButtonTheming.Transparent;
             this.tabEq.Tag = "SubPanel";
             this.tabEq.Text = "EQ";
             //
@@ -765,7 +765,7 @@ namespace PanelXpod
             this.tabctlEq.Name = "tabctlEq";
             this.tabctlEq.Size = new System.Drawing.Size(592, 264);
             this.tabctlEq.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabctlEq.TabButtonTheming = TabButtonTheming.SoftnekoOld;
+            this.tabctlEq.TabButtonTheming = TabButtonTheming.Transparent;
             this.tabctlEq.TabIndex = 0;
             this.tabctlEq.Tag = "SubPanel";
             //
@@ -802,7 +802,7 @@ namespace PanelXpod
             this.tabEqLo.Hidden = false;
             this.tabEqLo.Name = "tabEqLo";
             this.tabEqLo.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabEqLo.TabButtonTheming = TabButtonTheming.SoftnekoOld;
+            this.tabEqLo.TabButtonTheming = TabButtonTheming.Transparent;
             this.tabEqLo.Tag = "SubPanel";
             this.tabEqLo.Text = "Channel A";
             //
@@ -823,10 +823,10 @@ namespace PanelXpod
             this.eqIcon1.FontFiddleFactor = 1F;
             this.eqIcon1.ForeColor = System.Drawing.Color.Blue;
             this.eqIcon1.Legend = "L";
-            this.eqIcon1.LegendStyle = EqIconLegendStyle.Centre;
+            this.eqIcon1.LegendStyle = EqIconLegendStyle.Opaque;
             this.eqIcon1.Location = new System.Drawing.Point(64, 144);
             this.eqIcon1.Name = "eqIcon1";
-            this.eqIcon1.Shape = EqIconShapes.Slanting;
+            this.eqIcon1.Shape = EqIconShapes.LoShelf;
             this.eqIcon1.Size = new System.Drawing.Size(24, 16);
             this.eqIcon1.TabIndex = 17;
             this.eqIcon1.TabStop = false;
@@ -834,10 +834,10 @@ namespace PanelXpod
             // ctlUDSpin7
             //
             this.ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin7.BandwidthUnit = BandwidthUnits.Obcom;
+            this.ctlUDSpin7.BandwidthUnit = BandwidthUnits.Octaves;
             this.ctlUDSpin7.BoxWidth = 80;
-            this.ctlUDSpin7.DataType = DataTypes.Int;
-            this.ctlUDSpin7.DelayUnit = DelayUnits.Samples;
+            this.ctlUDSpin7.DataType = DataTypes.tHz;
+            this.ctlUDSpin7.DelayUnit = DelayUnits.time;
             this.ctlUDSpin7.DestinationObject = 32;
             this.ctlUDSpin7.ExcludeFromChecksum = false;
             this.ctlUDSpin7.Label = "Freq";

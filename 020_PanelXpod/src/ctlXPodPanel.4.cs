@@ -24,7 +24,7 @@ namespace PanelXpod
                         this.ctlUDSpin7.Parameter = -3965;
                         this.ctlUDSpin7.PathName = "Out1";
                         this.ctlUDSpin7.ReadOnly = false;
-                        this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin7.SectionName = "ShelfLow";
                         this.ctlUDSpin7.Size = new System.Drawing.Size(120, 21);
                         this.ctlUDSpin7.TabIndex = 0;
@@ -34,14 +34,14 @@ namespace PanelXpod
                         // ctlUDSpin8
                         // 
                         this.ctlUDSpin8.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin8.BoxWidth = 80;
-                        this.ctlUDSpin8.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin8.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin8.DestinationObject = 32;
                         this.ctlUDSpin8.ExcludeFromChecksum = false;
                         this.ctlUDSpin8.Label = "Gain";
-                        this.ctlUDSpin8.LabelPosition = ControlLib.LabelPositions.Top;
+                        this.ctlUDSpin8.LabelPosition = ControlLib.LabelPositions.TopCentre;
                         this.ctlUDSpin8.Location = new System.Drawing.Point(0, 184);
                         this.ctlUDSpin8.MaxDecPlaces = 3;
                         this.ctlUDSpin8.MaxText = "";
@@ -57,7 +57,7 @@ namespace PanelXpod
                         this.ctlUDSpin8.Parameter = 0;
                         this.ctlUDSpin8.PathName = "Out1";
                         this.ctlUDSpin8.ReadOnly = false;
-                        this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin8.SectionName = "ShelfLow";
                         this.ctlUDSpin8.Size = new System.Drawing.Size(120, 21);
                         this.ctlUDSpin8.TabIndex = 1;
@@ -67,10 +67,10 @@ namespace PanelXpod
                         // ctlUDSpin9
                         // 
                         this.ctlUDSpin9.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin9.BoxWidth = 0;
-                        this.ctlUDSpin9.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin9.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin9.DestinationObject = 34;
                         this.ctlUDSpin9.ExcludeFromChecksum = false;
                         this.ctlUDSpin9.Label = "Bell 1 Frequency";
@@ -89,7 +89,7 @@ namespace PanelXpod
                         this.ctlUDSpin9.Parameter = -2813;
                         this.ctlUDSpin9.PathName = "Out1";
                         this.ctlUDSpin9.ReadOnly = false;
-                        this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin9.SectionName = "Parametric1";
                         this.ctlUDSpin9.ShowLabel = false;
                         this.ctlUDSpin9.Size = new System.Drawing.Size(80, 21);
@@ -100,10 +100,10 @@ namespace PanelXpod
                         // ctlUDSpin10
                         // 
                         this.ctlUDSpin10.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin10.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin10.BoxWidth = 0;
-                        this.ctlUDSpin10.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin10.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin10.DestinationObject = 34;
                         this.ctlUDSpin10.ExcludeFromChecksum = false;
                         this.ctlUDSpin10.Label = "Bell 1 Level";
@@ -123,7 +123,7 @@ namespace PanelXpod
                         this.ctlUDSpin10.Parameter = 0;
                         this.ctlUDSpin10.PathName = "Out1";
                         this.ctlUDSpin10.ReadOnly = false;
-                        this.ctlUDSpin10.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin10.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin10.SectionName = "Parametric1";
                         this.ctlUDSpin10.ShowLabel = false;
                         this.ctlUDSpin10.Size = new System.Drawing.Size(80, 21);
@@ -134,14 +134,14 @@ namespace PanelXpod
                         // A1Bw
                         // 
                         this.A1Bw.BackColor = System.Drawing.Color.Transparent;
-                        this.A1Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.A1Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.A1Bw.BoxWidth = 80;
-                        this.A1Bw.DataType = ObcomLib.DataTypes.Bandwidth;
-                        this.A1Bw.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.A1Bw.DataType = ObcomLib.DataTypes.tOct;
+                        this.A1Bw.DelayUnit = ControlLib.DelayUnits.time;
                         this.A1Bw.DestinationObject = 34;
                         this.A1Bw.ExcludeFromChecksum = false;
                         this.A1Bw.Label = "Bandwidth";
-                        this.A1Bw.LabelPosition = ControlLib.LabelPositions.Top;
+                        this.A1Bw.LabelPosition = ControlLib.LabelPositions.TopCentre;
                         this.A1Bw.Location = new System.Drawing.Point(0, 208);
                         this.A1Bw.MaxDecPlaces = 3;
                         this.A1Bw.MaxText = "";
@@ -157,7 +157,7 @@ namespace PanelXpod
                         this.A1Bw.Parameter = 0;
                         this.A1Bw.PathName = "Out1";
                         this.A1Bw.ReadOnly = false;
-                        this.A1Bw.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.A1Bw.ScanRate = ObcomLib.ScanRates.Fast;
                         this.A1Bw.SectionName = "Parametric1";
                         this.A1Bw.Size = new System.Drawing.Size(208, 21);
                         this.A1Bw.TabIndex = 4;
@@ -167,10 +167,10 @@ namespace PanelXpod
                         // A2Bw
                         // 
                         this.A2Bw.BackColor = System.Drawing.Color.Transparent;
-                        this.A2Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.A2Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.A2Bw.BoxWidth = 0;
-                        this.A2Bw.DataType = ObcomLib.DataTypes.Bandwidth;
-                        this.A2Bw.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.A2Bw.DataType = ObcomLib.DataTypes.tOct;
+                        this.A2Bw.DelayUnit = ControlLib.DelayUnits.time;
                         this.A2Bw.DestinationObject = 35;
                         this.A2Bw.ExcludeFromChecksum = false;
                         this.A2Bw.Label = "Bell 2 Bandwidth";
@@ -190,7 +190,7 @@ namespace PanelXpod
                         this.A2Bw.Parameter = 0;
                         this.A2Bw.PathName = "Out1";
                         this.A2Bw.ReadOnly = false;
-                        this.A2Bw.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.A2Bw.ScanRate = ObcomLib.ScanRates.Fast;
                         this.A2Bw.SectionName = "Parametric2";
                         this.A2Bw.ShowLabel = false;
                         this.A2Bw.Size = new System.Drawing.Size(80, 21);
@@ -201,10 +201,10 @@ namespace PanelXpod
                         // ctlUDSpin13
                         // 
                         this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin13.BoxWidth = 0;
-                        this.ctlUDSpin13.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin13.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin13.DestinationObject = 35;
                         this.ctlUDSpin13.ExcludeFromChecksum = false;
                         this.ctlUDSpin13.Label = "Bell 2 Level";
@@ -224,7 +224,7 @@ namespace PanelXpod
                         this.ctlUDSpin13.Parameter = 0;
                         this.ctlUDSpin13.PathName = "Out1";
                         this.ctlUDSpin13.ReadOnly = false;
-                        this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin13.SectionName = "Parametric2";
                         this.ctlUDSpin13.ShowLabel = false;
                         this.ctlUDSpin13.Size = new System.Drawing.Size(80, 21);
@@ -235,10 +235,10 @@ namespace PanelXpod
                         // ctlUDSpin14
                         // 
                         this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin14.BoxWidth = 0;
-                        this.ctlUDSpin14.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin14.DestinationObject = 35;
                         this.ctlUDSpin14.ExcludeFromChecksum = false;
                         this.ctlUDSpin14.Label = "Bell 2 Frequency";
@@ -257,7 +257,7 @@ namespace PanelXpod
                         this.ctlUDSpin14.Parameter = -2112;
                         this.ctlUDSpin14.PathName = "Out1";
                         this.ctlUDSpin14.ReadOnly = false;
-                        this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin14.SectionName = "Parametric2";
                         this.ctlUDSpin14.ShowLabel = false;
                         this.ctlUDSpin14.Size = new System.Drawing.Size(80, 21);
@@ -268,10 +268,10 @@ namespace PanelXpod
                         // ctlUDSpin15
                         // 
                         this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin15.BoxWidth = 0;
-                        this.ctlUDSpin15.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin15.DestinationObject = 36;
                         this.ctlUDSpin15.ExcludeFromChecksum = false;
                         this.ctlUDSpin15.Label = "Bell 3 Frequency";
@@ -290,7 +290,7 @@ namespace PanelXpod
                         this.ctlUDSpin15.Parameter = -1600;
                         this.ctlUDSpin15.PathName = "Out1";
                         this.ctlUDSpin15.ReadOnly = false;
-                        this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin15.SectionName = "Parametric3";
                         this.ctlUDSpin15.ShowLabel = false;
                         this.ctlUDSpin15.Size = new System.Drawing.Size(80, 21);
@@ -301,10 +301,10 @@ namespace PanelXpod
                         // ctlUDSpin16
                         // 
                         this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin16.BoxWidth = 0;
-                        this.ctlUDSpin16.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin16.DestinationObject = 37;
                         this.ctlUDSpin16.ExcludeFromChecksum = false;
                         this.ctlUDSpin16.Label = "Bell 4 Frequency";
@@ -323,7 +323,7 @@ namespace PanelXpod
                         this.ctlUDSpin16.Parameter = -1216;
                         this.ctlUDSpin16.PathName = "Out1";
                         this.ctlUDSpin16.ReadOnly = false;
-                        this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin16.SectionName = "Parametric4";
                         this.ctlUDSpin16.ShowLabel = false;
                         this.ctlUDSpin16.Size = new System.Drawing.Size(80, 21);
@@ -334,10 +334,10 @@ namespace PanelXpod
                         // ctlUDSpin17
                         // 
                         this.ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin17.BoxWidth = 0;
-                        this.ctlUDSpin17.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin17.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin17.DestinationObject = 33;
                         this.ctlUDSpin17.ExcludeFromChecksum = false;
                         this.ctlUDSpin17.Label = "HiShelf Frequency";
@@ -356,7 +356,7 @@ namespace PanelXpod
                         this.ctlUDSpin17.Parameter = 0;
                         this.ctlUDSpin17.PathName = "Out1";
                         this.ctlUDSpin17.ReadOnly = false;
-                        this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin17.SectionName = "ShelfHigh";
                         this.ctlUDSpin17.ShowLabel = false;
                         this.ctlUDSpin17.Size = new System.Drawing.Size(80, 21);
@@ -367,10 +367,10 @@ namespace PanelXpod
                         // ctlUDSpin18
                         // 
                         this.ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin18.BoxWidth = 0;
-                        this.ctlUDSpin18.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin18.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin18.DestinationObject = 36;
                         this.ctlUDSpin18.ExcludeFromChecksum = false;
                         this.ctlUDSpin18.Label = "Bell 3 Level";
@@ -390,7 +390,7 @@ namespace PanelXpod
                         this.ctlUDSpin18.Parameter = 0;
                         this.ctlUDSpin18.PathName = "Out1";
                         this.ctlUDSpin18.ReadOnly = false;
-                        this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin18.SectionName = "Parametric3";
                         this.ctlUDSpin18.ShowLabel = false;
                         this.ctlUDSpin18.Size = new System.Drawing.Size(80, 21);
@@ -401,10 +401,10 @@ namespace PanelXpod
                         // A3Bw
                         // 
                         this.A3Bw.BackColor = System.Drawing.Color.Transparent;
-                        this.A3Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.A3Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.A3Bw.BoxWidth = 0;
-                        this.A3Bw.DataType = ObcomLib.DataTypes.Bandwidth;
-                        this.A3Bw.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.A3Bw.DataType = ObcomLib.DataTypes.tOct;
+                        this.A3Bw.DelayUnit = ControlLib.DelayUnits.time;
                         this.A3Bw.DestinationObject = 36;
                         this.A3Bw.ExcludeFromChecksum = false;
                         this.A3Bw.Label = "Bell 3 Bandwidth";
@@ -424,7 +424,7 @@ namespace PanelXpod
                         this.A3Bw.Parameter = 0;
                         this.A3Bw.PathName = "Out1";
                         this.A3Bw.ReadOnly = false;
-                        this.A3Bw.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.A3Bw.ScanRate = ObcomLib.ScanRates.Fast;
                         this.A3Bw.SectionName = "Parametric3";
                         this.A3Bw.ShowLabel = false;
                         this.A3Bw.Size = new System.Drawing.Size(80, 21);
@@ -435,10 +435,10 @@ namespace PanelXpod
                         // ctlUDSpin20
                         // 
                         this.ctlUDSpin20.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin20.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin20.BoxWidth = 0;
-                        this.ctlUDSpin20.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin20.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin20.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin20.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin20.DestinationObject = 37;
                         this.ctlUDSpin20.ExcludeFromChecksum = false;
                         this.ctlUDSpin20.Label = "Bell 4 Level";
@@ -458,7 +458,7 @@ namespace PanelXpod
                         this.ctlUDSpin20.Parameter = 0;
                         this.ctlUDSpin20.PathName = "Out1";
                         this.ctlUDSpin20.ReadOnly = false;
-                        this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin20.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin20.SectionName = "Parametric4";
                         this.ctlUDSpin20.ShowLabel = false;
                         this.ctlUDSpin20.Size = new System.Drawing.Size(80, 21);
@@ -469,10 +469,10 @@ namespace PanelXpod
                         // A4Bw
                         // 
                         this.A4Bw.BackColor = System.Drawing.Color.Transparent;
-                        this.A4Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.A4Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.A4Bw.BoxWidth = 0;
-                        this.A4Bw.DataType = ObcomLib.DataTypes.Bandwidth;
-                        this.A4Bw.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.A4Bw.DataType = ObcomLib.DataTypes.tOct;
+                        this.A4Bw.DelayUnit = ControlLib.DelayUnits.time;
                         this.A4Bw.DestinationObject = 37;
                         this.A4Bw.ExcludeFromChecksum = false;
                         this.A4Bw.Label = "Bell 4 Bandwidth";
@@ -492,7 +492,7 @@ namespace PanelXpod
                         this.A4Bw.Parameter = 0;
                         this.A4Bw.PathName = "Out1";
                         this.A4Bw.ReadOnly = false;
-                        this.A4Bw.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.A4Bw.ScanRate = ObcomLib.ScanRates.Fast;
                         this.A4Bw.SectionName = "Parametric4";
                         this.A4Bw.ShowLabel = false;
                         this.A4Bw.Size = new System.Drawing.Size(80, 21);
@@ -503,10 +503,10 @@ namespace PanelXpod
                         // ctlUDSpin22
                         // 
                         this.ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin22.BoxWidth = 0;
-                        this.ctlUDSpin22.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin22.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin22.DestinationObject = 33;
                         this.ctlUDSpin22.ExcludeFromChecksum = false;
                         this.ctlUDSpin22.Label = "HiShelf Level";
@@ -526,7 +526,7 @@ namespace PanelXpod
                         this.ctlUDSpin22.Parameter = 0;
                         this.ctlUDSpin22.PathName = "Out1";
                         this.ctlUDSpin22.ReadOnly = false;
-                        this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin22.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin22.SectionName = "ShelfHigh";
                         this.ctlUDSpin22.ShowLabel = false;
                         this.ctlUDSpin22.Size = new System.Drawing.Size(80, 21);
@@ -541,7 +541,7 @@ namespace PanelXpod
                         this.eqIcon2.FontFiddleFactor = 1.0F;
                         this.eqIcon2.ForeColor = System.Drawing.Color.MediumPurple;
                         this.eqIcon2.Legend = "1";
-                        this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon2.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon2.Location = new System.Drawing.Point(152, 144);
                         this.eqIcon2.Name = "eqIcon2";
                         this.eqIcon2.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -556,7 +556,7 @@ namespace PanelXpod
                         this.eqIcon3.FontFiddleFactor = 1.0F;
                         this.eqIcon3.ForeColor = System.Drawing.Color.Cyan;
                         this.eqIcon3.Legend = "2";
-                        this.eqIcon3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon3.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon3.Location = new System.Drawing.Point(248, 144);
                         this.eqIcon3.Name = "eqIcon3";
                         this.eqIcon3.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -571,7 +571,7 @@ namespace PanelXpod
                         this.eqIcon4.FontFiddleFactor = 1.0F;
                         this.eqIcon4.ForeColor = System.Drawing.Color.Lime;
                         this.eqIcon4.Legend = "3";
-                        this.eqIcon4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon4.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon4.Location = new System.Drawing.Point(344, 144);
                         this.eqIcon4.Name = "eqIcon4";
                         this.eqIcon4.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -586,7 +586,7 @@ namespace PanelXpod
                         this.eqIcon5.FontFiddleFactor = 1.0F;
                         this.eqIcon5.ForeColor = System.Drawing.Color.Yellow;
                         this.eqIcon5.Legend = "4";
-                        this.eqIcon5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon5.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon5.Location = new System.Drawing.Point(440, 144);
                         this.eqIcon5.Name = "eqIcon5";
                         this.eqIcon5.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -601,7 +601,7 @@ namespace PanelXpod
                         this.eqIcon6.FontFiddleFactor = 1.0F;
                         this.eqIcon6.ForeColor = System.Drawing.Color.Red;
                         this.eqIcon6.Legend = "H";
-                        this.eqIcon6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon6.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon6.Location = new System.Drawing.Point(528, 144);
                         this.eqIcon6.Name = "eqIcon6";
                         this.eqIcon6.Shape = FilterCurveLib.EqIconShapes.HiShelf;
@@ -642,7 +642,7 @@ namespace PanelXpod
                         this.tabEqHi.Hidden = false;
                         this.tabEqHi.Name = "tabEqHi";
                         this.tabEqHi.TabButtonColor = System.Drawing.Color.Gray;
-                        this.tabEqHi.TabButtonTheming = ControlLib.TabButtonTheming.Convex;
+                        this.tabEqHi.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
                         this.tabEqHi.Tag = "SubPanel";
                         this.tabEqHi.Text = "Channel B";
                         // 
@@ -663,7 +663,7 @@ namespace PanelXpod
                         this.eqIcon7.FontFiddleFactor = 1.0F;
                         this.eqIcon7.ForeColor = System.Drawing.Color.Blue;
                         this.eqIcon7.Legend = "L";
-                        this.eqIcon7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon7.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon7.Location = new System.Drawing.Point(64, 144);
                         this.eqIcon7.Name = "eqIcon7";
                         this.eqIcon7.Shape = FilterCurveLib.EqIconShapes.LoShelf;
@@ -678,7 +678,7 @@ namespace PanelXpod
                         this.eqIcon8.FontFiddleFactor = 1.0F;
                         this.eqIcon8.ForeColor = System.Drawing.Color.MediumPurple;
                         this.eqIcon8.Legend = "1";
-                        this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon8.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon8.Location = new System.Drawing.Point(152, 144);
                         this.eqIcon8.Name = "eqIcon8";
                         this.eqIcon8.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -693,7 +693,7 @@ namespace PanelXpod
                         this.eqIcon9.FontFiddleFactor = 1.0F;
                         this.eqIcon9.ForeColor = System.Drawing.Color.Cyan;
                         this.eqIcon9.Legend = "2";
-                        this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon9.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon9.Location = new System.Drawing.Point(248, 144);
                         this.eqIcon9.Name = "eqIcon9";
                         this.eqIcon9.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -708,7 +708,7 @@ namespace PanelXpod
                         this.eqIcon10.FontFiddleFactor = 1.0F;
                         this.eqIcon10.ForeColor = System.Drawing.Color.Lime;
                         this.eqIcon10.Legend = "3";
-                        this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon10.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon10.Location = new System.Drawing.Point(344, 144);
                         this.eqIcon10.Name = "eqIcon10";
                         this.eqIcon10.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -723,7 +723,7 @@ namespace PanelXpod
                         this.eqIcon11.FontFiddleFactor = 1.0F;
                         this.eqIcon11.ForeColor = System.Drawing.Color.Yellow;
                         this.eqIcon11.Legend = "4";
-                        this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon11.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon11.Location = new System.Drawing.Point(440, 144);
                         this.eqIcon11.Name = "eqIcon11";
                         this.eqIcon11.Shape = FilterCurveLib.EqIconShapes.Bell;
@@ -738,7 +738,7 @@ namespace PanelXpod
                         this.eqIcon12.FontFiddleFactor = 1.0F;
                         this.eqIcon12.ForeColor = System.Drawing.Color.Red;
                         this.eqIcon12.Legend = "H";
-                        this.eqIcon12.LegendStyle = FilterCurveLib.EqIconLegendStyle.Number;
+                        this.eqIcon12.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
                         this.eqIcon12.Location = new System.Drawing.Point(528, 144);
                         this.eqIcon12.Name = "eqIcon12";
                         this.eqIcon12.Shape = FilterCurveLib.EqIconShapes.HiShelf;
@@ -749,14 +749,14 @@ namespace PanelXpod
                         // ctlUDSpin23
                         // 
                         this.ctlUDSpin23.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin23.BoxWidth = 80;
-                        this.ctlUDSpin23.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin23.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin23.DestinationObject = 21;
                         this.ctlUDSpin23.ExcludeFromChecksum = false;
                         this.ctlUDSpin23.Label = "Freq";
-                        this.ctlUDSpin23.LabelPosition = ControlLib.LabelPositions.Top;
+                        this.ctlUDSpin23.LabelPosition = ControlLib.LabelPositions.TopCentre;
                         this.ctlUDSpin23.Location = new System.Drawing.Point(0, 160);
                         this.ctlUDSpin23.MaxDecPlaces = 3;
                         this.ctlUDSpin23.MaxText = "";
@@ -771,7 +771,7 @@ namespace PanelXpod
                         this.ctlUDSpin23.Parameter = 800;
                         this.ctlUDSpin23.PathName = "Out2";
                         this.ctlUDSpin23.ReadOnly = false;
-                        this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin23.SectionName = "ShelfLow";
                         this.ctlUDSpin23.Size = new System.Drawing.Size(120, 21);
                         this.ctlUDSpin23.TabIndex = 0;
@@ -781,14 +781,14 @@ namespace PanelXpod
                         // ctlUDSpin24
                         // 
                         this.ctlUDSpin24.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin24.BoxWidth = 80;
-                        this.ctlUDSpin24.DataType = ObcomLib.DataTypes.dB;
-                        this.ctlUDSpin24.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin24.DataType = ObcomLib.DataTypes.tdB;
+                        this.ctlUDSpin24.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin24.DestinationObject = 21;
                         this.ctlUDSpin24.ExcludeFromChecksum = false;
                         this.ctlUDSpin24.Label = "Gain";
-                        this.ctlUDSpin24.LabelPosition = ControlLib.LabelPositions.Top;
+                        this.ctlUDSpin24.LabelPosition = ControlLib.LabelPositions.TopCentre;
                         this.ctlUDSpin24.Location = new System.Drawing.Point(0, 184);
                         this.ctlUDSpin24.MaxDecPlaces = 3;
                         this.ctlUDSpin24.MaxText = "";
@@ -804,7 +804,7 @@ namespace PanelXpod
                         this.ctlUDSpin24.Parameter = 0;
                         this.ctlUDSpin24.PathName = "Out2";
                         this.ctlUDSpin24.ReadOnly = false;
-                        this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin24.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin24.SectionName = "ShelfLow";
                         this.ctlUDSpin24.Size = new System.Drawing.Size(120, 21);
                         this.ctlUDSpin24.TabIndex = 1;
@@ -814,10 +814,10 @@ namespace PanelXpod
                         // ctlUDSpin25
                         // 
                         this.ctlUDSpin25.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin25.BoxWidth = 0;
-                        this.ctlUDSpin25.DataType = ObcomLib.DataTypes.Frequency;
-                        this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.MSEC;
+                        this.ctlUDSpin25.DataType = ObcomLib.DataTypes.tHz;
+                        this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.time;
                         this.ctlUDSpin25.DestinationObject = 23;
                         this.ctlUDSpin25.ExcludeFromChecksum = false;
                         this.ctlUDSpin25.Label = "Bell 1 Frequency";
@@ -836,7 +836,7 @@ namespace PanelXpod
                         this.ctlUDSpin25.Parameter = 1216;
                         this.ctlUDSpin25.PathName = "Out2";
                         this.ctlUDSpin25.ReadOnly = false;
-                        this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.AllChannels;
+                        this.ctlUDSpin25.ScanRate = ObcomLib.ScanRates.Fast;
                         this.ctlUDSpin25.SectionName = "Parametric1";
                         this.ctlUDSpin25.ShowLabel = false;
                         this.ctlUDSpin25.Size = new System.Drawing.Size(80, 21);
@@ -847,9 +847,9 @@ namespace PanelXpod
                         // ctlUDSpin26
                         // 
                         this.ctlUDSpin26.BackColor = System.Drawing.Color.Transparent;
-                        this.ctlUDSpin26.BandwidthUnit = ControlLib.BandwidthUnits.Hertz;
+                        this.ctlUDSpin26.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                         this.ctlUDSpin26.BoxWidth = 0;
-                        this.ctlUDSpin26.DataType = ObcomLib.DataTypes.dB;
+                        this.ctlUDSpin26.DataType = ObcomLib.DataTypes.tdB;
         }
 	}
 }

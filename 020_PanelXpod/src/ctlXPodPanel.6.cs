@@ -18,7 +18,7 @@ namespace PanelXpod
             this.ctlIndicator2.ObcomGranularity = 1;
             this.ctlIndicator2.Parameter = 1;
             this.ctlIndicator2.PathName = "Out1";
-            this.ctlIndicator2.ScanRate = ObcomLib.ScanRates.ScanOnDemand;
+            this.ctlIndicator2.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlIndicator2.SectionName = null;
             this.ctlIndicator2.ShowValue = false;
             this.ctlIndicator2.Size = new System.Drawing.Size(40, 24);
@@ -29,13 +29,13 @@ namespace PanelXpod
             // ctlIndicator3
             // 
             this.ctlIndicator3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlIndicator3.BandwidthUnit = ControlLib.BandwidthUnits.FullDuplex;
+            this.ctlIndicator3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlIndicator3.BoxWidth = 8;
             this.ctlIndicator3.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator3.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndicator3.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator3.DataType = ObcomLib.DataTypes.eOfflineScript;
-            this.ctlIndicator3.DelayUnit = ControlLib.DelayUnits.Minisecond;
+            this.ctlIndicator3.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlIndicator3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlIndicator3.DestinationObject = 4;
             this.ctlIndicator3.ExcludeFromSerialization = true;
             this.ctlIndicator3.Indicator = true;
@@ -51,7 +51,7 @@ namespace PanelXpod
             this.ctlIndicator3.ObcomGranularity = 1;
             this.ctlIndicator3.Parameter = 1;
             this.ctlIndicator3.PathName = "Out2";
-            this.ctlIndicator3.ScanRate = ObcomLib.ScanRates.ScanOnDemand;
+            this.ctlIndicator3.ScanRate = ObcomLib.ScanRates.Once;
             this.ctlIndicator3.SectionName = null;
             this.ctlIndicator3.ShowValue = false;
             this.ctlIndicator3.Size = new System.Drawing.Size(40, 24);
@@ -62,12 +62,12 @@ namespace PanelXpod
             // ctlDeviceHandleBox1
             // 
             this.ctlDeviceHandleBox1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.FullDuplex;
+            this.ctlDeviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceHandleBox1.Blob = new byte[] {
         ((byte)(0))};
             this.ctlDeviceHandleBox1.ControlWidth = 50;
-            this.ctlDeviceHandleBox1.DataType = ObcomLib.DataTypes.eOfflineDataSync;
-            this.ctlDeviceHandleBox1.DelayUnit = ControlLib.DelayUnits.Minisecond;
+            this.ctlDeviceHandleBox1.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceHandleBox1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceHandleBox1.DestinationObject = 1;
             this.ctlDeviceHandleBox1.ExcludeFromSerialization = true;
             this.ctlDeviceHandleBox1.HonourThemes = true;

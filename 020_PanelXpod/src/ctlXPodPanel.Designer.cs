@@ -4,7 +4,7 @@ namespace PanelXpod
     {
         private void InitializeComponentPart4()
         {
-            this.ctlUDSpin26.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin26.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin26.DestinationObject = 23;
             this.ctlUDSpin26.ExcludeFromChecksum = false;
             this.ctlUDSpin26.Label = "Bell 1 Level";
@@ -33,10 +33,10 @@ namespace PanelXpod
             this.ctlUDSpin26.Voiced = true;
 
             this.B1Bw.BackColor = System.Drawing.Color.Transparent;
-            this.B1Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.B1Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.B1Bw.BoxWidth = 80;
-            this.B1Bw.DataType = ObcomLib.DataTypes.Float;
-            this.B1Bw.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.B1Bw.DataType = ObcomLib.DataTypes.tOct;
+            this.B1Bw.DelayUnit = ControlLib.DelayUnits.time;
             this.B1Bw.DestinationObject = 23;
             this.B1Bw.ExcludeFromChecksum = false;
             this.B1Bw.Label = "Bandwidth";
@@ -64,10 +64,10 @@ namespace PanelXpod
             this.B1Bw.Voiced = true;
 
             this.B2Bw.BackColor = System.Drawing.Color.Transparent;
-            this.B2Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.B2Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.B2Bw.BoxWidth = 0;
-            this.B2Bw.DataType = ObcomLib.DataTypes.Float;
-            this.B2Bw.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.B2Bw.DataType = ObcomLib.DataTypes.tOct;
+            this.B2Bw.DelayUnit = ControlLib.DelayUnits.time;
             this.B2Bw.DestinationObject = 24;
             this.B2Bw.ExcludeFromChecksum = false;
             this.B2Bw.Label = "Bell 2 Bandwidth";
@@ -96,10 +96,10 @@ namespace PanelXpod
             this.B2Bw.Voiced = true;
 
             this.ctlUDSpin29.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin29.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin29.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin29.BoxWidth = 0;
-            this.ctlUDSpin29.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlUDSpin29.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin29.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin29.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin29.DestinationObject = 24;
             this.ctlUDSpin29.ExcludeFromChecksum = false;
             this.ctlUDSpin29.Label = "Bell 2 Level";
@@ -128,10 +128,10 @@ namespace PanelXpod
             this.ctlUDSpin29.Voiced = true;
 
             this.ctlUDSpin30.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 0;
-            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin30.DestinationObject = 24;
             this.ctlUDSpin30.ExcludeFromChecksum = false;
             this.ctlUDSpin30.Label = "Bell 2 Frequency";
@@ -159,10 +159,10 @@ namespace PanelXpod
             this.ctlUDSpin30.Voiced = true;
 
             this.ctlUDSpin31.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 0;
-            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin31.DestinationObject = 25;
             this.ctlUDSpin31.ExcludeFromChecksum = false;
             this.ctlUDSpin31.Label = "Bell 3 Frequency";
@@ -190,10 +190,10 @@ namespace PanelXpod
             this.ctlUDSpin31.Voiced = true;
 
             this.ctlUDSpin32.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
-            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin32.DestinationObject = 26;
             this.ctlUDSpin32.ExcludeFromChecksum = false;
             this.ctlUDSpin32.Label = "Bell 4 Frequency";
@@ -221,10 +221,10 @@ namespace PanelXpod
             this.ctlUDSpin32.Voiced = true;
 
             this.ctlUDSpin33.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin33.BoxWidth = 0;
-            this.ctlUDSpin33.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin33.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin33.DestinationObject = 22;
             this.ctlUDSpin33.ExcludeFromChecksum = false;
             this.ctlUDSpin33.Label = "HiShelf Frequency";
@@ -252,10 +252,10 @@ namespace PanelXpod
             this.ctlUDSpin33.Voiced = true;
 
             this.ctlUDSpin34.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin34.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin34.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin34.BoxWidth = 0;
-            this.ctlUDSpin34.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlUDSpin34.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin34.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin34.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin34.DestinationObject = 25;
             this.ctlUDSpin34.ExcludeFromChecksum = false;
             this.ctlUDSpin34.Label = "Bell 3 Level";
@@ -284,10 +284,10 @@ namespace PanelXpod
             this.ctlUDSpin34.Voiced = true;
 
             this.B3Bw.BackColor = System.Drawing.Color.Transparent;
-            this.B3Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.B3Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.B3Bw.BoxWidth = 0;
-            this.B3Bw.DataType = ObcomLib.DataTypes.Float;
-            this.B3Bw.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.B3Bw.DataType = ObcomLib.DataTypes.tOct;
+            this.B3Bw.DelayUnit = ControlLib.DelayUnits.time;
             this.B3Bw.DestinationObject = 25;
             this.B3Bw.ExcludeFromChecksum = false;
             this.B3Bw.Label = "Bell 3 Bandwidth";
@@ -316,10 +316,10 @@ namespace PanelXpod
             this.B3Bw.Voiced = true;
 
             this.ctlUDSpin36.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin36.BoxWidth = 0;
-            this.ctlUDSpin36.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin36.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin36.DestinationObject = 26;
             this.ctlUDSpin36.ExcludeFromChecksum = false;
             this.ctlUDSpin36.Label = "Bell 4 Level";
@@ -348,10 +348,10 @@ namespace PanelXpod
             this.ctlUDSpin36.Voiced = true;
 
             this.B4Bw.BackColor = System.Drawing.Color.Transparent;
-            this.B4Bw.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.B4Bw.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.B4Bw.BoxWidth = 0;
-            this.B4Bw.DataType = ObcomLib.DataTypes.Float;
-            this.B4Bw.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.B4Bw.DataType = ObcomLib.DataTypes.tOct;
+            this.B4Bw.DelayUnit = ControlLib.DelayUnits.time;
             this.B4Bw.DestinationObject = 26;
             this.B4Bw.ExcludeFromChecksum = false;
             this.B4Bw.Label = "Bell 4 Bandwidth";
@@ -380,10 +380,10 @@ namespace PanelXpod
             this.B4Bw.Voiced = true;
 
             this.ctlUDSpin38.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin38.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin38.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin38.BoxWidth = 0;
-            this.ctlUDSpin38.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlUDSpin38.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin38.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin38.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin38.DestinationObject = 22;
             this.ctlUDSpin38.ExcludeFromChecksum = false;
             this.ctlUDSpin38.Label = "HiShelf Level";
@@ -420,7 +420,7 @@ namespace PanelXpod
             this.tabOptions.Hidden = false;
             this.tabOptions.Name = "tabOptions";
             this.tabOptions.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabOptions.TabButtonTheming = ControlLib.TabButtonTheming.UseColourProperty;
+            this.tabOptions.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
             this.tabOptions.Tag = "SubPanel";
             this.tabOptions.Text = "Options";
 
@@ -437,10 +437,10 @@ namespace PanelXpod
 
             this.ctlDropDownSelect5.AlwaysNotify = false;
             this.ctlDropDownSelect5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect5.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect5.BoxWidth = 0;
-            this.ctlDropDownSelect5.DataType = ObcomLib.DataTypes.SelectorMulti;
-            this.ctlDropDownSelect5.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlDropDownSelect5.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect5.DestinationObject = 4;
             this.ctlDropDownSelect5.ItemStrings = new string[] {
         "From Channel A",
@@ -472,12 +472,12 @@ namespace PanelXpod
             this.tabOemConfig.Hidden = false;
             this.tabOemConfig.Name = "tabOemConfig";
             this.tabOemConfig.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabOemConfig.TabButtonTheming = ControlLib.TabButtonTheming.UseColourProperty;
+            this.tabOemConfig.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
             this.tabOemConfig.Tag = "SubPanel";
             this.tabOemConfig.Text = "OEM Config";
 
             this.ctlFreeText2.BackColor = System.Drawing.Color.Transparent;
-            this.ctlFreeText2.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlFreeText2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeText2.Blob = new byte[] {
         ((byte)(32)),
         ((byte)(32)),
@@ -492,11 +492,11 @@ namespace PanelXpod
         ((byte)(32)),
         ((byte)(32))};
             this.ctlFreeText2.BoxWidth = 100;
-            this.ctlFreeText2.DataType = ObcomLib.DataTypes.FreeText;
-            this.ctlFreeText2.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlFreeText2.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeText2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeText2.DestinationObject = 1;
             this.ctlFreeText2.Label = "Password";
-            this.ctlFreeText2.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlFreeText2.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlFreeText2.Location = new System.Drawing.Point(64, 40);
             this.ctlFreeText2.Method = 9;
             this.ctlFreeText2.MethodName = null;
@@ -530,12 +530,12 @@ namespace PanelXpod
             this.tabPersonality.Hidden = false;
             this.tabPersonality.Name = "tabPersonality";
             this.tabPersonality.TabButtonColor = System.Drawing.Color.Gray;
-            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.UseColourProperty;
+            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
             this.tabPersonality.Tag = "SubPanel";
             this.tabPersonality.Text = "Personality";
 
             this.ctlButtonPushPush3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlButtonPushPush3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush3.BoxWidth = 0;
             this.ctlButtonPushPush3.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush3.Changed = true;
@@ -546,8 +546,8 @@ namespace PanelXpod
             this.ctlButtonPushPush3.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush3.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush3.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush3.DataType = ObcomLib.DataTypes.Selector;
-            this.ctlButtonPushPush3.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlButtonPushPush3.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush3.DestinationObject = 3;
             this.ctlButtonPushPush3.Flashing = false;
             this.ctlButtonPushPush3.FlashState = false;
@@ -555,7 +555,7 @@ namespace PanelXpod
             this.ctlButtonPushPush3.Label = "Amp Polarity A";
             this.ctlButtonPushPush3.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush3.LedCheckedColour = System.Drawing.Color.Red;
-            this.ctlButtonPushPush3.LedPosition = ControlPrimitives.LedPosition.Above;
+            this.ctlButtonPushPush3.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush3.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush3.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush3.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -602,10 +602,10 @@ namespace PanelXpod
             this.label14.Text = "0 to disable";
 
             this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin11.BoxWidth = 0;
-            this.ctlUDSpin11.DataType = ObcomLib.DataTypes.LookupAtRead;
-            this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin11.DataType = ObcomLib.DataTypes.tC;
+            this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin11.DestinationObject = 2;
             this.ctlUDSpin11.Label = "Fan temperature";
             this.ctlUDSpin11.LabelPosition = ControlLib.LabelPositions.Left;
@@ -631,10 +631,10 @@ namespace PanelXpod
             this.ctlUDSpin11.Tag = "ObControl";
 
             this.ctlUDSpin21.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin21.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin21.BoxWidth = 0;
-            this.ctlUDSpin21.DataType = ObcomLib.DataTypes.LookupAtRead;
-            this.ctlUDSpin21.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin21.DataType = ObcomLib.DataTypes.tA;
+            this.ctlUDSpin21.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin21.DestinationObject = 3;
             this.ctlUDSpin21.Label = "Danger Current A";
             this.ctlUDSpin21.LabelPosition = ControlLib.LabelPositions.Left;
@@ -660,10 +660,10 @@ namespace PanelXpod
             this.ctlUDSpin21.Tag = "ObControl";
 
             this.ctlUDSpin27.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin27.BoxWidth = 0;
-            this.ctlUDSpin27.DataType = ObcomLib.DataTypes.LookupAtRead;
-            this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin27.DataType = ObcomLib.DataTypes.tA;
+            this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin27.DestinationObject = 4;
             this.ctlUDSpin27.Label = "Danger Current B";
             this.ctlUDSpin27.LabelPosition = ControlLib.LabelPositions.Left;
@@ -690,10 +690,10 @@ namespace PanelXpod
 
             this.ctlNumberBoxCurrentShutdowns.AddValue = 0;
             this.ctlNumberBoxCurrentShutdowns.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberBoxCurrentShutdowns.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberBoxCurrentShutdowns.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBoxCurrentShutdowns.BoxWidth = 0;
-            this.ctlNumberBoxCurrentShutdowns.DataType = ObcomLib.DataTypes.LookupAtRead;
-            this.ctlNumberBoxCurrentShutdowns.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberBoxCurrentShutdowns.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberBoxCurrentShutdowns.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberBoxCurrentShutdowns.DestinationObject = 2;
             this.ctlNumberBoxCurrentShutdowns.ExcludeFromSerialization = true;
             this.ctlNumberBoxCurrentShutdowns.HexDisplay = false;
@@ -716,10 +716,10 @@ namespace PanelXpod
             this.ctlNumberBoxCurrentShutdowns.Tag = "ObControl";
 
             this.ctlUDSpin28.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin28.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin28.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin28.BoxWidth = 0;
-            this.ctlUDSpin28.DataType = ObcomLib.DataTypes.Signed;
-            this.ctlUDSpin28.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlUDSpin28.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin28.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin28.DestinationObject = 2;
             this.ctlUDSpin28.Label = "Amp pole comp";
             this.ctlUDSpin28.LabelPosition = ControlLib.LabelPositions.Left;
@@ -746,10 +746,10 @@ namespace PanelXpod
 
             this.ctlNumberBoxTempShutdowns.AddValue = 0;
             this.ctlNumberBoxTempShutdowns.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberBoxTempShutdowns.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberBoxTempShutdowns.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBoxTempShutdowns.BoxWidth = 0;
-            this.ctlNumberBoxTempShutdowns.DataType = ObcomLib.DataTypes.LookupAtRead;
-            this.ctlNumberBoxTempShutdowns.DelayUnit = ControlLib.DelayUnits.Milliseconds;
+            this.ctlNumberBoxTempShutdowns.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberBoxTempShutdowns.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberBoxTempShutdowns.DestinationObject = 2;
             this.ctlNumberBoxTempShutdowns.ExcludeFromSerialization = true;
             this.ctlNumberBoxTempShutdowns.HexDisplay = false;
@@ -773,7 +773,7 @@ namespace PanelXpod
 
             this.ctlNumberBox3.AddValue = 0;
             this.ctlNumberBox3.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberBox3.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlNumberBox3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBox3.BoxWidth = 0;
         }
     }

@@ -171,14 +171,13 @@ namespace PanelXpod
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
 
-			ModelType = PodConst.PodConst.ModelTypes.PodXp;
+			ModelType = PodConst.PodConst.ModelTypes.XPod;
 
 			this.SetPanelModel( paneltype, model );
 
 			switch( paneltype )
 			{
-				case PanelTypes.Node:
-				case PanelTypes.Rack:
+				case PanelTypes.None:
 				{
 					// Node and Rack panels keep only a small summary view: the whole tab control,
 					// gain, output, voice and property groups go, and the size shrinks to fit what
@@ -200,7 +199,7 @@ namespace PanelXpod
 				
 				// Personality panels drop only the personality and OEM config tabs and keep every
 				// other section.
-				case PanelTypes.Personality:
+				case PanelTypes.HardwarePersonality:
 				{
 					this.tabPersonality.Dispose();
 					this.tabOemConfig.Dispose();
@@ -209,7 +208,7 @@ namespace PanelXpod
 
 				// Oem_0 removes every tab except the personality tab, together with the groups an
 				// OEM user must not change.
-				case PanelTypes.Oem_0:
+				case PanelTypes.Oem:
 				{
 					this.tabEq.Dispose();
 					this.gbxInGain.Dispose();
@@ -225,7 +224,7 @@ namespace PanelXpod
 				}
 				// Oem_0_Level_0 also removes the personality tab, so of the tabs only the OEM
 				// config tab stays.
-				case PanelTypes.Oem_0_Level_0:
+				case PanelTypes.OemConfig:
 				{
 					this.tabEq.Dispose();
 					this.tabLimiter.Dispose();
@@ -269,7 +268,7 @@ namespace PanelXpod
 			// Special case (no one is allowed to use this) for panel testing code
 			models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"Demo",
 				"EvleVex", 
 				"DspMini", 
@@ -281,11 +280,11 @@ namespace PanelXpod
 
 			models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"Floosh",
 				"Telnevex", 
 				"Loudspeaker", 
-				Branding.Themes.Telnevex,
+				Branding.Themes.Turbosound,
 				"TurboIcon.ico",
 				0,
 				0,
@@ -294,11 +293,11 @@ namespace PanelXpod
 				// Same brand and theme as the entry above, but with an empty model name.
 				models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"",
 				"Telnevex", 
 				"Loudspeaker", 
-				Branding.Themes.Telnevex,
+				Branding.Themes.Turbosound,
 				"TurboIcon.ico",
 				0,
 				0,
@@ -306,11 +305,11 @@ namespace PanelXpod
 
 			models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"Night",
 				"Wellavan", 
 				"DSP Amplifier", 
-				Branding.Themes.Wellavan,
+				Branding.Themes.None,
 				"EvtalinIcon.ico",
 				0,
 				0,
@@ -318,11 +317,11 @@ namespace PanelXpod
 
 			models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"FZFZ",
 				"ObteTix", 
 				"DSP Loudspeaker", 
-				Branding.Themes.ObteTix,
+				Branding.Themes.None,
 				"FzIcon.ico",
 				0,
 				0,
@@ -330,11 +329,11 @@ namespace PanelXpod
 
 			models.Add( new ControlPanelLib.cModel
 				(
-				PodConst.PodConst.ModelTypes.PodXp, 
+				PodConst.PodConst.ModelTypes.XPod, 
 				"ALTEVAN",
 				"X-Treme", 
 				"DSP Loudspeaker", 
-				Branding.Themes.Altevan,
+				Branding.Themes.None,
 				"X-Treme.ico",
 				0,
 				0,
@@ -407,7 +406,7 @@ namespace PanelXpod
 			// Node and both Oem_0 roles dispose gbxVoice in the constructor, so the "all" radio
 			// button is only checked for the other roles. The null tests guard against controls
 			// that have not been built.
-			if ((PanelType != ControlPanelLib.PanelTypes.Oem_0) && (PanelType != ControlPanelLib.PanelTypes.Oem_0_Level_0) && (PanelType != ControlPanelLib.PanelTypes.Node) && 
+			if ((PanelType != ControlPanelLib.PanelTypes.Oem) && (PanelType != ControlPanelLib.PanelTypes.OemConfig) && (PanelType != ControlPanelLib.PanelTypes.None) && 
 				(gbxVoice != null) && (rbVoiceAll != null))
 			{
 				// Checking the button raises rbVoiceAll_CheckedChanged, which sets Voice to 0

@@ -67,11 +67,6 @@ namespace PodConst
             get { return ResourceManager.GetString("CloseAllModulesViewPanels", Culture); }
         }
 
-        public static string CobraLanlefen
-        {
-            get { return ResourceManager.GetString("CobraLanlefen", Culture); }
-        }
-
         public static string CommaSpace
         {
             get { return ResourceManager.GetString("CommaSpace", Culture); }

@@ -47,7 +47,7 @@ namespace WeldaBex
             this.AutoScaleMode = AutoScaleMode.None;
             // The title follows the constructor argument, while the list contents follow
             // cNetNode.ViewModeNowOrRequested().
-            this.Text = this.DevicesViewType == DevicesViewType.Node
+            this.Text = this.DevicesViewType == DevicesViewType.DevicesView
                             ? StrAddDevicePanel
                             : StrAddDriveModulePanelsForDevice;
             this.FillAvailable(alModels, showManufacturer);
@@ -190,7 +190,7 @@ namespace WeldaBex
                         string.Format("AddDeviceSelection.FillAvailable: model={0}", model.ModelType));
 
                     // Module view lists only models that support modules.
-                    if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Module && !model.SupportsModules)
+                    if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView && !model.SupportsModules)
                     {
                         continue;
                     }
@@ -208,7 +208,7 @@ namespace WeldaBex
 
                     // Node view gives one entry per distinct display name; the first model with
                     // that name wins. Each entry has a null ModuleIndex and 0 outputs.
-                    if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Node)
+                    if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
                     {
                         if (!FindModelDescription(deviceDetailsList, displayName))
                         {

@@ -122,7 +122,7 @@ namespace WeldaBex
 		{
 			var status = CommBase.IsPortAvailable( portName );
 			// Every status other than ComPortAvailable counts as unavailable.
-			if ( status == PortStatus.ComPortAvailable )
+			if ( status == PortStatus.available )
 				return true;
 			return false;
 		}
@@ -147,7 +147,7 @@ namespace WeldaBex
 		}
 		private void AddDanteNetwork_Click( Object sender, EventArgs e )
 		{
-			_networkAdded( "5000", "239.254.10.1", "Dante Bridge", NetworkTransportTypes.Dante );
+			_networkAdded( "5000", "239.254.10.1", "Dante Bridge", NetworkTransportTypes.UDPMulticast );
 			_lNetworkAdded.Visible = true;
 			// Removing the entry keeps the single bridge from being added twice. An empty list
 			// disables its controls.
@@ -159,7 +159,7 @@ namespace WeldaBex
 		}
 		private void AddEthernet_Click( Object sender, EventArgs e )
 		{
-			_networkAdded( string.Empty, string.Empty, string.Empty, NetworkTransportTypes.Ethernet );
+			_networkAdded( string.Empty, string.Empty, string.Empty, NetworkTransportTypes.TCP );
 			_buttonAddEthernet.Enabled = false;
 		}
 		private void bAddComNetwork_Click( Object sender, EventArgs e )
@@ -168,7 +168,7 @@ namespace WeldaBex
 			// still resolves to the chosen port.
 			_nComPort = _cbxComPort.SelectedIndex;
 			if ( _networkAdded != null )
-				_networkAdded( ComPort, "", ComPort, NetworkTransportTypes.Com );
+				_networkAdded( ComPort, "", ComPort, NetworkTransportTypes.RS232 );
 			_lNetworkAdded.Visible = true;
 			_cbxComPort.Items.RemoveAt( _cbxComPort.SelectedIndex );
 			if ( _cbxComPort.Items.Count > 0 )
@@ -300,7 +300,7 @@ namespace WeldaBex
 			_cbxDante.Items.Clear();
 			foreach ( var vn in _vnetworks )
 			{
-				if ( vn.NetTransportType == NetworkTransportTypes.Dante )
+				if ( vn.NetTransportType == NetworkTransportTypes.UDPMulticast )
 					danteChk = true;
 			}
 			if ( danteChk == false )

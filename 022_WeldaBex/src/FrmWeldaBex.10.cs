@@ -162,7 +162,7 @@ namespace WeldaBex
                 DialogResult result = DialogResult.None;
 
                 // Save changes to the currently open view
-                if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.NotChanging)
+                if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.Normal)
                 {
                     if (cNetNode.DevicesViewType == DevicesViewType.DevicesView)
                     {
@@ -172,7 +172,7 @@ namespace WeldaBex
                             MessageBoxDefaultButton.Button1);
                         if (result == DialogResult.Cancel)
                         {
-                            cNetNode.DevicesViewChangeState = DevicesViewChangeState.NotChanging;
+                            cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                         }
                     }
                     else if (cNetNode.DevicesViewType == DevicesViewType.ModulesView)
@@ -182,11 +182,11 @@ namespace WeldaBex
                             WeldaBexStrings.strExit);
                         if (result == DialogResult.Cancel)
                         {
-                            cNetNode.DevicesViewChangeState = DevicesViewChangeState.NotChanging;
+                            cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                         }
                     }
                 }
-                else if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.ReceiveDevicesChangingView)
+                else if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.DevicesViewRequested)
                 {
                     result = SystemLog.QuestionDialog(WeldaBexStrings.strSaveFirst,
                         WeldaBexStrings.strExit,
@@ -197,10 +197,10 @@ namespace WeldaBex
                     if (result == DialogResult.Cancel)
                     {
                         cNetNode.DevicesViewType = DevicesViewType.DevicesView;
-                        cNetNode.DevicesViewChangeState = DevicesViewChangeState.NotChanging;
+                        cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                     }
                 }
-                else if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.ReceiveModulesChangingView)
+                else if (cNetNode.DevicesViewChangeState == DevicesViewChangeState.ModulesViewRequested)
                 {
                     // Just warn them - changes to EQ and Limiter not saved. Other changes are not an issue
                     result = SystemLog.QuestionDialog(WeldaBexStrings.CloseAllModulesViewPanels,
@@ -209,7 +209,7 @@ namespace WeldaBex
                     if (result == DialogResult.Cancel)
                     {
                         cNetNode.DevicesViewType = DevicesViewType.ModulesView;
-                        cNetNode.DevicesViewChangeState = DevicesViewChangeState.NotChanging;
+                        cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                     }
                 }
                 // Panels are saved only for a Yes result; the modules view prompt uses the
@@ -241,7 +241,7 @@ namespace WeldaBex
                 // back to its last file name.
                 if (String.IsNullOrEmpty(dirtyPanel.LastUsedFilename) == true)
                 {
-                    DoFileSaveAs(dirtyPanel, SelectedPanel().PanelType, out strLastUsedFileName);
+                    DoFileSaveAs(dirtyPanel, dirtyPanel.PanelType, out strLastUsedFileName);
                 }
                 else
                 {
@@ -462,9 +462,7 @@ namespace WeldaBex
 
         /// <summary>
         /// Returns the number of handles a device of this model needs. initialViewOnly true gives
-        /// the budget for the initial view, false the budget for the full view. For example, a
-        /// V2900 needs 95 for its initial view and 102 in full. The full figure is not always the
-        /// larger: a V2422 gives 192 initial and 183 full.
+        /// the budget for the initial view, false the budget for the full view.
         /// </summary>
         public static int HandlesRequiredForModel(ModelTypes modelType, bool initialViewOnly = true)
         {
@@ -473,103 +471,6 @@ namespace WeldaBex
                 // An unset model reserves the full MaxHandles.
                 case ModelTypes.None:
                     return MaxHandles;
-                case ModelTypes.V3650:
-                case ModelTypes.V1650:
-                    if (!initialViewOnly)
-                        return 94;
-                    return 93;
-                case ModelTypes.V1235:
-                    if (!initialViewOnly)
-                        return 82;
-                    return 82;
-                case ModelTypes.V1024:
-                case ModelTypes.S2045:
-                case ModelTypes.S2025:
-                    if (!initialViewOnly)
-                        return 82;
-                    return 82;
-                case ModelTypes.V2900:
-                    if (!initialViewOnly)
-                        return 102;
-                    return 95;
-                case ModelTypes.V1437:
-                case ModelTypes.V2130:
-                case ModelTypes.CAL_MIC:
-                case ModelTypes.V2722:
-                case ModelTypes.V2130E:
-                    if (!initialViewOnly)
-                        return 102;
-                    return 95;
-                case ModelTypes.V2132:
-                case ModelTypes.V2132E:
-                case ModelTypes.V2134:
-                case ModelTypes.V2134E:
-                    if (!initialViewOnly)
-                        return 102;
-                    return 95;
-                case ModelTypes.V3360:
-                    if (!initialViewOnly)
-                        return 162;
-                    return 162;
-                case ModelTypes.V3363:
-                case ModelTypes.V3363E:
-                    if (!initialViewOnly)
-                        return 162;
-                    return 162;
-                case ModelTypes.V3060:
-                    if (!initialViewOnly)
-                        return 154;
-                    return 146;
-                case ModelTypes.V236:
-                    if (!initialViewOnly)
-                        return 169;
-                    return 142;
-                case ModelTypes.V2422:
-                    if (!initialViewOnly)
-                        return 183;
-                    return 192;
-                case ModelTypes.V2022:
-                    if (!initialViewOnly)
-                        return 123;
-                    return 133;
-                case ModelTypes.V2322:
-                    if (!initialViewOnly)
-                        return 166;
-                    return 178;
-                case ModelTypes.V2042:
-                    if (!initialViewOnly)
-                        return 190;
-                    return 216;
-                case ModelTypes.V2342:
-                    if (!initialViewOnly)
-                        return 190;
-                    return 187;
-                case ModelTypes.V2622:
-                case ModelTypes.V2622E:
-                    if (!initialViewOnly)
-                        return 150;
-                    return 158;
-                case ModelTypes.V2942E:
-                    if (!initialViewOnly)
-                        return 26;
-                    return 27;
-                case ModelTypes.V3262:
-                    if (!initialViewOnly)
-                        return 190;
-                    return 201;
-                // For ADC2244 and every unlisted model the answer depends on the current or
-                // requested view mode, so the same model can give different budgets before and
-                // after a view change.
-                case ModelTypes.ADC2244:
-                    if (DevicesViewType.DevicesView == cNetNode.ViewModeNowOrRequested())
-                    {
-                        if (!initialViewOnly)
-                            return UserObjectsBiggestDevicePanel;
-                        return 691;
-                    }
-                    if (!initialViewOnly)
-                        return 1704;
-                    return 293;
                 default:
                     if(DevicesViewType.DevicesView == cNetNode.ViewModeNowOrRequested())
                     {
@@ -628,9 +529,9 @@ namespace WeldaBex
 
             // These startup modes cannot save, clone-save or save diagnostics.
             bool isReadOnlySampler
-                = WeldaBexStartupMode == PanelTypes.SAMPLER
-                    || WeldaBexStartupMode == PanelTypes.V3262
-                    || WeldaBexStartupMode == PanelTypes.V2942E;
+                = WeldaBexStartupMode == PanelTypes.None
+                    || WeldaBexStartupMode == PanelTypes.None
+                    || WeldaBexStartupMode == PanelTypes.None;
 
             miFileOpen.Enabled = selectedPanel && !groupPanelFocus;
             TbbOpen.Enabled = miFileOpen.Enabled;
@@ -651,7 +552,7 @@ namespace WeldaBex
             // Networks menu.
             miLaunchPanels.Enabled = Online;
             TbbLaunchAllPanels.Enabled = miLaunchPanels.Enabled;
-            SetToolbarItemImage(TbbLaunchAllPanels, Online ? ToolbarIndexes.CloseAllPanels : ToolbarIndexes.LaunchAllPanels);
+            SetToolbarItemImage(TbbLaunchAllPanels, Online ? ToolbarIndexes.LaunchAllPanelsInactive : ToolbarIndexes.LaunchAllPanels);
 
             miMuteAll.Enabled = Online && !AllMuted;
             TbbToggleMuteAll.Enabled = Online;
@@ -665,7 +566,7 @@ namespace WeldaBex
             // Device menu.
             miWink.Enabled = Online && !groupPanelFocus;
             TbbWink.Enabled = miWink.Enabled;
-            SetToolbarItemImage(TbbWink, miWink.Enabled ? ToolbarIndexes.WearPerson : ToolbarIndexes.WearPerson_off);
+            SetToolbarItemImage(TbbWink, miWink.Enabled ? ToolbarIndexes.Wink : ToolbarIndexes.WinkInactive);
 
             miStartLoader.Enabled = Online && !groupPanelFocus;
             miSetDefaults.Enabled = Online && !groupPanelFocus;
@@ -710,7 +611,7 @@ namespace WeldaBex
             TraceWriteLine("Menu item selected: Device->Add Scripted Panel");
             // Scripted panels get handle 500 plus the number of MDI children; with 3 children open
             // the handle is 503.
-            cNetNode netNode = new cNetNode(null, cNetNode.ViewModeNowOrRequested()) { DeviceHandle = (uint) (500 + MdiChildren.GetLength(0)) };
+            cNetNode netNode = new cNetNode(0, 0) { DeviceHandle = (uint) (500 + MdiChildren.GetLength(0)) };
             MakeScriptedPanel(netNode, false);
         }
 
@@ -781,7 +682,7 @@ namespace WeldaBex
             TraceWriteLine("Menu item selected: Preferences->Show Delay As->Imperial");
             // The preference is set before SetPanelUnits, since every open panel reads its delay
             // unit from Prefs.
-            Prefs.DelayUnit = DelayUnits.Imperial;
+            Prefs.DelayUnit = DelayUnits.ImperialDistance;
             SetPanelUnits();
             SetDelayMenu();
         }
@@ -835,7 +736,7 @@ namespace WeldaBex
         private void miMetres_Click(object sender, EventArgs e)
         {
             TraceWriteLine("Menu item selected: Preferences->Show Delay As->Metric");
-            Prefs.DelayUnit = DelayUnits.Metric;
+            Prefs.DelayUnit = DelayUnits.MetricDistance;
             SetPanelUnits();
             SetDelayMenu();
         }
@@ -843,7 +744,7 @@ namespace WeldaBex
         private void miMilliseconds_Click(object sender, EventArgs e)
         {
             TraceWriteLine("Menu item selected: Preferences->Show Delay As->Time");
-            Prefs.DelayUnit = DelayUnits.Milliseconds;
+            Prefs.DelayUnit = DelayUnits.time;
             SetPanelUnits();
             SetDelayMenu();
         }

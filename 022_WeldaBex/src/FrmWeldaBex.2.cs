@@ -40,7 +40,7 @@ namespace WeldaBex {
                     this.Enabled = false;
                     AllPeriodicsOnOff(false);
                     Routing.RemoveAllTracking();
-                    panel.SyncFromDevice(refresh: false, delay: true, SObcomsOnly: true, clearCacheFirst: true);     // disable refresh during SyncFromDevice
+                    panel.SyncFromDevice(false, true, true, true);     // disable refresh during SyncFromDevice
                     // Each wait pair lets the preceding step's traffic finish before the next step
                     // starts.
                     WaitForNetwork(panel, true);
@@ -50,7 +50,7 @@ namespace WeldaBex {
                     WaitForResponses();
                 } catch (Exception ex) {
                     // Exceptions are traced and not rethrown.
-                    PodConst.PodConst.TraceWriteLine(ex);
+                    PodConst.TraceWriteLine(ex);
                 } finally {
                     AllPeriodicsOnOff(true);
                     this.Enabled = true;
@@ -100,7 +100,7 @@ namespace WeldaBex {
                 Invoke(new MethodInvoker(() => EtherBridgeDiscovery_NodeFreshnessChangedEvent(localHostName, freshness)));
                 return;
             }
-            StackLib.cVirtualNet virtualNet = Routing.VirtualNets.GetVirtualNet(localHostName, StackLib.NetworkTransportTypes.Udp);
+            StackLib.cVirtualNet virtualNet = Routing.VirtualNets.GetVirtualNet(localHostName, StackLib.NetworkTransportTypes.UDP);
             if (virtualNet != null) {
                 _sysView.SetNodeConnected(virtualNet, freshness);
             }
@@ -108,13 +108,13 @@ namespace WeldaBex {
 
         private void EtherbridgeDiscovery_NodeFoundEvent(string port, IPAddress ipAddress, string localHostName, string nodeName, uint uHandle, IPAddress nicIp) {
             var virtualNets = Routing.VirtualNets;
-            StackLib.cVirtualNet virtualNet = virtualNets.GetVirtualNet(localHostName, StackLib.NetworkTransportTypes.Udp);
+            StackLib.cVirtualNet virtualNet = virtualNets.GetVirtualNet(localHostName, StackLib.NetworkTransportTypes.UDP);
             // A host with no Udp virtual net gets a new auto-detected one; a known host only has
             // its addresses and name refreshed.
             if (virtualNet == null) {
                 virtualNet = Routing.AddVirtualNetwork(StackLib.NetworkCreationType.AutoDetected, port, nodeName);
                 if (virtualNet != null) {
-                    virtualNet.NetTransportType = StackLib.NetworkTransportTypes.Udp;
+                    virtualNet.NetTransportType = StackLib.NetworkTransportTypes.UDP;
                     virtualNet.IPaddress = ipAddress.ToString();
                     virtualNet.NicIPaddress = nicIp;
                     virtualNet.LocalHostName = localHostName;
@@ -201,27 +201,27 @@ namespace WeldaBex {
                         // Default delay; cases below override it per link type before it goes to
                         // TryDeviceDiscovery.
                         int discoverdelay = 150;
-                        bool silent = WeldaBexStartupMode == PanelTypes.BriefcaseFactoryTest;
+                        bool silent = WeldaBexStartupMode == PanelTypes.None;
 
                         switch (networkType) {
-                            case StackLib.NetworkTypes.WinkOsnip:
-                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.TCPIP) {
+                            case StackLib.NetworkTypes.Osnip:
+                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.UDPMulticast) {
                                     // Inside the switch, continue moves on to the next network
                                     // type with no tracing or discovery.
                                     continue;
                                 }
                                 {
-                                    var netOsnip = (cNetworkOsnip)Routing.AddNetwork(this, StackLib.NetworkTypes.WinkOsnip, virtualNetwork.Portname, silent);
+                                    var netOsnip = (cNetworkOsnip)Routing.AddNetwork(this, StackLib.NetworkTypes.Osnip, virtualNetwork.Portname, silent);
                                     netOsnip.IpAddress = virtualNetwork.IPaddress;
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.AutoDetect:
-                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.Udp) {
+                            case StackLib.NetworkTypes.Osnut:
+                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.UDP) {
                                     continue;
                                 }
                                 {
-                                    var netOsnipAutodetect = (cNetworkOsnut)Routing.AddNetwork(this, StackLib.NetworkTypes.AutoDetect, virtualNetwork.Portname, silent);
+                                    var netOsnipAutodetect = (cNetworkOsnut)Routing.AddNetwork(this, StackLib.NetworkTypes.Osnut, virtualNetwork.Portname, silent);
                                     netOsnipAutodetect.LocalHostName = virtualNetwork.LocalHostName;
                                     netOsnipAutodetect.AttachFreshnessChangedEventHandler(EtherBridgeDiscovery_NodeFreshnessChangedEvent);
                                     netOsnipAutodetect.CreateIpConnection(
@@ -232,8 +232,8 @@ namespace WeldaBex {
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.OiNet:
-                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.OiNet) {
+                            case StackLib.NetworkTypes.Oip:
+                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.TCP) {
                                     continue;
                                 }
                                 // The fixed port is written back into the virtual net, so it stays
@@ -242,7 +242,7 @@ namespace WeldaBex {
                                 virtualNetwork.Portname = 63488.ToString();
 
                                 {
-                                    var netoi1 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.OiNet, virtualNetwork.Portname, silent);
+                                    var netoi1 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oip, virtualNetwork.Portname, silent);
 
                                     discoverdelay = 250;
                                     if (netoi1 != null) {
@@ -254,14 +254,14 @@ namespace WeldaBex {
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.OiNetRoom:
-                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.OiNet) {
+                            case StackLib.NetworkTypes.Oipu:
+                                if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.TCP) {
                                     continue;
                                 }
                                 virtualNetwork.Portname = 63489.ToString();
 
                                 {
-                                    var netoi2 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.OiNetRoom, virtualNetwork.Portname, silent);
+                                    var netoi2 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oipu, virtualNetwork.Portname, silent);
 
                                     discoverdelay = 250;
                                     if (netoi2 != null) {
@@ -271,82 +271,80 @@ namespace WeldaBex {
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.Loopback:
+                            case StackLib.NetworkTypes.LanlefenNH:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.Loopback, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.LanlefenNH, virtualNetwork.Portname, silent);
 
                                 discoverdelay = 50;
                                 break;
 
-                            case StackLib.NetworkTypes.Upd10Com16:
+                            case StackLib.NetworkTypes.LanlefenNHCRC8:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
                                 // In these startup modes an Upd10Com16 slot adds a Usb10Com16
                                 // network instead.
                                 switch (WeldaBexStartupMode) {
-                                    case PanelTypes.MailboxNetworkConfiguration:
-                                    case PanelTypes.BriefcaseRackTesterOptions:
-                                    case PanelTypes.BriefcaseRackTester:
-                                        Routing.AddNetwork(this, StackLib.NetworkTypes.Usb10Com16, virtualNetwork.Portname, silent);
+                                    case PanelTypes.None:
+                                        Routing.AddNetwork(this, StackLib.NetworkTypes.Lanlefen38k4NH, virtualNetwork.Portname, silent);
                                         break;
                                     default:
-                                        Routing.AddNetwork(this, StackLib.NetworkTypes.Upd10Com16, virtualNetwork.Portname, silent);
+                                        Routing.AddNetwork(this, StackLib.NetworkTypes.LanlefenNHCRC8, virtualNetwork.Portname, silent);
                                         break;
                                 }
 
                                 discoverdelay = 50;
                                 break;
 
-                            case StackLib.NetworkTypes.MailboxHandshake:
+                            case StackLib.NetworkTypes.Lanlefen:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.MailboxHandshake, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.Lanlefen, virtualNetwork.Portname, silent);
 
                                 Handshaking = true;
                                 break;
 
-                            case StackLib.NetworkTypes.MultiChip:
+                            case StackLib.NetworkTypes.LanlefenCRC8:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.MultiChip, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.LanlefenCRC8, virtualNetwork.Portname, silent);
 
                                 Handshaking = true;
                                 discoverdelay = 80;
                                 break;
 
-                            case StackLib.NetworkTypes.Direct96:
+                            case StackLib.NetworkTypes.Osmus9k6:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.Direct96, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.Osmus9k6, virtualNetwork.Portname, silent);
                                 break;
 
-                            case StackLib.NetworkTypes.Direct80:
+                            case StackLib.NetworkTypes.Osmus38k4:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.Direct80, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.Osmus38k4, virtualNetwork.Portname, silent);
 
                                 discoverdelay = 80;
                                 break;
 
-                            case StackLib.NetworkTypes.OiUsbCom16:
+                            case StackLib.NetworkTypes.Osmus38k4HD:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.OiUsbCom16, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.Osmus38k4HD, virtualNetwork.Portname, silent);
                                 break;
 
-                            case StackLib.NetworkTypes.Usb10Com16:
+                            case StackLib.NetworkTypes.Lanlefen38k4NH:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.RS232) {
                                     continue;
                                 }
-                                Routing.AddNetwork(this, StackLib.NetworkTypes.Usb10Com16, virtualNetwork.Portname, silent);
+                                Routing.AddNetwork(this, StackLib.NetworkTypes.Lanlefen38k4NH, virtualNetwork.Portname, silent);
 
                                 discoverdelay = 50;
                                 break;
@@ -354,7 +352,7 @@ namespace WeldaBex {
                             default:
                                 continue;
                         }
-                        PodConst.PodConst.TraceWriteLine(string.Format(WeldaBexStrings.TryingToConnectToNetworkX0UsingX1, virtualNetwork.Networkname, ConvertNetTypeToString(networkType)));
+                        PodConst.TraceWriteLine(string.Format(WeldaBexStrings.TryingToConnectToNetworkX0UsingX1, virtualNetwork.Networkname, ConvertNetTypeToString(networkType)));
 
                         TryGoOnline();
 
@@ -365,9 +363,9 @@ namespace WeldaBex {
 
                         if (virtualNetwork.OnlineToDevices) {
 
-                            PodConst.PodConst.TraceWriteLine(string.Format(WeldaBexStrings.FoundDevicesOnNetworkX0, virtualNetwork.Networkname));
+                            PodConst.TraceWriteLine(string.Format(WeldaBexStrings.FoundDevicesOnNetworkX0, virtualNetwork.Networkname));
 
-                            if (networkType == StackLib.NetworkTypes.MultiChip) {     // MultiChip comes off of the firmware thinking its an Active Network.  This is sadly how PC4 would announce an Active Network That is Actually MultiChip
+                            if (networkType == StackLib.NetworkTypes.LanlefenCRC8) {     // MultiChip comes off of the firmware thinking its an Active Network.  This is sadly how PC4 would announce an Active Network That is Actually MultiChip
                                 Crc8 = true;
                             }
                             break;
@@ -379,7 +377,7 @@ namespace WeldaBex {
                 }
             } catch (InvalidOperationException eio) {
                 // This ends the whole pass; counts gathered so far stay in the out parameters.
-                PodConst.PodConst.TraceWriteLine(eio);
+                PodConst.TraceWriteLine(eio);
             }
         }
 
@@ -440,7 +438,7 @@ namespace WeldaBex {
                         network.ChangeDeviceConnection(netNode, false);
                     }
 
-                    if (cNetNode.DevicesViewType == DevicesViewType.Factory && netNode.PanelMgr.DevicePanel != null) {
+                    if (cNetNode.DevicesViewType == DevicesViewType.DevicesView && netNode.PanelMgr.DevicePanel != null) {
                         ((ControlPanelLib.ctlControlPanelBase)netNode.PanelMgr.DevicePanel).ShowFilename = false;
                     }
                 }
@@ -506,7 +504,7 @@ namespace WeldaBex {
                 RemovePanelFromContainersAndDispose(panel);
             }
             ObcomPanels.Clear();
-            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.SimpleGroup) {
+            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView) {
                 _sysView.CreateAllGroups();
             }
             Routing.GoOffline();
@@ -524,7 +522,7 @@ namespace WeldaBex {
             _sysView.RefreshSystemView();
             ShowProgress();
             OnlineStateChanging = false;
-            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Offline;
+            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Virtual;
             ControlPanelLib.ProgressPanel.Factory().Close();
         }
 
@@ -561,7 +559,7 @@ namespace WeldaBex {
                     isOnline = false;
                 }
             } catch (InvalidOperationException eio) {
-                PodConst.PodConst.TraceWriteLine(eio);
+                PodConst.TraceWriteLine(eio);
             }
             if (isOnline) {
                 GoOffline();
@@ -641,7 +639,7 @@ namespace WeldaBex {
                         }
                     }
                 } catch (InvalidOperationException eio) {
-                    PodConst.PodConst.TraceWriteLine(eio);
+                    PodConst.TraceWriteLine(eio);
                 }
                 this.Refresh();
 
@@ -719,7 +717,7 @@ namespace WeldaBex {
                             SelectedPanel().ClearStatus();
                         }
 
-                        if (WeldaBexStartupMode != PanelTypes.MailboxNetworkConfiguration && WeldaBexStartupMode != PanelTypes.BriefcaseRackTesterOptions) { //these are exclusions from the feature
+                        if (WeldaBexStartupMode != PanelTypes.None && WeldaBexStartupMode != PanelTypes.None) { //these are exclusions from the feature
                             if (sync) {
                                 this.Refresh();
                             }
@@ -729,7 +727,7 @@ namespace WeldaBex {
                         GoOnOffLine(resume);
 
                         if (changeWeldaBexConnectState) {
-                            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Live;
+                            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Remote;
                         }
                     } else if (!doTimers && result == DialogResult.Cancel) {
                         // Cancel on the overwrite question backs out to offline.
@@ -739,7 +737,7 @@ namespace WeldaBex {
                     // A serial port failure tears routing down and shows the message. Other
                     // exceptions are only traced by the outer catch, after the finally has reset
                     // state and cursor.
-                    PodConst.PodConst.TraceWriteLine(ce.ToString());
+                    PodConst.TraceWriteLine(ce.ToString());
                     Routing.GoOffline();
                     Routing.RemoveNetworks();
                     SystemLog.ErrorDialog(ce.Message);
@@ -748,7 +746,7 @@ namespace WeldaBex {
                     this.Cursor = Cursors.Default;
                 }
             } catch (Exception ex) {
-                PodConst.PodConst.TraceWriteLine(ex);
+                PodConst.TraceWriteLine(ex);
             }
         }
 

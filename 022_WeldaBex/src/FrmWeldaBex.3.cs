@@ -179,7 +179,7 @@ namespace WeldaBex
             {
                 // In device view a panel is looked up with a null module. In module view each of
                 // modules 0 to 3 is tried, and every open panel is refreshed.
-                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.byDevice)
+                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
                 {
                     ctlControlPanelBase panel = netNode.NetNodeViewStrat.GetPanel(new NetNodeModule(netNode, null, string.Empty)) as ctlControlPanelBase;
                     if (panel != null)
@@ -227,12 +227,12 @@ namespace WeldaBex
                     ctlControlPanelBase appdev;
                     if (!LaunchFirmwareUpdatePanelForNetNodeModule(dev, out appdev))
                     {
-                        operationState = PodConst.PodConst.OperationState.Cancelled;
+                        operationState = PodConst.PodConst.OperationState.CancelledByUser;
                         return;
                     }
                     if (appdev == null)
                     {
-                        operationState = PodConst.PodConst.OperationState.BadAssignmnents;
+                        operationState = PodConst.PodConst.OperationState.Failed;
                         return;
                     }
                     // The first device's panel stays open after programming. Panels for later
@@ -253,7 +253,7 @@ namespace WeldaBex
                     {
                         // The loader runs in dealer mode unless this is a non-dealer session
                         // started in Nginmon mode.
-                        bool dealer = this.DealerMode || this.WeldaBexStartupMode != PanelTypes.Nginmon;
+                        bool dealer = this.DealerMode || this.WeldaBexStartupMode != PanelTypes.User;
 
                         if (firstdevice)
                         {
@@ -270,7 +270,7 @@ namespace WeldaBex
                         ControlPanelNgin appngin = appdev as ControlPanelNgin;
                         if (appngin != null)
                         {
-                            appngin.LoaderStatusEvent += new ControlPanelNgin.LoaderStatusEventHandler(NginLoaderStatusEvent);
+                            appngin.PanelNginLoaderStatusEvent += new ControlPanelNgin.PanelNginLoaderStatusEventHandler(NginLoaderStatusEvent);
                         }
                         appdev.StartLoader(dealer, ref firmwarePath, ctlControlPanelBase.IsPowerUserMode(WeldaBexStartupMode), closeMeAfterProgramming, ref operationState, ref netnode);
 
@@ -319,14 +319,14 @@ namespace WeldaBex
                         retVal = Routing.GetMessage(net, ref mess);
                         if (retVal == (int) CommsError.ErrOk)
                         {
-                            if (mess.MethodCode == eMethodCodes.multimessage)
+                            if (mess.MethodCode == eMethodCodes.Multimessage)
                             {
                                 List<sMsg> messlist = cObcom.ExplodeMultimessage(mess);
                                 foreach (sMsg mv in messlist)
                                 {
                                     // Only one level of multimessage is unpacked. A nested
                                     // multimessage is dropped.
-                                    if (mv.MethodCode == eMethodCodes.multimessage)
+                                    if (mv.MethodCode == eMethodCodes.Multimessage)
                                     {
                                         continue;
                                     }
@@ -343,7 +343,7 @@ namespace WeldaBex
                         {
                             // In Dealer mode a port error only ends the read for that network,
                             // with no offline switch and no warning.
-                            if (WeldaBexStartupMode != PanelTypes.Dealer)
+                            if (WeldaBexStartupMode != PanelTypes.None)
                             {
                                 cVirtualNet virtualnet = Routing.VirtualNets.GetVirtualNet(net);
                                 GoOfflineToSingleNetwork(virtualnet);
@@ -440,7 +440,7 @@ namespace WeldaBex
                 // Ethernet display, so the transport type below is not stored for it.
                 switch (netTransport)
                 {
-                    case NetworkTransportTypes.Comport:
+                    case NetworkTransportTypes.RS232:
                         Preferences.Prefs.AddComNetwork(port, netname);
                         vnet = Routing.AddVirtualNetwork(NetworkCreationType.discovered, port, netname);
                         if (vnet != null)
@@ -449,7 +449,7 @@ namespace WeldaBex
                         }
                         break;
 
-                    case NetworkTransportTypes.Ethernet:
+                    case NetworkTransportTypes.UDPMulticast:
                         Preferences.Prefs.AddEtherBridgeNetwork(netname);
                         vnet = Routing.AddVirtualNetwork(NetworkCreationType.discovered, netname);
                         
@@ -461,7 +461,7 @@ namespace WeldaBex
                         }
                         break;
 
-                    case NetworkTransportTypes.MelsecNetworkTcpudp:
+                    case NetworkTransportTypes.TCP:
                         ShowEthernet = true;
                         break;
                 }
@@ -472,7 +472,7 @@ namespace WeldaBex
                     vnet.NetTransportType = netTransport;
                 }
             // This default name is used only for the trace line below.
-            if (string.IsNullOrEmpty(netname) && netTransport == NetworkTransportTypes.MelsecNetworkTcpudp)
+            if (string.IsNullOrEmpty(netname) && netTransport == NetworkTransportTypes.TCP)
             {
                 netname = "Ethernet";
             }
@@ -504,7 +504,7 @@ namespace WeldaBex
         /// <param name="value"></param>
         /// <param name="state"></param>
         /// <param name="netnode"></param>
-        private void NginLoaderStatusEvent(int value, FTPstate state, cNetNode netnode)
+        private void NginLoaderStatusEvent(string ipAddressString, int value, FTPstate state, cNetNode netnode)
         {
 
 
@@ -522,7 +522,7 @@ namespace WeldaBex
             }
 
 
-            if (state == FTPstate.FtpComplete || state == FTPstate.FtpAborted)
+            if (state == FTPstate.Finished || state == FTPstate.Failed)
             {
 
                if (netnode != null)
@@ -538,7 +538,7 @@ namespace WeldaBex
             // its outcome in WeldaBexState.
             if (msg.Msg == 0x0010) // WM_CLOSE
             {
-                WeldaBexState = ConfirmClosePanelsIfEqFlattened() ? WeldaBexStates.ExitChecking : WeldaBexStates.OkToExit;
+                WeldaBexState = ConfirmClosePanelsIfEqFlattened() ? WeldaBexStates.ExitChecking : WeldaBexStates.ExitCancelled;
             }
             base.WndProc(ref msg);
         }
@@ -654,7 +654,7 @@ namespace WeldaBex
             EtherBridgeDiscovery = new cEthernetDeviceDiscover(WeldaBexStrings.Etherbridge);
             EtherBridgeDiscovery.NodeFoundEvent += new cEthernetDeviceDiscover.NodeFound(EtherbridgeDiscovery_NodeFoundEvent);
             EtherBridgeDiscovery.NodeFreshnessChangedEvent += new cEthernetDeviceDiscover.NodeFreshnessChanged(EtherBridgeDiscovery_NodeFreshnessChangedEvent);
-            EtherBridgeDiscovery.StartContinuousDiscovery(6000, PodConst.PodConst.DiscoveryTypes.Etherbridge);
+            EtherBridgeDiscovery.StartContinuousDiscovery(6000, PodConst.PodConst.DiscoveryTypes.Normal);
 
             _timerDeepCheckCapacity = new Timer();
             _timerDeepCheckCapacity.Tick += new EventHandler(TimerDeepCheckCapacityTick);
@@ -836,19 +836,19 @@ namespace WeldaBex
             // A unit not listed here leaves the menu checks as they were.
             switch ( Preferences.Prefs.DelayUnit )
             {
-                case DelayUnits.Milliseconds:
+                case DelayUnits.time:
                     this.miMilliseconds.Checked = true;
                     this.miMetres.Checked = false;
                     this.miFeet.Checked = false;
                     break;
 
-                case DelayUnits.Feet:
+                case DelayUnits.ImperialDistance:
                     this.miMilliseconds.Checked = false;
                     this.miMetres.Checked = false;
                     this.miFeet.Checked = true;
                     break;
 
-                case DelayUnits.Metres:
+                case DelayUnits.MetricDistance:
                     this.miMilliseconds.Checked = false;
                     this.miMetres.Checked = true;
                     this.miFeet.Checked = false;
@@ -860,7 +860,7 @@ namespace WeldaBex
         {
             // The same count is labelled as devices or modules, following the current or requested
             // view mode.
-            DeviceCount.Text = cNetNode.ViewModeNowOrRequested() == DevicesViewType.byDevice ? 
+            DeviceCount.Text = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView ? 
                 string.Format(WeldaBexStrings.DevicesX0, e.DeviceCount) : 
                 string.Format(WeldaBexStrings.FrmWeldaBex_SetDeviceCount_Modules___0_, e.DeviceCount);
         }
@@ -869,9 +869,9 @@ namespace WeldaBex
         private void SetDeviceViewIcons()
         {
             TbbDevicesView.Visible = ShowDriveModules;
-            SetToolbarItemImage(TbbDevicesView, cNetNode.ViewModeNowOrRequested() == DevicesViewType.byDevice ?ToolbarIndexes.Device : ToolbarIndexes.DeviceSelected);
+            SetToolbarItemImage(TbbDevicesView, cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView ?ToolbarIndexes.DevicesViewOff : ToolbarIndexes.DevicesViewOn);
             TbbModulesView.Visible = ShowDriveModules;
-            SetToolbarItemImage(TbbModulesView, cNetNode.ViewModeNowOrRequested() == DevicesViewType.byModule ? ToolbarIndexes.Module : ToolbarIndexes.ModuleSelected);
+            SetToolbarItemImage(TbbModulesView, cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView ? ToolbarIndexes.ModulesViewOff : ToolbarIndexes.ModulesViewOn);
         }
 
         private void SetEqPaletteLocation(EQPalette eqPalette )
@@ -896,11 +896,11 @@ namespace WeldaBex
             {
                 switch (cNetNode.ViewModeNowOrRequested())
                 {
-                    case DevicesViewType.byDevice:
+                    case DevicesViewType.DevicesView:
                         miAddDevice.Text = WeldaBexStrings.AddDevicePanel;
                         break;
 
-                    case DevicesViewType.byModule:
+                    case DevicesViewType.ModulesView:
                         miAddDevice.Text = WeldaBexStrings.AddDriveModulePanelsForDevice;
                         break;
                 }
@@ -910,11 +910,11 @@ namespace WeldaBex
             {
                 switch (cNetNode.ViewModeNowOrRequested())
                 {
-                    case DevicesViewType.byDevice:
+                    case DevicesViewType.DevicesView:
                         btnLaunchGroupsPanel.Visible = false;
                         break;
 
-                    case DevicesViewType.byModule:
+                    case DevicesViewType.ModulesView:
                         btnLaunchGroupsPanel.Visible = true;
                         break;
                 }

@@ -41,7 +41,7 @@ namespace WeldaBex
         //--------------------
         private void StartLoader()
         {
-            PodConst.PodConst.OperationState state = PodConst.PodConst.OperationState.InProgress;
+            PodConst.PodConst.OperationState state = PodConst.PodConst.OperationState.Continue;
 
             ControlPanelLib.ctlControlPanelBase panel;
             // Get the selected SVB and Node/module from the system view
@@ -94,7 +94,7 @@ namespace WeldaBex
             {
                 // Third-party loaders are refused outright for non-dealers started in device
                 // control mode. Everyone else must pass two further confirmations.
-                if ((!DealerMode && WeldaBexStartupMode == ControlPanelLib.PanelTypes.ctlDeviceControlPanel))
+                if ((!DealerMode && WeldaBexStartupMode == ControlPanelLib.PanelTypes.User))
                 {
                     SystemLog.WarningDialog(WeldaBexStrings.strUnauthorisedFirmwareLoad, WeldaBexStrings.strFirmwareLoadDenied, false);
                     proceed = false;
@@ -151,7 +151,7 @@ namespace WeldaBex
                         // Is this a power user, or is the panel not launched in device control mode?
                         bSuppressClosedWindowButton =
                             (DealerMode ||
-                             (WeldaBexStartupMode != ControlPanelLib.PanelTypes.ctlDeviceControlPanel));
+                             (WeldaBexStartupMode != ControlPanelLib.PanelTypes.User));
 
                         fileToLoad = Preferences.Prefs.FirmwarePath;
 
@@ -163,7 +163,7 @@ namespace WeldaBex
                         {
                             // registering to do so here.
 
-                            ngin.LoaderStatusEvent += new ControlPanelNgin.LoaderStatusEventHandler(NginLoaderStatusEvent);
+                            ngin.PanelNginLoaderStatusEvent += new ControlPanelNgin.PanelNginLoaderStatusEventHandler(NginLoaderStatusEvent);
                         }
 
                         // fileToLoad goes in as the remembered folder and may come back as the
@@ -242,7 +242,7 @@ namespace WeldaBex
             // shows the view that is still active.
             if (!this.ConfirmClosePanelsIfEqFlattened())
             {
-                StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.NoChange;
+                StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                 _sysView.SetDevicesViewToolbar();
                 return false;
             }
@@ -253,7 +253,7 @@ namespace WeldaBex
                 // removed below.
                 if (!RequestSaveDirtyPanels())
                 {
-                    StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.NoChange;
+                    StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
                     _sysView.SetDevicesViewToolbar();
                     return false;
                 }
@@ -263,14 +263,14 @@ namespace WeldaBex
                 DevicesViewType nwType;
 
                 nwType = StackLib.cNetNode.ViewModeNowOrRequested();
-                if (nwType == DevicesViewType.Groups)
+                if (nwType == DevicesViewType.ModulesView)
                 {
                     // Groups view needs at least one Ngin node across all networks. Otherwise the
                     // view is forced back to NetworkConfiguration.
                     int modcount = Routing.Networks.SelectMany(network => network.NetNodes).Count(netNode => netNode.IsNgin);
                     if (modcount == 0)
                     {
-                        cNetNode.DevicesViewType = DevicesViewType.NetworkConfiguration;
+                        cNetNode.DevicesViewType = DevicesViewType.DevicesView;
                         _sysView.SetDevicesViewToolbar();
                         // This lets the toolbar repaint before the modal warning appears.
                         Application.DoEvents();
@@ -308,26 +308,24 @@ namespace WeldaBex
             }
 
             // Must reset this flag if it was set
-            if (StackLib.cNetNode.DevicesViewChangeState == DevicesViewChangeState.ChangingToGroups)
+            if (StackLib.cNetNode.DevicesViewChangeState == DevicesViewChangeState.ModulesViewRequested)
             {
-                cNetNode.DevicesViewType = DevicesViewType.Groups;
+                cNetNode.DevicesViewType = DevicesViewType.ModulesView;
             }
-            else if (StackLib.cNetNode.DevicesViewChangeState == DevicesViewChangeState.ChangingToNode)
+            else if (StackLib.cNetNode.DevicesViewChangeState == DevicesViewChangeState.DevicesViewRequested)
             {
-                cNetNode.DevicesViewType = DevicesViewType.NetworkConfiguration;
+                cNetNode.DevicesViewType = DevicesViewType.DevicesView;
             }
 
-            StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.NoChange;
+            StackLib.cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal;
 
-            if (StackLib.cNetNode.ViewModeNowOrRequested() == DevicesViewType.Groups)
+            if (StackLib.cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
             {
                 this._sysView.CreateAllGroups();
             }
 
             // save last state remote
-            if (Preferences.Prefs != null)
             {
-                // Skipped when preferences are not loaded.
                 Preferences.Prefs.ViewType = StackLib.cNetNode.DevicesViewType;
             }
 
@@ -409,7 +407,7 @@ namespace WeldaBex
                                                  List<StackLib.cNetNode> selectedNodes)
         {
             // PropView is set only while the dialog is open and is cleared after it closes.
-            using (var propertiesView = new PropertiesView(nodes, vnetworks, selectedNodes, ctlControlPanelBase.IsPowerUserMode(this.WeldaBexStartupMode), this.MaxPanels))
+            using (var propertiesView = new PropertiesView(nodes, vnetworks, selectedNodes, ctlControlPanelBase.IsPowerUserMode(this.WeldaBexStartupMode), MaxPanels))
             {
                 this.PropView = propertiesView;
                 propertiesView.StartGangFirmwareEvent += PwGangFirmwareEvent;
@@ -441,11 +439,11 @@ namespace WeldaBex
                 msg = new ObcomLib.sMsg(newName.Length);
                 msg.Data = newName;
                 msg.Parameter = (short)newName.Length;
-                msg.MethodCode = ObcomLib.eMethodCodes.TYPE_UPDATE;
-                msg.DataType = DataTypes.String;
+                msg.MethodCode = ObcomLib.eMethodCodes.Set;
+                msg.DataType = DataTypes.Blob;
                 msg.Destination = 1u | netnode.DeviceHandle;
                 msg.Source = 0xff000001;
-                msg.Mindex = (ushort)PodCommsInterface.IndexGlobalConstants.IDSTRING;
+                msg.Mindex = (ushort)eDomMethods.mtidDEVICENAME;
                 msg.Voice = 0;
                 msg.Layer = 0;
 
@@ -536,7 +534,7 @@ namespace WeldaBex
             // write out our preferences
             Preferences.Prefs.Save();
 
-            SystemLogging.SystemLog.AddWeldaBexEvent(SystemLogging.EventState.Close, this.GetMyVersion());
+            SystemLogging.SystemLog.AddWeldaBexEvent(SystemLogging.EventState.Close, GetMyVersion());
 
             return true;
         }
@@ -579,7 +577,7 @@ namespace WeldaBex
         private void TimerMuteIconFlasher_Tick(object sender, EventArgs e)
         {
             this._muteIconPhase = !this._muteIconPhase;
-            TbbToggleMuteAll.ImageIndex = this._muteIconPhase ? 14 : (int) AlarmImage.imgBypass;
+            TbbToggleMuteAll.ImageIndex = this._muteIconPhase ? 14 : (int) ToolbarIndexes.MuteNeg;
         }
 
 
@@ -706,13 +704,13 @@ namespace WeldaBex
                 sMsg outMsg = new sMsg(0);
 
                 outMsg.Parameter = (short)(this.AllMuted ? 1 : 0);
-                outMsg.MethodCode = eMethodCodes.TYPE_UPDATE;
-                outMsg.DataType = DataTypes.Boolean;
+                outMsg.MethodCode = eMethodCodes.Set;
+                outMsg.DataType = DataTypes.t4Bits;
 
                 outMsg.Destination = 0x7fff0000;
                 outMsg.Source = 0xff000001;
-                outMsg.DeliveryService = DeliveryServices.BRC;
-                outMsg.Mindex = (ushort)PodCommsInterface.IndexGlobalConstants.MUTE;
+                outMsg.DeliveryService = DeliveryServices.Unreliable;
+                outMsg.Mindex = (ushort)ControlLib.Methods.OP_MUTE;
                 outMsg.Voice = 0;
                 outMsg.Layer = 0;
 
@@ -730,7 +728,7 @@ namespace WeldaBex
                     {
                         // In Groups view only bars with ModuleIndex 0 send, giving one message per
                         // device rather than one per module.
-                        if (StackLib.cNetNode.ViewModeNowOrRequested() == DevicesViewType.Groups)
+                        if (StackLib.cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
                         {
                             if (s.NetNodeModule.ModuleIndex != 0) continue;
                         }
@@ -738,13 +736,13 @@ namespace WeldaBex
                         sMsg outMsg = new sMsg(0);
 
                         outMsg.Parameter = (short)(this.AllMuted ? 1 : 0);
-                        outMsg.MethodCode = eMethodCodes.TYPE_UPDATE;
-                        outMsg.DataType = DataTypes.Boolean;
+                        outMsg.MethodCode = eMethodCodes.Set;
+                        outMsg.DataType = DataTypes.t4Bits;
 
                         outMsg.Destination = 1u | nn.DeviceHandle;
                         outMsg.Source = 0xff000001;
-                        outMsg.DeliveryService = DeliveryServices.PTP_R;
-                        outMsg.Mindex = (ushort)PodCommsInterface.IndexGlobalConstants.MUTE;
+                        outMsg.DeliveryService = DeliveryServices.Reliable;
+                        outMsg.Mindex = (ushort)ControlLib.Methods.OP_MUTE;
                         outMsg.Voice = 0;
                         outMsg.Layer = 0;
 
@@ -934,17 +932,17 @@ namespace WeldaBex
 
                                 switch (cVirtualNet.GetNetworkTransportType(network))
                                 {
-                                    case NetworkTransportTypes.COM:
-                                    case NetworkTransportTypes.USB:
+                                    case NetworkTransportTypes.RS232:
+                                    case NetworkTransportTypes.UDPMulticast:
                                         // COM and USB networks are looked up by port. TCP/IP
                                         // networks share the system view's Ethernet net, and all
                                         // others are looked up by local host name.
                                         virtualNet = Routing.VirtualNets.GetVirtualNet(network.Port, cVirtualNet.GetNetworkTransportType(network));
                                         break;
-                                    case NetworkTransportTypes.TCPIP:
+                                    case NetworkTransportTypes.TCP:
                                         virtualNet = _sysView.EthernetNodeVnet;
                                         break;
-                                    case NetworkTransportTypes.LOSETHERNET:
+                                    case NetworkTransportTypes.UDP:
                                     default:
                                         virtualNet = Routing.VirtualNets.GetVirtualNet(network.LocalHostName, cVirtualNet.GetNetworkTransportType(network));
                                         break;

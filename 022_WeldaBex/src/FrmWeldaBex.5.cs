@@ -95,8 +95,8 @@ namespace WeldaBex
             ctlControlPanelBase selectedPanel = SelectedPanel();
             // Runs only in the Classic view, with startup mode at ISC or above, and on a selected
             // ASC or Stamp panel.
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.Classic
-                || WeldaBexStartupMode < PanelTypes.ISC
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView
+                || WeldaBexStartupMode < PanelTypes.Full
                 || selectedPanel == null
                 || (!ctlControlPanelBase.IsASC(selectedPanel.Model)
                     && !ctlControlPanelBase.IsStamp(selectedPanel.Model)))

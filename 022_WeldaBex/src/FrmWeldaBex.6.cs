@@ -244,7 +244,7 @@ namespace WeldaBex
 		{
 			// Names are stored separately for device groups and module groups, chosen by the
 			// current or requested view mode.
-			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
 			if (flag)
 			{
 				Preferences.Prefs.SetDeviceGroupName(groupNumber, groupName);
@@ -284,8 +284,8 @@ namespace WeldaBex
 			{
 				// Type and name both follow the current or requested view mode, and names are read
 				// per group number from the matching preference list.
-				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) ? GroupTypes.DeviceGroups : GroupTypes.ModuleGroups);
-				bool flag2 = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.BankedDevice : GroupTypes.ModuleGroup);
+				bool flag2 = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
 				if (flag2)
 				{
 					cGroup.GroupName = Preferences.Prefs.GetDeviceGroupName(cGroup.GroupNumber);
@@ -324,18 +324,18 @@ namespace WeldaBex
 				this._sysView.ShowGroupsBar(this._showingGroups);
 				// The toolbar button and the module groups panel change only in Modules view; the
 				// groups bar changes in both views.
-				bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Modules;
+				bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView;
 				if (flag)
 				{
 					ToolStripButton tsb = this.btnLaunchGroupsPanel;
 					ToolbarIndexes index;
 					if (!this._showingGroups)
 					{
-						index = ToolbarIndexes.showGroups;
+						index = ToolbarIndexes.ShowGroups;
 					}
 					else
 					{
-						index = ToolbarIndexes.hideGroups;
+						index = ToolbarIndexes.HideGroups;
 					}
 					this.SetToolbarItemImage(tsb, index);
 					this.btnLaunchGroupsPanel.ToolTipText = (this._showingGroups ? WeldaBexStrings.HideModuleGroups : WeldaBexStrings.ShowModuleGroups);
@@ -387,7 +387,7 @@ namespace WeldaBex
 						bool flag6 = flag;
 						if (flag6)
 						{
-							bool flag7 = group.GroupType == GroupTypes.DeviceGroups;
+							bool flag7 = group.GroupType == GroupTypes.BankedDevice;
 							if (flag7)
 							{
 								ctlControlPanelBase panel2 = (ctlControlPanelBase)netNodeModules[0].NetNode.NetNodeViewStrat.GetPanel(netNodeModules[0]);
@@ -396,20 +396,20 @@ namespace WeldaBex
 							else
 							{
 								ControlPanelLib.cDeviceContainer cDeviceContainer = netNodeModules[0].NetNode.DeviceContainer as ControlPanelLib.cDeviceContainer;
-								uint num = netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint num = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
 								uint? moduleIndex = netNodeModules[0].ModuleIndex;
-								uint inObjectDelta = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								uint inObjectDelta = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
 								// num3 and num6 hold the same start value, FirstInObject +
 								// ModuleIndex * InObjectDelta; num7 adds one more InObjectDelta to
 								// give the end of the range.
 								uint? num2 = (moduleIndex != null) ? new uint?(moduleIndex.GetValueOrDefault() * inObjectDelta) : null;
 								uint? num3 = (num2 != null) ? new uint?(num + num2.GetValueOrDefault()) : null;
-								uint num4 = netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint num4 = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
 								uint? moduleIndex2 = netNodeModules[0].ModuleIndex;
-								uint inObjectDelta2 = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								uint inObjectDelta2 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
 								uint? num5 = (moduleIndex2 != null) ? new uint?(moduleIndex2.GetValueOrDefault() * inObjectDelta2) : null;
 								uint? num6 = (num5 != null) ? new uint?(num4 + num5.GetValueOrDefault()) : null;
-								uint inObjectDelta3 = netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
+								uint inObjectDelta3 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
 								uint? num7 = (num6 != null) ? new uint?(num6.GetValueOrDefault() + inObjectDelta3) : null;
 								bool flag8 = cDeviceContainer != null;
 								if (flag8)
@@ -451,7 +451,7 @@ namespace WeldaBex
 
 		private void sysView_UpdateGroupPanelEvent(cGroup group, bool paramType, bool showit)
 		{
-			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices;
+			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
 			if (flag)
 			{
 				this.LaunchGroupPanel(group);
@@ -506,7 +506,7 @@ namespace WeldaBex
 							// GroupNumber is the zero-based index i, but the stored name is looked
 							// up with i + 1, so strip 0 shows the name saved for 1.
 							moduleGroupStrip.GroupName = Preferences.Prefs.GetModuleGroupName(i + 1);
-							moduleGroupStrip.GroupType = GroupTypes.ModuleGroups;
+							moduleGroupStrip.GroupType = GroupTypes.ModuleGroup;
 							bool flag5 = false;
 							// Strip i is paired with cGrouping.Groups[i]. A null entry leaves
 							// HasGroups false and the strip is not activated.
@@ -594,7 +594,7 @@ namespace WeldaBex
 		private void LaunchGroupPanel(uint devModelNumber, string devPassword, cGroup group, PanelTypes panelType, uint obcomType)
 		{
 			this.Cursor = Cursors.WaitCursor;
-			DevicesViewArgs devicesViewArgs = new DevicesViewArgs(DevicesViewType.Devices, new uint?(0u), new int?(0), group.GroupType, true);
+			DevicesViewArgs devicesViewArgs = new DevicesViewArgs(DevicesViewType.DevicesView, new uint?(0u), new int?(0), group.GroupType, true);
 			// DoEvents lets pending messages, such as the wait cursor and repaints, be processed,
 			// so other handlers can run during these calls.
 			Application.DoEvents();
@@ -605,7 +605,7 @@ namespace WeldaBex
 			{
 				this.Refresh();
 				// GroupType follows the current view mode, not the group passed in.
-				ctlControlPanelBase.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) ? GroupTypes.DeviceGroups : GroupTypes.ModuleGroups);
+				ctlControlPanelBase.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.BankedDevice : GroupTypes.ModuleGroup);
 				this.ActivateGroupPanel(ctlControlPanelBase, group, devPassword, obcomType);
 			}
 			this.Cursor = Cursors.Default;
@@ -636,7 +636,7 @@ namespace WeldaBex
 					if (!cancelled)
 					{
 						ctlControlPanelBase ctlControlPanelBase;
-						if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices)
+						if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
 						{
 							ctlControlPanelBase = netNodeModule.NetNode.PanelMgr.DevicePanel as ctlControlPanelBase;
 						}
@@ -750,7 +750,7 @@ namespace WeldaBex
 							cancelled = progressPanel.Cancelled;
 							if (!cancelled)
 							{
-								ObjectContainer objectContainer = groupPanel.ObjectContainer;
+								IObjectContainer objectContainer = groupPanel.ObjectContainer;
 								groupPanel.DevicePassword = devPassword;
 								this.AssignHandles(groupPanel);
 								progressPanel.ProgressText = "setting up assignments";
@@ -777,7 +777,7 @@ namespace WeldaBex
 									}
 									// A fixed border is applied only when a startup mode is set,
 									// and never to strips.
-									bool flag6 = this.WeldaBexStartupMode != PanelTypes.Unknown && !(groupPanel is ModuleGroupStrip);
+									bool flag6 = this.WeldaBexStartupMode != PanelTypes.None && !(groupPanel is ModuleGroupStrip);
 									if (flag6)
 									{
 										groupPanel.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -918,7 +918,7 @@ namespace WeldaBex
 				{
 					// Always undoes the preparation, including after a failed collection or a
 					// serialisation error.
-					this.RestorePanelSerialisation(panel, save410Presets, progressPanel, saveSnapshots);
+					RestorePanelSerialisation(panel, save410Presets, progressPanel, saveSnapshots);
 				}
 			}
 			catch (Exception ex2)

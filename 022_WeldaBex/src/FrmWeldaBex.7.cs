@@ -31,14 +31,14 @@ namespace WeldaBex
          if (panel.HasPresets && !includePresets)
          {
             progressPanel.ProgressText = "Changing preset serialisation";
-            panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.EmptyWithContents);
+            panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.None);
             progressPanel.ProgressValue++;
          }
 
          if (panel.HasSnapshots && !includeSnapshots)
          {
             progressPanel.ProgressText = "Changing snapshot serialisation";
-            panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.EmptyWithContents);
+            panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.None);
             progressPanel.ProgressValue++;
          }
       }
@@ -307,14 +307,14 @@ namespace WeldaBex
          if (panel.HasPresets)
          {
             progressPanel.ProgressText = "Changing preset serialisation";
-            panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.EmptyWithContents);
+            panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.None);
             progressPanel.ProgressValue++;
          }
 
          if (panel.HasSnapshots)
          {
             progressPanel.ProgressText = "Changing snapshot serialisation";
-            panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.EmptyWithContents);
+            panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.None);
             progressPanel.ProgressValue++;
          }
 
@@ -344,14 +344,14 @@ namespace WeldaBex
                if (panel.HasPresets && !includePresets)
                {
                   progressPanel.ProgressText = "Changing preset serialisation";
-                  panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.EmptyWithContents);
+                  panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.None);
                   progressPanel.ProgressValue++;
                }
 
                if (panel.HasSnapshots && !includeSnapshots)
                {
                   progressPanel.ProgressText = "Changing snapshot serialisation";
-                  panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.EmptyWithContents);
+                  panel.ChangeSnapshotSerialization(ctlControlPanelBase.SnapshotSerializationTypes.None);
                   progressPanel.ProgressValue++;
                }
 
@@ -418,7 +418,7 @@ namespace WeldaBex
                {
                   progressPanel.ProgressText = "Syncing presets from device";
                   // COMMON panels pass true here, and all other panel types pass false.
-                  panel.SyncPresetsFromDevice(panel.PanelType == PanelTypes.COMMON, true);
+                  panel.SyncPresetsFromDevice(panel.PanelType == PanelTypes.None, true);
                   progressPanel.ProgressValue++;
                }
 
@@ -430,7 +430,7 @@ namespace WeldaBex
                if (includeSnapshots)
                {
                   progressPanel.ProgressText = "Syncing snapshots from device";
-                  panel.SyncSnapshotsFromDevice(panel.PanelType == PanelTypes.COMMON, true);
+                  panel.SyncSnapshotsFromDevice(panel.PanelType == PanelTypes.None, true);
                   progressPanel.ProgressValue++;
                }
 
@@ -475,7 +475,7 @@ namespace WeldaBex
             {
                // COMMON panels reference their presets with contents, and all other panel types
                // store them self-contained. The snapshot choice below follows the same rule.
-               ctlControlPanelBase.PresetSerializationTypes _PresetSerializationType = panel.PanelType == PanelTypes.COMMON ? ctlControlPanelBase.PresetSerializationTypes.ReferencedWithContents : ctlControlPanelBase.PresetSerializationTypes.SelfContained;
+               ctlControlPanelBase.PresetSerializationTypes _PresetSerializationType = panel.PanelType == PanelTypes.None ? ctlControlPanelBase.PresetSerializationTypes.AllNotEmpty : ctlControlPanelBase.PresetSerializationTypes.All;
 
                progressPanel.ProgressText = "Changing preset serialization"; // i.e. referenced, self contained etc
                panel.ChangePresetSerialization(_PresetSerializationType);
@@ -487,7 +487,7 @@ namespace WeldaBex
          {
             if (includeSnapshots)
             {
-               ctlControlPanelBase.SnapshotSerializationTypes _SnapshotSerialzationType = panel.PanelType == PanelTypes.COMMON ? ctlControlPanelBase.SnapshotSerializationTypes.ReferencedWithContents : ctlControlPanelBase.SnapshotSerializationTypes.SelfContained;
+               ctlControlPanelBase.SnapshotSerializationTypes _SnapshotSerialzationType = panel.PanelType == PanelTypes.None ? ctlControlPanelBase.SnapshotSerializationTypes.AllNotEmpty : ctlControlPanelBase.SnapshotSerializationTypes.All;
 
                progressPanel.ProgressText = "Changing snapshot serialization"; // i.e. referenced, self contained etc
                panel.ChangeSnapshotSerialization(_SnapshotSerialzationType);
@@ -508,13 +508,13 @@ namespace WeldaBex
          lastUsedFilename = string.Empty;
 
          // The view check also counts a requested view, not only the current one.
-         if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.Devices)
+         if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
          {
             SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.WeldaBex, false);
             return;
          }
 
-         if (this.WeldaBexStartupMode == PanelTypes.EASYFADERS)
+         if (this.WeldaBexStartupMode == PanelTypes.None)
          {
             return;
          }
@@ -527,7 +527,7 @@ namespace WeldaBex
             if (_dlg.Filter != null)
             {
                _dlg.Title = WeldaBexStrings.strSaveFromDevice;
-               this.AppendDeviceInfoToTitle(panel, _dlg);
+               AppendDeviceInfoToTitle(panel, _dlg);
 
                _dlg.InitialDirectory = Preferences.Prefs.SettingsPath;
                // A stored name must be longer than one character to seed the dialog. Only the bare
@@ -542,7 +542,7 @@ namespace WeldaBex
                if (_dlg.ShowDialog() == DialogResult.OK)
                {
                   // The third argument is true only for FX panels.
-                  if (this.DoFileSave(panel, _dlg.FileName, panelType == PanelTypes.FX))
+                  if (this.DoFileSave(panel, _dlg.FileName, panelType == PanelTypes.None))
                   {
                      panel.LastUsedFilename = _dlg.FileName;
                      lastUsedFilename = _dlg.FileName;

@@ -43,7 +43,7 @@ namespace WeldaBex
             lastUsedFilename = String.Empty;
             bool fOpenPower = false;
 
-            if(cNetNode.ViewModeNowOrRequested() != DevicesViewType.Tree)
+            if(cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.WeldaBex);
                 return false;
@@ -55,24 +55,24 @@ namespace WeldaBex
 
                 #region get filter strings for dialog box
 
-                if (WeldaBexStartupMode != PanelTypes.SysCopyWiz && WeldaBexStartupMode != PanelTypes.Settings
-                    || panel.PanelType != PanelTypes.NoPanel)
+                if (WeldaBexStartupMode != PanelTypes.None && WeldaBexStartupMode != PanelTypes.None
+                    || panel.PanelType != PanelTypes.None)
                 {
                     openFileDialog1.Filter = ConcatFilter(openFileDialog1.Filter,
                         BuildFileFilterString(FileOperation.Open, panel.PanelType, out extension, requestType));
                 }
 
-                if (WeldaBexStartupMode == PanelTypes.SysCopyWiz)
+                if (WeldaBexStartupMode == PanelTypes.None)
                 {
                     openFileDialog1.Filter
                         = ConcatFilter(openFileDialog1.Filter, WeldaBexStrings.DeviceSettingsDseDse);
                 }
-                else if ((WeldaBexStartupMode != PanelTypes.SysCopyWiz && WeldaBexStartupMode != PanelTypes.Settings
-                          || panel.PanelType == PanelTypes.NoPanel)
-                         && (panel.PanelType == PanelTypes.NoPanel
-                             || panel.PanelType == PanelTypes.DeviceManagement
-                             || panel.PanelType == PanelTypes.DevicesMngmntCancel
-                             || panel.PanelType == PanelTypes.AccountManagement))
+                else if ((WeldaBexStartupMode != PanelTypes.None && WeldaBexStartupMode != PanelTypes.None
+                          || panel.PanelType == PanelTypes.None)
+                         && (panel.PanelType == PanelTypes.None
+                             || panel.PanelType == PanelTypes.None
+                             || panel.PanelType == PanelTypes.None
+                             || panel.PanelType == PanelTypes.None))
                 {
                     openFileDialog1.Filter
                         = ConcatFilter(openFileDialog1.Filter, WeldaBexStrings.DeviceFactoryDfaDfa);
@@ -127,7 +127,7 @@ namespace WeldaBex
                             {
                                 pw = cSerialize.GetPw(bnFormatter, fileStream);
 
-                                if (WeldaBexStartupMode < PanelTypes.SysCopyWiz && requestType == FileRequestTypes.LoadToDevice
+                                if (WeldaBexStartupMode < PanelTypes.Full && requestType == FileRequestTypes.LoadToDevice
                                 && pw != null && pw.Trim().Length > 0 && pw.ToUpper() != WeldaBexStrings.DEMO
                                 && !PlugIn.CheckPassword(pw,
                                     panel.DevicePassword))
@@ -184,7 +184,7 @@ namespace WeldaBex
                             else
                             {
                                 if (!ControlPanelLib.ctlControlPanelBase.IsPowerUserMode(panel.PanelType)
-                                    && panel.PanelType != PanelTypes.SettingsBasic)
+                                    && panel.PanelType != PanelTypes.None)
                                 {
                                     if (fileInfo.HasPresets && !fileInfo.HasSnapshots && SystemLog.QuestionDialog(panel.OpenContainsPresets, WeldaBexStrings.strContainsPresets) !=
                                         DialogResult.OK)
@@ -199,7 +199,7 @@ namespace WeldaBex
                                         return false;
                                 }
 
-                                if (Online || cNetNode.WeldaBexConnectState == EWeldaBexConnectState.OnlineSendPWToDevice)
+                                if (Online || cNetNode.WeldaBexConnectState == EWeldaBexConnectState.GoingRemote)
                                 {
                                     if (SystemLog.QuestionDialog(WeldaBexStrings.FrmWeldaBex_FileOpen_Confirm, WeldaBexStrings.FrmWeldaBex_FileOpen_Load_Settings_Into_Device) !=
                                         DialogResult.OK)
@@ -227,7 +227,7 @@ namespace WeldaBex
                                 Enabled = false;
                                 Cursor = Cursors.WaitCursor;
 
-                                if (WeldaBexStartupMode == PanelTypes.SysCopyWiz || panel.PanelType == PanelTypes.SettingsBasic)
+                                if (WeldaBexStartupMode == PanelTypes.None || panel.PanelType == PanelTypes.None)
                                 {
                                     if (panel.HasPresets)
                                     {
@@ -246,7 +246,7 @@ namespace WeldaBex
 
                                 if (panel.HasPresets && fileInfo.HasPresets)
                                 {
-                                    var presSerTyp = (panel.PanelType == PanelTypes.DeviceSettings ? ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.Full : ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.PDS);
+                                    var presSerTyp = (panel.PanelType == PanelTypes.User ? ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.All : ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.AllNotEmpty);
 
                                     progForm.ProgressText = "Changing preset serialisation";
                                     panel.ChangePresetSerialization(presSerTyp);
@@ -255,7 +255,7 @@ namespace WeldaBex
 
                                 if (panel.HasSnapshots && fileInfo.HasSnapshots)
                                 {
-                                    var snapSerTyp = (panel.PanelType == PanelTypes.DeviceSettings ? ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.Full : ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.PDS);
+                                    var snapSerTyp = (panel.PanelType == PanelTypes.User ? ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.All : ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.AllNotEmpty);
 
                                     progForm.ProgressText = "Changing snapshot serialisation";
                                     panel.ChangeSnapshotSerialization(snapSerTyp);
@@ -270,7 +270,7 @@ namespace WeldaBex
                                 progForm.ProgressText = "Putting data in methods";
 
                                 PutDataInMethods(fileStream, panel,
-                                    panel.PanelType == PanelTypes.SysCopyWiz || panel.PanelType == PanelTypes.SettingsBasic ||
+                                    panel.PanelType == PanelTypes.None || panel.PanelType == PanelTypes.None ||
                                     (openFileDialog1.FileName.EndsWith("ddn") && panel.NetNode.OfflineDevice));
 
                                 progForm.ProgressValue++;
@@ -278,14 +278,14 @@ namespace WeldaBex
                                 if (panel.HasPresets)
                                 {
                                     progForm.ProgressText = "Changing preset serialisation";
-                                    panel.ChangePresetSerialization(ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.PC);
+                                    panel.ChangePresetSerialization(ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.None);
                                     progForm.ProgressValue++;
                                 }
 
                                 if (panel.HasSnapshots)
                                 {
                                     progForm.ProgressText = "Changing snapshot serialisation";
-                                    panel.ChangeSnapshotSerialization(ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.PC);
+                                    panel.ChangeSnapshotSerialization(ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.None);
                                     progForm.ProgressValue++;
                                 }
 
@@ -310,7 +310,7 @@ namespace WeldaBex
                                 progForm.ProgressValue = progForm.ProgressMax;
                                 progForm.Close();
 
-                                panel.FileLoaded(requestType);
+                                panel.FileLoaded(requestType == FileRequestTypes.FactoryLoad ? PodConst.PodConst.FileTypes.FactorySettings : requestType == FileRequestTypes.OpenClone ? PodConst.PodConst.FileTypes.Clone : PodConst.PodConst.FileTypes.File);
 
                                 panel.LastUsedFilename = openFileDialog1.FileName;
                                 lastUsedFilename = openFileDialog1.FileName;
@@ -369,7 +369,7 @@ namespace WeldaBex
                 var tmp = Routing.AddVirtualNetwork(NetworkCreationType.HardwareOnly, tcpNet.NetworkName);
                 tmp.IPaddress = cGetNetworks.GetIPadd("CH1");
                 tmp.Portname  = cGetNetworks.MulticastPort;
-                tmp.NetTransportType = NetworkTransportTypes.TCPIP;
+                tmp.NetTransportType = NetworkTransportTypes.UDPMulticast;
             }
             // hanle the COM entry
             if (Preferences.Prefs.ComPort != "")
@@ -387,7 +387,7 @@ namespace WeldaBex
         {
             lastUsedFilename = String.Empty;
 
-            if(cNetNode.ViewModeNowOrRequested() != DevicesViewType.Tree)
+            if(cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 return;
             }
@@ -411,7 +411,7 @@ namespace WeldaBex
         {
             lastUsedFilename = String.Empty;
 
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.Tree)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 return;
             }
@@ -437,14 +437,13 @@ namespace WeldaBex
 
             switch(panelType)
             {
-                case PanelTypes.DeviceSettings:
-                case PanelTypes.MenuPanelDevSettings:
+                case PanelTypes.User:
                     extension = WeldaBexStrings.Dse;
 
                     if (requestType == FileRequestTypes.LoadToScreen)
                     {
                         if(fileOperation == FileOperation.Open
-                            && cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+                            && cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
                         {
                             Filter = ConcatFilter(Filter, WeldaBexStrings.DeviceFactoryDfaDfa1);
                         }
@@ -454,38 +453,34 @@ namespace WeldaBex
                     {
                         Filter = WeldaBexStrings.DeviceSettingsDseDse1;
                         if(fileOperation == FileOperation.Open
-                            && cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Offline)
+                            && cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Virtual)
                         {
                             Filter = ConcatFilter(Filter, WeldaBexStrings.DeviceFactoryDfaDfa1);
                         }
                     }
                     break;
 
-                case PanelTypes.MenuPanelDevFactory:
+                case PanelTypes.None:
                     extension = WeldaBexStrings.Dfa;
                     Filter = WeldaBexStrings.DeviceFactoryDfaDfa1;
                     break;
 
-                case PanelTypes.DeviceConfig:
+                case PanelTypes.OemConfig:
                     extension = WeldaBexStrings.Dcf;
                     Filter = WeldaBexStrings.OemConfigDcfDcf1;
                     break;
 
-                case PanelTypes.MenuPanelDevHwPers:
+                case PanelTypes.HardwarePersonality:
                     extension = WeldaBexStrings.Dhp;
                     Filter = WeldaBexStrings.HardwarePersonalityDhpDhp1;
                     break;
 
-                case PanelTypes.MenuPanelDevDiags:
+                case PanelTypes.Diagnostics:
                     extension = WeldaBexStrings.Ddn;
                     Filter = WeldaBexStrings.DeviceDiagnosticsDdnDdn1;
                     break;
 
-                case PanelTypes.SysCopyWiz:
-                case PanelTypes.Settings:
-                case PanelTypes.DeviceManagement:
-                case PanelTypes.MenuPanelDevClone:
-                case PanelTypes.DevicesMngmntCancel:
+                case PanelTypes.Clone:
                     extension = WeldaBexStrings.Dcl;
                     Filter = WeldaBexStrings.DeviceCloneDclDcl;
                     break;
@@ -569,7 +564,7 @@ namespace WeldaBex
                 Enabled = false;
                 Cursor = Cursors.WaitCursor;
 
-                if (WeldaBexStartupMode == PanelTypes.SysCopyWiz || panel.PanelType == PanelTypes.SettingsBasic)
+                if (WeldaBexStartupMode == PanelTypes.None || panel.PanelType == PanelTypes.None)
                 {
                     if (panel.HasPresets)
                     {
@@ -588,7 +583,7 @@ namespace WeldaBex
 
                 if (panel.HasPresets && ver.HasPresets)
                 {
-                    var presSerTyp = (panel.PanelType == PanelTypes.DeviceSettings ? ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.Full : ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.PDS);
+                    var presSerTyp = (panel.PanelType == PanelTypes.User ? ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.All : ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.AllNotEmpty);
 
                     progForm.ProgressText = "Changing preset serialisation";
                     panel.ChangePresetSerialization(presSerTyp);
@@ -597,7 +592,7 @@ namespace WeldaBex
 
                 if (panel.HasSnapshots && ver.HasSnapshots)
                 {
-                    var snapSerTyp = (panel.PanelType == PanelTypes.DeviceSettings ? ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.Full : ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.PDS);
+                    var snapSerTyp = (panel.PanelType == PanelTypes.User ? ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.All : ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.AllNotEmpty);
 
                     progForm.ProgressText = "Changing snapshot serialisation";
                     panel.ChangeSnapshotSerialization(snapSerTyp);
@@ -611,21 +606,21 @@ namespace WeldaBex
 
                 progForm.ProgressText = "Putting data in methods";
 
-                PutDataInMethods(fileStream, panel, panel.PanelType == PanelTypes.SysCopyWiz || panel.PanelType == PanelTypes.SettingsBasic);
+                PutDataInMethods(fileStream, panel, panel.PanelType == PanelTypes.None || panel.PanelType == PanelTypes.None);
 
                 progForm.ProgressValue++;
 
                 if (panel.HasPresets)
                 {
                     progForm.ProgressText = "Changing preset serialisation";
-                    panel.ChangePresetSerialization(ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.PC);
+                    panel.ChangePresetSerialization(ControlPanelLib.ctlControlPanelBase.PresetSerializationTypes.None);
                     progForm.ProgressValue++;
                 }
 
                 if (panel.HasSnapshots)
                 {
                     progForm.ProgressText = "Changing snapshot serialisation";
-                    panel.ChangeSnapshotSerialization(ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.PC);
+                    panel.ChangeSnapshotSerialization(ControlPanelLib.ctlControlPanelBase.SnapshotSerializationTypes.None);
                     progForm.ProgressValue++;
                 }
 
@@ -650,7 +645,7 @@ namespace WeldaBex
                 progForm.ProgressValue = progForm.ProgressMax;
                 progForm.Close();
 
-                panel.FileLoaded(FileRequestTypes.LoadToDevice);
+                panel.FileLoaded(PodConst.PodConst.FileTypes.File);
 
                 PodConst.PodConst.TraceWriteLine(string.Format(WeldaBexStrings.LoadedFileX0,
                                                  panel.LastUsedFilename));

@@ -68,7 +68,7 @@ namespace WeldaBex
 		{
 			get
 			{
-				if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices )
+				if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView )
 					return UserObjectsBiggestDevicePanel;
 				return UserObjectsBiggestModulePanel;
 			}
@@ -324,7 +324,7 @@ namespace WeldaBex
 
 			// In device view the node's single device panel is reused or launched. In module view
 			// the panel for this module index is used instead.
-			if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices )
+			if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView )
 			{
 				panel = netNodeModule.NetNode.PanelMgr.DevicePanel as ctlControlPanelBase;
 				if( panel == null )
@@ -511,11 +511,11 @@ namespace WeldaBex
 		}
 
 		//--------------------------------------------------------------------
-		private ctlControlPanelBase OpenSpecialPanel( cNetNode netnode , PanelTypes panelType , bool evenUnserialisable )
+		private ctlControlPanelBase OpenSpecialPanel( cNetNode netnode , PanelTypes panelType , bool evenUnserialisable = false )
 		{
 			// Special panels exist only in device view. In module view, and for a null node,
 			// nothing is launched.
-			if( cNetNode.ViewModeNowOrRequested() != DevicesViewType.Devices )
+			if( cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView )
 				return null;
 			if( netnode == null )
 				return null;
@@ -544,7 +544,7 @@ namespace WeldaBex
 				return WeldaBexStrings.Diagnostics;
 			case PanelTypes.Full:
 				return WeldaBexStrings.FULL;
-			case PanelTypes.HardwarePersoanlity:
+			case PanelTypes.HardwarePersonality:
 				return WeldaBexStrings.HARDWAREPERSONALITY;
 			case PanelTypes.None:
 				return WeldaBexStrings.None;
@@ -696,7 +696,7 @@ namespace WeldaBex
 
 			// The save prompt and disposal happen only while a device is connected. The system
 			// view entry is removed in every case.
-			if( cNetNode.WeldaBexConnectState == EWeldaBexConnectState.DeviceConnected )
+			if( cNetNode.WeldaBexConnectState == EWeldaBexConnectState.Remote )
 			{
 				if( panel.Edited )
 				{
@@ -715,7 +715,7 @@ namespace WeldaBex
 
 			// Refresher panels in module view restart the refresh timer for their node once
 			// closed.
-			if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.Modules &&
+			if( cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView &&
 				panel is RefresherPanel )
 			{
 				cNetNode netnode = panel.NetNode;
@@ -777,20 +777,8 @@ namespace WeldaBex
 					// is shown without a title or state change.
 					switch( e.ProcType )
 					{
-					case PodConst.PodConst.ProcedureType.GangSteering:
+					case PodConst.PodConst.ProcedureType.GangSteeringLoad:
 						proc = new GangSteeringProc( e , _player );
-						break;
-
-					case PodConst.PodConst.ProcedureType.Nelson:
-						break;
-
-					case PodConst.PodConst.ProcedureType.Sefton:
-						break;
-
-					case PodConst.PodConst.ProcedureType.EqualLoudness:
-						break;
-
-					case PodConst.PodConst.ProcedureType.Smallwood:
 						break;
 					}
 

@@ -244,9 +244,9 @@ namespace WeldaBex
         {
             switch (cNetNode.ViewModeNowOrRequested())
             {
-                case DevicesViewType.SingleDeviceViews:
+                case DevicesViewType.DevicesView:
                     return WeldaBexDevicesViewStrat.Factory();
-                case DevicesViewType.ModuleViews:
+                case DevicesViewType.ModulesView:
                     return WeldaBexModulesViewStrat.Factory();
                 default:
                     return null;
@@ -264,14 +264,14 @@ namespace WeldaBex
                 Source = 0xFF000001u,
                 Destination = 0x7FFF0002u,
                 Mindex = 2,
-                DataType = DataTypes.OBCOM_ONOFF,
-                MethodCode = eMethodCodes.ObjectSetDatum,
+                DataType = DataTypes.t4Bits,
+                MethodCode = eMethodCodes.Set,
                 Voice = 0,
                 Layer = 0,
                 Parameter = (Int16) (on
                     ? 1
                     : 0),
-                DeliveryService = DeliveryServices.NoAck
+                DeliveryService = DeliveryServices.Unreliable
             };
 
             Routing.ConsumeMsg(msg);
@@ -362,8 +362,8 @@ namespace WeldaBex
 
         private void AddEthernet()
         {
-            _sysView.EthernetNodeVnet = cVirtualNet.Factory(NetworkCreationType.ETHERNET, WeldaBexStrings.Ethernet, 0.ToString(), false); ;
-            _sysView.EthernetNodeVnet.NetTransportType = NetworkTransportTypes.ETHERNET;
+            _sysView.EthernetNodeVnet = cVirtualNet.Factory(NetworkCreationType.Ethernet, WeldaBexStrings.Ethernet, 0.ToString(), false); ;
+            _sysView.EthernetNodeVnet.NetTransportType = NetworkTransportTypes.TCP;
             Routing.VirtualNets.Add(_sysView.EthernetNodeVnet);
             _sysView.AddEthernetBar();
         }
@@ -388,7 +388,7 @@ namespace WeldaBex
                 PanelTypes panelRequest;
                 cVirtualNet vnet;
                 List<ctlControlPanelBase> panels;
-                var netNode = new cNetNode(null, cNetNode.ViewModeNowOrRequested())
+                var netNode = new cNetNode(0, 0)
                 {
                     DeviceHandle = (uint)(500 + MdiChildren.GetLength(0)),
                     Password = model.Password,
@@ -400,7 +400,7 @@ namespace WeldaBex
 
                 if (_sysView.OfflineNetwork == null)
                 {
-                    vnet = cVirtualNet.Factory(NetworkCreationType.OFFLINEWORK, WeldaBexStrings.VirtualNetwork, WeldaBexStrings.Virtual, true);
+                    vnet = cVirtualNet.Factory(NetworkCreationType.Offline, WeldaBexStrings.VirtualNetwork, WeldaBexStrings.Virtual, true);
                     _sysView.AddNetwork(vnet);
                 }
 
@@ -586,7 +586,7 @@ namespace WeldaBex
 
         private Boolean HasLaunchedGroups
         {
-            get { return StackLib.cNetNode.ViewModeNowOrRequested() != StackLib.DevicesViewType.SingleDeviceViews ? ModuleGroupsPanel != null : _sysView.HasLaunchedDeviceGroups; }
+            get { return StackLib.cNetNode.ViewModeNowOrRequested() != StackLib.DevicesViewType.DevicesView ? ModuleGroupsPanel != null : _sysView.HasLaunchedDeviceGroups; }
         }
 
         public Boolean NotifyAnyDisconnects
@@ -676,33 +676,29 @@ namespace WeldaBex
         {
             switch (netType)
             {
-                case NetworkTypes.COBRA_LANLEFEN:
-                    return WeldaBexStrings.CobraLanlefen;
-                case NetworkTypes.NoneSelected:
-                    return WeldaBexStrings.None;
-                case NetworkTypes.OIP_9600:
+                case NetworkTypes.Oip:
                     return WeldaBexStrings.Oip;
-                case NetworkTypes.OIP_9600_9600:
+                case NetworkTypes.Oipu:
                     return WeldaBexStrings.Oipu;
-                case NetworkTypes.OSMUS_38k4:
+                case NetworkTypes.Osmus38k4:
                     return WeldaBexStrings.Osmus38k4;
-                case NetworkTypes.OSMUS_HD_38k4:
+                case NetworkTypes.Osmus38k4HD:
                     return WeldaBexStrings.Osmus38k4HD;
-                case NetworkTypes.OSMUS_9600:
+                case NetworkTypes.Osmus9k6:
                     return WeldaBexStrings.Osmus9k6;
-                case NetworkTypes.LANLEFEN_9600:
+                case NetworkTypes.Lanlefen:
                     return WeldaBexStrings.Lanlefen;
-                case NetworkTypes.LANLEFEN_38k4_NH:
+                case NetworkTypes.Lanlefen38k4NH:
                     return WeldaBexStrings.Lanlefen38k4NH;
-                case NetworkTypes.LANLEFEN_38k4_CRC8:
+                case NetworkTypes.LanlefenCRC8:
                     return WeldaBexStrings.LanlefenCRC8;
-                case NetworkTypes.LANLEFEN_NH:
+                case NetworkTypes.LanlefenNH:
                     return WeldaBexStrings.LanlefenNH;
-                case NetworkTypes.LANLEFEN_NH_CRC8:
+                case NetworkTypes.LanlefenNHCRC8:
                     return WeldaBexStrings.LanlefenNHCRC8;
-                case NetworkTypes.OSNIP:
+                case NetworkTypes.Osnip:
                     return WeldaBexStrings.Osnip;
-                case NetworkTypes.OSNUT:
+                case NetworkTypes.Osnut:
                     return WeldaBexStrings.Osnut;
                 default:
                     return (string.Format(WeldaBexStrings.NetTypeX0, Convert.ToString((int) (netType))));
@@ -736,10 +732,10 @@ namespace WeldaBex
 
             switch (vnet.NetTransportType)
             {
-                case NetworkTransportTypes.COM_PORT:
+                case NetworkTransportTypes.RS232:
                     Prefs.RemoveComNetwork(vnet.Portname);
                     break;
-                case NetworkTransportTypes.ETHERNET:
+                case NetworkTransportTypes.TCP:
                     ShowEthernet = false;
                     break;
                 default:
@@ -883,7 +879,7 @@ namespace WeldaBex
 
                 case 15:
 
-                    if (msg.MethodCode != eMethodCodes.ObjectSetDatum || msg.Parameter <= 0)
+                    if (msg.MethodCode != eMethodCodes.Set || msg.Parameter <= 0)
                     {
                         break;
                     }
@@ -948,7 +944,7 @@ namespace WeldaBex
                 case 43:
                     var tiMsg = true;
 
-                    if (msg.DataType == DataTypes.OBCOM_BLOB)
+                    if (msg.DataType == DataTypes.Blob)
                     {
                         for (var i = 0; i < msg.Parameter; i++)
                         {

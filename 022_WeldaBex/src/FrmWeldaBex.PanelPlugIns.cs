@@ -65,18 +65,18 @@ namespace WeldaBex
     {
       get
       {
-        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) return 50;
+        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) return 50;
         return 50;
       }
     }
 
     internal void LaunchNewPanel(NetNodeModule netNodeModule, bool showit)
     {
-      if (WeldaBexStartupMode == PanelTypes.Scripted)
+      if (WeldaBexStartupMode == PanelTypes.TestPanelScript)
       {
         MakeScriptedPanel(netNodeModule.NetNode, true);
       }
-      else if (WeldaBexStartupMode == PanelTypes.Soak)
+      else if (WeldaBexStartupMode == PanelTypes.SoakTest)
       {
         MakeSoakPanel(netNodeModule.NetNode, true);
         CascadeSoakPanels();
@@ -90,7 +90,7 @@ namespace WeldaBex
       {
         ctlControlPanelBase panel = (ctlControlPanelBase)netNodeModule.NetNode.NetNodeViewStrat.GetPanel(netNodeModule);
 
-        if (WeldaBexStartupMode != PanelTypes.Scripted && WeldaBexStartupMode != PanelTypes.Soak && panel.FirmwareVersion < panel.Model.MinFirmware && !netNodeModule.NetNode.OfflineDevice && !oldDeviceLinkAddresses.Any(oldDeviceLinkAddress => oldDeviceLinkAddress == netNodeModule.NetNode.LinkAddress))
+        if (WeldaBexStartupMode != PanelTypes.TestPanelScript && WeldaBexStartupMode != PanelTypes.SoakTest && panel.FirmwareVersion < panel.Model.MinFirmware && !netNodeModule.NetNode.OfflineDevice && !oldDeviceLinkAddresses.Any(oldDeviceLinkAddress => oldDeviceLinkAddress == netNodeModule.NetNode.LinkAddress))
         {
           string msg = WeldaBexStrings.strWeldaBexRequires + panel.Model.ModelType + WeldaBexStrings.V + panel.Model.MinFirmware + WeldaBexStrings.Dfw + WeldaBexStrings.strNewerFirmware2;
           string title = WeldaBexStrings.strUpdateFirmware;
@@ -128,7 +128,7 @@ namespace WeldaBex
 
         if (!newResources) return null;
 
-        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Graphic)
+        if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
         {
           if (!inputModuleIndex.HasValue) inputModuleIndex = 0;
 
@@ -136,15 +136,14 @@ namespace WeldaBex
         }
 
         progressPanel.ProgressValue++;
-        if (panelType == PanelTypes.ZoneMap) devModelNumber = 9999;
 
-        if (WeldaBexStartupMode == PanelTypes.Service && panelType == PanelTypes.Service)
+        if (WeldaBexStartupMode == PanelTypes.Oem && panelType == PanelTypes.Oem)
         {
           panelType = PanelTypes.User;
 
           if (OemPassword != null)
           {
-            if (PlugIn.CheckPassword(OemPassword, devPassword) || devPassword == null || devPassword.Trim().Length == 0) panelType = PanelTypes.Service;
+            if (PlugIn.CheckPassword(OemPassword, devPassword) || devPassword == null || devPassword.Trim().Length == 0) panelType = PanelTypes.Oem;
           }
 
           if (panelType == PanelTypes.User)
@@ -173,7 +172,7 @@ namespace WeldaBex
         bool okToLaunch = true;
         float? convertFW = netnode.FirmwareVersion * 1000;
 
-        if (convertFW > 0 && ((panel.Model.MinFirmware) > convertFW) && ctlControlPanelBase.IsStamp(panel.Model.ModelType))
+        if (convertFW > 0 && ((panel.Model.MinFirmware) > convertFW) && ctlControlPanelBase.IsStamp(panel.Model))
         {
           okToLaunch = false;
 
@@ -307,7 +306,7 @@ namespace WeldaBex
                 int first = 1;
                 int last = 9999;
                 cDeviceContainer graphDevice = netNodeModule.NetNode.DeviceContainer as cDeviceContainer;
-                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Graphic)
+                if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
                 {
                   // ignore entries for objects we wont be syncing from
                   first = (int)(netNodeModule.NetNode.DeviceInfo.FirstInObject + (netNodeModule.ModuleIndex*netNodeModule.NetNode.DeviceInfo.InObjectDelta));
@@ -405,7 +404,7 @@ namespace WeldaBex
         panel.Shown += panel_Shown;
         panel.RequestProcedure += panel_RequestProcedure;
 
-        if (panel is RefresherPanel && cNetNode.ViewModeNowOrRequested() == DevicesViewType.Graphic)
+        if (panel is RefresherPanel && cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
         {
           ((RefresherPanel)panel).PanelOpened += frmWeldaBex_PanelOpened;
           ((RefresherPanel)panel).PanelClosed += frmWeldaBex_PanelClosed;
@@ -462,7 +461,7 @@ namespace WeldaBex
 
         if (progressPanel.Cancelled) return;
 
-        if (WeldaBexStartupMode != PanelTypes.Scripted)
+        if (WeldaBexStartupMode != PanelTypes.TestPanelScript)
         {
           panel.FormBorderStyle = FormBorderStyle.FixedSingle;
         }
@@ -472,7 +471,7 @@ namespace WeldaBex
           if (netnode.UiDataVersion != 0 && Online)
           {
             panel.StartPosition = FormStartPosition.Manual;
-            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices) panel.Location = netnode.RequiredPanelLocation;
+            if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) panel.Location = netnode.RequiredPanelLocation;
             else panel.Location = netnode.GetModulePanelLocation(inputModuleIndex);
           }
 
@@ -517,7 +516,7 @@ namespace WeldaBex
 
         if (Online)
         {
-          if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices)
+          if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
           {
             progressPanel.ProgressText = @"flushing device assignments";
             progressPanel.ProgressValue++;
@@ -555,7 +554,7 @@ namespace WeldaBex
 
           progressPanel.ProgressText = @"registering fixed assignments";
           progressPanel.ProgressValue++;
-          panel.ObjectContainer.RegisterFixedAssignments();
+          ((cDeviceContainer)panel.ObjectContainer).RegisterFixedAssignments();
 
           if (progressPanel.Cancelled) return;
         }
@@ -578,7 +577,7 @@ namespace WeldaBex
       }
     }
 
-    private bool ClosePanel(out cNetNode netnode, bool removeFromNetNode)
+    private bool ClosePanel(out cNetNode netnode, bool removeFromNetNode = true)
     {
       netnode = SelectedNetNode();
       bool result;
@@ -586,7 +585,7 @@ namespace WeldaBex
       if (netnode != null) result = WeldaBexViewStrat.RemovePanels(netnode, _sysView, removeFromNetNode);
       else result = false;
 
-      if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.Devices)
+      if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
       {
         if (netnode != null)
         {

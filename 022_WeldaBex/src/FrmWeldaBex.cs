@@ -238,7 +238,7 @@ namespace WeldaBex
             // Drive modules are hidden for the QSys brand only.
             ShowDriveModules = AudioBrand != Branding.cBranding.AudioBrands.QSys;
             OnlineStateChanging = false;
-            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Disconnected;
+            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Virtual;
             ModuleGroupsPanel = null;
             WeldaBexState = WeldaBexStates.NotExiting;
             SystemLog.StartOfDay(GetMyVersion());
@@ -253,7 +253,7 @@ namespace WeldaBex
             ProgressText = WeldaBexStrings.Ready;
             ProgressBrush = Brushes.Blue;
             PnExtHandle = IntPtr.Zero;
-            WeldaBexStartupMode = PanelTypes.BrowserNetPanel;
+            WeldaBexStartupMode = PanelTypes.User;
             OemPassword = null;
             ScanPanel = 0;
             Progress = 0;
@@ -359,7 +359,7 @@ namespace WeldaBex
             // ignored and the list view is always used.
             cNetNode.DevicesViewType = ShowDriveModules
                 ? Prefs.ViewType
-                : DevicesViewType.DevicesViewList;
+                : DevicesViewType.DevicesView;
 
             PodConst.PodConst.TraceWriteLine(string.Format(WeldaBexStrings.InitialSystemViewModeX0, cNetNode.DevicesViewType));
 
@@ -386,31 +386,31 @@ namespace WeldaBex
                     // left to right, and a later mode keyword replaces an earlier one.
                     if (arg.ToUpper().Equals(WeldaBexStrings.TESTPANEL))
                     {
-                        WeldaBexStartupMode = PanelTypes.TestNetPanel;
+                        WeldaBexStartupMode = PanelTypes.Test;
                         continue;
                     }
 
                     if (arg.ToUpper().Equals(WeldaBexStrings.PRODTEST))
                     {
-                        WeldaBexStartupMode = PanelTypes.ProductionTest;
+                        WeldaBexStartupMode = PanelTypes.ProdTest;
                         continue;
                     }
 
                     if (arg.ToUpper().Equals(WeldaBexStrings.HARDWAREPERSONALITY))
                     {
-                        WeldaBexStartupMode = PanelTypes.Personality;
+                        WeldaBexStartupMode = PanelTypes.HardwarePersonality;
                         continue;
                     }
 
                     if (arg.ToUpper().Equals(WeldaBexStrings.LINEAFULL))
                     {
-                        WeldaBexStartupMode = PanelTypes.EvtaLinFull;
+                        WeldaBexStartupMode = PanelTypes.Full;
                         continue;
                     }
 
                     if (arg.ToUpper().Equals(WeldaBexStrings.LINEAOEMCONFIG))
                     {
-                        WeldaBexStartupMode = PanelTypes.EvtaLinOemConfig;
+                        WeldaBexStartupMode = PanelTypes.OemConfig;
                         continue;
                     }
 
@@ -424,7 +424,7 @@ namespace WeldaBex
 
                     if (arg.ToUpper().Equals(WeldaBexStrings.TESTPANELSCRIPT))
                     {
-                        WeldaBexStartupMode = PanelTypes.ProductionTestScript;
+                        WeldaBexStartupMode = PanelTypes.TestPanelScript;
                         continue;
                     }
 
@@ -439,7 +439,7 @@ namespace WeldaBex
                         // Maintenance resets the mode to BrowserNetPanel, overriding any earlier
                         // mode argument. A later mode argument can still change the mode, and
                         // MaintenanceMode then stays true alongside it.
-                        WeldaBexStartupMode = PanelTypes.BrowserNetPanel;
+                        WeldaBexStartupMode = PanelTypes.User;
                         MaintenanceMode = true;
                         continue;
                     }
@@ -467,7 +467,7 @@ namespace WeldaBex
                     // it overrides a mode keyword given earlier on the line. When several unknown
                     // arguments are present, the last one becomes the password.
                     OemPassword = arg.ToUpper();
-                    WeldaBexStartupMode = PanelTypes.BrowserOemPanel; // Last resort, last chance. If an argument is OEM password, must be OEM.
+                    WeldaBexStartupMode = PanelTypes.Oem; // Last resort, last chance. If an argument is OEM password, must be OEM.
                 }
             }
 
@@ -475,7 +475,7 @@ namespace WeldaBex
             // every mode declared before EvtaLinFull hides the parameter-log menu item, and
             // EvtaLinFull and every mode after it keep it. Inserting a new enum member before
             // EvtaLinFull hides the menu in that mode too.
-            if ((int) WeldaBexStartupMode < (int) PanelTypes.EvtaLinFull)
+            if ((int) WeldaBexStartupMode < (int) PanelTypes.Full)
             {
                 miLogParameter.Visible = false;
             }
@@ -512,7 +512,7 @@ namespace WeldaBex
             }
 
 
-            if (WeldaBexStartupMode != PanelTypes.ProductionTestScript)
+            if (WeldaBexStartupMode != PanelTypes.TestPanelScript)
             {
                 miAddScriptedPanel.Visible = false;
             }
@@ -591,7 +591,7 @@ namespace WeldaBex
 
             Load += WeldaBexLoaded;
 
-            cNetNode.DevicesViewChangeState = DevicesViewChangeState.WeldaBexLoaded; // Left at end, let the other processing settle before allowing tree updates.
+            cNetNode.DevicesViewChangeState = DevicesViewChangeState.Normal; // Left at end, let the other processing settle before allowing tree updates.
 
             // Unsubscribing from _sysView on disposal stops its events from reaching a disposed
             // form. Any exception is traced and swallowed so that disposal still completes.
@@ -629,25 +629,25 @@ namespace WeldaBex
 
             switch (WeldaBexStartupMode)
             {
-                case PanelTypes.BrowserOemPanel:
+                case PanelTypes.Oem:
                     Text += " " + WeldaBexStrings.OEM;
                     break;
-                case PanelTypes.EvtaLinFull:
+                case PanelTypes.Full:
                     Text += " " + WeldaBexStrings.FULL;
                     break;
                 case PanelTypes.Clone:
                     Text += " " + WeldaBexStrings.Clone;
                     break;
-                case PanelTypes.Personality:
+                case PanelTypes.HardwarePersonality:
                     Text += " " + WeldaBexStrings.PERSONALITY;
                     break;
-                case PanelTypes.EvtaLinOemConfig:
+                case PanelTypes.OemConfig:
                     Text += " " + WeldaBexStrings.CONFIG;
                     break;
-                case PanelTypes.ProductionTest:
+                case PanelTypes.ProdTest:
                     Text += " " + WeldaBexStrings.PRODUCTIONTEST;
                     break;
-                case PanelTypes.ProductionTestScript:
+                case PanelTypes.TestPanelScript:
                     Text += " " + WeldaBexStrings.SCRIPT;
                     break;
                 case PanelTypes.SoakTest:
@@ -656,10 +656,9 @@ namespace WeldaBex
                 case PanelTypes.Contractor:
                     Text += " " + WeldaBexStrings.CONTRACTOR;
                     break;
-                case PanelTypes.BrowserNetPanel:
-                case PanelTypes.TestNetPanel:
-                case PanelTypes.DebugPanel:
-                case PanelTypes.TestNetScriptPanel:
+                case PanelTypes.User:
+                case PanelTypes.Test:
+                case PanelTypes.None:
                     break; // No change
                 default:
                     // The dealer suffix is reached only for modes not listed above. A dealer run

@@ -147,7 +147,7 @@ namespace WeldaBex
 
             // Clone operations act on a single device node, so they are refused unless device view
             // is the mode now in effect or already requested.
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DeviceView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.WeldaBex);
 
@@ -188,7 +188,7 @@ namespace WeldaBex
                 // The special panel lives only for the load. The using block disposes it after the
                 // relaunch below, and the early return still runs the finally block, so the menus
                 // are restored.
-                using (ctlControlPanelBase devicePanel = this.OpenSpecialPanel(node, PanelTypes.OpenClone))
+                using (ctlControlPanelBase devicePanel = this.OpenSpecialPanel(node, PanelTypes.Clone))
                 {
                     if (devicePanel == null)
                     {
@@ -245,7 +245,7 @@ namespace WeldaBex
         {
             PodConst.TraceWriteLine("Menu item selected: Load Factory Settings");
 
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DeviceView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.LoadFactorySettings);
                 return;
@@ -292,7 +292,7 @@ namespace WeldaBex
                     cNetNode nodeOnline;
                     bool wasOpen = ClosePanel(out nodeOnline);
 
-                    ctlControlPanelBase devicePanel = OpenSpecialPanel(nodeOnline, PanelTypes.LoadFactorySettings);
+                    ctlControlPanelBase devicePanel = OpenSpecialPanel(nodeOnline, PanelTypes.None);
                     string filename;
                     this.OpenSpecialFile(
                         nodeOnline,
@@ -383,7 +383,7 @@ namespace WeldaBex
         {
             PodConst.TraceWriteLine("Menu item selected: File->Save Device Clone");
 
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DeviceView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.WeldaBex);
                 return;
@@ -414,12 +414,12 @@ namespace WeldaBex
 
                 // Save Clone opens the same OpenClone panel type as Open Clone and passes
                 // OpenClone to SaveSpecialFile as well.
-                ctlControlPanelBase devicePanel = OpenSpecialPanel(node, PanelTypes.OpenClone);
+                ctlControlPanelBase devicePanel = OpenSpecialPanel(node, PanelTypes.Clone);
                 string filename;
                 this.SaveSpecialFile(
                     node,
                     devicePanel,
-                    PanelTypes.OpenClone,
+                    PanelTypes.Clone,
                     out filename);
 
                 if (wasOpen)
@@ -459,7 +459,7 @@ namespace WeldaBex
         {
             PodConst.TraceWriteLine("Menu item selected: File->Save Device Diagnostics");
 
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DeviceView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 SystemLog.WarningDialog(WeldaBexStrings.ThisOperationCanOnlyBePerformedInDevicesVi, WeldaBexStrings.WeldaBex);
                 return;
@@ -490,12 +490,12 @@ namespace WeldaBex
 
                 // The panel is opened as an OpenClone panel with the extra true argument, but the
                 // save is requested with the type PanelTypes.DeviceDiagnostics.
-                ctlControlPanelBase devicePanel = OpenSpecialPanel(node, PanelTypes.OpenClone, true);
+                ctlControlPanelBase devicePanel = OpenSpecialPanel(node, PanelTypes.Clone, true);
                 string filename;
                 this.SaveSpecialFile(
                     node,
                     devicePanel,
-                    PanelTypes.DeviceDiagnostics,
+                    PanelTypes.Diagnostics,
                     out filename);
 
                 if (wasOpen)
@@ -764,7 +764,7 @@ namespace WeldaBex
             }
 
             string title = WeldaBexStrings.strAboutWeldaBex;
-            string message = WeldaBexStrings.WeldaBexV + this.GetMyVersion() + " " + WeldaBexStrings.strCopyright;
+            string message = WeldaBexStrings.WeldaBexV + GetMyVersion() + " " + WeldaBexStrings.strCopyright;
 
             SystemLog.InfoDialog(message, title);
         }
@@ -792,11 +792,11 @@ namespace WeldaBex
             PodConst.TraceWriteLine("Toolbar button selected: Devices");
 
             // Only send change request if on is pending
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DeviceView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.DevicesView)
             {
                 // The check also counts a request that is still pending, so repeated clicks do not
                 // set the request state again.
-                cNetNode.DevicesViewChangeState = DevicesViewChangeState.DevicesRequest;
+                cNetNode.DevicesViewChangeState = DevicesViewChangeState.DevicesViewRequested;
                 // SwitchDevicesViewMode is called directly with a null sender and null arguments,
                 // so that handler must accept nulls.
                 SwitchDevicesViewMode(null, null);
@@ -814,10 +814,10 @@ namespace WeldaBex
             PodConst.TraceWriteLine("Toolbar button selected: Modules");
 
             // Only send change request if on is pending
-            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.ModuleView)
+            if (cNetNode.ViewModeNowOrRequested() != DevicesViewType.ModulesView)
             {
                 // The same rule applies to module view.
-                cNetNode.DevicesViewChangeState = DevicesViewChangeState.ModulesRequest;
+                cNetNode.DevicesViewChangeState = DevicesViewChangeState.ModulesViewRequested;
                 SwitchDevicesViewMode(null, null);
             }
         }
@@ -945,7 +945,7 @@ namespace WeldaBex
         private void sentinelToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Sentinel, "OWNBRAND", "Evtalin Research",
-                        "Sentinel", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 0, false);
+                        "Sentinel", Themes.Evtalin, "EvtalinIcon.ico", 1000, 0, false);
 
             // Only the Sentinel and ASC48 handlers keep the new panel in _prevPanel; the other
             // model handlers discard the returned panel.
@@ -954,8 +954,8 @@ namespace WeldaBex
 
         private void qFlex16LSToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            cModel m = new cModel(PodConst.ModelTypes.QFlex16LS, "Prinenix", "Drarovo",
-                        "Qflex16LS Master", Themes.Lab1Purple, "DrarovoIcon.ico", 1000, 116, true);
+            cModel m = new cModel(PodConst.ModelTypes.Qflex16LSMaster, "Prinenix", "Drarovo",
+                        "Qflex16LS Master", Themes.None, "DrarovoIcon.ico", 1000, 116, true);
 
             this.AddOfflineDevice(m, null, 8);
         }
@@ -963,8 +963,8 @@ namespace WeldaBex
 
         private void qFlex16ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            cModel m = new cModel(PodConst.ModelTypes.QFlex16, "Prinenix", "Drarovo",
-                        "Qflex16 Master", Themes.Lab1Purple, "DrarovoIcon.ico", 1000, 116, true);
+            cModel m = new cModel(PodConst.ModelTypes.Qflex16Master, "Prinenix", "Drarovo",
+                        "Qflex16 Master", Themes.None, "DrarovoIcon.ico", 1000, 116, true);
 
             this.AddOfflineDevice(m, null, 8);
         }
@@ -972,7 +972,7 @@ namespace WeldaBex
         private void aSCToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.ASC48, "OWNBRAND", "Evtalin Research",
-                        "ASC48", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 823, true);
+                        "ASC48", Themes.Evtalin, "EvtalinIcon.ico", 1000, 823, true);
 
             this._prevPanel = this.AddOfflineDevice(m, null, 8);
         }
@@ -980,7 +980,7 @@ namespace WeldaBex
         private void stamp22MToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Stamp22M, "OWNBRAND", "Evtalin Research",
-                        "Stamp22M", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 785, true);
+                        "Stamp22M", Themes.Evtalin, "EvtalinIcon.ico", 1000, 785, true);
 
             this.AddOfflineDevice(m, null, 2);
         }
@@ -988,7 +988,7 @@ namespace WeldaBex
         private void stamp44MToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Stamp44M, "OWNBRAND", "Evtalin Research",
-                        "Stamp44M", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 819, true);
+                        "Stamp44M", Themes.Evtalin, "EvtalinIcon.ico", 1000, 819, true);
 
             this.AddOfflineDevice(m, null, 4);
         }
@@ -996,7 +996,7 @@ namespace WeldaBex
         private void stamp48MToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Stamp48M, "OWNBRAND", "Evtalin Research",
-                        "Stamp48M", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 823, true);
+                        "Stamp48M", Themes.Evtalin, "EvtalinIcon.ico", 1000, 823, true);
 
             this.AddOfflineDevice(m, null, 8);
         }
@@ -1004,7 +1004,7 @@ namespace WeldaBex
         private void stamp44CToolStripMenuItem(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Stamp44C, "OWNBRAND", "Evtalin Research",
-                        "Stamp44C", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 819, true);
+                        "Stamp44C", Themes.Evtalin, "EvtalinIcon.ico", 1000, 819, true);
 
             this.AddOfflineDevice(m, null, 4);
         }
@@ -1012,7 +1012,7 @@ namespace WeldaBex
         private void stamp88CToolStripMenuItem_Click(object sender, EventArgs e)
         {
             cModel m = new cModel(PodConst.ModelTypes.Stamp88C, "OWNBRAND", "Evtalin Research",
-                        "Stamp88C", Themes.EvtalinBlue, "EvtalinIcon.ico", 1000, 887, true);
+                        "Stamp88C", Themes.Evtalin, "EvtalinIcon.ico", 1000, 887, true);
             this.AddOfflineDevice(m, null, 8);
         }
 

@@ -209,11 +209,11 @@ namespace WeldaBex
 			// 
 			this.NumboxParam.AddValue = 0;
 			this.NumboxParam.BackColor = System.Drawing.Color.Transparent;
-			this.NumboxParam.BandwidthUnit = ControlLib.BandwidthUnits.None;
+			this.NumboxParam.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.NumboxParam.BoxWidth = 0;
 			this.NumboxParam.Changed = false;
-			this.NumboxParam.DataType = ObcomLib.DataTypes.SIGNED_WORD;
-			this.NumboxParam.DelayUnit = ControlLib.DelayUnits.None;
+			this.NumboxParam.DataType = ObcomLib.DataTypes.t16Bits;
+			this.NumboxParam.DelayUnit = ControlLib.DelayUnits.time;
 			this.NumboxParam.DestinationObject = 0;
 			this.NumboxParam.ExcludeFromChecksum = false;
 			this.NumboxParam.ExcludeFromSerialization = false;
@@ -231,7 +231,7 @@ namespace WeldaBex
 			this.NumboxParam.Parameter = 0;
 			this.NumboxParam.PathName = null;
 			this.NumboxParam.ReadOnly = true;
-			this.NumboxParam.ScanRate = ObcomLib.ScanRates.STANDARD;
+			this.NumboxParam.ScanRate = ObcomLib.ScanRates.Med;
 			this.NumboxParam.SectionName = null;
 			this.NumboxParam.ShowLabel = true;
 			this.NumboxParam.Size = new System.Drawing.Size(104, 21);
@@ -374,7 +374,7 @@ namespace WeldaBex
 				&& (Msg.Mindex == (uint)nudMethod.Value) )
 			{
 				NumboxParam.DataType	= Msg.DataType;
-				if (NumboxParam.DataType == ObcomLib.DataTypes.FLOATING)
+				if (NumboxParam.DataType == ObcomLib.DataTypes.t16Bits)
 				{
 					NumboxParam.ObcomMin = 0;
 					NumboxParam.ObcomMax = -1;
@@ -422,7 +422,7 @@ namespace WeldaBex
 			Msg.Destination		= MethodObject | deviceHandle;
 			Msg.Mindex			= (ushort)MethodMethod;
 			Msg.DataType		= NumboxParam.DataType;
-			Msg.MethodCode		= ObcomLib.eMethodCodes.MethodGet;
+			Msg.MethodCode		= ObcomLib.eMethodCodes.Get;
 			Msg.Voice			= 0;
 			Msg.Layer			= 0;
 			Msg.Parameter		= 0;

@@ -165,7 +165,7 @@ namespace WeldaBex
 
         public PropertiesView(List<cNetNode> netnodes, VirtualNetCollection vnets, List<cNetNode> checkedNodes, bool isPowerUser, int maxPanels)
         {
-            OperationState = PodConst.PodConst.OperationState.NONE;
+            OperationState = PodConst.PodConst.OperationState.None;
 
             InitializeComponent();
 
@@ -278,7 +278,7 @@ namespace WeldaBex
                         // Only in FIRMWARE_UPDATE state is the loader stopped at once. Otherwise
                         // the remaining completions finish the run through the progress bar
                         // maximum.
-                        if (OperationState == PodConst.PodConst.OperationState.FIRMWARE_UPDATE)
+                        if (OperationState == PodConst.PodConst.OperationState.CancelledByUser)
                         {
                             PodConst.PodConst.OperationState operationState = OperationState;
                             StopLoader(operationState);
@@ -318,7 +318,7 @@ namespace WeldaBex
                     string strLoadFirmware = WeldaBexStrings.strLoadFirmware;
                     if (SystemLog.QuestionDialog(strLoadFirmwareConfirm, strLoadFirmware) != DialogResult.OK)
                     {
-                        OperationState = PodConst.PodConst.OperationState.FIRMWARE_UPDATE;
+                        OperationState = PodConst.PodConst.OperationState.CancelledByUser;
                     }
                     else
                     {
@@ -365,7 +365,7 @@ namespace WeldaBex
             
             // Any state other than BUSY stops the whole gang, closes the form and picks the
             // closing message from that state, e.g. OO_MEMORY gives the low-memory text.
-            if ((OperationState == PodConst.PodConst.OperationState.BUSY) && _gangLoader != null)
+            if ((OperationState == PodConst.PodConst.OperationState.Continue) && _gangLoader != null)
             {
                 _gangLoader.ContinueOk = true;
             }
@@ -495,24 +495,24 @@ namespace WeldaBex
             MessageBoxIcon icon = MessageBoxIcon.None;
             switch (operationState)
             {
-                case PodConst.PodConst.OperationState.NONE:
+                case PodConst.PodConst.OperationState.None:
                     // NONE shows only the close prompt with no leading text.
                     message = String.Empty;
                     icon = MessageBoxIcon.Asterisk;
                     break;
-                case PodConst.PodConst.OperationState.FIRMWARE_UPDATE:
+                case PodConst.PodConst.OperationState.CancelledByUser:
                     message = WeldaBexStrings.PropertiesView_StopLoader_You_have_cancelled_the_operation_;
                     icon = MessageBoxIcon.Exclamation;
                     break;
-                case PodConst.PodConst.OperationState.OO_MEMORY:
+                case PodConst.PodConst.OperationState.CancelledLowMemory:
                     message = "Update has been stopped because of low memory.\nSome operations may have completed ok - please refer to the properties dialog status column.\nFree up some memory by going offline and back online again, then retry the operation.";
                     icon = MessageBoxIcon.Exclamation;
                     break;
-                case PodConst.PodConst.OperationState.COMPLETE:
+                case PodConst.PodConst.OperationState.CompletedOk:
                     message = WeldaBexStrings.PropertiesView_StopLoader_Update_is_complete_;
                     icon = MessageBoxIcon.Asterisk;
                     break;
-                case PodConst.PodConst.OperationState.FAIL:
+                case PodConst.PodConst.OperationState.Failed:
                     message = "Operation failed.";
                     icon = MessageBoxIcon.Exclamation;
                     break;
@@ -548,10 +548,10 @@ namespace WeldaBex
                 {
                     case LoaderStatus.FailedComplete:
                     case LoaderStatus.Failed:
-                        StopLoader(PodConst.PodConst.OperationState.FAIL);
+                        StopLoader(PodConst.PodConst.OperationState.Failed);
                         break;
                     default:
-                        StopLoader(PodConst.PodConst.OperationState.COMPLETE);
+                        StopLoader(PodConst.PodConst.OperationState.CompletedOk);
                         break;
                 }
             }

@@ -74,6 +74,8 @@ namespace WeldaBex
 					Path.DirectorySeparatorChar +
 					"Logs" +
 					Path.DirectorySeparatorChar);
+				// Mono's FileLogTraceListener does not create a missing folder.
+				Directory.CreateDirectory(strFolder);
 
 				// One file per day, appended to, capped at 20,000,000 bytes. It throws rather than
 				// skipping writes when the disk is full.

@@ -799,8 +799,8 @@ namespace PresetLib
 
 				if (newPresetNum > -1 && !PresetNameInUse(newPresetNum))
 				{
-					const string message = PresetStrings.strThisIsEmptyPreset;
-					const string caption = PresetStrings.strEmptyPreset;
+					string message = PresetStrings.strThisIsEmptyPreset;
+					string caption = PresetStrings.strEmptyPreset;
 					PodConst.PodConst.WarningDialog(message, caption, false);
 					CancelRecall(_ctlPresetNum.Parameter);
 					return;
@@ -833,7 +833,7 @@ namespace PresetLib
 					var warningMessage = String.Format("{0} {1} on input {2}",
 						PresetStrings.strRecallPreset, newPresetNum, ChannelIndex);
 
-					const string message = PresetStrings.strRecallPresetSure;
+					string message = PresetStrings.strRecallPresetSure;
 					String caption = warningMessage;
 
 					if (PodConst.PodConst.QuestionDialog(message, caption) != MsgBoxResult.Yes)
@@ -892,8 +892,8 @@ namespace PresetLib
 						}
 						else
 						{
-							const string message = PresetStrings.strThisIsEmptyPreset;
-							const string caption = PresetStrings.strEmptyPreset;
+							string message = PresetStrings.strThisIsEmptyPreset;
+							string caption = PresetStrings.strEmptyPreset;
 							PodConst.PodConst.WarningDialog(message, caption, false);
 							CancelRecall(_ctlPresetNum.Parameter);
 							return;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using ControlPanelLib;
 using ObcomLib;
 using PodConst;
@@ -92,7 +93,7 @@ namespace PresetLib
                                     {
                                         if (aObcoms[j] != null)
                                         {
-                                            if (aObcoms[j].NumMethodsInPreset() > 0)
+                                            if (aObcoms[j].MethodKeys.Any(k => aObcoms[j].MethodInPreset(k) && cObcom.LayerFromKey(k) <= 0))
                                                 nObjsInPort++;
                                         }
                                     }
@@ -103,7 +104,7 @@ namespace PresetLib
                                     {
                                         if (aObcoms[j] != null)
                                         {
-                                            var ob = (byte)(aObcoms[j].NumMethodsInPreset());
+                                            var ob = (byte)aObcoms[j].MethodKeys.Count(k => aObcoms[j].MethodInPreset(k) && cObcom.LayerFromKey(k) <= 0);
 
                                             if (ob > 0)
                                             {

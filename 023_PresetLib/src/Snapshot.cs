@@ -611,7 +611,7 @@ namespace PresetLib
 
             short methodParam = obcom.GetMethodParam(methodIndex);
 
-            if (obcom.GetMethodObcomType(methodIndex) == DataTypes.t32Bits)
+            if (obcom.GetMethodObcomType(methodIndex) == DataTypes.Blob)
             {
                 var blobout = obcom.GetMethodBlob(methodIndex);
                 if (IsOutputBandName(objectNumber, methodIndex))

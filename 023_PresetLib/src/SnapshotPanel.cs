@@ -762,9 +762,10 @@ namespace PresetLib
 			if(toSnapshotNumber != 0)
 			{
 				fromSnapshotNumber = toSnapshotNumber;
+				fromSIndex = toSIndex;
 			}
 
-			// The arrange dialog is refreshed from the source controls under the target number.
+			// The arrange dialog is refreshed from the controls that now hold the snapshot.
 			byte[] iso = _snapshotNameControls[fromSIndex].Blob;
 			string strSnapshotName = cObcom.BlobToString(iso);
 			string strNum = fromSnapshotNumber.ToString().PadLeft(2);

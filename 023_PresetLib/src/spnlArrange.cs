@@ -41,7 +41,7 @@ namespace PresetLib
             }
             string s = PresetStrings.strDeletePresetSure;
             string caption = PresetStrings.strDeletePreset;
-            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.MsgBoxOK) return;
+            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.Yes) return;
             // A ToPreset of 0 tells the handler this is a delete, not a move. With nothing
             // selected, newPresetNumber is 0, skips the lock check, and is still sent after
             // confirmation.
@@ -568,7 +568,7 @@ namespace PresetLib
             }
             string s = StrWarningThisActionWillDeleteAllPresetsAreYouSure;
             string caption = StrDeleteAllPresets;
-            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.MsgBoxOK) return;
+            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.Yes) return;
             for (i = 1; i <= aLocked.Length; i++)
             {
                 // Fires once per slot with ToPreset 0, the same signal a single delete sends. A
@@ -606,7 +606,7 @@ namespace PresetLib
             }
             string s = PresetStrings.strMovePresetSure;
             string caption = PresetStrings.strMovePreset;
-            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.MsgBoxOK) return;
+            if (PodConst.PodConst.QuestionDialog(s, caption) != PodConst.MsgBoxResult.Yes) return;
 			// FromPreset and ToPreset are both 1-based, so ToPreset is never 0 here. A ToPreset of
 			// 0 is what marks a delete.
 			if (an!=null) an(this,newPresetNumber,toPresetNumber);

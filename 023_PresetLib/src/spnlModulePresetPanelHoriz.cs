@@ -255,7 +255,7 @@ namespace PresetLib
             this._ctlInputComponentNum.LabelPosition = ControlLib.LabelPositions.Left;
             this._ctlInputComponentNum.Location = new System.Drawing.Point(0, 0);
             this._ctlInputComponentNum.MaxText = "";
-            this._ctlInputComponentNum.Method = ObcomLib.Methods.Write;
+            this._ctlInputComponentNum.Method = 0;
             this._ctlInputComponentNum.MethodName = null;
             this._ctlInputComponentNum.MinText = "";
             this._ctlInputComponentNum.Name = "_ctlInputComponentNum";

@@ -131,7 +131,7 @@ namespace PresetLib
 
                         MyComboBox myComboBoxControl = this._dropdownSelectComponentNames[componentDropDownIndex];
                         myComboBoxControl.Items.Clear();
-                        myComboBoxControl.Items.AddRange(refresherInputInfo.OutputComponentNames);
+                        myComboBoxControl.Items.AddRange(new List<String>(refresherInputInfo.OutputComponentNames).ToArray());
 
                         // A dropdown keeps no selection when OutputComponentNameIndices is null or
                         // shorter than the list of dropdowns.

@@ -25,10 +25,10 @@ namespace SharcPod
 			// 
 			eqIcon51.ForeColor = Color.Cyan;
 			eqIcon51.Legend = "3";
-			eqIcon51.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon51.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon51.Location = new Point(6, 140);
 			eqIcon51.Name = "eqIcon51";
-			eqIcon51.Shape = EqIconShapes.MasterShelf;
+			eqIcon51.Shape = EqIconShapes.Bell;
 			eqIcon51.Size = new Size(24, 16);
 			eqIcon51.TabIndex = 134;
 			eqIcon51.TabStop = false;
@@ -41,10 +41,10 @@ namespace SharcPod
 			eqIcon52.FontFiddleFactor = 1f;
 			eqIcon52.ForeColor = Color.Lime;
 			eqIcon52.Legend = "4";
-			eqIcon52.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon52.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon52.Location = new Point(6, 164);
 			eqIcon52.Name = "eqIcon52";
-			eqIcon52.Shape = EqIconShapes.MasterShelf;
+			eqIcon52.Shape = EqIconShapes.Bell;
 			eqIcon52.Size = new Size(24, 16);
 			eqIcon52.TabIndex = 137;
 			eqIcon52.TabStop = false;
@@ -57,10 +57,10 @@ namespace SharcPod
 			eqIcon53.FontFiddleFactor = 1f;
 			eqIcon53.ForeColor = Color.Yellow;
 			eqIcon53.Legend = "5";
-			eqIcon53.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon53.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon53.Location = new Point(6, 188);
 			eqIcon53.Name = "eqIcon53";
-			eqIcon53.Shape = EqIconShapes.MasterShelf;
+			eqIcon53.Shape = EqIconShapes.Bell;
 			eqIcon53.Size = new Size(24, 16);
 			eqIcon53.TabIndex = 135;
 			eqIcon53.TabStop = false;
@@ -73,10 +73,10 @@ namespace SharcPod
 			eqIcon54.FontFiddleFactor = 1f;
 			eqIcon54.ForeColor = Color.Magenta;
 			eqIcon54.Legend = "6";
-			eqIcon54.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon54.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon54.Location = new Point(6, 212);
 			eqIcon54.Name = "eqIcon54";
-			eqIcon54.Shape = EqIconShapes.MasterShelf;
+			eqIcon54.Shape = EqIconShapes.Bell;
 			eqIcon54.Size = new Size(24, 16);
 			eqIcon54.TabIndex = 136;
 			eqIcon54.TabStop = false;
@@ -85,14 +85,14 @@ namespace SharcPod
 			// ctlWidthA2
 			// 
 			ctlWidthA2.BackColor = Color.Transparent;
-			ctlWidthA2.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA2.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA2.BoxWidth = 0;
-			ctlWidthA2.DataType = DataTypes.OneByte;
-			ctlWidthA2.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA2.DataType = DataTypes.t8Bits;
+			ctlWidthA2.DelayUnit = DelayUnits.time;
 			ctlWidthA2.DestinationObject = 17;
 			ctlWidthA2.ExcludeFromChecksum = false;
 			ctlWidthA2.Label = "Bandwidth";
-			ctlWidthA2.LabelPosition = LabelPositions.Above;
+			ctlWidthA2.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA2.Location = new Point(100, 116);
 			ctlWidthA2.MaxDecPlaces = 3;
 			ctlWidthA2.MaxText = "";
@@ -108,7 +108,7 @@ namespace SharcPod
 			ctlWidthA2.Parameter = 0;
 			ctlWidthA2.PathName = "InA";
 			ctlWidthA2.ReadOnly = false;
-			ctlWidthA2.ScanRate = ScanRates.Occasional;
+			ctlWidthA2.ScanRate = ScanRates.Slow;
 			ctlWidthA2.SectionName = "Parametric2";
 			ctlWidthA2.ShowLabel = false;
 			ctlWidthA2.Size = new Size(64, 21);
@@ -120,14 +120,14 @@ namespace SharcPod
 			// ctlUDSpin138
 			// 
 			ctlUDSpin138.BackColor = Color.Transparent;
-			ctlUDSpin138.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin138.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin138.BoxWidth = 0;
-			ctlUDSpin138.DataType = DataTypes.TwoByte;
-			ctlUDSpin138.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin138.DataType = DataTypes.t16Bits;
+			ctlUDSpin138.DelayUnit = DelayUnits.time;
 			ctlUDSpin138.DestinationObject = 17;
 			ctlUDSpin138.ExcludeFromChecksum = false;
 			ctlUDSpin138.Label = "Freq";
-			ctlUDSpin138.LabelPosition = LabelPositions.Above;
+			ctlUDSpin138.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin138.Location = new Point(32, 116);
 			ctlUDSpin138.MaxDecPlaces = 3;
 			ctlUDSpin138.MaxText = "";
@@ -142,7 +142,7 @@ namespace SharcPod
 			ctlUDSpin138.Parameter = -2857;
 			ctlUDSpin138.PathName = "InA";
 			ctlUDSpin138.ReadOnly = false;
-			ctlUDSpin138.ScanRate = ScanRates.Occasional;
+			ctlUDSpin138.ScanRate = ScanRates.Slow;
 			ctlUDSpin138.SectionName = "Parametric2";
 			ctlUDSpin138.ShowLabel = false;
 			ctlUDSpin138.Size = new Size(64, 21);
@@ -154,14 +154,14 @@ namespace SharcPod
 			// ctlUDSpin139
 			// 
 			ctlUDSpin139.BackColor = Color.Transparent;
-			ctlUDSpin139.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin139.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin139.BoxWidth = 0;
-			ctlUDSpin139.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin139.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin139.DataType = DataTypes.t16Bits;
+			ctlUDSpin139.DelayUnit = DelayUnits.time;
 			ctlUDSpin139.DestinationObject = 17;
 			ctlUDSpin139.ExcludeFromChecksum = false;
 			ctlUDSpin139.Label = "Gain";
-			ctlUDSpin139.LabelPosition = LabelPositions.Above;
+			ctlUDSpin139.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin139.Location = new Point(168, 116);
 			ctlUDSpin139.MaxDecPlaces = 3;
 			ctlUDSpin139.MaxText = "";
@@ -177,7 +177,7 @@ namespace SharcPod
 			ctlUDSpin139.Parameter = 0;
 			ctlUDSpin139.PathName = "InA";
 			ctlUDSpin139.ReadOnly = false;
-			ctlUDSpin139.ScanRate = ScanRates.Occasional;
+			ctlUDSpin139.ScanRate = ScanRates.Slow;
 			ctlUDSpin139.SectionName = "Parametric2";
 			ctlUDSpin139.ShowLabel = false;
 			ctlUDSpin139.Size = new Size(64, 21);
@@ -189,14 +189,14 @@ namespace SharcPod
 			// ctlUDSpin140
 			// 
 			ctlUDSpin140.BackColor = Color.Transparent;
-			ctlUDSpin140.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin140.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin140.BoxWidth = 0;
-			ctlUDSpin140.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin140.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin140.DataType = DataTypes.t16Bits;
+			ctlUDSpin140.DelayUnit = DelayUnits.time;
 			ctlUDSpin140.DestinationObject = 18;
 			ctlUDSpin140.ExcludeFromChecksum = false;
 			ctlUDSpin140.Label = "Gain";
-			ctlUDSpin140.LabelPosition = LabelPositions.Above;
+			ctlUDSpin140.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin140.Location = new Point(168, 140);
 			ctlUDSpin140.MaxDecPlaces = 3;
 			ctlUDSpin140.MaxText = "";
@@ -212,7 +212,7 @@ namespace SharcPod
 			ctlUDSpin140.Parameter = 0;
 			ctlUDSpin140.PathName = "InA";
 			ctlUDSpin140.ReadOnly = false;
-			ctlUDSpin140.ScanRate = ScanRates.Occasional;
+			ctlUDSpin140.ScanRate = ScanRates.Slow;
 			ctlUDSpin140.SectionName = "Parametric3";
 			ctlUDSpin140.ShowLabel = false;
 			ctlUDSpin140.Size = new Size(64, 21);
@@ -224,14 +224,14 @@ namespace SharcPod
 			// ctlWidthA3
 			// 
 			ctlWidthA3.BackColor = Color.Transparent;
-			ctlWidthA3.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA3.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA3.BoxWidth = 0;
-			ctlWidthA3.DataType = DataTypes.OneByte;
-			ctlWidthA3.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA3.DataType = DataTypes.t8Bits;
+			ctlWidthA3.DelayUnit = DelayUnits.time;
 			ctlWidthA3.DestinationObject = 18;
 			ctlWidthA3.ExcludeFromChecksum = false;
 			ctlWidthA3.Label = "Bandwidth";
-			ctlWidthA3.LabelPosition = LabelPositions.Above;
+			ctlWidthA3.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA3.Location = new Point(100, 140);
 			ctlWidthA3.MaxDecPlaces = 3;
 			ctlWidthA3.MaxText = "";
@@ -247,7 +247,7 @@ namespace SharcPod
 			ctlWidthA3.Parameter = 0;
 			ctlWidthA3.PathName = "InA";
 			ctlWidthA3.ReadOnly = false;
-			ctlWidthA3.ScanRate = ScanRates.Occasional;
+			ctlWidthA3.ScanRate = ScanRates.Slow;
 			ctlWidthA3.SectionName = "Parametric3";
 			ctlWidthA3.ShowLabel = false;
 			ctlWidthA3.Size = new Size(64, 21);
@@ -259,14 +259,14 @@ namespace SharcPod
 			// ctlUDSpin141
 			// 
 			ctlUDSpin141.BackColor = Color.Transparent;
-			ctlUDSpin141.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin141.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin141.BoxWidth = 0;
-			ctlUDSpin141.DataType = DataTypes.TwoByte;
-			ctlUDSpin141.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin141.DataType = DataTypes.t16Bits;
+			ctlUDSpin141.DelayUnit = DelayUnits.time;
 			ctlUDSpin141.DestinationObject = 18;
 			ctlUDSpin141.ExcludeFromChecksum = false;
 			ctlUDSpin141.Label = "Freq";
-			ctlUDSpin141.LabelPosition = LabelPositions.Above;
+			ctlUDSpin141.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin141.Location = new Point(32, 140);
 			ctlUDSpin141.MaxDecPlaces = 3;
 			ctlUDSpin141.MaxText = "";
@@ -281,7 +281,7 @@ namespace SharcPod
 			ctlUDSpin141.Parameter = -1713;
 			ctlUDSpin141.PathName = "InA";
 			ctlUDSpin141.ReadOnly = false;
-			ctlUDSpin141.ScanRate = ScanRates.Occasional;
+			ctlUDSpin141.ScanRate = ScanRates.Slow;
 			ctlUDSpin141.SectionName = "Parametric3";
 			ctlUDSpin141.ShowLabel = false;
 			ctlUDSpin141.Size = new Size(64, 21);
@@ -293,14 +293,14 @@ namespace SharcPod
 			// ctlUDSpin142
 			// 
 			ctlUDSpin142.BackColor = Color.Transparent;
-			ctlUDSpin142.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin142.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin142.BoxWidth = 0;
-			ctlUDSpin142.DataType = DataTypes.TwoByte;
-			ctlUDSpin142.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin142.DataType = DataTypes.t16Bits;
+			ctlUDSpin142.DelayUnit = DelayUnits.time;
 			ctlUDSpin142.DestinationObject = 19;
 			ctlUDSpin142.ExcludeFromChecksum = false;
 			ctlUDSpin142.Label = "Freq";
-			ctlUDSpin142.LabelPosition = LabelPositions.Above;
+			ctlUDSpin142.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin142.Location = new Point(32, 164);
 			ctlUDSpin142.MaxDecPlaces = 3;
 			ctlUDSpin142.MaxText = "";
@@ -315,7 +315,7 @@ namespace SharcPod
 			ctlUDSpin142.Parameter = -570;
 			ctlUDSpin142.PathName = "InA";
 			ctlUDSpin142.ReadOnly = false;
-			ctlUDSpin142.ScanRate = ScanRates.Occasional;
+			ctlUDSpin142.ScanRate = ScanRates.Slow;
 			ctlUDSpin142.SectionName = "Parametric4";
 			ctlUDSpin142.ShowLabel = false;
 			ctlUDSpin142.Size = new Size(64, 21);
@@ -327,14 +327,14 @@ namespace SharcPod
 			// ctlWidthA4
 			// 
 			ctlWidthA4.BackColor = Color.Transparent;
-			ctlWidthA4.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA4.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA4.BoxWidth = 0;
-			ctlWidthA4.DataType = DataTypes.OneByte;
-			ctlWidthA4.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA4.DataType = DataTypes.t8Bits;
+			ctlWidthA4.DelayUnit = DelayUnits.time;
 			ctlWidthA4.DestinationObject = 19;
 			ctlWidthA4.ExcludeFromChecksum = false;
 			ctlWidthA4.Label = "Bandwidth";
-			ctlWidthA4.LabelPosition = LabelPositions.Above;
+			ctlWidthA4.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA4.Location = new Point(100, 164);
 			ctlWidthA4.MaxDecPlaces = 3;
 			ctlWidthA4.MaxText = "";
@@ -350,7 +350,7 @@ namespace SharcPod
 			ctlWidthA4.Parameter = 0;
 			ctlWidthA4.PathName = "InA";
 			ctlWidthA4.ReadOnly = false;
-			ctlWidthA4.ScanRate = ScanRates.Occasional;
+			ctlWidthA4.ScanRate = ScanRates.Slow;
 			ctlWidthA4.SectionName = "Parametric4";
 			ctlWidthA4.ShowLabel = false;
 			ctlWidthA4.Size = new Size(64, 21);
@@ -362,14 +362,14 @@ namespace SharcPod
 			// ctlUDSpin143
 			// 
 			ctlUDSpin143.BackColor = Color.Transparent;
-			ctlUDSpin143.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin143.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin143.BoxWidth = 0;
-			ctlUDSpin143.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin143.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin143.DataType = DataTypes.t16Bits;
+			ctlUDSpin143.DelayUnit = DelayUnits.time;
 			ctlUDSpin143.DestinationObject = 19;
 			ctlUDSpin143.ExcludeFromChecksum = false;
 			ctlUDSpin143.Label = "Gain";
-			ctlUDSpin143.LabelPosition = LabelPositions.Above;
+			ctlUDSpin143.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin143.Location = new Point(168, 164);
 			ctlUDSpin143.MaxDecPlaces = 3;
 			ctlUDSpin143.MaxText = "";
@@ -385,7 +385,7 @@ namespace SharcPod
 			ctlUDSpin143.Parameter = 0;
 			ctlUDSpin143.PathName = "InA";
 			ctlUDSpin143.ReadOnly = false;
-			ctlUDSpin143.ScanRate = ScanRates.Occasional;
+			ctlUDSpin143.ScanRate = ScanRates.Slow;
 			ctlUDSpin143.SectionName = "Parametric4";
 			ctlUDSpin143.ShowLabel = false;
 			ctlUDSpin143.Size = new Size(64, 21);
@@ -397,14 +397,14 @@ namespace SharcPod
 			// ctlUDSpin144
 			// 
 			ctlUDSpin144.BackColor = Color.Transparent;
-			ctlUDSpin144.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin144.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin144.BoxWidth = 0;
-			ctlUDSpin144.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin144.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin144.DataType = DataTypes.t16Bits;
+			ctlUDSpin144.DelayUnit = DelayUnits.time;
 			ctlUDSpin144.DestinationObject = 20;
 			ctlUDSpin144.ExcludeFromChecksum = false;
 			ctlUDSpin144.Label = "Gain";
-			ctlUDSpin144.LabelPosition = LabelPositions.Above;
+			ctlUDSpin144.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin144.Location = new Point(168, 188);
 			ctlUDSpin144.MaxDecPlaces = 3;
 			ctlUDSpin144.MaxText = "";
@@ -420,7 +420,7 @@ namespace SharcPod
 			ctlUDSpin144.Parameter = 0;
 			ctlUDSpin144.PathName = "InA";
 			ctlUDSpin144.ReadOnly = false;
-			ctlUDSpin144.ScanRate = ScanRates.Occasional;
+			ctlUDSpin144.ScanRate = ScanRates.Slow;
 			ctlUDSpin144.SectionName = "Parametric5";
 			ctlUDSpin144.ShowLabel = false;
 			ctlUDSpin144.Size = new Size(64, 21);
@@ -432,14 +432,14 @@ namespace SharcPod
 			// ctlWidthA5
 			// 
 			ctlWidthA5.BackColor = Color.Transparent;
-			ctlWidthA5.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA5.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA5.BoxWidth = 0;
-			ctlWidthA5.DataType = DataTypes.OneByte;
-			ctlWidthA5.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA5.DataType = DataTypes.t8Bits;
+			ctlWidthA5.DelayUnit = DelayUnits.time;
 			ctlWidthA5.DestinationObject = 20;
 			ctlWidthA5.ExcludeFromChecksum = false;
 			ctlWidthA5.Label = "Bandwidth";
-			ctlWidthA5.LabelPosition = LabelPositions.Above;
+			ctlWidthA5.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA5.Location = new Point(100, 188);
 			ctlWidthA5.MaxDecPlaces = 3;
 			ctlWidthA5.MaxText = "";
@@ -455,7 +455,7 @@ namespace SharcPod
 			ctlWidthA5.Parameter = 0;
 			ctlWidthA5.PathName = "InA";
 			ctlWidthA5.ReadOnly = false;
-			ctlWidthA5.ScanRate = ScanRates.Occasional;
+			ctlWidthA5.ScanRate = ScanRates.Slow;
 			ctlWidthA5.SectionName = "Parametric5";
 			ctlWidthA5.ShowLabel = false;
 			ctlWidthA5.Size = new Size(64, 21);
@@ -467,14 +467,14 @@ namespace SharcPod
 			// ctlUDSpin145
 			// 
 			ctlUDSpin145.BackColor = Color.Transparent;
-			ctlUDSpin145.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin145.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin145.BoxWidth = 0;
-			ctlUDSpin145.DataType = DataTypes.TwoByte;
-			ctlUDSpin145.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin145.DataType = DataTypes.t16Bits;
+			ctlUDSpin145.DelayUnit = DelayUnits.time;
 			ctlUDSpin145.DestinationObject = 20;
 			ctlUDSpin145.ExcludeFromChecksum = false;
 			ctlUDSpin145.Label = "Freq";
-			ctlUDSpin145.LabelPosition = LabelPositions.Above;
+			ctlUDSpin145.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin145.Location = new Point(32, 188);
 			ctlUDSpin145.MaxDecPlaces = 3;
 			ctlUDSpin145.MaxText = "";
@@ -489,7 +489,7 @@ namespace SharcPod
 			ctlUDSpin145.Parameter = 572;
 			ctlUDSpin145.PathName = "InA";
 			ctlUDSpin145.ReadOnly = false;
-			ctlUDSpin145.ScanRate = ScanRates.Occasional;
+			ctlUDSpin145.ScanRate = ScanRates.Slow;
 			ctlUDSpin145.SectionName = "Parametric5";
 			ctlUDSpin145.ShowLabel = false;
 			ctlUDSpin145.Size = new Size(64, 21);
@@ -501,14 +501,14 @@ namespace SharcPod
 			// ctlUDSpin146
 			// 
 			ctlUDSpin146.BackColor = Color.Transparent;
-			ctlUDSpin146.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin146.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin146.BoxWidth = 0;
-			ctlUDSpin146.DataType = DataTypes.TwoByte;
-			ctlUDSpin146.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin146.DataType = DataTypes.t16Bits;
+			ctlUDSpin146.DelayUnit = DelayUnits.time;
 			ctlUDSpin146.DestinationObject = 21;
 			ctlUDSpin146.ExcludeFromChecksum = false;
 			ctlUDSpin146.Label = "Freq";
-			ctlUDSpin146.LabelPosition = LabelPositions.Above;
+			ctlUDSpin146.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin146.Location = new Point(32, 212);
 			ctlUDSpin146.MaxDecPlaces = 3;
 			ctlUDSpin146.MaxText = "";
@@ -523,7 +523,7 @@ namespace SharcPod
 			ctlUDSpin146.Parameter = 1714;
 			ctlUDSpin146.PathName = "InA";
 			ctlUDSpin146.ReadOnly = false;
-			ctlUDSpin146.ScanRate = ScanRates.Occasional;
+			ctlUDSpin146.ScanRate = ScanRates.Slow;
 			ctlUDSpin146.SectionName = "Parametric6";
 			ctlUDSpin146.ShowLabel = false;
 			ctlUDSpin146.Size = new Size(64, 21);
@@ -535,14 +535,14 @@ namespace SharcPod
 			// ctlUDSpin147
 			// 
 			ctlUDSpin147.BackColor = Color.Transparent;
-			ctlUDSpin147.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin147.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin147.BoxWidth = 0;
-			ctlUDSpin147.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin147.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin147.DataType = DataTypes.t16Bits;
+			ctlUDSpin147.DelayUnit = DelayUnits.time;
 			ctlUDSpin147.DestinationObject = 21;
 			ctlUDSpin147.ExcludeFromChecksum = false;
 			ctlUDSpin147.Label = "Gain";
-			ctlUDSpin147.LabelPosition = LabelPositions.Above;
+			ctlUDSpin147.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin147.Location = new Point(168, 212);
 			ctlUDSpin147.MaxDecPlaces = 3;
 			ctlUDSpin147.MaxText = "";
@@ -558,7 +558,7 @@ namespace SharcPod
 			ctlUDSpin147.Parameter = 0;
 			ctlUDSpin147.PathName = "InA";
 			ctlUDSpin147.ReadOnly = false;
-			ctlUDSpin147.ScanRate = ScanRates.Occasional;
+			ctlUDSpin147.ScanRate = ScanRates.Slow;
 			ctlUDSpin147.SectionName = "Parametric6";
 			ctlUDSpin147.ShowLabel = false;
 			ctlUDSpin147.Size = new Size(64, 21);
@@ -570,14 +570,14 @@ namespace SharcPod
 			// ctlWidthA6
 			// 
 			ctlWidthA6.BackColor = Color.Transparent;
-			ctlWidthA6.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA6.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA6.BoxWidth = 0;
-			ctlWidthA6.DataType = DataTypes.OneByte;
-			ctlWidthA6.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA6.DataType = DataTypes.t8Bits;
+			ctlWidthA6.DelayUnit = DelayUnits.time;
 			ctlWidthA6.DestinationObject = 21;
 			ctlWidthA6.ExcludeFromChecksum = false;
 			ctlWidthA6.Label = "Bandwidth";
-			ctlWidthA6.LabelPosition = LabelPositions.Above;
+			ctlWidthA6.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA6.Location = new Point(100, 212);
 			ctlWidthA6.MaxDecPlaces = 3;
 			ctlWidthA6.MaxText = "";
@@ -593,7 +593,7 @@ namespace SharcPod
 			ctlWidthA6.Parameter = 0;
 			ctlWidthA6.PathName = "InA";
 			ctlWidthA6.ReadOnly = false;
-			ctlWidthA6.ScanRate = ScanRates.Occasional;
+			ctlWidthA6.ScanRate = ScanRates.Slow;
 			ctlWidthA6.SectionName = "Parametric6";
 			ctlWidthA6.ShowLabel = false;
 			ctlWidthA6.Size = new Size(64, 21);
@@ -605,14 +605,14 @@ namespace SharcPod
 			// ctlUDSpin148
 			// 
 			ctlUDSpin148.BackColor = Color.Transparent;
-			ctlUDSpin148.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin148.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin148.BoxWidth = 0;
-			ctlUDSpin148.DataType = DataTypes.TwoByte;
-			ctlUDSpin148.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin148.DataType = DataTypes.t16Bits;
+			ctlUDSpin148.DelayUnit = DelayUnits.time;
 			ctlUDSpin148.DestinationObject = 16;
 			ctlUDSpin148.ExcludeFromChecksum = false;
 			ctlUDSpin148.Label = "Freq";
-			ctlUDSpin148.LabelPosition = LabelPositions.Above;
+			ctlUDSpin148.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin148.Location = new Point(32, 80);
 			ctlUDSpin148.MaxDecPlaces = 3;
 			ctlUDSpin148.MaxText = "";
@@ -627,7 +627,7 @@ namespace SharcPod
 			ctlUDSpin148.Parameter = -4000;
 			ctlUDSpin148.PathName = "InA";
 			ctlUDSpin148.ReadOnly = false;
-			ctlUDSpin148.ScanRate = ScanRates.Occasional;
+			ctlUDSpin148.ScanRate = ScanRates.Slow;
 			ctlUDSpin148.SectionName = "Parametric1";
 			ctlUDSpin148.Size = new Size(64, 35);
 			ctlUDSpin148.TabIndex = 118;
@@ -638,14 +638,14 @@ namespace SharcPod
 			// ctlUDSpin149
 			// 
 			ctlUDSpin149.BackColor = Color.Transparent;
-			ctlUDSpin149.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin149.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin149.BoxWidth = 0;
-			ctlUDSpin149.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin149.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin149.DataType = DataTypes.t16Bits;
+			ctlUDSpin149.DelayUnit = DelayUnits.time;
 			ctlUDSpin149.DestinationObject = 16;
 			ctlUDSpin149.ExcludeFromChecksum = false;
 			ctlUDSpin149.Label = "Gain";
-			ctlUDSpin149.LabelPosition = LabelPositions.Above;
+			ctlUDSpin149.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin149.Location = new Point(168, 80);
 			ctlUDSpin149.MaxDecPlaces = 3;
 			ctlUDSpin149.MaxText = "";
@@ -661,7 +661,7 @@ namespace SharcPod
 			ctlUDSpin149.Parameter = 0;
 			ctlUDSpin149.PathName = "InA";
 			ctlUDSpin149.ReadOnly = false;
-			ctlUDSpin149.ScanRate = ScanRates.Occasional;
+			ctlUDSpin149.ScanRate = ScanRates.Slow;
 			ctlUDSpin149.SectionName = "Parametric1";
 			ctlUDSpin149.Size = new Size(64, 35);
 			ctlUDSpin149.TabIndex = 124;
@@ -672,14 +672,14 @@ namespace SharcPod
 			// ctlWidthA1
 			// 
 			ctlWidthA1.BackColor = Color.Transparent;
-			ctlWidthA1.BandwidthUnit = BandwidthUnits.Octave;
+			ctlWidthA1.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA1.BoxWidth = 0;
-			ctlWidthA1.DataType = DataTypes.OneByte;
-			ctlWidthA1.DelayUnit = DelayUnits.Seconds;
+			ctlWidthA1.DataType = DataTypes.t8Bits;
+			ctlWidthA1.DelayUnit = DelayUnits.time;
 			ctlWidthA1.DestinationObject = 16;
 			ctlWidthA1.ExcludeFromChecksum = false;
 			ctlWidthA1.Label = "Bandwidth";
-			ctlWidthA1.LabelPosition = LabelPositions.Above;
+			ctlWidthA1.LabelPosition = LabelPositions.TopCentre;
 			ctlWidthA1.Location = new Point(100, 80);
 			ctlWidthA1.MaxDecPlaces = 3;
 			ctlWidthA1.MaxText = "";
@@ -695,7 +695,7 @@ namespace SharcPod
 			ctlWidthA1.Parameter = 0;
 			ctlWidthA1.PathName = "InA";
 			ctlWidthA1.ReadOnly = false;
-			ctlWidthA1.ScanRate = ScanRates.Occasional;
+			ctlWidthA1.ScanRate = ScanRates.Slow;
 			ctlWidthA1.SectionName = "Parametric1";
 			ctlWidthA1.Size = new Size(64, 35);
 			ctlWidthA1.TabIndex = 129;
@@ -706,14 +706,14 @@ namespace SharcPod
 			// ctlUDSpin150
 			// 
 			ctlUDSpin150.BackColor = Color.Transparent;
-			ctlUDSpin150.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin150.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin150.BoxWidth = 0;
-			ctlUDSpin150.DataType = DataTypes.TwoByte;
-			ctlUDSpin150.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin150.DataType = DataTypes.t16Bits;
+			ctlUDSpin150.DelayUnit = DelayUnits.time;
 			ctlUDSpin150.DestinationObject = 14;
 			ctlUDSpin150.ExcludeFromChecksum = false;
 			ctlUDSpin150.Label = "Freq";
-			ctlUDSpin150.LabelPosition = LabelPositions.Above;
+			ctlUDSpin150.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin150.Location = new Point(32, 16);
 			ctlUDSpin150.MaxDecPlaces = 3;
 			ctlUDSpin150.MaxText = "";
@@ -728,7 +728,7 @@ namespace SharcPod
 			ctlUDSpin150.Parameter = -5204;
 			ctlUDSpin150.PathName = "InA";
 			ctlUDSpin150.ReadOnly = false;
-			ctlUDSpin150.ScanRate = ScanRates.Occasional;
+			ctlUDSpin150.ScanRate = ScanRates.Slow;
 			ctlUDSpin150.SectionName = "ShelfLow";
 			ctlUDSpin150.Size = new Size(64, 35);
 			ctlUDSpin150.TabIndex = 108;
@@ -739,14 +739,14 @@ namespace SharcPod
 			// ctlUDSpin151
 			// 
 			ctlUDSpin151.BackColor = Color.Transparent;
-			ctlUDSpin151.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin151.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin151.BoxWidth = 0;
-			ctlUDSpin151.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin151.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin151.DataType = DataTypes.t16Bits;
+			ctlUDSpin151.DelayUnit = DelayUnits.time;
 			ctlUDSpin151.DestinationObject = 14;
 			ctlUDSpin151.ExcludeFromChecksum = false;
 			ctlUDSpin151.Label = "Slope";
-			ctlUDSpin151.LabelPosition = LabelPositions.Above;
+			ctlUDSpin151.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin151.Location = new Point(100, 16);
 			ctlUDSpin151.MaxDecPlaces = 3;
 			ctlUDSpin151.MaxText = "";
@@ -762,7 +762,7 @@ namespace SharcPod
 			ctlUDSpin151.Parameter = 2400;
 			ctlUDSpin151.PathName = "InA";
 			ctlUDSpin151.ReadOnly = false;
-			ctlUDSpin151.ScanRate = ScanRates.Occasional;
+			ctlUDSpin151.ScanRate = ScanRates.Slow;
 			ctlUDSpin151.SectionName = "ShelfLow";
 			ctlUDSpin151.Size = new Size(64, 35);
 			ctlUDSpin151.TabIndex = 110;
@@ -773,14 +773,14 @@ namespace SharcPod
 			// ctlUDSpin152
 			// 
 			ctlUDSpin152.BackColor = Color.Transparent;
-			ctlUDSpin152.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin152.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin152.BoxWidth = 0;
-			ctlUDSpin152.DataType = DataTypes.TwoByteSigned;
-			ctlUDSpin152.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin152.DataType = DataTypes.t16Bits;
+			ctlUDSpin152.DelayUnit = DelayUnits.time;
 			ctlUDSpin152.DestinationObject = 14;
 			ctlUDSpin152.ExcludeFromChecksum = false;
 			ctlUDSpin152.Label = "Gain";
-			ctlUDSpin152.LabelPosition = LabelPositions.Above;
+			ctlUDSpin152.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin152.Location = new Point(168, 16);
 			ctlUDSpin152.MaxDecPlaces = 3;
 			ctlUDSpin152.MaxText = "";
@@ -796,7 +796,7 @@ namespace SharcPod
 			ctlUDSpin152.Parameter = 0;
 			ctlUDSpin152.PathName = "InA";
 			ctlUDSpin152.ReadOnly = false;
-			ctlUDSpin152.ScanRate = ScanRates.Occasional;
+			ctlUDSpin152.ScanRate = ScanRates.Slow;
 			ctlUDSpin152.SectionName = "ShelfLow";
 			ctlUDSpin152.Size = new Size(64, 35);
 			ctlUDSpin152.TabIndex = 111;
@@ -811,10 +811,10 @@ namespace SharcPod
 			eqIcon55.FontFiddleFactor = 1f;
 			eqIcon55.ForeColor = Color.Blue;
 			eqIcon55.Legend = "L";
-			eqIcon55.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon55.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon55.Location = new Point(6, 32);
 			eqIcon55.Name = "eqIcon55";
-			eqIcon55.Shape = EqIconShapes.High;
+			eqIcon55.Shape = EqIconShapes.Bell;
 			eqIcon55.Size = new Size(24, 16);
 			eqIcon55.TabIndex = 133;
 			eqIcon55.TabStop = false;
@@ -827,10 +827,10 @@ namespace SharcPod
 			eqIcon56.FontFiddleFactor = 1f;
 			eqIcon56.ForeColor = Color.Red;
 			eqIcon56.Legend = "H";
-			eqIcon56.LegendStyle = EqIconLegendStyle.Superscript;
+			eqIcon56.LegendStyle = EqIconLegendStyle.Opaque;
 			eqIcon56.Location = new Point(6, 52);
 			eqIcon56.Name = "eqIcon56";
-			eqIcon56.Shape = EqIconShapes.Low;
+			eqIcon56.Shape = EqIconShapes.Bell;
 			eqIcon56.Size = new Size(24, 16);
 			eqIcon56.TabIndex = 132;
 			eqIcon56.TabStop = false;
@@ -839,14 +839,14 @@ namespace SharcPod
 			// ctlUDSpin96
 			// 
 			ctlUDSpin96.BackColor = Color.Transparent;
-			ctlUDSpin96.BandwidthUnit = BandwidthUnits.Octave;
+			ctlUDSpin96.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin96.BoxWidth = 0;
-			ctlUDSpin96.DataType = DataTypes.TwoByte;
-			ctlUDSpin96.DelayUnit = DelayUnits.Seconds;
+			ctlUDSpin96.DataType = DataTypes.t16Bits;
+			ctlUDSpin96.DelayUnit = DelayUnits.time;
 			ctlUDSpin96.DestinationObject = 23;
 			ctlUDSpin96.ExcludeFromChecksum = false;
 			ctlUDSpin96.Label = "Freq";
-			ctlUDSpin96.LabelPosition = LabelPositions.Above;
+			ctlUDSpin96.LabelPosition = LabelPositions.TopCentre;
 			ctlUDSpin96.Location = new Point(32, 260);
 			ctlUDSpin96.MaxDecPlaces = 3;
 			ctlUDSpin96.MaxText = "";
@@ -861,7 +861,7 @@ namespace SharcPod
 			ctlUDSpin96.Parameter = 4000;
 			ctlUDSpin96.PathName = "InA";
 			ctlUDSpin96.ReadOnly = false;
-			ctlUDSpin96.ScanRate = ScanRates.Occasional;
+			ctlUDSpin96.ScanRate = ScanRates.Slow;
 			ctlUDSpin96.SectionName = "Parametric8";
 			ctlUDSpin96.ShowLabel = false;
 			ctlUDSpin96.Size = new Size(64, 21);

@@ -4,7 +4,6 @@ namespace SharcPod
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using ObjectModel;
   using ControlLib;
   using ControlPrimitives;
 #if HARFANG
@@ -47,27 +46,27 @@ namespace SharcPod
       // ctlButtonPushPushMuteB
       // 
       this.ctlButtonPushPushMuteB.BackColor = System.Drawing.Color.Transparent;
-      this.ctlButtonPushPushMuteB.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlButtonPushPushMuteB.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlButtonPushPushMuteB.BoxWidth = 0;
       this.ctlButtonPushPushMuteB.ButtonShape = ButtonShape.Tactile;
       this.ctlButtonPushPushMuteB.CheckButtonColour = true;
       this.ctlButtonPushPushMuteB.Checked = false;
-      this.ctlButtonPushPushMuteB.CheckedStyle = CheckedStyle.BackColour;
+      this.ctlButtonPushPushMuteB.CheckedStyle = CheckedStyle.Colour;
       this.ctlButtonPushPushMuteB.ColorChecked = System.Drawing.Color.Red;
       this.ctlButtonPushPushMuteB.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteB.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteB.ColorUnchecked = System.Drawing.SystemColors.Control;
-      this.ctlButtonPushPushMuteB.DataType = ObcomLib.DataTypes.Unsigned32;
-      this.ctlButtonPushPushMuteB.DelayUnit = DelayUnits.Samples; 
+      this.ctlButtonPushPushMuteB.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlButtonPushPushMuteB.DelayUnit = DelayUnits.time; 
       this.ctlButtonPushPushMuteB.DestinationObject = 60;
       this.ctlButtonPushPushMuteB.ExcludeFromChecksum = false;
       this.ctlButtonPushPushMuteB.Flashing = false;
       this.ctlButtonPushPushMuteB.FlashState = false;
       this.ctlButtonPushPushMuteB.HonourThemes = true;
       this.ctlButtonPushPushMuteB.Label = "OutB";
-      this.ctlButtonPushPushMuteB.LabelPosition = LabelPositions.Top;
+      this.ctlButtonPushPushMuteB.LabelPosition = LabelPositions.TopCentre;
       this.ctlButtonPushPushMuteB.LedCheckedColour = System.Drawing.Color.Red;
-      this.ctlButtonPushPushMuteB.LedPosition = LedPosition.TopRight;
+      this.ctlButtonPushPushMuteB.LedPosition = LedPosition.Right;
       this.ctlButtonPushPushMuteB.LedShape = LedShape.Round;
       this.ctlButtonPushPushMuteB.LedSize = new System.Drawing.Size(8, 8);
       this.ctlButtonPushPushMuteB.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -104,27 +103,27 @@ namespace SharcPod
       // ctlButtonPushPushMuteA
       // 
       this.ctlButtonPushPushMuteA.BackColor = System.Drawing.Color.Transparent;
-      this.ctlButtonPushPushMuteA.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlButtonPushPushMuteA.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlButtonPushPushMuteA.BoxWidth = 0;
       this.ctlButtonPushPushMuteA.ButtonShape = ButtonShape.Tactile;
       this.ctlButtonPushPushMuteA.CheckButtonColour = true;
       this.ctlButtonPushPushMuteA.Checked = false;
-      this.ctlButtonPushPushMuteA.CheckedStyle = CheckedStyle.BackColour;
+      this.ctlButtonPushPushMuteA.CheckedStyle = CheckedStyle.Colour;
       this.ctlButtonPushPushMuteA.ColorChecked = System.Drawing.Color.Red;
       this.ctlButtonPushPushMuteA.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteA.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteA.ColorUnchecked = System.Drawing.SystemColors.Control;
-      this.ctlButtonPushPushMuteA.DataType = ObcomLib.DataTypes.Unsigned32;
-      this.ctlButtonPushPushMuteA.DelayUnit = DelayUnits.Samples; 
+      this.ctlButtonPushPushMuteA.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlButtonPushPushMuteA.DelayUnit = DelayUnits.time; 
       this.ctlButtonPushPushMuteA.DestinationObject = 40;
       this.ctlButtonPushPushMuteA.ExcludeFromChecksum = false;
       this.ctlButtonPushPushMuteA.Flashing = false;
       this.ctlButtonPushPushMuteA.FlashState = false;
       this.ctlButtonPushPushMuteA.HonourThemes = true;
       this.ctlButtonPushPushMuteA.Label = "OutA";
-      this.ctlButtonPushPushMuteA.LabelPosition = LabelPositions.Top;
+      this.ctlButtonPushPushMuteA.LabelPosition = LabelPositions.TopCentre;
       this.ctlButtonPushPushMuteA.LedCheckedColour = System.Drawing.Color.Red;
-      this.ctlButtonPushPushMuteA.LedPosition = LedPosition.TopRight;
+      this.ctlButtonPushPushMuteA.LedPosition = LedPosition.Right;
       this.ctlButtonPushPushMuteA.LedShape = LedShape.Round;
       this.ctlButtonPushPushMuteA.LedSize = new System.Drawing.Size(8, 8);
       this.ctlButtonPushPushMuteA.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -150,18 +149,18 @@ namespace SharcPod
       // ctlLimitsIndicatorDriverA
       // 
       this.ctlLimitsIndicatorDriverA.BackColor = System.Drawing.Color.Transparent;
-      this.ctlLimitsIndicatorDriverA.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlLimitsIndicatorDriverA.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlLimitsIndicatorDriverA.BoxWidth = 8;
       this.ctlLimitsIndicatorDriverA.ColorActive = System.Drawing.Color.Red;
       this.ctlLimitsIndicatorDriverA.ColorInactive = System.Drawing.Color.Lime;
       this.ctlLimitsIndicatorDriverA.ColorIntermediate = System.Drawing.Color.DarkGray;
-      this.ctlLimitsIndicatorDriverA.DataType = ObcomLib.DataTypes.Float;
-      this.ctlLimitsIndicatorDriverA.DelayUnit = DelayUnits.Samples; 
+      this.ctlLimitsIndicatorDriverA.DataType = ObcomLib.DataTypes.tR;
+      this.ctlLimitsIndicatorDriverA.DelayUnit = DelayUnits.time; 
       this.ctlLimitsIndicatorDriverA.DestinationObject = 59;
       this.ctlLimitsIndicatorDriverA.ExcludeFromSerialization = true;
       this.ctlLimitsIndicatorDriverA.Indicator = true;
       this.ctlLimitsIndicatorDriverA.Label = "Driver Impedance A";
-      this.ctlLimitsIndicatorDriverA.LabelPosition = LabelPositions.None; 
+      this.ctlLimitsIndicatorDriverA.LabelPosition = LabelPositions.TopLeft; 
       this.ctlLimitsIndicatorDriverA.LegendActive = "";
       this.ctlLimitsIndicatorDriverA.LegendInactive = "";
       this.ctlLimitsIndicatorDriverA.LegendIntermediate = "";
@@ -176,7 +175,7 @@ namespace SharcPod
       this.ctlLimitsIndicatorDriverA.Parameter = 0;
       this.ctlLimitsIndicatorDriverA.PathName = "Out1";
       this.ctlLimitsIndicatorDriverA.RampRate = 0.5; 
-      this.ctlLimitsIndicatorDriverA.ScanRate = ObcomLib.ScanRates.Instant; 
+      this.ctlLimitsIndicatorDriverA.ScanRate = ObcomLib.ScanRates.Fast; 
       this.ctlLimitsIndicatorDriverA.SectionName = null;
       this.ctlLimitsIndicatorDriverA.ShowLabel = false;
       this.ctlLimitsIndicatorDriverA.ShowValue = false;
@@ -188,13 +187,13 @@ namespace SharcPod
       // ctlIndicatorAmp
       // 
       this.ctlIndicatorAmp.BackColor = System.Drawing.Color.Transparent;
-      this.ctlIndicatorAmp.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlIndicatorAmp.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlIndicatorAmp.BoxWidth = 8;
       this.ctlIndicatorAmp.ColorActive = System.Drawing.Color.Red;
       this.ctlIndicatorAmp.ColorInactive = System.Drawing.Color.Lime;
       this.ctlIndicatorAmp.ColorIntermediate = System.Drawing.Color.Black;
-      this.ctlIndicatorAmp.DataType = ObcomLib.DataTypes.Unsigned32;
-      this.ctlIndicatorAmp.DelayUnit = DelayUnits.Samples; 
+      this.ctlIndicatorAmp.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlIndicatorAmp.DelayUnit = DelayUnits.time; 
       this.ctlIndicatorAmp.DestinationObject = 4;
       this.ctlIndicatorAmp.ExcludeFromSerialization = true;
       this.ctlIndicatorAmp.Indicator = true;
@@ -209,7 +208,7 @@ namespace SharcPod
       this.ctlIndicatorAmp.ObcomGranularity = 1;
       this.ctlIndicatorAmp.Parameter = 1;
       this.ctlIndicatorAmp.PathName = "Out1";
-      this.ctlIndicatorAmp.ScanRate = ObcomLib.ScanRates.Instant; 
+      this.ctlIndicatorAmp.ScanRate = ObcomLib.ScanRates.Fast; 
       this.ctlIndicatorAmp.SectionName = null;
       this.ctlIndicatorAmp.ShowLabel = false;
       this.ctlIndicatorAmp.ShowValue = true;
@@ -221,13 +220,13 @@ namespace SharcPod
       // ctlIndicatorClip
       // 
       this.ctlIndicatorClip.BackColor = System.Drawing.Color.Transparent;
-      this.ctlIndicatorClip.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlIndicatorClip.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlIndicatorClip.BoxWidth = 8;
       this.ctlIndicatorClip.ColorActive = System.Drawing.Color.Red;
       this.ctlIndicatorClip.ColorInactive = System.Drawing.Color.Lime;
       this.ctlIndicatorClip.ColorIntermediate = System.Drawing.Color.Black;
-      this.ctlIndicatorClip.DataType = ObcomLib.DataTypes.Unsigned32;
-      this.ctlIndicatorClip.DelayUnit = DelayUnits.Samples; 
+      this.ctlIndicatorClip.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlIndicatorClip.DelayUnit = DelayUnits.time; 
       this.ctlIndicatorClip.DestinationObject = 58;
       this.ctlIndicatorClip.ExcludeFromSerialization = true;
       this.ctlIndicatorClip.Indicator = true;
@@ -242,7 +241,7 @@ namespace SharcPod
       this.ctlIndicatorClip.ObcomGranularity = 1;
       this.ctlIndicatorClip.Parameter = 1;
       this.ctlIndicatorClip.PathName = "Out1";
-      this.ctlIndicatorClip.ScanRate = ObcomLib.ScanRates.Instant; 
+      this.ctlIndicatorClip.ScanRate = ObcomLib.ScanRates.Fast; 
       this.ctlIndicatorClip.SectionName = null;
       this.ctlIndicatorClip.ShowLabel = false;
       this.ctlIndicatorClip.ShowValue = false;
@@ -287,7 +286,7 @@ namespace SharcPod
       // ctlMeterVerticalTemp
       // 
       this.ctlMeterVerticalTemp.BackColor = System.Drawing.Color.Transparent;
-      this.ctlMeterVerticalTemp.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlMeterVerticalTemp.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlMeterVerticalTemp.BarsOnly = false;
       this.ctlMeterVerticalTemp.BarWidth = 6;
       this.ctlMeterVerticalTemp.BlendFactor = 0.9F;
@@ -295,8 +294,8 @@ namespace SharcPod
       this.ctlMeterVerticalTemp.BottomColourFraction = 0.33F;
       this.ctlMeterVerticalTemp.ControlAbsoluteTop = 0;
       this.ctlMeterVerticalTemp.ControlHeight = 32;
-      this.ctlMeterVerticalTemp.DataType = ObcomLib.DataTypes.Signed24;
-      this.ctlMeterVerticalTemp.DelayUnit = DelayUnits.Samples; 
+      this.ctlMeterVerticalTemp.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlMeterVerticalTemp.DelayUnit = DelayUnits.time; 
       this.ctlMeterVerticalTemp.DestinationObject = 4;
       this.ctlMeterVerticalTemp.ExcludeFromSerialization = true;
       this.ctlMeterVerticalTemp.FixControlAbsoluteTop = false;
@@ -304,16 +303,16 @@ namespace SharcPod
       this.ctlMeterVerticalTemp.ForeColor = System.Drawing.Color.Black;
       this.ctlMeterVerticalTemp.Indicator = true;
       this.ctlMeterVerticalTemp.Label = "Label";
-      this.ctlMeterVerticalTemp.LabelPosition = LabelPositions.None; 
+      this.ctlMeterVerticalTemp.LabelPosition = LabelPositions.TopLeft; 
       this.ctlMeterVerticalTemp.Location = new System.Drawing.Point(76, 15);
       this.ctlMeterVerticalTemp.MaskColor = System.Drawing.Color.Black;
-      this.ctlMeterVerticalTemp.MeterBorderStyle = ControlLib.MeterBorderStyle.Double; 
+      this.ctlMeterVerticalTemp.MeterBorderStyle = ControlLib.MeterBorderStyle.Single; 
       this.ctlMeterVerticalTemp.Method = 5;
       this.ctlMeterVerticalTemp.MethodName = null;
       this.ctlMeterVerticalTemp.MiddleColor = System.Drawing.Color.MediumOrchid;
       this.ctlMeterVerticalTemp.MiddleColourFraction = 0.66F;
       this.ctlMeterVerticalTemp.Name = "ctlMeterVerticalTemp";
-      this.ctlMeterVerticalTemp.NoOfColors = MeterColors.ThreeColourMeter; 
+      this.ctlMeterVerticalTemp.NoOfColors = MeterColors.Three; 
       this.ctlMeterVerticalTemp.NumberOfTicks = 3;
       this.ctlMeterVerticalTemp.NumSegments = 1;
       this.ctlMeterVerticalTemp.ObcomGranularity = 1;
@@ -324,7 +323,7 @@ namespace SharcPod
       this.ctlMeterVerticalTemp.ReleaseTime = 10;
       this.ctlMeterVerticalTemp.ScalePosition = ControlLib.ScalePositions.Left; 
       this.ctlMeterVerticalTemp.ScaleValues = new string[3] {"100","50%","0"};
-      this.ctlMeterVerticalTemp.ScanRate = ObcomLib.ScanRates.Instant; 
+      this.ctlMeterVerticalTemp.ScanRate = ObcomLib.ScanRates.Fast; 
       this.ctlMeterVerticalTemp.SectionName = null;
       this.ctlMeterVerticalTemp.ShowToolTip = false;
       this.ctlMeterVerticalTemp.SingleBorderColor = System.Drawing.Color.Black;
@@ -338,18 +337,18 @@ namespace SharcPod
       // ctlLimitsIndicatorDriverB
       // 
       this.ctlLimitsIndicatorDriverB.BackColor = System.Drawing.Color.Transparent;
-      this.ctlLimitsIndicatorDriverB.BandwidthUnit = BandwidthUnits.Hz; 
+      this.ctlLimitsIndicatorDriverB.BandwidthUnit = BandwidthUnits.Octaves; 
       this.ctlLimitsIndicatorDriverB.BoxWidth = 8;
       this.ctlLimitsIndicatorDriverB.ColorActive = System.Drawing.Color.Red;
       this.ctlLimitsIndicatorDriverB.ColorInactive = System.Drawing.Color.Lime;
       this.ctlLimitsIndicatorDriverB.ColorIntermediate = System.Drawing.Color.DarkGray;
-      this.ctlLimitsIndicatorDriverB.DataType = ObcomLib.DataTypes.Float;
-      this.ctlLimitsIndicatorDriverB.DelayUnit = DelayUnits.Samples; 
+      this.ctlLimitsIndicatorDriverB.DataType = ObcomLib.DataTypes.tR;
+      this.ctlLimitsIndicatorDriverB.DelayUnit = DelayUnits.time; 
       this.ctlLimitsIndicatorDriverB.DestinationObject = 79;
       this.ctlLimitsIndicatorDriverB.ExcludeFromSerialization = true;
       this.ctlLimitsIndicatorDriverB.Indicator = true;
       this.ctlLimitsIndicatorDriverB.Label = "Driver Impedance B";
-      this.ctlLimitsIndicatorDriverB.LabelPosition = LabelPositions.None; 
+      this.ctlLimitsIndicatorDriverB.LabelPosition = LabelPositions.TopLeft; 
       this.ctlLimitsIndicatorDriverB.LegendActive = "";
       this.ctlLimitsIndicatorDriverB.LegendInactive = "";
       this.ctlLimitsIndicatorDriverB.LegendIntermediate = "";
@@ -364,7 +363,7 @@ namespace SharcPod
       this.ctlLimitsIndicatorDriverB.Parameter = 0;
       this.ctlLimitsIndicatorDriverB.PathName = "Out2";
       this.ctlLimitsIndicatorDriverB.RampRate = 0.5; 
-      this.ctlLimitsIndicatorDriverB.ScanRate = ObcomLib.ScanRates.Instant; 
+      this.ctlLimitsIndicatorDriverB.ScanRate = ObcomLib.ScanRates.Fast; 
       this.ctlLimitsIndicatorDriverB.SectionName = null;
       this.ctlLimitsIndicatorDriverB.ShowLabel = false;
       this.ctlLimitsIndicatorDriverB.ShowValue = false;

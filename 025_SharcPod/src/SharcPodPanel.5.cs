@@ -23,7 +23,7 @@ namespace SharcPod
 				this.ctlUDSpin4.Parameter = -2813;
 				this.ctlUDSpin4.PathName = "Out2";
 				this.ctlUDSpin4.ReadOnly = false;
-				this.ctlUDSpin4.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin4.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin4.SectionName = "Parametric2";
 				this.ctlUDSpin4.ShowLabel = false;
 				this.ctlUDSpin4.Size = new System.Drawing.Size(64, 21);
@@ -36,8 +36,8 @@ namespace SharcPod
 				this.ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin6.BoxWidth = 0;
-				this.ctlUDSpin6.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin6.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin6.DestinationObject = 67;
 				this.ctlUDSpin6.ExcludeFromChecksum = false;
 				this.ctlUDSpin6.Label = "Gain";
@@ -57,7 +57,7 @@ namespace SharcPod
 				this.ctlUDSpin6.Parameter = 0;
 				this.ctlUDSpin6.PathName = "Out2";
 				this.ctlUDSpin6.ReadOnly = false;
-				this.ctlUDSpin6.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin6.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin6.SectionName = "Parametric2";
 				this.ctlUDSpin6.ShowLabel = false;
 				this.ctlUDSpin6.Size = new System.Drawing.Size(64, 21);
@@ -70,8 +70,8 @@ namespace SharcPod
 				this.ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin7.BoxWidth = 0;
-				this.ctlUDSpin7.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin7.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin7.DestinationObject = 68;
 				this.ctlUDSpin7.ExcludeFromChecksum = false;
 				this.ctlUDSpin7.Label = "Gain";
@@ -91,7 +91,7 @@ namespace SharcPod
 				this.ctlUDSpin7.Parameter = 0;
 				this.ctlUDSpin7.PathName = "Out2";
 				this.ctlUDSpin7.ReadOnly = false;
-				this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin7.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin7.SectionName = "Parametric3";
 				this.ctlUDSpin7.ShowLabel = false;
 				this.ctlUDSpin7.Size = new System.Drawing.Size(64, 21);
@@ -104,8 +104,8 @@ namespace SharcPod
 				this.ctlWidth23.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth23.BoxWidth = 0;
-				this.ctlWidth23.DataType = ObcomLib.DataTypes.LogDiscrete;
-				this.ctlWidth23.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlWidth23.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth23.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth23.DestinationObject = 68;
 				this.ctlWidth23.ExcludeFromChecksum = false;
 				this.ctlWidth23.Label = "Bandwidth";
@@ -125,7 +125,7 @@ namespace SharcPod
 				this.ctlWidth23.Parameter = 0;
 				this.ctlWidth23.PathName = "Out2";
 				this.ctlWidth23.ReadOnly = false;
-				this.ctlWidth23.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlWidth23.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlWidth23.SectionName = "Parametric3";
 				this.ctlWidth23.ShowLabel = false;
 				this.ctlWidth23.Size = new System.Drawing.Size(64, 21);
@@ -138,8 +138,8 @@ namespace SharcPod
 				this.ctlUDSpin8.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin8.BoxWidth = 0;
-				this.ctlUDSpin8.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin8.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin8.DestinationObject = 68;
 				this.ctlUDSpin8.ExcludeFromChecksum = false;
 				this.ctlUDSpin8.Label = "Freq";
@@ -158,7 +158,7 @@ namespace SharcPod
 				this.ctlUDSpin8.Parameter = -2813;
 				this.ctlUDSpin8.PathName = "Out2";
 				this.ctlUDSpin8.ReadOnly = false;
-				this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin8.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin8.SectionName = "Parametric3";
 				this.ctlUDSpin8.ShowLabel = false;
 				this.ctlUDSpin8.Size = new System.Drawing.Size(64, 21);
@@ -171,8 +171,8 @@ namespace SharcPod
 				this.ctlUDSpin9.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin9.BoxWidth = 0;
-				this.ctlUDSpin9.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin9.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin9.DestinationObject = 69;
 				this.ctlUDSpin9.ExcludeFromChecksum = false;
 				this.ctlUDSpin9.Label = "Freq";
@@ -191,7 +191,7 @@ namespace SharcPod
 				this.ctlUDSpin9.Parameter = -2813;
 				this.ctlUDSpin9.PathName = "Out2";
 				this.ctlUDSpin9.ReadOnly = false;
-				this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin9.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin9.SectionName = "Parametric4";
 				this.ctlUDSpin9.ShowLabel = false;
 				this.ctlUDSpin9.Size = new System.Drawing.Size(64, 21);
@@ -204,8 +204,8 @@ namespace SharcPod
 				this.ctlWidth24.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth24.BoxWidth = 0;
-				this.ctlWidth24.DataType = ObcomLib.DataTypes.LogDiscrete;
-				this.ctlWidth24.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlWidth24.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth24.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth24.DestinationObject = 69;
 				this.ctlWidth24.ExcludeFromChecksum = false;
 				this.ctlWidth24.Label = "Bandwidth";
@@ -225,7 +225,7 @@ namespace SharcPod
 				this.ctlWidth24.Parameter = 0;
 				this.ctlWidth24.PathName = "Out2";
 				this.ctlWidth24.ReadOnly = false;
-				this.ctlWidth24.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlWidth24.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlWidth24.SectionName = "Parametric4";
 				this.ctlWidth24.ShowLabel = false;
 				this.ctlWidth24.Size = new System.Drawing.Size(64, 21);
@@ -238,8 +238,8 @@ namespace SharcPod
 				this.ctlUDSpin10.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin10.BoxWidth = 0;
-				this.ctlUDSpin10.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin10.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin10.DestinationObject = 69;
 				this.ctlUDSpin10.ExcludeFromChecksum = false;
 				this.ctlUDSpin10.Label = "Gain";
@@ -259,7 +259,7 @@ namespace SharcPod
 				this.ctlUDSpin10.Parameter = 0;
 				this.ctlUDSpin10.PathName = "Out2";
 				this.ctlUDSpin10.ReadOnly = false;
-				this.ctlUDSpin10.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin10.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin10.SectionName = "Parametric4";
 				this.ctlUDSpin10.ShowLabel = false;
 				this.ctlUDSpin10.Size = new System.Drawing.Size(64, 21);
@@ -272,8 +272,8 @@ namespace SharcPod
 				this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin11.BoxWidth = 0;
-				this.ctlUDSpin11.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin11.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin11.DestinationObject = 70;
 				this.ctlUDSpin11.ExcludeFromChecksum = false;
 				this.ctlUDSpin11.Label = "Gain";
@@ -293,7 +293,7 @@ namespace SharcPod
 				this.ctlUDSpin11.Parameter = 0;
 				this.ctlUDSpin11.PathName = "Out2";
 				this.ctlUDSpin11.ReadOnly = false;
-				this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin11.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin11.SectionName = "Parametric5";
 				this.ctlUDSpin11.ShowLabel = false;
 				this.ctlUDSpin11.Size = new System.Drawing.Size(64, 21);
@@ -306,8 +306,8 @@ namespace SharcPod
 				this.ctlWidth25.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth25.BoxWidth = 0;
-				this.ctlWidth25.DataType = ObcomLib.DataTypes.LogDiscrete;
-				this.ctlWidth25.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlWidth25.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth25.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth25.DestinationObject = 70;
 				this.ctlWidth25.ExcludeFromChecksum = false;
 				this.ctlWidth25.Label = "Bandwidth";
@@ -327,7 +327,7 @@ namespace SharcPod
 				this.ctlWidth25.Parameter = 0;
 				this.ctlWidth25.PathName = "Out2";
 				this.ctlWidth25.ReadOnly = false;
-				this.ctlWidth25.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlWidth25.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlWidth25.SectionName = "Parametric5";
 				this.ctlWidth25.ShowLabel = false;
 				this.ctlWidth25.Size = new System.Drawing.Size(64, 21);
@@ -340,8 +340,8 @@ namespace SharcPod
 				this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin12.BoxWidth = 0;
-				this.ctlUDSpin12.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin12.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin12.DestinationObject = 70;
 				this.ctlUDSpin12.ExcludeFromChecksum = false;
 				this.ctlUDSpin12.Label = "Freq";
@@ -360,7 +360,7 @@ namespace SharcPod
 				this.ctlUDSpin12.Parameter = -2813;
 				this.ctlUDSpin12.PathName = "Out2";
 				this.ctlUDSpin12.ReadOnly = false;
-				this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin12.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin12.SectionName = "Parametric5";
 				this.ctlUDSpin12.ShowLabel = false;
 				this.ctlUDSpin12.Size = new System.Drawing.Size(64, 21);
@@ -373,8 +373,8 @@ namespace SharcPod
 				this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin13.BoxWidth = 0;
-				this.ctlUDSpin13.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin13.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin13.DestinationObject = 71;
 				this.ctlUDSpin13.ExcludeFromChecksum = false;
 				this.ctlUDSpin13.Label = "Freq";
@@ -393,7 +393,7 @@ namespace SharcPod
 				this.ctlUDSpin13.Parameter = -2813;
 				this.ctlUDSpin13.PathName = "Out2";
 				this.ctlUDSpin13.ReadOnly = false;
-				this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin13.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin13.SectionName = "Parametric6";
 				this.ctlUDSpin13.ShowLabel = false;
 				this.ctlUDSpin13.Size = new System.Drawing.Size(64, 21);
@@ -406,8 +406,8 @@ namespace SharcPod
 				this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin14.BoxWidth = 0;
-				this.ctlUDSpin14.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin14.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin14.DestinationObject = 71;
 				this.ctlUDSpin14.ExcludeFromChecksum = false;
 				this.ctlUDSpin14.Label = "Gain";
@@ -427,7 +427,7 @@ namespace SharcPod
 				this.ctlUDSpin14.Parameter = 0;
 				this.ctlUDSpin14.PathName = "Out2";
 				this.ctlUDSpin14.ReadOnly = false;
-				this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin14.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin14.SectionName = "Parametric6";
 				this.ctlUDSpin14.ShowLabel = false;
 				this.ctlUDSpin14.Size = new System.Drawing.Size(64, 21);
@@ -440,8 +440,8 @@ namespace SharcPod
 				this.ctlWidth26.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth26.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth26.BoxWidth = 0;
-				this.ctlWidth26.DataType = ObcomLib.DataTypes.LogDiscrete;
-				this.ctlWidth26.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlWidth26.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth26.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth26.DestinationObject = 71;
 				this.ctlWidth26.ExcludeFromChecksum = false;
 				this.ctlWidth26.Label = "Bandwidth";
@@ -461,7 +461,7 @@ namespace SharcPod
 				this.ctlWidth26.Parameter = 0;
 				this.ctlWidth26.PathName = "Out2";
 				this.ctlWidth26.ReadOnly = false;
-				this.ctlWidth26.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlWidth26.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlWidth26.SectionName = "Parametric6";
 				this.ctlWidth26.ShowLabel = false;
 				this.ctlWidth26.Size = new System.Drawing.Size(64, 21);
@@ -474,8 +474,8 @@ namespace SharcPod
 				this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin15.BoxWidth = 0;
-				this.ctlUDSpin15.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin15.DestinationObject = 66;
 				this.ctlUDSpin15.ExcludeFromChecksum = false;
 				this.ctlUDSpin15.Label = "Freq";
@@ -494,7 +494,7 @@ namespace SharcPod
 				this.ctlUDSpin15.Parameter = 5632;
 				this.ctlUDSpin15.PathName = "Out2";
 				this.ctlUDSpin15.ReadOnly = false;
-				this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin15.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin15.SectionName = "Parametric1";
 				this.ctlUDSpin15.Size = new System.Drawing.Size(64, 35);
 				this.ctlUDSpin15.TabIndex = 118;
@@ -506,8 +506,8 @@ namespace SharcPod
 				this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin16.BoxWidth = 0;
-				this.ctlUDSpin16.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin16.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin16.DestinationObject = 66;
 				this.ctlUDSpin16.ExcludeFromChecksum = false;
 				this.ctlUDSpin16.Label = "Gain";
@@ -527,7 +527,7 @@ namespace SharcPod
 				this.ctlUDSpin16.Parameter = 0;
 				this.ctlUDSpin16.PathName = "Out2";
 				this.ctlUDSpin16.ReadOnly = false;
-				this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin16.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin16.SectionName = "Parametric1";
 				this.ctlUDSpin16.Size = new System.Drawing.Size(64, 35);
 				this.ctlUDSpin16.TabIndex = 124;
@@ -539,8 +539,8 @@ namespace SharcPod
 				this.ctlWidth21.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth21.BoxWidth = 0;
-				this.ctlWidth21.DataType = ObcomLib.DataTypes.LogDiscrete;
-				this.ctlWidth21.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlWidth21.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth21.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth21.DestinationObject = 66;
 				this.ctlWidth21.ExcludeFromChecksum = false;
 				this.ctlWidth21.Label = "Bandwidth";
@@ -560,7 +560,7 @@ namespace SharcPod
 				this.ctlWidth21.Parameter = 0;
 				this.ctlWidth21.PathName = "Out2";
 				this.ctlWidth21.ReadOnly = false;
-				this.ctlWidth21.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlWidth21.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlWidth21.SectionName = "Parametric1";
 				this.ctlWidth21.Size = new System.Drawing.Size(64, 35);
 				this.ctlWidth21.TabIndex = 129;
@@ -572,8 +572,8 @@ namespace SharcPod
 				this.ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin17.BoxWidth = 0;
-				this.ctlUDSpin17.DataType = ObcomLib.DataTypes.FreqLog;
-				this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin17.DataType = ObcomLib.DataTypes.tHz;
+				this.ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin17.DestinationObject = 64;
 				this.ctlUDSpin17.ExcludeFromChecksum = false;
 				this.ctlUDSpin17.Label = "Freq";
@@ -592,7 +592,7 @@ namespace SharcPod
 				this.ctlUDSpin17.Parameter = -5204;
 				this.ctlUDSpin17.PathName = "Out2";
 				this.ctlUDSpin17.ReadOnly = false;
-				this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin17.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin17.SectionName = "ShelfLow";
 				this.ctlUDSpin17.Size = new System.Drawing.Size(64, 35);
 				this.ctlUDSpin17.TabIndex = 108;
@@ -604,8 +604,8 @@ namespace SharcPod
 				this.ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin18.BoxWidth = 0;
-				this.ctlUDSpin18.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin18.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin18.DestinationObject = 64;
 				this.ctlUDSpin18.ExcludeFromChecksum = false;
 				this.ctlUDSpin18.Label = "Slope";
@@ -625,7 +625,7 @@ namespace SharcPod
 				this.ctlUDSpin18.Parameter = 2400;
 				this.ctlUDSpin18.PathName = "Out2";
 				this.ctlUDSpin18.ReadOnly = false;
-				this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin18.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin18.SectionName = "ShelfLow";
 				this.ctlUDSpin18.Size = new System.Drawing.Size(64, 35);
 				this.ctlUDSpin18.TabIndex = 110;
@@ -637,8 +637,8 @@ namespace SharcPod
 				this.ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin19.BoxWidth = 0;
-				this.ctlUDSpin19.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin19.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin19.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin19.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin19.DestinationObject = 64;
 				this.ctlUDSpin19.ExcludeFromChecksum = false;
 				this.ctlUDSpin19.Label = "Gain";
@@ -658,7 +658,7 @@ namespace SharcPod
 				this.ctlUDSpin19.Parameter = 0;
 				this.ctlUDSpin19.PathName = "Out2";
 				this.ctlUDSpin19.ReadOnly = false;
-				this.ctlUDSpin19.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin19.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin19.SectionName = "ShelfLow";
 				this.ctlUDSpin19.Size = new System.Drawing.Size(64, 35);
 				this.ctlUDSpin19.TabIndex = 111;
@@ -672,10 +672,10 @@ namespace SharcPod
 				this.eqIcon15.FontFiddleFactor = 1F;
 				this.eqIcon15.ForeColor = System.Drawing.Color.Blue;
 				this.eqIcon15.Legend = "L";
-				this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.TextOverIcon;
+				this.eqIcon15.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon15.Location = new System.Drawing.Point(6, 32);
 				this.eqIcon15.Name = "eqIcon15";
-				this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.LowShelving;
+				this.eqIcon15.Shape = FilterCurveLib.EqIconShapes.LoShelf;
 				this.eqIcon15.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon15.TabIndex = 133;
 				this.eqIcon15.TabStop = false;
@@ -687,10 +687,10 @@ namespace SharcPod
 				this.eqIcon16.FontFiddleFactor = 1F;
 				this.eqIcon16.ForeColor = System.Drawing.Color.Red;
 				this.eqIcon16.Legend = "H";
-				this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.TextOverIcon;
+				this.eqIcon16.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
 				this.eqIcon16.Location = new System.Drawing.Point(6, 52);
 				this.eqIcon16.Name = "eqIcon16";
-				this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.HighShelving;
+				this.eqIcon16.Shape = FilterCurveLib.EqIconShapes.HiShelf;
 				this.eqIcon16.Size = new System.Drawing.Size(24, 16);
 				this.eqIcon16.TabIndex = 132;
 				this.eqIcon16.TabStop = false;
@@ -700,8 +700,8 @@ namespace SharcPod
 				this.ctlUDSpin23.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin23.BoxWidth = 0;
-				this.ctlUDSpin23.DataType = ObcomLib.DataTypes.Delay;
-				this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin23.DataType = ObcomLib.DataTypes.mS;
+				this.ctlUDSpin23.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin23.DestinationObject = 61;
 				this.ctlUDSpin23.ExcludeFromChecksum = false;
 				this.ctlUDSpin23.Label = "Delay";
@@ -720,7 +720,7 @@ namespace SharcPod
 				this.ctlUDSpin23.Parameter = -8004;
 				this.ctlUDSpin23.PathName = "Out2";
 				this.ctlUDSpin23.ReadOnly = false;
-				this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin23.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin23.SectionName = "Delay";
 				this.ctlUDSpin23.Size = new System.Drawing.Size(72, 35);
 				this.ctlUDSpin23.TabIndex = 75;
@@ -732,8 +732,8 @@ namespace SharcPod
 				this.ctlUDSpin43.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin43.BoxWidth = 0;
-				this.ctlUDSpin43.DataType = ObcomLib.DataTypes.Continuous;
-				this.ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin43.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin43.DestinationObject = 74;
 				this.ctlUDSpin43.ExcludeFromChecksum = false;
 				this.ctlUDSpin43.Label = "Limiter Threshold";
@@ -752,7 +752,7 @@ namespace SharcPod
 				this.ctlUDSpin43.Parameter = 0;
 				this.ctlUDSpin43.PathName = "Out2";
 				this.ctlUDSpin43.ReadOnly = false;
-				this.ctlUDSpin43.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin43.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin43.SectionName = "Limiter";
 				this.ctlUDSpin43.Size = new System.Drawing.Size(96, 35);
 				this.ctlUDSpin43.TabIndex = 76;
@@ -793,7 +793,7 @@ namespace SharcPod
 				this.tabConfig.Hidden = false;
 				this.tabConfig.Name = "tabConfig";
 				this.tabConfig.TabButtonColor = System.Drawing.SystemColors.Control;
-				this.tabConfig.TabButtonTheming = ControlLib.TabButtonTheming.Xbox360;
+				this.tabConfig.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
 				this.tabConfig.Tag = "SubPanel";
 				this.tabConfig.Text = "Config";
 				// 
@@ -802,8 +802,8 @@ namespace SharcPod
 				this.ctlUDSpin119.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin119.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin119.BoxWidth = 0;
-				this.ctlUDSpin119.DataType = ObcomLib.DataTypes.Delay;
-				this.ctlUDSpin119.DelayUnit = ControlLib.DelayUnits.ms;
+				this.ctlUDSpin119.DataType = ObcomLib.DataTypes.mS;
+				this.ctlUDSpin119.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin119.DestinationObject = 11;
 				this.ctlUDSpin119.ExcludeFromChecksum = false;
 				this.ctlUDSpin119.Label = "Max Delay InA";
@@ -823,7 +823,7 @@ namespace SharcPod
 				this.ctlUDSpin119.Parameter = 6800;
 				this.ctlUDSpin119.PathName = "InA";
 				this.ctlUDSpin119.ReadOnly = false;
-				this.ctlUDSpin119.ScanRate = ObcomLib.ScanRates.Medium;
+				this.ctlUDSpin119.ScanRate = ObcomLib.ScanRates.Med;
 				this.ctlUDSpin119.SectionName = "Delay";
 				this.ctlUDSpin119.Size = new System.Drawing.Size(72, 48);
 				this.ctlUDSpin119.TabIndex = 91;

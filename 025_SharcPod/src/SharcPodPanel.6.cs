@@ -32,10 +32,10 @@ namespace SharcPod
             // 
             this.ctlDropDownSelect5.AlwaysNotify = false;
             this.ctlDropDownSelect5.BackColor = Color.Transparent;
-            this.ctlDropDownSelect5.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlDropDownSelect5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect5.BoxWidth = 0;
-            this.ctlDropDownSelect5.DataType = ObcomLib.DataTypes.U8;
-            this.ctlDropDownSelect5.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlDropDownSelect5.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect5.DestinationObject = 3;
             this.ctlDropDownSelect5.ItemStrings = new System.String[] {
         "Voice 1",
@@ -50,7 +50,7 @@ namespace SharcPod
             this.ctlDropDownSelect5.Parameter = 0;
             this.ctlDropDownSelect5.PathName = "Device";
             this.ctlDropDownSelect5.ReadOnly = false;
-            this.ctlDropDownSelect5.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlDropDownSelect5.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlDropDownSelect5.SectionName = "GPIO";
             this.ctlDropDownSelect5.Size = new System.Drawing.Size(112, 35);
             this.ctlDropDownSelect5.TabIndex = 80;
@@ -74,10 +74,10 @@ namespace SharcPod
             // ctlUDSpin118
             // 
             this.ctlUDSpin118.BackColor = Color.Transparent;
-            this.ctlUDSpin118.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin118.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin118.BoxWidth = 0;
-            this.ctlUDSpin118.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin118.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin118.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin118.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin118.DestinationObject = 101;
             this.ctlUDSpin118.ExcludeFromChecksum = false;
             this.ctlUDSpin118.Label = "Max Delay";
@@ -97,7 +97,7 @@ namespace SharcPod
             this.ctlUDSpin118.Parameter = 5244;
             this.ctlUDSpin118.PathName = "Out4";
             this.ctlUDSpin118.ReadOnly = false;
-            this.ctlUDSpin118.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin118.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin118.SectionName = "Delay";
             this.ctlUDSpin118.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin118.TabIndex = 91;
@@ -120,10 +120,10 @@ namespace SharcPod
             // ctlUDSpin117
             // 
             this.ctlUDSpin117.BackColor = Color.Transparent;
-            this.ctlUDSpin117.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin117.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin117.BoxWidth = 0;
-            this.ctlUDSpin117.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin117.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin117.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin117.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin117.DestinationObject = 81;
             this.ctlUDSpin117.ExcludeFromChecksum = false;
             this.ctlUDSpin117.Label = "Max Delay";
@@ -143,7 +143,7 @@ namespace SharcPod
             this.ctlUDSpin117.Parameter = 5244;
             this.ctlUDSpin117.PathName = "Out3";
             this.ctlUDSpin117.ReadOnly = false;
-            this.ctlUDSpin117.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin117.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin117.SectionName = "Delay";
             this.ctlUDSpin117.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin117.TabIndex = 91;
@@ -166,10 +166,10 @@ namespace SharcPod
             // ctlUDSpin116
             // 
             this.ctlUDSpin116.BackColor = Color.Transparent;
-            this.ctlUDSpin116.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin116.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin116.BoxWidth = 0;
-            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin116.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin116.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin116.DestinationObject = 61;
             this.ctlUDSpin116.ExcludeFromChecksum = false;
             this.ctlUDSpin116.Label = "Max Delay";
@@ -189,7 +189,7 @@ namespace SharcPod
             this.ctlUDSpin116.Parameter = 5244;
             this.ctlUDSpin116.PathName = "Out2";
             this.ctlUDSpin116.ReadOnly = false;
-            this.ctlUDSpin116.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin116.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin116.SectionName = "Delay";
             this.ctlUDSpin116.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin116.TabIndex = 91;
@@ -212,10 +212,10 @@ namespace SharcPod
             // ctlUDSpin115
             // 
             this.ctlUDSpin115.BackColor = Color.Transparent;
-            this.ctlUDSpin115.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin115.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin115.BoxWidth = 0;
-            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin115.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin115.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin115.DestinationObject = 41;
             this.ctlUDSpin115.ExcludeFromChecksum = false;
             this.ctlUDSpin115.Label = "Max Delay";
@@ -235,7 +235,7 @@ namespace SharcPod
             this.ctlUDSpin115.Parameter = 5244;
             this.ctlUDSpin115.PathName = "Out1";
             this.ctlUDSpin115.ReadOnly = false;
-            this.ctlUDSpin115.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin115.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin115.SectionName = "Delay";
             this.ctlUDSpin115.Size = new System.Drawing.Size(72, 35);
             this.ctlUDSpin115.TabIndex = 90;
@@ -245,7 +245,7 @@ namespace SharcPod
             // ctlFreeText8
             // 
             this.ctlFreeText8.BackColor = Color.Transparent;
-            this.ctlFreeText8.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlFreeText8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeText8.Blob = new byte[] {
         32,
         32,
@@ -260,8 +260,8 @@ namespace SharcPod
         32,
         32};
             this.ctlFreeText8.BoxWidth = 0;
-            this.ctlFreeText8.DataType = ObcomLib.DataTypes.ASCII;
-            this.ctlFreeText8.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlFreeText8.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeText8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeText8.DestinationObject = 1;
             this.ctlFreeText8.ExcludeFromChecksum = false;
             this.ctlFreeText8.Label = "OEM Password";
@@ -276,7 +276,7 @@ namespace SharcPod
             this.ctlFreeText8.Parameter = 12;
             this.ctlFreeText8.PathName = null;
             this.ctlFreeText8.ReadOnly = false;
-            this.ctlFreeText8.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlFreeText8.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlFreeText8.SectionName = null;
             this.ctlFreeText8.Size = new System.Drawing.Size(96, 35);
             this.ctlFreeText8.TabIndex = 50;
@@ -286,10 +286,10 @@ namespace SharcPod
             // 
             this.ctlDropDownSelect6.AlwaysNotify = false;
             this.ctlDropDownSelect6.BackColor = Color.Transparent;
-            this.ctlDropDownSelect6.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlDropDownSelect6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect6.BoxWidth = 0;
-            this.ctlDropDownSelect6.DataType = ObcomLib.DataTypes.U8;
-            this.ctlDropDownSelect6.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlDropDownSelect6.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect6.DestinationObject = 3;
             this.ctlDropDownSelect6.ItemStrings = new System.String[] {
         "Limiter A",
@@ -305,7 +305,7 @@ namespace SharcPod
             this.ctlDropDownSelect6.Parameter = 0;
             this.ctlDropDownSelect6.PathName = "Device";
             this.ctlDropDownSelect6.ReadOnly = false;
-            this.ctlDropDownSelect6.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlDropDownSelect6.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlDropDownSelect6.SectionName = "GPIO";
             this.ctlDropDownSelect6.Size = new System.Drawing.Size(112, 35);
             this.ctlDropDownSelect6.TabIndex = 80;
@@ -316,19 +316,19 @@ namespace SharcPod
             // ctlButtonPushPush15
             // 
             this.ctlButtonPushPush15.BackColor = Color.Transparent;
-            this.ctlButtonPushPush15.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlButtonPushPush15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush15.BoxWidth = 48;
-            this.ctlButtonPushPush15.ButtonShape = ControlPrimitives.ButtonShape.Elliptical;
+            this.ctlButtonPushPush15.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush15.Changed = true;
             this.ctlButtonPushPush15.CheckButtonColour = true;
             this.ctlButtonPushPush15.Checked = true;
-            this.ctlButtonPushPush15.CheckedStyle = ControlPrimitives.CheckedStyle.Legend;
+            this.ctlButtonPushPush15.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush15.ColorChecked = Color.Red;
             this.ctlButtonPushPush15.ColorFlash1 = Color.Empty;
             this.ctlButtonPushPush15.ColorFlash2 = Color.Empty;
             this.ctlButtonPushPush15.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush15.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlButtonPushPush15.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlButtonPushPush15.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush15.DestinationObject = 55;
             this.ctlButtonPushPush15.ExcludeFromChecksum = false;
             this.ctlButtonPushPush15.ExcludeFromSerialization = true;
@@ -338,7 +338,7 @@ namespace SharcPod
             this.ctlButtonPushPush15.Label = "Att/Rel 1";
             this.ctlButtonPushPush15.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush15.LedCheckedColour = Color.Red;
-            this.ctlButtonPushPush15.LedPosition = ControlPrimitives.LedPosition.Over;
+            this.ctlButtonPushPush15.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush15.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush15.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush15.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -350,7 +350,7 @@ namespace SharcPod
             this.ctlButtonPushPush15.ObcomGranularity = 1;
             this.ctlButtonPushPush15.Parameter = 1;
             this.ctlButtonPushPush15.PathName = "Out1";
-            this.ctlButtonPushPush15.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlButtonPushPush15.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlButtonPushPush15.SectionName = "Limiter";
             this.ctlButtonPushPush15.ShowFocusRectangle = true;
             this.ctlButtonPushPush15.Size = new System.Drawing.Size(48, 52);
@@ -363,19 +363,19 @@ namespace SharcPod
             // ctlButtonPushPush16
             // 
             this.ctlButtonPushPush16.BackColor = Color.Transparent;
-            this.ctlButtonPushPush16.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlButtonPushPush16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush16.BoxWidth = 48;
-            this.ctlButtonPushPush16.ButtonShape = ControlPrimitives.ButtonShape.Elliptical;
+            this.ctlButtonPushPush16.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush16.Changed = true;
             this.ctlButtonPushPush16.CheckButtonColour = true;
             this.ctlButtonPushPush16.Checked = true;
-            this.ctlButtonPushPush16.CheckedStyle = ControlPrimitives.CheckedStyle.Legend;
+            this.ctlButtonPushPush16.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush16.ColorChecked = Color.Red;
             this.ctlButtonPushPush16.ColorFlash1 = Color.Empty;
             this.ctlButtonPushPush16.ColorFlash2 = Color.Empty;
             this.ctlButtonPushPush16.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush16.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlButtonPushPush16.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlButtonPushPush16.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush16.DestinationObject = 75;
             this.ctlButtonPushPush16.ExcludeFromChecksum = false;
             this.ctlButtonPushPush16.ExcludeFromSerialization = true;
@@ -385,7 +385,7 @@ namespace SharcPod
             this.ctlButtonPushPush16.Label = "Att/Rel 2";
             this.ctlButtonPushPush16.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush16.LedCheckedColour = Color.Red;
-            this.ctlButtonPushPush16.LedPosition = ControlPrimitives.LedPosition.Over;
+            this.ctlButtonPushPush16.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush16.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush16.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush16.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -397,7 +397,7 @@ namespace SharcPod
             this.ctlButtonPushPush16.ObcomGranularity = 1;
             this.ctlButtonPushPush16.Parameter = 1;
             this.ctlButtonPushPush16.PathName = "Out2";
-            this.ctlButtonPushPush16.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlButtonPushPush16.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlButtonPushPush16.SectionName = "Limiter";
             this.ctlButtonPushPush16.ShowFocusRectangle = true;
             this.ctlButtonPushPush16.Size = new System.Drawing.Size(48, 52);
@@ -410,19 +410,19 @@ namespace SharcPod
             // ctlButtonPushPush17
             // 
             this.ctlButtonPushPush17.BackColor = Color.Transparent;
-            this.ctlButtonPushPush17.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlButtonPushPush17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush17.BoxWidth = 48;
-            this.ctlButtonPushPush17.ButtonShape = ControlPrimitives.ButtonShape.Elliptical;
+            this.ctlButtonPushPush17.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush17.Changed = true;
             this.ctlButtonPushPush17.CheckButtonColour = true;
             this.ctlButtonPushPush17.Checked = true;
-            this.ctlButtonPushPush17.CheckedStyle = ControlPrimitives.CheckedStyle.Legend;
+            this.ctlButtonPushPush17.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush17.ColorChecked = Color.Red;
             this.ctlButtonPushPush17.ColorFlash1 = Color.Empty;
             this.ctlButtonPushPush17.ColorFlash2 = Color.Empty;
             this.ctlButtonPushPush17.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush17.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlButtonPushPush17.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlButtonPushPush17.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush17.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush17.DestinationObject = 95;
             this.ctlButtonPushPush17.ExcludeFromChecksum = false;
             this.ctlButtonPushPush17.ExcludeFromSerialization = true;
@@ -432,7 +432,7 @@ namespace SharcPod
             this.ctlButtonPushPush17.Label = "Att/Rel 3";
             this.ctlButtonPushPush17.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush17.LedCheckedColour = Color.Red;
-            this.ctlButtonPushPush17.LedPosition = ControlPrimitives.LedPosition.Over;
+            this.ctlButtonPushPush17.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush17.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush17.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush17.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -444,7 +444,7 @@ namespace SharcPod
             this.ctlButtonPushPush17.ObcomGranularity = 1;
             this.ctlButtonPushPush17.Parameter = 1;
             this.ctlButtonPushPush17.PathName = "Out3";
-            this.ctlButtonPushPush17.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlButtonPushPush17.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlButtonPushPush17.SectionName = "Limiter";
             this.ctlButtonPushPush17.ShowFocusRectangle = true;
             this.ctlButtonPushPush17.Size = new System.Drawing.Size(48, 52);
@@ -457,19 +457,19 @@ namespace SharcPod
             // ctlButtonPushPush18
             // 
             this.ctlButtonPushPush18.BackColor = Color.Transparent;
-            this.ctlButtonPushPush18.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlButtonPushPush18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush18.BoxWidth = 48;
-            this.ctlButtonPushPush18.ButtonShape = ControlPrimitives.ButtonShape.Elliptical;
+            this.ctlButtonPushPush18.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush18.Changed = true;
             this.ctlButtonPushPush18.CheckButtonColour = true;
             this.ctlButtonPushPush18.Checked = true;
-            this.ctlButtonPushPush18.CheckedStyle = ControlPrimitives.CheckedStyle.Legend;
+            this.ctlButtonPushPush18.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlButtonPushPush18.ColorChecked = Color.Red;
             this.ctlButtonPushPush18.ColorFlash1 = Color.Empty;
             this.ctlButtonPushPush18.ColorFlash2 = Color.Empty;
             this.ctlButtonPushPush18.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush18.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlButtonPushPush18.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlButtonPushPush18.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush18.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush18.DestinationObject = 115;
             this.ctlButtonPushPush18.ExcludeFromChecksum = false;
             this.ctlButtonPushPush18.ExcludeFromSerialization = true;
@@ -479,7 +479,7 @@ namespace SharcPod
             this.ctlButtonPushPush18.Label = "Att/Rel 4";
             this.ctlButtonPushPush18.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush18.LedCheckedColour = Color.Red;
-            this.ctlButtonPushPush18.LedPosition = ControlPrimitives.LedPosition.Over;
+            this.ctlButtonPushPush18.LedPosition = ControlPrimitives.LedPosition.Left;
             this.ctlButtonPushPush18.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush18.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush18.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
@@ -491,7 +491,7 @@ namespace SharcPod
             this.ctlButtonPushPush18.ObcomGranularity = 1;
             this.ctlButtonPushPush18.Parameter = 1;
             this.ctlButtonPushPush18.PathName = "Out4";
-            this.ctlButtonPushPush18.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlButtonPushPush18.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlButtonPushPush18.SectionName = "Limiter";
             this.ctlButtonPushPush18.ShowFocusRectangle = true;
             this.ctlButtonPushPush18.Size = new System.Drawing.Size(48, 52);
@@ -504,10 +504,10 @@ namespace SharcPod
             // ctlUDSpin120
             // 
             this.ctlUDSpin120.BackColor = Color.Transparent;
-            this.ctlUDSpin120.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin120.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin120.BoxWidth = 0;
-            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin120.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin120.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin120.DestinationObject = 26;
             this.ctlUDSpin120.ExcludeFromChecksum = false;
             this.ctlUDSpin120.Label = "Max Delay InB";
@@ -527,7 +527,7 @@ namespace SharcPod
             this.ctlUDSpin120.Parameter = 6800;
             this.ctlUDSpin120.PathName = "InB";
             this.ctlUDSpin120.ReadOnly = false;
-            this.ctlUDSpin120.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin120.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin120.SectionName = "Delay";
             this.ctlUDSpin120.Size = new System.Drawing.Size(72, 48);
             this.ctlUDSpin120.TabIndex = 91;
@@ -550,16 +550,16 @@ namespace SharcPod
             this.tabProperties.Hidden = false;
             this.tabProperties.Name = "tabProperties";
             this.tabProperties.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tabProperties.TabButtonTheming = ControlLib.TabButtonTheming.None;
+            this.tabProperties.TabButtonTheming = ControlLib.TabButtonTheming.Parent;
             this.tabProperties.Tag = "SubPanel";
             this.tabProperties.Text = "Properties";
             // 
             // ctlCheckBoxHide1
             // 
             this.ctlCheckBoxHide1.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide1.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
-            this.ctlCheckBoxHide1.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlCheckBoxHide1.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide1.DestinationObject = 12;
             this.ctlCheckBoxHide1.DestToHide = 12;
             this.ctlCheckBoxHide1.IsOemHide = true;
@@ -573,7 +573,7 @@ namespace SharcPod
             this.ctlCheckBoxHide1.ObcomGranularity = 1;
             this.ctlCheckBoxHide1.Parameter = 0;
             this.ctlCheckBoxHide1.PathName = "InA";
-            this.ctlCheckBoxHide1.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlCheckBoxHide1.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide1.SectionName = "FilterHP";
             this.ctlCheckBoxHide1.Size = new System.Drawing.Size(104, 14);
             this.ctlCheckBoxHide1.TabIndex = 53;
@@ -583,7 +583,7 @@ namespace SharcPod
             // 
             this.ctlModelName.AlwaysSync = true;
             this.ctlModelName.BackColor = Color.Transparent;
-            this.ctlModelName.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlModelName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlModelName.Blob = new byte[] {
         32,
         32,
@@ -610,8 +610,8 @@ namespace SharcPod
         32,
         32};
             this.ctlModelName.BoxWidth = 144;
-            this.ctlModelName.DataType = ObcomLib.DataTypes.ASCII;
-            this.ctlModelName.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlModelName.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlModelName.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlModelName.DestinationObject = 1;
             this.ctlModelName.ExcludeFromChecksum = false;
             this.ctlModelName.Label = "Banner (Model Name)";
@@ -626,7 +626,7 @@ namespace SharcPod
             this.ctlModelName.Parameter = 24;
             this.ctlModelName.PathName = "Device";
             this.ctlModelName.ReadOnly = false;
-            this.ctlModelName.ScanRate = ObcomLib.ScanRates.Diagnostic;
+            this.ctlModelName.ScanRate = ObcomLib.ScanRates.Slow;
             this.ctlModelName.SectionName = "Device";
             this.ctlModelName.Size = new System.Drawing.Size(144, 35);
             this.ctlModelName.TabIndex = 52;
@@ -637,12 +637,12 @@ namespace SharcPod
             // 
             this.ctlLinkAddress.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.ctlLinkAddress.BackColor = Color.Transparent;
-            this.ctlLinkAddress.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlLinkAddress.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlLinkAddress.Blob = new byte[] {
         0};
             this.ctlLinkAddress.ControlWidth = 45;
-            this.ctlLinkAddress.DataType = ObcomLib.DataTypes.ASCII;
-            this.ctlLinkAddress.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlLinkAddress.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlLinkAddress.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlLinkAddress.DestinationObject = 1;
             this.ctlLinkAddress.ExcludeFromSerialization = true;
             this.ctlLinkAddress.HexDisplay = true;
@@ -650,7 +650,7 @@ namespace SharcPod
             this.ctlLinkAddress.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.ctlLinkAddress.Indicator = true;
             this.ctlLinkAddress.Label = "Link Address:";
-            this.ctlLinkAddress.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlLinkAddress.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlLinkAddress.Location = new System.Drawing.Point(19480, 10830);
             this.ctlLinkAddress.MaxDecPlaces = 2;
             this.ctlLinkAddress.MaxText = "";
@@ -662,7 +662,7 @@ namespace SharcPod
             this.ctlLinkAddress.Parameter = 4;
             this.ctlLinkAddress.PathName = null;
             this.ctlLinkAddress.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.ctlLinkAddress.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlLinkAddress.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlLinkAddress.SectionName = null;
             this.ctlLinkAddress.Size = new System.Drawing.Size(120, 23);
             this.ctlLinkAddress.TabIndex = 0;
@@ -673,7 +673,7 @@ namespace SharcPod
             // 
             this.ctlDeviceName.AlwaysSync = true;
             this.ctlDeviceName.BackColor = Color.Transparent;
-            this.ctlDeviceName.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlDeviceName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceName.Blob = new byte[] {
         32,
         32,
@@ -688,8 +688,8 @@ namespace SharcPod
         32,
         32};
             this.ctlDeviceName.BoxWidth = 120;
-            this.ctlDeviceName.DataType = ObcomLib.DataTypes.ASCII;
-            this.ctlDeviceName.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlDeviceName.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceName.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceName.DestinationObject = 1;
             this.ctlDeviceName.ExcludeFromSerialization = true;
             this.ctlDeviceName.Label = "Device Name";
@@ -704,7 +704,7 @@ namespace SharcPod
             this.ctlDeviceName.Parameter = 12;
             this.ctlDeviceName.PathName = "Device";
             this.ctlDeviceName.ReadOnly = false;
-            this.ctlDeviceName.ScanRate = ObcomLib.ScanRates.Diagnostic;
+            this.ctlDeviceName.ScanRate = ObcomLib.ScanRates.Never;
             this.ctlDeviceName.SectionName = "Device";
             this.ctlDeviceName.Size = new System.Drawing.Size(120, 35);
             this.ctlDeviceName.TabIndex = 46;
@@ -714,7 +714,7 @@ namespace SharcPod
             // ctlFreeText3
             // 
             this.ctlFreeText3.BackColor = Color.Transparent;
-            this.ctlFreeText3.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlFreeText3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeText3.Blob = new byte[] {
         32,
         32,
@@ -729,8 +729,8 @@ namespace SharcPod
         32,
         32};
             this.ctlFreeText3.BoxWidth = 0;
-            this.ctlFreeText3.DataType = ObcomLib.DataTypes.ASCII;
-            this.ctlFreeText3.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlFreeText3.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlFreeText3.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFreeText3.DestinationObject = 1;
             this.ctlFreeText3.ExcludeFromSerialization = true;
             this.ctlFreeText3.Label = "Config. Name";
@@ -745,7 +745,7 @@ namespace SharcPod
             this.ctlFreeText3.Parameter = 12;
             this.ctlFreeText3.PathName = "Device";
             this.ctlFreeText3.ReadOnly = false;
-            this.ctlFreeText3.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlFreeText3.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlFreeText3.SectionName = "Device";
             this.ctlFreeText3.Size = new System.Drawing.Size(104, 35);
             this.ctlFreeText3.TabIndex = 0;
@@ -754,9 +754,9 @@ namespace SharcPod
             // ctlCheckBoxHide2
             // 
             this.ctlCheckBoxHide2.BackColor = Color.Transparent;
-            this.ctlCheckBoxHide2.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
-            this.ctlCheckBoxHide2.DataType = ObcomLib.DataTypes.Bool;
-            this.ctlCheckBoxHide2.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlCheckBoxHide2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlCheckBoxHide2.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlCheckBoxHide2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlCheckBoxHide2.DestinationObject = 27;
             this.ctlCheckBoxHide2.DestToHide = 27;
             this.ctlCheckBoxHide2.IsOemHide = true;
@@ -770,7 +770,7 @@ namespace SharcPod
             this.ctlCheckBoxHide2.ObcomGranularity = 1;
             this.ctlCheckBoxHide2.Parameter = 0;
             this.ctlCheckBoxHide2.PathName = "InB";
-            this.ctlCheckBoxHide2.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlCheckBoxHide2.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlCheckBoxHide2.SectionName = "FilterHP";
             this.ctlCheckBoxHide2.Size = new System.Drawing.Size(104, 14);
             this.ctlCheckBoxHide2.TabIndex = 53;
@@ -798,7 +798,7 @@ namespace SharcPod
             this.tabPersonality.Hidden = false;
             this.tabPersonality.Name = "tabPersonality";
             this.tabPersonality.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.None;
+            this.tabPersonality.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabPersonality.Tag = "SubPanel";
             this.tabPersonality.Text = "Personality";
 
@@ -821,10 +821,10 @@ namespace SharcPod
             // ctlUDSpin72
             // 
             this.ctlUDSpin72.BackColor = Color.Transparent;
-            this.ctlUDSpin72.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin72.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin72.BoxWidth = 64;
-            this.ctlUDSpin72.DataType = ObcomLib.DataTypes.U16;
-            this.ctlUDSpin72.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin72.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin72.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin72.DestinationObject = 58;
             this.ctlUDSpin72.Label = "Current";
             this.ctlUDSpin72.LabelPosition = ControlLib.LabelPositions.Left;
@@ -843,7 +843,7 @@ namespace SharcPod
             this.ctlUDSpin72.Parameter = 8280;
             this.ctlUDSpin72.PathName = "Out1";
             this.ctlUDSpin72.ReadOnly = false;
-            this.ctlUDSpin72.ScanRate = ObcomLib.ScanRates.Quick;
+            this.ctlUDSpin72.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin72.SectionName = "Amplifier";
             this.ctlUDSpin72.Size = new System.Drawing.Size(64, 35);
             this.ctlUDSpin72.TabIndex = 7;
@@ -852,10 +852,10 @@ namespace SharcPod
             // ctlUDSpin71
             // 
             this.ctlUDSpin71.BackColor = Color.Transparent;
-            this.ctlUDSpin71.BandwidthUnit = ControlLib.BandwidthUnits.Bits;
+            this.ctlUDSpin71.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin71.BoxWidth = 64;
-            this.ctlUDSpin71.DataType = ObcomLib.DataTypes.U32;
-            this.ctlUDSpin71.DelayUnit = ControlLib.DelayUnits.Samples;
+            this.ctlUDSpin71.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin71.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin71.DestinationObject = 58;
             this.ctlUDSpin71.Label = "Time Const";
             this.ctlUDSpin71.LabelPosition = ControlLib.LabelPositions.Left;

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Macros;
 using ObcomLib;
-using SessionLib;
 using StackLib;
-using Thermometer;
 using ControlLib;
 using ControlPrimitives;
 using System.Diagnostics;
@@ -29,8 +26,8 @@ namespace SharcPod
             this.ctlButtonPushPush11.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush11.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush11.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush11.DataType = ObcomLib.DataTypes.Boolean;
-            this.ctlButtonPushPush11.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlButtonPushPush11.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush11.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush11.DestinationObject = 78;
             this.ctlButtonPushPush11.ExcludeFromChecksum = false;
             this.ctlButtonPushPush11.Flashing = false;
@@ -40,7 +37,7 @@ namespace SharcPod
             this.ctlButtonPushPush11.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush11.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlButtonPushPush11.LedPosition = ControlPrimitives.LedPosition.Right;
-            this.ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Circle;
+            this.ctlButtonPushPush11.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush11.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush11.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPush11.LegendChecked = "Rev.";
@@ -64,10 +61,10 @@ namespace SharcPod
             // ctlUDSpin102
             // 
             this.ctlUDSpin102.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin102.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin102.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin102.BoxWidth = 0;
-            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.Float32;
-            this.ctlUDSpin102.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin102.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin102.DestinationObject = 78;
             this.ctlUDSpin102.Label = "Amp comp";
             this.ctlUDSpin102.LabelPosition = ControlLib.LabelPositions.Left;
@@ -111,10 +108,10 @@ namespace SharcPod
             // ctlUDSpin109
             // 
             this.ctlUDSpin109.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin109.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin109.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin109.BoxWidth = 0;
-            this.ctlUDSpin109.DataType = ObcomLib.DataTypes.Signed32;
-            this.ctlUDSpin109.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin109.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin109.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin109.DestinationObject = 58;
             this.ctlUDSpin109.Label = "Amp Gain";
             this.ctlUDSpin109.LabelPosition = ControlLib.LabelPositions.Left;
@@ -142,10 +139,10 @@ namespace SharcPod
             // ctlUDSpin107
             // 
             this.ctlUDSpin107.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin107.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin107.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin107.BoxWidth = 0;
-            this.ctlUDSpin107.DataType = ObcomLib.DataTypes.Signed32;
-            this.ctlUDSpin107.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin107.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin107.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin107.DestinationObject = 58;
             this.ctlUDSpin107.Label = "Pers. Gain";
             this.ctlUDSpin107.LabelPosition = ControlLib.LabelPositions.Left;
@@ -173,10 +170,10 @@ namespace SharcPod
             // ctlUDSpin89
             // 
             this.ctlUDSpin89.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin89.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin89.BoxWidth = 0;
-            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.Float32;
-            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin89.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin89.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin89.DestinationObject = 58;
             this.ctlUDSpin89.Label = "Amp comp";
             this.ctlUDSpin89.LabelPosition = ControlLib.LabelPositions.Left;
@@ -204,7 +201,7 @@ namespace SharcPod
             // ctlButtonPushPush1
             // 
             this.ctlButtonPushPush1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlButtonPushPush1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlButtonPushPush1.BoxWidth = 48;
             this.ctlButtonPushPush1.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
             this.ctlButtonPushPush1.CheckButtonColour = true;
@@ -214,8 +211,8 @@ namespace SharcPod
             this.ctlButtonPushPush1.ColorFlash1 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush1.ColorFlash2 = System.Drawing.Color.Empty;
             this.ctlButtonPushPush1.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.Boolean;
-            this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlButtonPushPush1.DataType = ObcomLib.DataTypes.t4Bits;
+            this.ctlButtonPushPush1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlButtonPushPush1.DestinationObject = 58;
             this.ctlButtonPushPush1.ExcludeFromChecksum = false;
             this.ctlButtonPushPush1.Flashing = false;
@@ -225,7 +222,7 @@ namespace SharcPod
             this.ctlButtonPushPush1.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlButtonPushPush1.LedCheckedColour = System.Drawing.Color.Red;
             this.ctlButtonPushPush1.LedPosition = ControlPrimitives.LedPosition.Right;
-            this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Circle;
+            this.ctlButtonPushPush1.LedShape = ControlPrimitives.LedShape.Round;
             this.ctlButtonPushPush1.LedSize = new System.Drawing.Size(8, 8);
             this.ctlButtonPushPush1.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
             this.ctlButtonPushPush1.LegendChecked = "Rev.";
@@ -266,13 +263,13 @@ namespace SharcPod
             // ctlUDSpin122
             // 
             this.ctlUDSpin122.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin122.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin122.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin122.BoxWidth = 64;
-            this.ctlUDSpin122.DataType = ObcomLib.DataTypes.Unsigned16;
-            this.ctlUDSpin122.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin122.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin122.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin122.DestinationObject = 78;
             this.ctlUDSpin122.Label = "Time Const";
-            this.ctlUDSpin122.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin122.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin122.Location = new System.Drawing.Point(12, 154);
             this.ctlUDSpin122.MaxDecPlaces = 3;
             this.ctlUDSpin122.MaxText = "";
@@ -297,13 +294,13 @@ namespace SharcPod
             // ctlUDSpin105
             // 
             this.ctlUDSpin105.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin105.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin105.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin105.BoxWidth = 64;
-            this.ctlUDSpin105.DataType = ObcomLib.DataTypes.Signed16;
-            this.ctlUDSpin105.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin105.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin105.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin105.DestinationObject = 78;
             this.ctlUDSpin105.Label = "Warn TempCo";
-            this.ctlUDSpin105.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin105.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin105.Location = new System.Drawing.Point(12, 46);
             this.ctlUDSpin105.MaxDecPlaces = 3;
             this.ctlUDSpin105.MaxText = "";
@@ -328,13 +325,13 @@ namespace SharcPod
             // ctlUDSpin106
             // 
             this.ctlUDSpin106.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin106.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin106.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin106.BoxWidth = 64;
-            this.ctlUDSpin106.DataType = ObcomLib.DataTypes.Fixed32;
-            this.ctlUDSpin106.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin106.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin106.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin106.DestinationObject = 78;
             this.ctlUDSpin106.Label = "Sensor V / I";
-            this.ctlUDSpin106.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin106.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin106.Location = new System.Drawing.Point(12, 118);
             this.ctlUDSpin106.MaxDecPlaces = 3;
             this.ctlUDSpin106.MaxText = "";
@@ -359,13 +356,13 @@ namespace SharcPod
             // ctlUDSpin113
             // 
             this.ctlUDSpin113.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin113.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin113.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin113.BoxWidth = 64;
-            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.Signed16;
-            this.ctlUDSpin113.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin113.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin113.DestinationObject = 78;
             this.ctlUDSpin113.Label = "Warning";
-            this.ctlUDSpin113.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin113.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin113.Location = new System.Drawing.Point(12, 10);
             this.ctlUDSpin113.MaxDecPlaces = 3;
             this.ctlUDSpin113.MaxText = "";
@@ -390,13 +387,13 @@ namespace SharcPod
             // ctlUDSpin114
             // 
             this.ctlUDSpin114.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin114.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlUDSpin114.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin114.BoxWidth = 64;
-            this.ctlUDSpin114.DataType = ObcomLib.DataTypes.Signed16;
-            this.ctlUDSpin114.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlUDSpin114.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin114.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin114.DestinationObject = 78;
             this.ctlUDSpin114.Label = "Danger";
-            this.ctlUDSpin114.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlUDSpin114.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlUDSpin114.Location = new System.Drawing.Point(12, 82);
             this.ctlUDSpin114.MaxDecPlaces = 3;
             this.ctlUDSpin114.MaxText = "";
@@ -446,7 +443,7 @@ namespace SharcPod
             this.tabDebug.Hidden = false;
             this.tabDebug.Name = "tabDebug";
             this.tabDebug.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tabDebug.TabButtonTheming = ControlLib.TabButtonTheming.WindowsTheme;
+            this.tabDebug.TabButtonTheming = ControlLib.TabButtonTheming.Transparent;
             this.tabDebug.Tag = "SubPanel";
             this.tabDebug.Text = "Debug";
             // 
@@ -463,20 +460,20 @@ namespace SharcPod
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentA.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentA.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentA.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentA.Blob = new byte[66];
             this.ctlDeviceLogCurrentA.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.Index;
-            this.ctlDeviceLogCurrentA.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogCurrentA.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentA.DestinationObject = 58;
             this.ctlDeviceLogCurrentA.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentA.FillStyle = ControlLib.FillStyles.Linear;
+            this.ctlDeviceLogCurrentA.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogCurrentA.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentA.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentA.Indicator = true;
             this.ctlDeviceLogCurrentA.Label = "Current A";
-            this.ctlDeviceLogCurrentA.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDeviceLogCurrentA.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogCurrentA.Location = new System.Drawing.Point(120, 184);
             this.ctlDeviceLogCurrentA.MarkerValue = ((ushort)(128));
             this.ctlDeviceLogCurrentA.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -484,7 +481,7 @@ namespace SharcPod
             this.ctlDeviceLogCurrentA.MethodName = null;
             this.ctlDeviceLogCurrentA.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentA.Name = "ctlDeviceLogCurrentA";
-            this.ctlDeviceLogCurrentA.NoOfColors = ControlLib.MeterColors.Single;
+            this.ctlDeviceLogCurrentA.NoOfColors = ControlLib.MeterColors.One;
             this.ctlDeviceLogCurrentA.NumberOfTicks = 9;
             this.ctlDeviceLogCurrentA.NumberOfTimeTicks = 8;
             this.ctlDeviceLogCurrentA.ObcomGranularity = 1;
@@ -492,14 +489,14 @@ namespace SharcPod
             this.ctlDeviceLogCurrentA.ObcomMin = 0;
             this.ctlDeviceLogCurrentA.Parameter = 66;
             this.ctlDeviceLogCurrentA.PathName = null;
-            this.ctlDeviceLogCurrentA.ScaleDataType = ObcomLib.DataTypes.Unsigned8;
+            this.ctlDeviceLogCurrentA.ScaleDataType = ObcomLib.DataTypes.t8Bits;
             this.ctlDeviceLogCurrentA.ScaleValues = new string[] {
         "80",
         "60",
         "40",
         "20",
         "0A"};
-            this.ctlDeviceLogCurrentA.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlDeviceLogCurrentA.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogCurrentA.SectionName = null;
             this.ctlDeviceLogCurrentA.Size = new System.Drawing.Size(154, 124);
             this.ctlDeviceLogCurrentA.TabIndex = 102;
@@ -520,20 +517,20 @@ namespace SharcPod
         "2days",
         "3d:20h"};
             this.ctlDeviceLogCurrentB.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogCurrentB.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogCurrentB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogCurrentB.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentB.Blob = new byte[66];
             this.ctlDeviceLogCurrentB.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.Index;
-            this.ctlDeviceLogCurrentB.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogCurrentB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentB.DestinationObject = 78;
             this.ctlDeviceLogCurrentB.ExcludeFromSerialization = true;
-            this.ctlDeviceLogCurrentB.FillStyle = ControlLib.FillStyles.Linear;
+            this.ctlDeviceLogCurrentB.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogCurrentB.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogCurrentB.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogCurrentB.Indicator = true;
             this.ctlDeviceLogCurrentB.Label = "Current B";
-            this.ctlDeviceLogCurrentB.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDeviceLogCurrentB.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogCurrentB.Location = new System.Drawing.Point(296, 184);
             this.ctlDeviceLogCurrentB.MarkerValue = ((ushort)(128));
             this.ctlDeviceLogCurrentB.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -541,7 +538,7 @@ namespace SharcPod
             this.ctlDeviceLogCurrentB.MethodName = null;
             this.ctlDeviceLogCurrentB.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogCurrentB.Name = "ctlDeviceLogCurrentB";
-            this.ctlDeviceLogCurrentB.NoOfColors = ControlLib.MeterColors.Single;
+            this.ctlDeviceLogCurrentB.NoOfColors = ControlLib.MeterColors.One;
             this.ctlDeviceLogCurrentB.NumberOfTicks = 9;
             this.ctlDeviceLogCurrentB.NumberOfTimeTicks = 8;
             this.ctlDeviceLogCurrentB.ObcomGranularity = 1;
@@ -549,14 +546,14 @@ namespace SharcPod
             this.ctlDeviceLogCurrentB.ObcomMin = 0;
             this.ctlDeviceLogCurrentB.Parameter = 66;
             this.ctlDeviceLogCurrentB.PathName = null;
-            this.ctlDeviceLogCurrentB.ScaleDataType = ObcomLib.DataTypes.Unsigned8;
+            this.ctlDeviceLogCurrentB.ScaleDataType = ObcomLib.DataTypes.t8Bits;
             this.ctlDeviceLogCurrentB.ScaleValues = new string[] {
         "80",
         "60",
         "40",
         "20",
         "0A"};
-            this.ctlDeviceLogCurrentB.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlDeviceLogCurrentB.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogCurrentB.SectionName = null;
             this.ctlDeviceLogCurrentB.Size = new System.Drawing.Size(154, 124);
             this.ctlDeviceLogCurrentB.TabIndex = 103;
@@ -577,20 +574,20 @@ namespace SharcPod
         "2days",
         "3d:20h"};
             this.ctlDeviceLogThermal.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceLogThermal.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlDeviceLogThermal.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceLogThermal.BlendFactor = 0.5F;
             this.ctlDeviceLogThermal.Blob = new byte[66];
             this.ctlDeviceLogThermal.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.Index;
-            this.ctlDeviceLogThermal.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogThermal.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogThermal.DestinationObject = 4;
             this.ctlDeviceLogThermal.ExcludeFromSerialization = true;
-            this.ctlDeviceLogThermal.FillStyle = ControlLib.FillStyles.Linear;
+            this.ctlDeviceLogThermal.FillStyle = ControlLib.FillStyles.Bottom;
             this.ctlDeviceLogThermal.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.ctlDeviceLogThermal.ForeColor = System.Drawing.Color.Black;
             this.ctlDeviceLogThermal.Indicator = true;
             this.ctlDeviceLogThermal.Label = "Thermal %";
-            this.ctlDeviceLogThermal.LabelPosition = ControlLib.LabelPositions.Above;
+            this.ctlDeviceLogThermal.LabelPosition = ControlLib.LabelPositions.TopCentre;
             this.ctlDeviceLogThermal.Location = new System.Drawing.Point(120, 74);
             this.ctlDeviceLogThermal.MarkerValue = ((ushort)(128));
             this.ctlDeviceLogThermal.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -598,7 +595,7 @@ namespace SharcPod
             this.ctlDeviceLogThermal.MethodName = null;
             this.ctlDeviceLogThermal.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
             this.ctlDeviceLogThermal.Name = "ctlDeviceLogThermal";
-            this.ctlDeviceLogThermal.NoOfColors = ControlLib.MeterColors.Single;
+            this.ctlDeviceLogThermal.NoOfColors = ControlLib.MeterColors.One;
             this.ctlDeviceLogThermal.NumberOfTicks = 11;
             this.ctlDeviceLogThermal.NumberOfTimeTicks = 8;
             this.ctlDeviceLogThermal.ObcomGranularity = 1;
@@ -606,12 +603,12 @@ namespace SharcPod
             this.ctlDeviceLogThermal.ObcomMin = 0;
             this.ctlDeviceLogThermal.Parameter = 66;
             this.ctlDeviceLogThermal.PathName = null;
-            this.ctlDeviceLogThermal.ScaleDataType = ObcomLib.DataTypes.Unsigned8;
+            this.ctlDeviceLogThermal.ScaleDataType = ObcomLib.DataTypes.t8Bits;
             this.ctlDeviceLogThermal.ScaleValues = new string[] {
         "0%",
         "50",
         "100"};
-            this.ctlDeviceLogThermal.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlDeviceLogThermal.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDeviceLogThermal.SectionName = null;
             this.ctlDeviceLogThermal.Size = new System.Drawing.Size(154, 124);
             this.ctlDeviceLogThermal.TabIndex = 66;
@@ -623,7 +620,7 @@ namespace SharcPod
             // 
             this.ctlMeterVertical6.AttackTime = 0;
             this.ctlMeterVertical6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlMeterVertical6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlMeterVertical6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlMeterVertical6.BarsOnly = false;
             this.ctlMeterVertical6.BarWidth = 8;
             this.ctlMeterVertical6.BlendFactor = 0.5F;
@@ -631,8 +628,8 @@ namespace SharcPod
             this.ctlMeterVertical6.BottomColourFraction = 0.33F;
             this.ctlMeterVertical6.ControlAbsoluteTop = 0;
             this.ctlMeterVertical6.ControlHeight = 0;
-            this.ctlMeterVertical6.DataType = ObcomLib.DataTypes.Signed32;
-            this.ctlMeterVertical6.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlMeterVertical6.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlMeterVertical6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlMeterVertical6.DestinationObject = 4;
             this.ctlMeterVertical6.ExcludeFromSerialization = true;
             this.ctlMeterVertical6.FixControlAbsoluteTop = false;
@@ -650,7 +647,7 @@ namespace SharcPod
             this.ctlMeterVertical6.MiddleColor = System.Drawing.Color.Black;
             this.ctlMeterVertical6.MiddleColourFraction = 0.66F;
             this.ctlMeterVertical6.Name = "ctlMeterVertical6";
-            this.ctlMeterVertical6.NoOfColors = ControlLib.MeterColors.Single;
+            this.ctlMeterVertical6.NoOfColors = ControlLib.MeterColors.One;
             this.ctlMeterVertical6.NumberOfTicks = 9;
             this.ctlMeterVertical6.NumSegments = 1;
             this.ctlMeterVertical6.ObcomGranularity = 1;
@@ -684,11 +681,11 @@ namespace SharcPod
             // ctlNumberText6
             // 
             this.ctlNumberText6.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText6.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlNumberText6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText6.Blob = new byte[1];
             this.ctlNumberText6.ControlWidth = 40;
-            this.ctlNumberText6.DataType = ObcomLib.DataTypes.Signed16;
-            this.ctlNumberText6.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText6.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText6.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText6.DestinationObject = 78;
             this.ctlNumberText6.ExcludeFromChecksum = false;
             this.ctlNumberText6.ExcludeFromSerialization = true;
@@ -717,11 +714,11 @@ namespace SharcPod
             // ctlNumberText1
             // 
             this.ctlNumberText1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText1.Blob = new byte[1];
             this.ctlNumberText1.ControlWidth = 40;
-            this.ctlNumberText1.DataType = ObcomLib.DataTypes.Signed16;
-            this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText1.DestinationObject = 58;
             this.ctlNumberText1.ExcludeFromChecksum = false;
             this.ctlNumberText1.ExcludeFromSerialization = true;
@@ -750,11 +747,11 @@ namespace SharcPod
             // ctlNumberText5
             // 
             this.ctlNumberText5.BackColor = System.Drawing.Color.Transparent;
-            this.ctlNumberText5.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlNumberText5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText5.Blob = new byte[1];
             this.ctlNumberText5.ControlWidth = 40;
-            this.ctlNumberText5.DataType = ObcomLib.DataTypes.Fixed16;
-            this.ctlNumberText5.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlNumberText5.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText5.DestinationObject = 4;
             this.ctlNumberText5.ExcludeFromChecksum = false;
             this.ctlNumberText5.ExcludeFromSerialization = true;
@@ -783,13 +780,13 @@ namespace SharcPod
             // ctlLimitsIndicator1
             // 
             this.ctlLimitsIndicator1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlLimitsIndicator1.BandwidthUnit = ControlLib.BandwidthUnits.None;
+            this.ctlLimitsIndicator1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlLimitsIndicator1.BoxWidth = 60;
             this.ctlLimitsIndicator1.ColorActive = System.Drawing.Color.Red;
             this.ctlLimitsIndicator1.ColorInactive = System.Drawing.Color.Lime;
             this.ctlLimitsIndicator1.ColorIntermediate = System.Drawing.Color.Yellow;
-            this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.Float64;
-            this.ctlLimitsIndicator1.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.tR;
+            this.ctlLimitsIndicator1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlLimitsIndicator1.DestinationObject = 59;
             this.ctlLimitsIndicator1.ExcludeFromSerialization = true;
             this.ctlLimitsIndicator1.Indicator = true;

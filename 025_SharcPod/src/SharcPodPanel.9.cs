@@ -22,10 +22,10 @@ namespace SharcPod
 
             this.ctlButtonPushPush12.HonourThemes = true;
 			this.ctlButtonPushPush12.Label = "Mute";
-			this.ctlButtonPushPush12.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlButtonPushPush12.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlButtonPushPush12.LedCheckedColour = Color.Red;
-			this.ctlButtonPushPush12.LedPosition = ControlPrimitives.LedPosition.BottomCentre;
-			this.ctlButtonPushPush12.LedShape = ControlPrimitives.LedShape.Circle;
+			this.ctlButtonPushPush12.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush12.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush12.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush12.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			this.ctlButtonPushPush12.LegendChecked = "Mute";
@@ -37,7 +37,7 @@ namespace SharcPod
 			this.ctlButtonPushPush12.ObcomGranularity = 1;
 			this.ctlButtonPushPush12.Parameter = 0;
 			this.ctlButtonPushPush12.PathName = "InA";
-			this.ctlButtonPushPush12.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlButtonPushPush12.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlButtonPushPush12.SectionName = "Gain";
 			this.ctlButtonPushPush12.ShowFocusRectangle = true;
 			this.ctlButtonPushPush12.ShowLabel = false;
@@ -48,28 +48,28 @@ namespace SharcPod
 			this.ctlButtonPushPush12.TextColour = Color.Black;
 			this.ctlButtonPushPush12.Voiced = true;
 			this.ctlButtonPushPush13.BackColor = Color.Transparent;
-			this.ctlButtonPushPush13.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlButtonPushPush13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush13.BoxWidth = 0;
 			this.ctlButtonPushPush13.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPush13.CheckButtonColour = true;
             this.ctlButtonPushPush13.Checked = false;
-			this.ctlButtonPushPush13.CheckedStyle = ControlPrimitives.CheckedStyle.ReverseColourCheck;
+			this.ctlButtonPushPush13.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlButtonPushPush13.ColorChecked = Color.Red;
 			this.ctlButtonPushPush13.ColorFlash1 = Color.Empty;
 			this.ctlButtonPushPush13.ColorFlash2 = Color.Empty;
 			this.ctlButtonPushPush13.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush13.DataType = ObcomLib.DataTypes.DataNumberU16Bit;
-			this.ctlButtonPushPush13.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlButtonPushPush13.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush13.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush13.DestinationObject = 25;
 			this.ctlButtonPushPush13.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush13.Flashing = false;
 			this.ctlButtonPushPush13.FlashState = false;
             this.ctlButtonPushPush13.HonourThemes = true;
 			this.ctlButtonPushPush13.Label = "Mute";
-			this.ctlButtonPushPush13.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlButtonPushPush13.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlButtonPushPush13.LedCheckedColour = Color.Red;
-			this.ctlButtonPushPush13.LedPosition = ControlPrimitives.LedPosition.BottomCentre;
-			this.ctlButtonPushPush13.LedShape = ControlPrimitives.LedShape.Circle;
+			this.ctlButtonPushPush13.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush13.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush13.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush13.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			this.ctlButtonPushPush13.LegendChecked = "Mute";
@@ -81,7 +81,7 @@ namespace SharcPod
 			this.ctlButtonPushPush13.ObcomGranularity = 1;
 			this.ctlButtonPushPush13.Parameter = 0;
 			this.ctlButtonPushPush13.PathName = "InB";
-			this.ctlButtonPushPush13.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlButtonPushPush13.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlButtonPushPush13.SectionName = "Gain";
 			this.ctlButtonPushPush13.ShowFocusRectangle = true;
 			this.ctlButtonPushPush13.ShowLabel = false;
@@ -171,17 +171,17 @@ namespace SharcPod
 			this.rbVoiceAll.CheckedChanged += new System.EventHandler(this.rbVoiceAll_CheckedChanged);
 			this.ctlButtonGroupFour1.AlwaysSync = true;
 			this.ctlButtonGroupFour1.BackColor = Color.Transparent;
-			this.ctlButtonGroupFour1.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlButtonGroupFour1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonGroupFour1.ColorPressed = Color.SpringGreen;
-			this.ctlButtonGroupFour1.DataType = ObcomLib.DataTypes.DataNumberU8Bit;
-			this.ctlButtonGroupFour1.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlButtonGroupFour1.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlButtonGroupFour1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonGroupFour1.DestinationObject = 1;
 			this.ctlButtonGroupFour1.EnableButtons = false;
 			this.ctlButtonGroupFour1.Enabled = false;
 			this.ctlButtonGroupFour1.ExcludeFromSerialization = true;
 			this.ctlButtonGroupFour1.Indicator = true;
 			this.ctlButtonGroupFour1.Label = "Label";
-			this.ctlButtonGroupFour1.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlButtonGroupFour1.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlButtonGroupFour1.LegendPressed = "Active";
 			this.ctlButtonGroupFour1.LegendUnPressed = "";
 			this.ctlButtonGroupFour1.Location = new System.Drawing.Point(30, 16);
@@ -209,12 +209,12 @@ namespace SharcPod
 			this.label13.Text = "Live";
             this.ctlNumberText2.Anchor = AnchorStyles.None;
 			this.ctlNumberText2.BackColor = Color.Transparent;
-			this.ctlNumberText2.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlNumberText2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberText2.Blob = new byte[] {
 			((byte)(0))};
 			this.ctlNumberText2.ControlWidth = 40;
-			this.ctlNumberText2.DataType = ObcomLib.DataTypes.DataNumberU32Bit;
-			this.ctlNumberText2.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlNumberText2.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlNumberText2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText2.DestinationObject = 58;
 			this.ctlNumberText2.Enabled = false;
 			this.ctlNumberText2.ExcludeFromChecksum = false;
@@ -236,7 +236,7 @@ namespace SharcPod
 			this.ctlNumberText2.Parameter = 0;
 			this.ctlNumberText2.PathName = null;
 			this.ctlNumberText2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.ctlNumberText2.ScanRate = ObcomLib.ScanRates.Slowest;
+			this.ctlNumberText2.ScanRate = ObcomLib.ScanRates.Slow;
 			this.ctlNumberText2.SectionName = null;
 			this.ctlNumberText2.Size = new System.Drawing.Size(0, 23);
 			this.ctlNumberText2.TabIndex = 0;
@@ -244,18 +244,18 @@ namespace SharcPod
 			this.ctlNumberText2.Tag = "ObControl";
 			this.ctlNumberText2.Visible = false;
 			this.ctlButtonPushPush14.BackColor = Color.Transparent;
-			this.ctlButtonPushPush14.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlButtonPushPush14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPush14.BoxWidth = 40;
 			this.ctlButtonPushPush14.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPush14.CheckButtonColour = true;
             this.ctlButtonPushPush14.Checked = false;
-			this.ctlButtonPushPush14.CheckedStyle = ControlPrimitives.CheckedStyle.ReverseColourCheck;
+			this.ctlButtonPushPush14.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlButtonPushPush14.ColorChecked = Color.Lime;
 			this.ctlButtonPushPush14.ColorFlash1 = Color.Empty;
 			this.ctlButtonPushPush14.ColorFlash2 = Color.Empty;
 			this.ctlButtonPushPush14.ColorUnchecked = Color.Red;
-			this.ctlButtonPushPush14.DataType = ObcomLib.DataTypes.DataNumberU16Bit;
-			this.ctlButtonPushPush14.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlButtonPushPush14.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush14.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush14.DestinationObject = 1;
 			this.ctlButtonPushPush14.ExcludeFromChecksum = false;
 			this.ctlButtonPushPush14.ExcludeFromSerialization = true;
@@ -263,10 +263,10 @@ namespace SharcPod
 			this.ctlButtonPushPush14.FlashState = false;
             this.ctlButtonPushPush14.HonourThemes = false;
 			this.ctlButtonPushPush14.Label = "Power";
-			this.ctlButtonPushPush14.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlButtonPushPush14.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlButtonPushPush14.LedCheckedColour = Color.Red;
-			this.ctlButtonPushPush14.LedPosition = ControlPrimitives.LedPosition.BottomCentre;
-			this.ctlButtonPushPush14.LedShape = ControlPrimitives.LedShape.Circle;
+			this.ctlButtonPushPush14.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPush14.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPush14.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPush14.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			this.ctlButtonPushPush14.LegendChecked = "On";
@@ -287,13 +287,13 @@ namespace SharcPod
 			this.ctlButtonPushPush14.Tag = "ObControl";
 			this.ctlButtonPushPush14.TextColour = Color.White;
 			this.ctlUDSpinSaveTime.BackColor = Color.Transparent;
-			this.ctlUDSpinSaveTime.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlUDSpinSaveTime.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinSaveTime.BoxWidth = 0;
-			this.ctlUDSpinSaveTime.DataType = ObcomLib.DataTypes.DataNumberS32Bit;
-			this.ctlUDSpinSaveTime.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlUDSpinSaveTime.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinSaveTime.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinSaveTime.DestinationObject = 4;
 			this.ctlUDSpinSaveTime.Label = "Auto Power Save Time";
-			this.ctlUDSpinSaveTime.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlUDSpinSaveTime.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlUDSpinSaveTime.Location = new System.Drawing.Point(13, 338);
 			this.ctlUDSpinSaveTime.MaxDecPlaces = 0;
 			this.ctlUDSpinSaveTime.MaxText = "Manual";
@@ -309,33 +309,33 @@ namespace SharcPod
 			this.ctlUDSpinSaveTime.Parameter = 7817;
 			this.ctlUDSpinSaveTime.PathName = "Device";
 			this.ctlUDSpinSaveTime.ReadOnly = false;
-			this.ctlUDSpinSaveTime.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlUDSpinSaveTime.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlUDSpinSaveTime.SectionName = "Device";
 			this.ctlUDSpinSaveTime.Size = new System.Drawing.Size(60, 60);
 			this.ctlUDSpinSaveTime.TabIndex = 76;
 			this.ctlUDSpinSaveTime.Tag = "ObControl";
 			this.ctlButtonPushPushBridge.BackColor = Color.Transparent;
-			this.ctlButtonPushPushBridge.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlButtonPushPushBridge.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlButtonPushPushBridge.BoxWidth = 40;
 			this.ctlButtonPushPushBridge.ButtonShape = ControlPrimitives.ButtonShape.Tactile;
 			this.ctlButtonPushPushBridge.CheckButtonColour = true;
             this.ctlButtonPushPushBridge.Checked = false;
-			this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.ReverseColourCheck;
+			this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
 			this.ctlButtonPushPushBridge.ColorChecked = Color.Red;
 			this.ctlButtonPushPushBridge.ColorFlash1 = Color.Empty;
 			this.ctlButtonPushPushBridge.ColorFlash2 = Color.Empty;
 			this.ctlButtonPushPushBridge.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.DataNumberU16Bit;
-			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushBridge.DestinationObject = 58;
 			this.ctlButtonPushPushBridge.Flashing = false;
 			this.ctlButtonPushPushBridge.FlashState = false;
             this.ctlButtonPushPushBridge.HonourThemes = false;
 			this.ctlButtonPushPushBridge.Label = "Bridge";
-			this.ctlButtonPushPushBridge.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlButtonPushPushBridge.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlButtonPushPushBridge.LedCheckedColour = Color.Red;
-			this.ctlButtonPushPushBridge.LedPosition = ControlPrimitives.LedPosition.BottomCentre;
-			this.ctlButtonPushPushBridge.LedShape = ControlPrimitives.LedShape.Circle;
+			this.ctlButtonPushPushBridge.LedPosition = ControlPrimitives.LedPosition.Left;
+			this.ctlButtonPushPushBridge.LedShape = ControlPrimitives.LedShape.Round;
 			this.ctlButtonPushPushBridge.LedSize = new System.Drawing.Size(8, 8);
 			this.ctlButtonPushPushBridge.LedUnCheckedColour = System.Drawing.SystemColors.ControlDark;
 			this.ctlButtonPushPushBridge.LegendChecked = "On";
@@ -347,7 +347,7 @@ namespace SharcPod
 			this.ctlButtonPushPushBridge.ObcomGranularity = 1;
 			this.ctlButtonPushPushBridge.Parameter = 0;
 			this.ctlButtonPushPushBridge.PathName = "Out1";
-			this.ctlButtonPushPushBridge.ScanRate = ObcomLib.ScanRates.Medium;
+			this.ctlButtonPushPushBridge.ScanRate = ObcomLib.ScanRates.Med;
 			this.ctlButtonPushPushBridge.SectionName = "Amplifier";
 			this.ctlButtonPushPushBridge.ShowFocusRectangle = true;
 			this.ctlButtonPushPushBridge.Size = new System.Drawing.Size(40, 52);
@@ -357,7 +357,7 @@ namespace SharcPod
 			this.ctlButtonPushPushBridge.TextColour = Color.Black;
 			this.ctlFreeTextDevName.AlwaysSync = true;
 			this.ctlFreeTextDevName.BackColor = Color.Transparent;
-			this.ctlFreeTextDevName.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlFreeTextDevName.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFreeTextDevName.Blob = new byte[] {
 			((byte)(32)),
 			((byte)(32)),
@@ -372,8 +372,8 @@ namespace SharcPod
 			((byte)(32)),
 			((byte)(32))};
 			this.ctlFreeTextDevName.BoxWidth = 0;
-			this.ctlFreeTextDevName.DataType = ObcomLib.DataTypes.DataFreeTextString;
-			this.ctlFreeTextDevName.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlFreeTextDevName.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlFreeTextDevName.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlFreeTextDevName.DestinationObject = 1;
 			this.ctlFreeTextDevName.ExcludeFromSerialization = true;
 			this.ctlFreeTextDevName.Label = "Device Name";
@@ -397,19 +397,19 @@ namespace SharcPod
 			this.ctlFreeTextDevName.Tag = "ObControl";
 			this.ctlNumberTextVoice.AlwaysSync = true;
 			this.ctlNumberTextVoice.BackColor = Color.Transparent;
-			this.ctlNumberTextVoice.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlNumberTextVoice.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlNumberTextVoice.Blob = new byte[] {
 			((byte)(0))};
 			this.ctlNumberTextVoice.ControlWidth = 0;
-			this.ctlNumberTextVoice.DataType = ObcomLib.DataTypes.DataNumberU8Bit;
-			this.ctlNumberTextVoice.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlNumberTextVoice.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlNumberTextVoice.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberTextVoice.DestinationObject = 1;
 			this.ctlNumberTextVoice.ExcludeFromSerialization = true;
 			this.ctlNumberTextVoice.HexDisplay = false;
             this.ctlNumberTextVoice.HonourThemes = true;
 			this.ctlNumberTextVoice.Indicator = true;
 			this.ctlNumberTextVoice.Label = "Voice";
-			this.ctlNumberTextVoice.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlNumberTextVoice.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlNumberTextVoice.Location = new System.Drawing.Point(13, 358);
 			this.ctlNumberTextVoice.MaxDecPlaces = 2;
 			this.ctlNumberTextVoice.MaxText = "";
@@ -431,7 +431,7 @@ namespace SharcPod
 			this.ctlNumberTextVoice.Tag = "ObControl";
 			this.ctlMeterLimB.AttackTime = 0;
 			this.ctlMeterLimB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterLimB.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlMeterLimB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterLimB.BarsOnly = false;
 			this.ctlMeterLimB.BarWidth = 6;
 			this.ctlMeterLimB.BlendFactor = 0F;
@@ -441,8 +441,8 @@ namespace SharcPod
 			this.ctlMeterLimB.BouncingPeakHoldTime = 500;
 			this.ctlMeterLimB.ControlAbsoluteTop = 0;
 			this.ctlMeterLimB.ControlHeight = 48;
-			this.ctlMeterLimB.DataType = ObcomLib.DataTypes.DataNumberS16Bit;
-			this.ctlMeterLimB.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlMeterLimB.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterLimB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterLimB.DestinationObject = 73;
 			this.ctlMeterLimB.ExcludeFromChecksum = false;
 			this.ctlMeterLimB.FixControlAbsoluteTop = false;
@@ -450,15 +450,15 @@ namespace SharcPod
 			this.ctlMeterLimB.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterLimB.Indicator = true;
 			this.ctlMeterLimB.Label = "B";
-			this.ctlMeterLimB.LabelPosition = ControlLib.LabelPositions.Bottom;
+			this.ctlMeterLimB.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterLimB.Location = new System.Drawing.Point(162, 11);
 			this.ctlMeterLimB.MaskColor = System.Drawing.Color.Black;
-			this.ctlMeterLimB.MeterBorderStyle = ControlLib.MeterBorderStyle.SingleMeterBorder;
+			this.ctlMeterLimB.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterLimB.MethodName = null;
 			this.ctlMeterLimB.MiddleColor = System.Drawing.Color.Lime;
 			this.ctlMeterLimB.MiddleColourFraction = 0.66F;
 			this.ctlMeterLimB.Name = "ctlMeterLimB";
-			this.ctlMeterLimB.NoOfColors = ControlLib.MeterColors.TwoColorMeter;
+			this.ctlMeterLimB.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlMeterLimB.NumberOfTicks = 4;
 			this.ctlMeterLimB.NumSegments = 16;
 			this.ctlMeterLimB.ObcomGranularity = 1;
@@ -470,7 +470,7 @@ namespace SharcPod
 			this.ctlMeterLimB.ScalePosition = ControlLib.ScalePositions.Left;
             this.ctlMeterLimB.ScaleValues = new string[] {
 			"0dB"};
-			this.ctlMeterLimB.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlMeterLimB.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlMeterLimB.SectionName = null;
 			this.ctlMeterLimB.ShowToolTip = false;
 			this.ctlMeterLimB.SingleBorderColor = System.Drawing.Color.Black;
@@ -482,7 +482,7 @@ namespace SharcPod
 			this.ctlMeterLimB.TopColor = System.Drawing.Color.OrangeRed;
 			this.ctlMeterLimA.AttackTime = 0;
 			this.ctlMeterLimA.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterLimA.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlMeterLimA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterLimA.BarsOnly = false;
 			this.ctlMeterLimA.BarWidth = 6;
 			this.ctlMeterLimA.BlendFactor = 0F;
@@ -492,23 +492,23 @@ namespace SharcPod
 			this.ctlMeterLimA.BouncingPeakHoldTime = 500;
 			this.ctlMeterLimA.ControlAbsoluteTop = 0;
 			this.ctlMeterLimA.ControlHeight = 48;
-			this.ctlMeterLimA.DataType = ObcomLib.DataTypes.DataNumberS16Bit;
-			this.ctlMeterLimA.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlMeterLimA.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterLimA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterLimA.DestinationObject = 53;
 			this.ctlMeterLimA.ExcludeFromChecksum = false;
 			this.ctlMeterLimA.FixControlAbsoluteTop = false;
 			this.ctlMeterLimA.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterLimA.Indicator = true;
 			this.ctlMeterLimA.Label = "A";
-			this.ctlMeterLimA.LabelPosition = ControlLib.LabelPositions.Bottom;
+			this.ctlMeterLimA.LabelPosition = ControlLib.LabelPositions.BottomCentre;
 			this.ctlMeterLimA.Location = new System.Drawing.Point(165, 11);
 			this.ctlMeterLimA.MaskColor = System.Drawing.Color.Black;
-			this.ctlMeterLimA.MeterBorderStyle = ControlLib.MeterBorderStyle.SingleMeterBorder;
+			this.ctlMeterLimA.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterLimA.MethodName = null;
 			this.ctlMeterLimA.MiddleColor = System.Drawing.Color.Lime;
 			this.ctlMeterLimA.MiddleColourFraction = 0.66F;
 			this.ctlMeterLimA.Name = "ctlMeterLimA";
-			this.ctlMeterLimA.NoOfColors = ControlLib.MeterColors.TwoColorMeter;
+			this.ctlMeterLimA.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlMeterLimA.NumberOfTicks = 4;
 			this.ctlMeterLimA.NumSegments = 16;
 			this.ctlMeterLimA.ObcomGranularity = 1;
@@ -519,7 +519,7 @@ namespace SharcPod
 			this.ctlMeterLimA.ReleaseTime = 300;
 			this.ctlMeterLimA.ScalePosition = ControlLib.ScalePositions.Left;
 			this.ctlMeterLimA.ScaleValues = new string[0];
-			this.ctlMeterLimA.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlMeterLimA.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlMeterLimA.SectionName = null;
 			this.ctlMeterLimA.ShowToolTip = false;
 			this.ctlMeterLimA.SingleBorderColor = System.Drawing.Color.Black;
@@ -531,7 +531,7 @@ namespace SharcPod
 			this.ctlMeterLimA.TopColor = System.Drawing.Color.OrangeRed;
 			this.ctlMeterInputB.AttackTime = 0;
 			this.ctlMeterInputB.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterInputB.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlMeterInputB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterInputB.BarsOnly = false;
 			this.ctlMeterInputB.BarWidth = 6;
 			this.ctlMeterInputB.BlendFactor = 0.5F;
@@ -541,8 +541,8 @@ namespace SharcPod
 			this.ctlMeterInputB.BouncingPeakHoldTime = 500;
 			this.ctlMeterInputB.ControlAbsoluteTop = 0;
 			this.ctlMeterInputB.ControlHeight = 57;
-			this.ctlMeterInputB.DataType = ObcomLib.DataTypes.DataNumberS16Bit;
-			this.ctlMeterInputB.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlMeterInputB.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterInputB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterInputB.DestinationObject = 39;
 			this.ctlMeterInputB.ExcludeFromChecksum = false;
 			this.ctlMeterInputB.FixControlAbsoluteTop = false;
@@ -550,15 +550,15 @@ namespace SharcPod
 			this.ctlMeterInputB.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterInputB.Indicator = true;
 			this.ctlMeterInputB.Label = "InB";
-			this.ctlMeterInputB.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlMeterInputB.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlMeterInputB.Location = new System.Drawing.Point(145, 10);
 			this.ctlMeterInputB.MaskColor = System.Drawing.Color.Black;
-			this.ctlMeterInputB.MeterBorderStyle = ControlLib.MeterBorderStyle.SingleMeterBorder;
+			this.ctlMeterInputB.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterInputB.MethodName = null;
 			this.ctlMeterInputB.MiddleColor = System.Drawing.Color.Yellow;
 			this.ctlMeterInputB.MiddleColourFraction = 0.66F;
 			this.ctlMeterInputB.Name = "ctlMeterInputB";
-			this.ctlMeterInputB.NoOfColors = ControlLib.MeterColors.TwoColorMeter;
+			this.ctlMeterInputB.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlMeterInputB.NumberOfTicks = 9;
 			this.ctlMeterInputB.NumSegments = 19;
 			this.ctlMeterInputB.ObcomGranularity = 1;
@@ -569,7 +569,7 @@ namespace SharcPod
 			this.ctlMeterInputB.ReleaseTime = 300;
 			this.ctlMeterInputB.ScalePosition = ControlLib.ScalePositions.Left;
 			this.ctlMeterInputB.ScaleValues = new string[0];
-			this.ctlMeterInputB.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlMeterInputB.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlMeterInputB.SectionName = null;
 			this.ctlMeterInputB.ShowToolTip = false;
 			this.ctlMeterInputB.SingleBorderColor = System.Drawing.Color.Black;
@@ -581,7 +581,7 @@ namespace SharcPod
 			this.ctlMeterInputB.TopColor = System.Drawing.Color.OrangeRed;
 			this.ctlMeterInputA.AttackTime = 0;
 			this.ctlMeterInputA.BackColor = System.Drawing.Color.Transparent;
-			this.ctlMeterInputA.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlMeterInputA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMeterInputA.BarsOnly = false;
 			this.ctlMeterInputA.BarWidth = 6;
 			this.ctlMeterInputA.BlendFactor = 0.5F;
@@ -591,8 +591,8 @@ namespace SharcPod
 			this.ctlMeterInputA.BouncingPeakHoldTime = 500;
 			this.ctlMeterInputA.ControlAbsoluteTop = 0;
 			this.ctlMeterInputA.ControlHeight = 57;
-			this.ctlMeterInputA.DataType = ObcomLib.DataTypes.DataNumberS16Bit;
-			this.ctlMeterInputA.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlMeterInputA.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterInputA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterInputA.DestinationObject = 24;
 			this.ctlMeterInputA.ExcludeFromChecksum = false;
 			this.ctlMeterInputA.FixControlAbsoluteTop = false;
@@ -600,15 +600,15 @@ namespace SharcPod
 			this.ctlMeterInputA.ForeColor = System.Drawing.Color.Black;
 			this.ctlMeterInputA.Indicator = true;
 			this.ctlMeterInputA.Label = "InA";
-			this.ctlMeterInputA.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlMeterInputA.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlMeterInputA.Location = new System.Drawing.Point(112, 10);
 			this.ctlMeterInputA.MaskColor = System.Drawing.Color.Black;
-			this.ctlMeterInputA.MeterBorderStyle = ControlLib.MeterBorderStyle.SingleMeterBorder;
+			this.ctlMeterInputA.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterInputA.MethodName = null;
 			this.ctlMeterInputA.MiddleColor = System.Drawing.Color.Yellow;
 			this.ctlMeterInputA.MiddleColourFraction = 0.66F;
 			this.ctlMeterInputA.Name = "ctlMeterInputA";
-			this.ctlMeterInputA.NoOfColors = ControlLib.MeterColors.TwoColorMeter;
+			this.ctlMeterInputA.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlMeterInputA.NumberOfTicks = 9;
 			this.ctlMeterInputA.NumSegments = 19;
 			this.ctlMeterInputA.ObcomGranularity = 1;
@@ -624,7 +624,7 @@ namespace SharcPod
 			"-10",
 			"-20",
 			"-30"};
-			this.ctlMeterInputA.ScanRate = ObcomLib.ScanRates.Fastest;
+			this.ctlMeterInputA.ScanRate = ObcomLib.ScanRates.Fast;
 			this.ctlMeterInputA.SectionName = null;
 			this.ctlMeterInputA.ShowToolTip = false;
 			this.ctlMeterInputA.SingleBorderColor = System.Drawing.Color.Black;
@@ -645,20 +645,20 @@ namespace SharcPod
 			"2days",
 			"3d:20h"};
 			this.ctlDeviceLog1.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDeviceLog1.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlDeviceLog1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDeviceLog1.BlendFactor = 0.5F;
 			this.ctlDeviceLog1.Blob = new byte[66];
 			this.ctlDeviceLog1.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-			this.ctlDeviceLog1.DataType = ObcomLib.DataTypes.DataFreeTextString;
-			this.ctlDeviceLog1.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDeviceLog1.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlDeviceLog1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDeviceLog1.DestinationObject = 4;
 			this.ctlDeviceLog1.ExcludeFromSerialization = true;
-			this.ctlDeviceLog1.FillStyle = ControlLib.FillStyles.FilledWithBars;
+			this.ctlDeviceLog1.FillStyle = ControlLib.FillStyles.Top;
 			this.ctlDeviceLog1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlDeviceLog1.ForeColor = System.Drawing.Color.Black;
 			this.ctlDeviceLog1.Indicator = true;
 			this.ctlDeviceLog1.Label = "Thermal %";
-			this.ctlDeviceLog1.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlDeviceLog1.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlDeviceLog1.Location = new System.Drawing.Point(-8, 10);
 			this.ctlDeviceLog1.MarkerValue = 128;
 			this.ctlDeviceLog1.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -666,7 +666,7 @@ namespace SharcPod
 			this.ctlDeviceLog1.MethodName = null;
 			this.ctlDeviceLog1.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(0)))));
 			this.ctlDeviceLog1.Name = "ctlDeviceLog1";
-			this.ctlDeviceLog1.NoOfColors = ControlLib.MeterColors.OneColorMeter;
+			this.ctlDeviceLog1.NoOfColors = ControlLib.MeterColors.One;
 			this.ctlDeviceLog1.NumberOfTicks = 11;
 			this.ctlDeviceLog1.NumberOfTimeTicks = 8;
 			this.ctlDeviceLog1.ObcomGranularity = 1;
@@ -674,7 +674,7 @@ namespace SharcPod
 			this.ctlDeviceLog1.ObcomMin = 0;
 			this.ctlDeviceLog1.Parameter = 66;
 			this.ctlDeviceLog1.PathName = null;
-			this.ctlDeviceLog1.ScaleDataType = ObcomLib.DataTypes.DataNumberPercent;
+			this.ctlDeviceLog1.ScaleDataType = ObcomLib.DataTypes.tPercent;
             this.ctlDeviceLog1.ScaleValues = new string[] {
 			"0%",
 			"50",
@@ -697,20 +697,20 @@ namespace SharcPod
 			"2days",
 			"3d:20h"};
 			this.ctlDeviceLog2.BackColor = System.Drawing.Color.Transparent;
-			this.ctlDeviceLog2.BandwidthUnit = ControlLib.BandwidthUnits.Normalised;
+			this.ctlDeviceLog2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDeviceLog2.BlendFactor = 1F;
 			this.ctlDeviceLog2.Blob = new byte[66];
 			this.ctlDeviceLog2.BottomColor = System.Drawing.Color.Red;
-			this.ctlDeviceLog2.DataType = ObcomLib.DataTypes.DataFreeTextString;
-			this.ctlDeviceLog2.DelayUnit = ControlLib.DelayUnits.None;
+			this.ctlDeviceLog2.DataType = ObcomLib.DataTypes.Blob;
+			this.ctlDeviceLog2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDeviceLog2.DestinationObject = 4;
 			this.ctlDeviceLog2.ExcludeFromSerialization = true;
-			this.ctlDeviceLog2.FillStyle = ControlLib.FillStyles.FilledWithLine;
+			this.ctlDeviceLog2.FillStyle = ControlLib.FillStyles.Top;
 			this.ctlDeviceLog2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
 			this.ctlDeviceLog2.ForeColor = System.Drawing.Color.Black;
 			this.ctlDeviceLog2.Indicator = true;
 			this.ctlDeviceLog2.Label = "Protect gain";
-			this.ctlDeviceLog2.LabelPosition = ControlLib.LabelPositions.CenterHoriz;
+			this.ctlDeviceLog2.LabelPosition = ControlLib.LabelPositions.Centre;
 			this.ctlDeviceLog2.Location = new System.Drawing.Point(89, 10);
 			this.ctlDeviceLog2.MarkerValue = 128;
 			this.ctlDeviceLog2.MaskColor = System.Drawing.Color.BlanchedAlmond;
@@ -718,7 +718,7 @@ namespace SharcPod
 			this.ctlDeviceLog2.MethodName = null;
 			this.ctlDeviceLog2.MiddleColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.ctlDeviceLog2.Name = "ctlDeviceLog2";
-			this.ctlDeviceLog2.NoOfColors = ControlLib.MeterColors.TwoColorMeter;
+			this.ctlDeviceLog2.NoOfColors = ControlLib.MeterColors.Two;
 			this.ctlDeviceLog2.NumberOfTicks = 9;
 			this.ctlDeviceLog2.NumberOfTimeTicks = 8;
 			this.ctlDeviceLog2.ObcomGranularity = 1;
@@ -726,7 +726,7 @@ namespace SharcPod
 			this.ctlDeviceLog2.ObcomMin = -8000;
 			this.ctlDeviceLog2.Parameter = 66;
 			this.ctlDeviceLog2.PathName = null;
-			this.ctlDeviceLog2.ScaleDataType = ObcomLib.DataTypes.DataNumberS16Bit;
+			this.ctlDeviceLog2.ScaleDataType = ObcomLib.DataTypes.t16Bits;
             this.ctlDeviceLog2.ScaleValues = new string[] {
 			"0dB",
 			"-10",

@@ -10,14 +10,12 @@ using Boa.TransducerModels.Helpers;
 using Boa.TransducerModels.SharcPodDriver;
 using Boa.TransducerModels.Crossover;
 #else
-using EvtalinControl._SharcPodDriver;
-using EvtalinControl._SharcPodDriver.Crossover;
 #endif
 using Branding;
-using GroupingLib;
 using ControlPanelLib;
 using PodConst;
 using FilterCurveLib;
+using DspNetPlus;
 
 
 namespace SharcPod
@@ -395,7 +393,7 @@ namespace SharcPod
             this._tabctlSection.Name = "_tabctlSection";
             this._tabctlSection.Size = new System.Drawing.Size(556, 324);
             this._tabctlSection.TabButtonColor = System.Drawing.SystemColors.Control;
-            this._tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.OnColor;
+            this._tabctlSection.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
             this._tabctlSection.TabIndex = 30;
             this._tabctlSection.Tag = "SubPanel";
             // 
@@ -416,7 +414,7 @@ namespace SharcPod
             this.tabInA.Hidden = false;
             this.tabInA.Name = "tabInA";
             this.tabInA.TabButtonColor = System.Drawing.SystemColors.Control;
-            this.tabInA.TabButtonTheming = ControlLib.TabButtonTheming.OnColor;
+            this.tabInA.TabButtonTheming = ControlLib.TabButtonTheming.TabButtonColor;
             this.tabInA.Tag = "SubPanel";
             this.tabInA.Text = "InA";
             // 
@@ -424,10 +422,10 @@ namespace SharcPod
             // 
             this.ctlDropDownSelect8.AlwaysNotify = false;
             this.ctlDropDownSelect8.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect8.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect8.BoxWidth = 0;
-            this.ctlDropDownSelect8.DataType = ObcomLib.DataTypes.Index;
-            this.ctlDropDownSelect8.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDropDownSelect8.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect8.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect8.DestinationObject = 13;
             this.ctlDropDownSelect8.ExcludeFromChecksum = false;
             this.ctlDropDownSelect8.ItemStrings = new string[] {
@@ -451,7 +449,7 @@ namespace SharcPod
             this.ctlDropDownSelect8.Parameter = 8;
             this.ctlDropDownSelect8.PathName = "InA";
             this.ctlDropDownSelect8.ReadOnly = false;
-            this.ctlDropDownSelect8.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlDropDownSelect8.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDropDownSelect8.SectionName = "FilterLP";
             this.ctlDropDownSelect8.Size = new System.Drawing.Size(112, 35);
             this.ctlDropDownSelect8.TabIndex = 79;
@@ -462,10 +460,10 @@ namespace SharcPod
             // 
             this.ctlDropDownSelect19.AlwaysNotify = false;
             this.ctlDropDownSelect19.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDropDownSelect19.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlDropDownSelect19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDropDownSelect19.BoxWidth = 0;
-            this.ctlDropDownSelect19.DataType = ObcomLib.DataTypes.Index;
-            this.ctlDropDownSelect19.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlDropDownSelect19.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDropDownSelect19.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDropDownSelect19.DestinationObject = 12;
             this.ctlDropDownSelect19.ExcludeFromChecksum = false;
             this.ctlDropDownSelect19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -490,7 +488,7 @@ namespace SharcPod
             this.ctlDropDownSelect19.Parameter = 7;
             this.ctlDropDownSelect19.PathName = "InA";
             this.ctlDropDownSelect19.ReadOnly = false;
-            this.ctlDropDownSelect19.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlDropDownSelect19.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlDropDownSelect19.SectionName = "FilterHP";
             this.ctlDropDownSelect19.Size = new System.Drawing.Size(112, 35);
             this.ctlDropDownSelect19.TabIndex = 72;
@@ -500,10 +498,10 @@ namespace SharcPod
             // ctlUDSpin92
             // 
             this.ctlUDSpin92.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin92.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin92.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin92.BoxWidth = 0;
-            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.SignedFixed;
-            this.ctlUDSpin92.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin92.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin92.DestinationObject = 13;
             this.ctlUDSpin92.ExcludeFromChecksum = false;
             this.ctlUDSpin92.Label = "Lo Pass Frequency";
@@ -522,7 +520,7 @@ namespace SharcPod
             this.ctlUDSpin92.Parameter = 5632;
             this.ctlUDSpin92.PathName = "InA";
             this.ctlUDSpin92.ReadOnly = false;
-            this.ctlUDSpin92.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin92.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin92.SectionName = "FilterLP";
             this.ctlUDSpin92.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin92.TabIndex = 80;
@@ -542,10 +540,10 @@ namespace SharcPod
             // ctlUDSpin133
             // 
             this.ctlUDSpin133.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin133.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin133.BoxWidth = 0;
-            this.ctlUDSpin133.DataType = ObcomLib.DataTypes.SignedFixed;
-            this.ctlUDSpin133.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin133.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin133.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin133.DestinationObject = 12;
             this.ctlUDSpin133.ExcludeFromChecksum = false;
             this.ctlUDSpin133.Label = "Hi Pass Frequency";
@@ -564,7 +562,7 @@ namespace SharcPod
             this.ctlUDSpin133.Parameter = -6796;
             this.ctlUDSpin133.PathName = "InA";
             this.ctlUDSpin133.ReadOnly = false;
-            this.ctlUDSpin133.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin133.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin133.SectionName = "FilterHP";
             this.ctlUDSpin133.Size = new System.Drawing.Size(104, 35);
             this.ctlUDSpin133.TabIndex = 74;
@@ -630,10 +628,10 @@ namespace SharcPod
             this.eqIcon33.FontFiddleFactor = 1F;
             this.eqIcon33.ForeColor = System.Drawing.Color.Tan;
             this.eqIcon33.Legend = "7";
-            this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+            this.eqIcon33.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon33.Location = new System.Drawing.Point(6, 236);
             this.eqIcon33.Name = "eqIcon33";
-            this.eqIcon33.Shape = FilterCurveLib.EqIconShapes.EqIconRoundRects;
+            this.eqIcon33.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon33.Size = new System.Drawing.Size(24, 16);
             this.eqIcon33.TabIndex = 143;
             this.eqIcon33.TabStop = false;
@@ -641,10 +639,10 @@ namespace SharcPod
             // ctlUDSpin94
             // 
             this.ctlUDSpin94.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin94.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin94.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin94.BoxWidth = 0;
-            this.ctlUDSpin94.DataType = ObcomLib.DataTypes.SignedFixed;
-            this.ctlUDSpin94.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin94.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin94.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin94.DestinationObject = 22;
             this.ctlUDSpin94.ExcludeFromChecksum = false;
             this.ctlUDSpin94.Label = "Freq";
@@ -663,7 +661,7 @@ namespace SharcPod
             this.ctlUDSpin94.Parameter = 2857;
             this.ctlUDSpin94.PathName = "InA";
             this.ctlUDSpin94.ReadOnly = false;
-            this.ctlUDSpin94.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin94.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin94.SectionName = "Parametric7";
             this.ctlUDSpin94.ShowLabel = false;
             this.ctlUDSpin94.Size = new System.Drawing.Size(64, 21);
@@ -674,10 +672,10 @@ namespace SharcPod
             // ctlUDSpin95
             // 
             this.ctlUDSpin95.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin95.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin95.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin95.BoxWidth = 0;
-            this.ctlUDSpin95.DataType = ObcomLib.DataTypes.Gain;
-            this.ctlUDSpin95.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin95.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin95.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin95.DestinationObject = 22;
             this.ctlUDSpin95.ExcludeFromChecksum = false;
             this.ctlUDSpin95.Label = "Gain";
@@ -697,7 +695,7 @@ namespace SharcPod
             this.ctlUDSpin95.Parameter = 0;
             this.ctlUDSpin95.PathName = "InA";
             this.ctlUDSpin95.ReadOnly = false;
-            this.ctlUDSpin95.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin95.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin95.SectionName = "Parametric7";
             this.ctlUDSpin95.ShowLabel = false;
             this.ctlUDSpin95.Size = new System.Drawing.Size(64, 21);
@@ -708,10 +706,10 @@ namespace SharcPod
             // ctlWidthA7
             // 
             this.ctlWidthA7.BackColor = System.Drawing.Color.Transparent;
-            this.ctlWidthA7.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlWidthA7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA7.BoxWidth = 0;
-            this.ctlWidthA7.DataType = ObcomLib.DataTypes.UnsignedFixed;
-            this.ctlWidthA7.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlWidthA7.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlWidthA7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlWidthA7.DestinationObject = 22;
             this.ctlWidthA7.ExcludeFromChecksum = false;
             this.ctlWidthA7.Label = "Bandwidth";
@@ -731,7 +729,7 @@ namespace SharcPod
             this.ctlWidthA7.Parameter = 0;
             this.ctlWidthA7.PathName = "InA";
             this.ctlWidthA7.ReadOnly = false;
-            this.ctlWidthA7.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlWidthA7.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlWidthA7.SectionName = "Parametric7";
             this.ctlWidthA7.ShowLabel = false;
             this.ctlWidthA7.Size = new System.Drawing.Size(64, 21);
@@ -742,10 +740,10 @@ namespace SharcPod
             // ctlUDSpin135
             // 
             this.ctlUDSpin135.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin135.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin135.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin135.BoxWidth = 0;
-            this.ctlUDSpin135.DataType = ObcomLib.DataTypes.Gain;
-            this.ctlUDSpin135.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin135.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin135.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin135.DestinationObject = 15;
             this.ctlUDSpin135.ExcludeFromChecksum = false;
             this.ctlUDSpin135.Label = "Gain";
@@ -765,7 +763,7 @@ namespace SharcPod
             this.ctlUDSpin135.Parameter = 0;
             this.ctlUDSpin135.PathName = "InA";
             this.ctlUDSpin135.ReadOnly = false;
-            this.ctlUDSpin135.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin135.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin135.SectionName = "ShelfHigh";
             this.ctlUDSpin135.ShowLabel = false;
             this.ctlUDSpin135.Size = new System.Drawing.Size(64, 21);
@@ -776,10 +774,10 @@ namespace SharcPod
             // ctlUDSpin136
             // 
             this.ctlUDSpin136.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin136.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin136.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin136.BoxWidth = 0;
-            this.ctlUDSpin136.DataType = ObcomLib.DataTypes.Gain;
-            this.ctlUDSpin136.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin136.DataType = ObcomLib.DataTypes.tdB;
+            this.ctlUDSpin136.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin136.DestinationObject = 15;
             this.ctlUDSpin136.ExcludeFromChecksum = false;
             this.ctlUDSpin136.Label = "LoShelf Level";
@@ -799,7 +797,7 @@ namespace SharcPod
             this.ctlUDSpin136.Parameter = 2400;
             this.ctlUDSpin136.PathName = "InA";
             this.ctlUDSpin136.ReadOnly = false;
-            this.ctlUDSpin136.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin136.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin136.SectionName = "ShelfHigh";
             this.ctlUDSpin136.ShowLabel = false;
             this.ctlUDSpin136.Size = new System.Drawing.Size(64, 21);
@@ -810,10 +808,10 @@ namespace SharcPod
             // ctlUDSpin137
             // 
             this.ctlUDSpin137.BackColor = System.Drawing.Color.Transparent;
-            this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Hz;
+            this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin137.BoxWidth = 0;
-            this.ctlUDSpin137.DataType = ObcomLib.DataTypes.SignedFixed;
-            this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.mS;
+            this.ctlUDSpin137.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin137.DestinationObject = 15;
             this.ctlUDSpin137.ExcludeFromChecksum = false;
             this.ctlUDSpin137.Label = "LoShelf Frequency";
@@ -832,7 +830,7 @@ namespace SharcPod
             this.ctlUDSpin137.Parameter = 4704;
             this.ctlUDSpin137.PathName = "InA";
             this.ctlUDSpin137.ReadOnly = false;
-            this.ctlUDSpin137.ScanRate = ObcomLib.ScanRates.Medium;
+            this.ctlUDSpin137.ScanRate = ObcomLib.ScanRates.Med;
             this.ctlUDSpin137.SectionName = "ShelfHigh";
             this.ctlUDSpin137.ShowLabel = false;
             this.ctlUDSpin137.Size = new System.Drawing.Size(64, 21);
@@ -847,10 +845,10 @@ namespace SharcPod
             this.eqIcon49.FontFiddleFactor = 1F;
             this.eqIcon49.ForeColor = System.Drawing.Color.Orange;
             this.eqIcon49.Legend = "1";
-            this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+            this.eqIcon49.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon49.Location = new System.Drawing.Point(6, 96);
             this.eqIcon49.Name = "eqIcon49";
-            this.eqIcon49.Shape = FilterCurveLib.EqIconShapes.EqIconRoundRects;
+            this.eqIcon49.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon49.Size = new System.Drawing.Size(24, 16);
             this.eqIcon49.TabIndex = 138;
             this.eqIcon49.TabStop = false;
@@ -862,10 +860,10 @@ namespace SharcPod
             this.eqIcon50.FontFiddleFactor = 1F;
             this.eqIcon50.ForeColor = System.Drawing.Color.MediumPurple;
             this.eqIcon50.Legend = "2";
-            this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Numeric;
+            this.eqIcon50.LegendStyle = FilterCurveLib.EqIconLegendStyle.Opaque;
             this.eqIcon50.Location = new System.Drawing.Point(6, 116);
             this.eqIcon50.Name = "eqIcon50";
-            this.eqIcon50.Shape = FilterCurveLib.EqIconShapes.EqIconRoundRects;
+            this.eqIcon50.Shape = FilterCurveLib.EqIconShapes.Bell;
             this.eqIcon50.Size = new System.Drawing.Size(24, 16);
             this.eqIcon50.TabIndex = 139;
             this.eqIcon50.TabStop = false;

@@ -6,6 +6,7 @@ using Branding;
 using ControlLib;
 using ControlPanelLib;
 using FilterCurveLib;
+using DspNetPlus;
 using Grouping;
 using LoaderLib;
 using ObcomLib;
@@ -345,8 +346,8 @@ namespace SharcPod {
             // views keep only the input, output and properties pages, and they shrink to a fixed
             // 222x254 with the toolbar hidden.
             switch (paneltype) {
-                case PanelTypes.DialogServerScope:
-                case PanelTypes.Scope:
+                case PanelTypes.None:
+                case PanelTypes.User:
                     tabConfig.Dispose();
                     tabPersonality.Dispose();
                     tabDebug.Dispose();
@@ -355,19 +356,19 @@ namespace SharcPod {
                     TbTools.Visible = false;
                     break;
                 // Dialog server panels drop configuration and personality but keep the debug page.
-                case PanelTypes.DialogServer:
+                case PanelTypes.Contractor:
                     tabConfig.Dispose();
                     tabPersonality.Dispose();
                     ctlNboxHardwareVersion.Dispose();
                     break;
                 // A private device setup keeps every page and loses only the hardware version box.
-                case PanelTypes.PrivateDeviceSetup:
+                case PanelTypes.Full:
                     ctlNboxHardwareVersion.Dispose();
                     break;
                 // The dual device view keeps only the personality page. It also clears
                 // ExcludeFromSerialization on the two DHP current logs, so their contents are
                 // still saved while the status and log boxes are gone.
-                case PanelTypes.DualDevice:
+                case PanelTypes.HardwarePersonality:
                     tabInA.Dispose();
                     tabInB.Dispose();
                     tabOut1.Dispose();
@@ -384,7 +385,7 @@ namespace SharcPod {
                     break;
                 // The dual device tool keeps only the configuration page and, unlike DualDevice,
                 // leaves the DHP current logs' serialization flags untouched.
-                case PanelTypes.DualDeviceTool:
+                case PanelTypes.OemConfig:
                     tabPersonality.Dispose();
                     tabInA.Dispose();
                     tabInB.Dispose();
@@ -401,7 +402,7 @@ namespace SharcPod {
 
             // Every type except Scope then resizes to naviButton1.Size1, which overrides the
             // 222x254 set for DialogServerScope. Scope alone keeps its compact size.
-            if (paneltype != PanelTypes.Scope) {
+            if (paneltype != PanelTypes.User) {
                 ClientSize = naviButton1.Size1;
             }
             // naviButton2 is hidden for every panel type.
@@ -441,24 +442,24 @@ namespace SharcPod {
         /// </summary>
         public static ModelCollection GetModels() {
             return new ModelCollection {
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "Night", "Brightfield Audio",
-                    "Networked DSP Amplifier", Themes.EXIGY, "ExigyIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "Power", "",
-                    "", Themes.EVTALIN, "EvtalinIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "BODO", "Harbor & Stone",
-                    "Networked DSP Loudspeaker", Themes.EXIGY, "EvtalinIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "OWNBRAND", "Meridian Acoustics",
-                    "Networked DSP Loudspeaker", Themes.EVTALIN, "EvtalinIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "NTASMDB", "Corvel Sound",
-                    "Networked DSP Loudspeaker", Themes.EMPAD, "EmpadIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "DEFLECTOR", "Peakline Audio",
-                    "Deflector DSP Loudspeaker", Themes.XTREME, "X-Treme.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "HERO", "Octave Works",
-                    "Networked DSP Loudspeaker", Themes.EXIGY, "SevenSound.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "Impulse", "Tallis Audio",
-                    "Networked DSP Loudspeaker", Themes.EXIGY, "EvtalinIcon.ico", 1220, 2, false),
-                new cModel(PodConst.PodConst.ModelTypes.SHARCPOD, "MINTER", "Orbis Pro",
-                    "Networked DSP Loudspeaker", Themes.EXIGY, "Inter_M.ico", 1220, 2, false)
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "Night", "Brightfield Audio",
+                    "Networked DSP Amplifier", Themes.Evtalin, "ExigyIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "Power", "",
+                    "", Themes.Evtalin, "EvtalinIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "BODO", "Harbor & Stone",
+                    "Networked DSP Loudspeaker", Themes.Evtalin, "EvtalinIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "OWNBRAND", "Meridian Acoustics",
+                    "Networked DSP Loudspeaker", Themes.Evtalin, "EvtalinIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "NTASMDB", "Corvel Sound",
+                    "Networked DSP Loudspeaker", Themes.Empad, "EmpadIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "DEFLECTOR", "Peakline Audio",
+                    "Deflector DSP Loudspeaker", Themes.SoundCorp, "X-Treme.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "HERO", "Octave Works",
+                    "Networked DSP Loudspeaker", Themes.Evtalin, "SevenSound.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "Impulse", "Tallis Audio",
+                    "Networked DSP Loudspeaker", Themes.Evtalin, "EvtalinIcon.ico", 1220, 2, false),
+                new cModel(PodConst.PodConst.ModelTypes.SharcPod, "MINTER", "Orbis Pro",
+                    "Networked DSP Loudspeaker", Themes.Evtalin, "Inter_M.ico", 1220, 2, false)
             };
         }
 
@@ -493,8 +494,8 @@ namespace SharcPod {
             // A grouped panel defaults to voice 1. An ungrouped panel defaults to voice 0 and
             // first checks the "all voices" radio button. Both paths then send the voice through
             // SetVoice with the same flags.
-            var voice = GroupType != GroupTypes.NONE ? new[] { 1 } : new[] { 0 };
-            if (GroupType != GroupTypes.NONE) {
+            var voice = GroupType != GroupTypes.None ? new[] { 1 } : new[] { 0 };
+            if (GroupType != GroupTypes.None) {
                 SetVoice(voice, false, false, true);
             }
             else {

@@ -28,6 +28,7 @@ namespace DeviceStandIn
         public int Version = 1000;
         public int Hardware = 1;
         public int Hop;
+        public int Protocol;
         public bool Tcp;
         public string Password = "";
         public string Name;
@@ -110,6 +111,7 @@ namespace DeviceStandIn
                 case "host": Host = value; break;
                 case "hop": Hop = (int)ParseNumber(value); break;
                 case "hardware": Hardware = (int)ParseNumber(value); break;
+                case "protocol": Protocol = (int)ParseNumber(value); break;
                 case "alarm":
                     int colon = value.IndexOf(':');
                     _alarm = int.Parse(colon < 0 ? value : value.Substring(0, colon), CultureInfo.InvariantCulture);
@@ -139,7 +141,7 @@ namespace DeviceStandIn
         public void Start()
         {
             Put(new Key(1, (ushort)eDomMethods.mtidDEVICE), cObcom.BlobFromInt32(Handle), false);
-            Put(new Key(1, (ushort)eDomMethods.mtidDEVICEINFO), cObcom.BlobFromInt32((uint)Model), true);
+            Put(new Key(1, (ushort)eDomMethods.mtidDEVICEINFO), cObcom.BlobFromInt32((uint)Model).Concat(new[] { (byte)(Protocol >> 8), (byte)Protocol }).ToArray(), true);
             Put(new Key(1, (ushort)eDomMethods.mtidVERSION), (short)Version, true);
             Put(new Key(1, (ushort)eDomMethods.mtidHARDWAREVERSION), (short)Hardware, true);
             Put(new Key(1, (ushort)eDomMethods.mtidNETWORK_HOP_INFO), (short)Hop, true);
@@ -352,6 +354,8 @@ namespace DeviceStandIn
                     Type = (DataTypes)(d[10] << 8 | d[11]),
                     Peer = from
                 });
+                // A planted assignment reports the current value straight away.
+                Push(key, entry, entry.Subscribers.Skip(entry.Subscribers.Count - 1));
             }
             Log.Write(Ip, (plant ? "assigned " : "unassigned ") + key + " -> 0x" + destination.ToString("X8") + (wholeDevice ? "" : " m" + mindex));
         }
@@ -359,9 +363,9 @@ namespace DeviceStandIn
         /// <summary>
         /// Sends the entry's value to each of its assignments.
         /// </summary>
-        private void Push(Key key, Entry entry)
+        private void Push(Key key, Entry entry, IEnumerable<Subscriber> to = null)
         {
-            foreach (var subscriber in entry.Subscribers)
+            foreach (var subscriber in to ?? entry.Subscribers)
             {
                 subscriber.Peer.Send(new sMsg(0)
                 {

@@ -239,6 +239,7 @@ public class cMethod : ISerializable
 
 				break;
 			}
+			case eMethodCodes.Get:
 			case eMethodCodes.Honor:
 			{
 				this.HonorAssignments(msg, msg.AllowExternal);

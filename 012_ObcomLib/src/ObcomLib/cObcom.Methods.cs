@@ -407,7 +407,7 @@ public partial class cObcom : IDisposable
 		foreach (int voice in voices)
 		{
 			cMethod method;
-			if (_methods.TryGetValue(MakeMethodKey(mindex, voice, isLayered ? layerIndex : 0), out method))
+			if (_methods.TryGetValue(MakeMethodKey(mindex, voice - 1, isLayered ? layerIndex : 0), out method))
 			{
 				changed += method.SetSyncFlags(assignmentType, scanRate, ignoreVisible, fastNetwork, pollMedAndSlow);
 			}
@@ -482,7 +482,10 @@ public partial class cObcom : IDisposable
 
 	private void OnMethodRouteMessage(object sender, RouteMessageEventArgs e)
 	{
-		RouteMessageEvent?.Invoke(this, e);
+		var m = e.Msg;
+		if (m.Source == 0)
+			m.Source = ObHandle;
+		RouteMessageEvent?.Invoke(this, new RouteMessageEventArgs(m));
 	}
 
 	private void OnMethodChanged(object sender, RouteMessageEventArgs e)

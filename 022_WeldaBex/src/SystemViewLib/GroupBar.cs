@@ -5,7 +5,7 @@ namespace SystemViewLib
     /// <summary>
     /// The bar of one device or module group; its children are the members' bars.
     /// </summary>
-    public class GroupBar : SystemViewBarBase
+    internal class GroupBar : SystemViewBarBase
     {
         public GroupBar(cGroup group)
             : base(string.Empty)

@@ -19,7 +19,7 @@ namespace SystemViewLib
             RefreshText();
         }
 
-        protected SystemViewBarBase(string text)
+        internal SystemViewBarBase(string text)
             : base(text)
         {
         }

@@ -79,7 +79,7 @@ namespace WeldaBex.ViewStrategy
 
     public DevicesViewType GetDevicesViewType()
     {
-      return DevicesViewType.DEVICES;
+      return DevicesViewType.DevicesView;
     }
 
     public void LaunchPanelFromNetnode(NetNodeModule netNodeModule,bool showit)

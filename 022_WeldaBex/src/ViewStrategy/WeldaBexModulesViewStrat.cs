@@ -86,7 +86,7 @@ namespace WeldaBex.ViewStrategy
 
         public DevicesViewType GetDevicesViewType()
         {
-            return DevicesViewType.Modules;
+            return DevicesViewType.ModulesView;
         }
 
         public void LaunchPanelFromNetnode(NetNodeModule netNodeModule, bool showit)

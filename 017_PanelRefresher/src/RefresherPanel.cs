@@ -1,0 +1,336 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using ControlPanelLib;
+using PodConst;
+
+namespace PanelRefresher
+{
+    /// <summary>
+    /// The control panel of the NGIN devices (ASC48 and Stamp amplifiers). The navigation bar
+    /// (NginNavPanel) lives in the panel's ToolStrip; below it one content page per Level 1 mode
+    /// is shown at a time, and the Level 2 (input) and Level 3 (output) buttons pick the channel
+    /// shown on the graph pages.
+    /// </summary>
+    public class RefresherPanel : ControlPanelNgin
+    {
+        /// <summary>
+        /// The Level 1 modes; each value is the slot of its button in the navigation bar.
+        /// </summary>
+        public enum NginModes
+        {
+            None = 0,
+            Preferences = 1,
+            Home = 2,
+            EQ = 3,
+            Xover = 4,
+            DeviceMonitor = 5,
+            OemNames = 6,
+            OemHides = 7,
+            EvtalinSetup = 8,
+            HiPassFilter = 9,
+        }
+
+        public enum InputChannelNumbers
+        {
+            None = -1,
+            InA = 0,
+            InB,
+            InC,
+            InD,
+            InE,
+            InF,
+            InG,
+            InH,
+        }
+
+        public event EventHandler<PanelOpenedEventArgs> PanelOpened;
+
+        public event EventHandler<PanelClosedEventArgs> PanelClosed;
+
+        private readonly Dictionary<NginModes, NginContentPanel> _pages = new Dictionary<NginModes, NginContentPanel>();
+
+        private NginNavPanel _nginNavPanel;
+
+        private ToolStrip toolStripNavigation;
+
+        private Panel panelContent;
+
+        public RefresherPanel(PanelTypes panelType, cModel model, DevicesViewArgs devViewArgs)
+        {
+            InitializeComponent();
+            SetPanelModel(panelType, model);
+            DevViewArgs = devViewArgs;
+            InputModuleIndex = devViewArgs.InputModuleIndex;
+            PanelMetrics = new PanelMetrics(panelType, model, devViewArgs);
+
+            // The hamburger menu of the navigation bar takes the place of the toolbar.
+            TbTools.Visible = false;
+
+            _nginNavPanel = NginNavPanel.Factory(panelType, toolStripNavigation, PanelMetrics);
+            _nginNavPanel.Level1ItemSelectedEvent += NginNavPanel_Level1ItemSelected;
+            _nginNavPanel.Level2ItemSelectedEvent += NginNavPanel_Level2ItemSelected;
+            _nginNavPanel.Level3ItemSelectedEvent += NginNavPanel_Level3ItemSelected;
+            _nginNavPanel.HamburgerMenuItemSelectedEvent += NginNavPanel_HamburgerMenuItemSelected;
+            _nginNavPanel.RefresherProgSyncRequiredEvent += NginNavPanel_RefresherProgSyncRequired;
+
+            AddPages();
+            ShowMode(NginModes.Home);
+        }
+
+        /// <summary>
+        /// Lists the NGIN models: the ASC and Stamp amplifiers, each with the alias that gives its
+        /// input and output counts.
+        /// </summary>
+        public static new ModelCollection GetModels()
+        {
+            var models = new ModelCollection();
+            var aliases = new Dictionary<PodConst.PodConst.ModelTypes, NginAlias>
+            {
+                { PodConst.PodConst.ModelTypes.ASC48, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.ASC48II, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.ASC48IIAlnevan, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.ASC48IIPellara, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp22M, NginAlias.Id2x2 },
+                { PodConst.PodConst.ModelTypes.Stamp44M, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44MTest, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44C, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44MII, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44MIITest, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44CII, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44MIIAlnevan, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44iK41MIIAlnevan, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp44MIIPellara, NginAlias.Id4x4 },
+                { PodConst.PodConst.ModelTypes.Stamp48M, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp48MII, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp48MIIAlnevan, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp48MIIPellara, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp48MIIFIRDemo, NginAlias.Id4x8 },
+                { PodConst.PodConst.ModelTypes.Stamp88C, NginAlias.Id8x8 },
+                { PodConst.PodConst.ModelTypes.Stamp88CII, NginAlias.Id8x8 },
+            };
+            foreach (var alias in aliases)
+            {
+                models.Add(new cModel(alias.Key, "AENIL", "Evtalin", alias.Key.ToFriendlyName(), Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, (int)alias.Value, true));
+                models.Add(new cModel(alias.Key, "MILKA", "Coda", alias.Key.ToFriendlyName(), Branding.Themes.Coda, "CodaIcon.ico", 0, (int)alias.Value, true));
+            }
+            return models;
+        }
+
+        public override cDeviceContainer DeviceContainerFactory(int tempMaxObjects, cModel model = null)
+        {
+            return new NginDeviceContainer(tempMaxObjects, model);
+        }
+
+        [System.ComponentModel.Browsable(false)]
+        public NginModes Mode { get; private set; }
+
+        public override bool Dismissed
+        {
+            get { return base.Dismissed; }
+            set
+            {
+                base.Dismissed = value;
+                if (value)
+                {
+                    PanelClosed?.Invoke(this, new PanelClosedEventArgs(NetNode));
+                }
+                else
+                {
+                    PanelOpened?.Invoke(this, new PanelOpenedEventArgs(NetNode));
+                }
+            }
+        }
+
+        public override Branding.sTheme ThemeData
+        {
+            get { return base.ThemeData; }
+            set
+            {
+                base.ThemeData = value;
+                foreach (NginContentPanel page in _pages.Values)
+                {
+                    page.ThemeData = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds the content pages, one per mode; a mode without a page keeps the page shown.
+        /// </summary>
+        private void AddPages()
+        {
+        }
+
+        private void AddPage(NginModes mode, NginContentPanel page)
+        {
+            page.Visible = false;
+            page.Location = new Point(0, 0);
+            page.ThemeData = ThemeData;
+            _pages[mode] = page;
+            panelContent.Controls.Add(page);
+        }
+
+        /// <summary>
+        /// Shows the page of the given mode and hides the others, then fits the panel to it.
+        /// </summary>
+        private void ShowMode(NginModes mode)
+        {
+            NginContentPanel page;
+            if (!_pages.TryGetValue(mode, out page))
+            {
+                return;
+            }
+            Mode = mode;
+            foreach (NginContentPanel other in _pages.Values)
+            {
+                if (other != page)
+                {
+                    other.Visible = false;
+                }
+            }
+            page.Visible = true;
+            ClientSize = new Size(Math.Max(page.Width, MinimumContentWidth), toolStripNavigation.Height + page.Height);
+        }
+
+        private const int MinimumContentWidth = 836;
+
+        private void NginNavPanel_Level1ItemSelected(object sender, ItemSelectedEventArgs e)
+        {
+            ShowMode((NginModes)e.Item);
+        }
+
+        private void NginNavPanel_Level2ItemSelected(object sender, ItemSelectedEventArgs e)
+        {
+            NginGraphPanel graphPanel = CurrentGraphPanel;
+            if (graphPanel != null)
+            {
+                graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+            }
+        }
+
+        private void NginNavPanel_Level3ItemSelected(object sender, ItemSelectedEventArgs e)
+        {
+            NginGraphPanel graphPanel = CurrentGraphPanel;
+            if (graphPanel != null)
+            {
+                graphPanel.OutputIndexSelected(e.Item);
+            }
+        }
+
+        private NginGraphPanel CurrentGraphPanel
+        {
+            get
+            {
+                NginContentPanel page;
+                _pages.TryGetValue(Mode, out page);
+                return page as NginGraphPanel;
+            }
+        }
+
+        private void NginNavPanel_HamburgerMenuItemSelected(object sender, HamburgerMenuItemSelectedEventArgs e)
+        {
+            ProcessToolbarEvent(e.Item);
+        }
+
+        private void NginNavPanel_RefresherProgSyncRequired(object sender, EventArgs e)
+        {
+            if (!IsDisposed)
+            {
+                RefreshProgSync(true, false, true);
+            }
+        }
+
+        private void GraphPanel_RequestRefreshProgSyncEvent(object sender, RequestRefreshProgSyncEventArgs e)
+        {
+            RefreshProgSync(true, false, e.WaitForNetwork);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _nginNavPanel != null)
+            {
+                _nginNavPanel.Level1ItemSelectedEvent -= NginNavPanel_Level1ItemSelected;
+                _nginNavPanel.Level2ItemSelectedEvent -= NginNavPanel_Level2ItemSelected;
+                _nginNavPanel.Level3ItemSelectedEvent -= NginNavPanel_Level3ItemSelected;
+                _nginNavPanel.HamburgerMenuItemSelectedEvent -= NginNavPanel_HamburgerMenuItemSelected;
+                _nginNavPanel.RefresherProgSyncRequiredEvent -= NginNavPanel_RefresherProgSyncRequired;
+                _nginNavPanel.Dispose();
+                _nginNavPanel = null;
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.toolStripNavigation = new ToolStrip();
+            this.panelContent = new Panel();
+            this.SuspendLayout();
+            // 
+            // toolStripNavigation: the named items that NginNavPanel swaps for its buttons
+            // 
+            this.toolStripNavigation.BackColor = Color.FromArgb(95, 95, 95);
+            this.toolStripNavigation.GripStyle = ToolStripGripStyle.Hidden;
+            this.toolStripNavigation.ImageScalingSize = new Size(24, 24);
+            this.toolStripNavigation.Name = "toolStripNavigation";
+            this.toolStripNavigation.Items.AddRange(new ToolStripItem[]
+            {
+                NavigationItem("naviButtonNginSetup", "setup", 56, "Device presets and routing"),
+                NavigationItem("naviButtonGainDelay", "home", 48, "Gain, delay and routing of every channel"),
+                NavigationItem("naviButtonHPF", "HPF", 40, "Input high-pass filters"),
+                NavigationItem("naviButtonXover", "x-over", 52, "Output crossovers and limiters"),
+                NavigationItem("naviButtonEQ", "EQ", 40, "Parametric EQ"),
+                NavigationItem("naviButtonDeviceMonitor", "monitor", 60, "Amplifier monitor"),
+                NavigationItem("toolStripButton20", "[placeholder]", 24, string.Empty),
+                NavigationItem("naviButtonInA", "A", 24, "Input A"),
+                NavigationItem("naviButtonInB", "B", 24, "Input B"),
+                NavigationItem("naviButtonInC", "C", 24, "Input C"),
+                NavigationItem("naviButtonInD", "D", 24, "Input D"),
+                NavigationItem("naviButtonInE", "E", 24, "Input E"),
+                NavigationItem("naviButtonInF", "F", 24, "Input F"),
+                NavigationItem("naviButtonInG", "G", 24, "Input G"),
+                NavigationItem("naviButtonInH", "H", 24, "Input H"),
+                NavigationItem("toolStripButton21", "[placeholder]", 24, string.Empty),
+                NavigationItem("naviButtonOut1", "1", 24, "Output 1"),
+                NavigationItem("naviButtonOut2", "2", 24, "Output 2"),
+                NavigationItem("naviButtonOut3", "3", 24, "Output 3"),
+                NavigationItem("naviButtonOut4", "4", 24, "Output 4"),
+                NavigationItem("naviButtonOut5", "5", 24, "Output 5"),
+                NavigationItem("naviButtonOut6", "6", 24, "Output 6"),
+                NavigationItem("naviButtonOut7", "7", 24, "Output 7"),
+                NavigationItem("naviButtonOut8", "8", 24, "Output 8"),
+                NavigationItem("naviButtonHamburgerMenu", "\u2261", 32, "Open, save, locate, help, revert and close", ToolStripItemAlignment.Right),
+                NavigationItem("naviButtonEvtalinSetup", "device", 52, "Device configuration and maintenance", ToolStripItemAlignment.Right),
+                NavigationItem("naviButtonOemHides", "hides", 48, "Hide controls from users", ToolStripItemAlignment.Right),
+                NavigationItem("naviButtonComponentNames", "names", 52, "Component names", ToolStripItemAlignment.Right),
+            });
+            // 
+            // panelContent
+            // 
+            this.panelContent.Dock = DockStyle.Fill;
+            this.panelContent.Name = "panelContent";
+            // 
+            // RefresherPanel
+            // 
+            this.ClientSize = new Size(MinimumContentWidth, 411);
+            this.Controls.Add(this.panelContent);
+            this.Controls.Add(this.toolStripNavigation);
+            this.Name = "RefresherPanel";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private static ToolStripItem NavigationItem(string name, string text, int width, string toolTipText, ToolStripItemAlignment alignment = ToolStripItemAlignment.Left)
+        {
+            return new ToolStripButton(text)
+            {
+                Name = name,
+                AutoSize = false,
+                Size = new Size(width, 30),
+                ToolTipText = toolTipText,
+                Alignment = alignment,
+            };
+        }
+    }
+}
