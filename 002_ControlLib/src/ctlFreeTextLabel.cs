@@ -34,7 +34,7 @@ namespace ControlLib
 		{
 			get
 			{
-				return Label ;
+				return Label ?? string.Empty;
 			}
 			set
 			{

@@ -164,6 +164,7 @@ namespace PanelAts1
 			ctl.SectionName = "Device";
 			ctl.Location = location;
 			ctl.Size = new Size(140, 35);
+			ctl.ScanRate = ObcomLib.ScanRates.Once;
 			ctl.Tag = "ObControl";
 		}
 

@@ -74,7 +74,7 @@ namespace PanelRefresher
 
             // QC16x6MK2 gets no bridge buttons. IsBridgedPartnerChannel returns early for that
             // model so the null array is never read.
-            if (PanelMetrics.Model.ModelType != ModelType.QC16x6MK2) // Feature PODESS-194
+            if (PanelMetrics.Model.ModelType != PodConst.PodConst.ModelTypes.None) // Feature PODESS-194
             {
                 CreateBridgeButtons();
             }
@@ -510,7 +510,7 @@ namespace PanelRefresher
             }
             // This check must stay ahead of the array lookup, because no bridge buttons exist for
             // this model.
-            if (PanelMetrics.Model.ModelType == ModelType.QC16x6MK2) // bridge does not apply to QC16x6
+            if (PanelMetrics.Model.ModelType == PodConst.PodConst.ModelTypes.None) // bridge does not apply to QC16x6
             {
                 return false;
             }

@@ -84,8 +84,8 @@ namespace PanelRefresher {
         /// </summary>
         private void ObjectContainerSetterDelayTimerTick(object sender, EventArgs e) {
             // Stopping first prevents a second tick from queuing while EnableHiShelfOverlays runs.
-            objectContainerSetterDelayTimer.Stop();
-            objectContainerSetterDelayTimer.Tick -= ObjectContainerSetterDelayTimerTick;
+            ((Timer)sender).Stop();
+            ((Timer)sender).Tick -= ObjectContainerSetterDelayTimerTick;
             // This runs only after the delay, so ObjectContainer has had time to be set. If it is
             // still null, EnableHiShelfOverlays returns without sending.
             EnableHiShelfOverlays();

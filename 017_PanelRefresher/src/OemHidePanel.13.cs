@@ -36,7 +36,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide433.Location = new System.Drawing.Point(185, 178);
             this.ctlCheckBoxHide433.Method = ((ushort)(5));
             this.ctlCheckBoxHide433.MethodName = "Gain Hide";
-            this.ctlCheckBoxHide433.MethodToHide = ((uint)(2));
+            this.ctlCheckBoxHide433.MethodToHide = 2;
             this.ctlCheckBoxHide433.Name = "ctlCheckBoxHide433";
             this.ctlCheckBoxHide433.ObcomGranularity = 1;
             this.ctlCheckBoxHide433.ObcomMax = 1;
@@ -64,7 +64,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide136.Location = new System.Drawing.Point(185, 132);
             this.ctlCheckBoxHide136.Method = ((ushort)(5));
             this.ctlCheckBoxHide136.MethodName = "Gain Hide";
-            this.ctlCheckBoxHide136.MethodToHide = ((uint)(2));
+            this.ctlCheckBoxHide136.MethodToHide = 2;
             this.ctlCheckBoxHide136.Name = "ctlCheckBoxHide136";
             this.ctlCheckBoxHide136.ObcomGranularity = 1;
             this.ctlCheckBoxHide136.ObcomMax = 1;
@@ -92,7 +92,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide432.Location = new System.Drawing.Point(60, 178);
             this.ctlCheckBoxHide432.Method = ((ushort)(3));
             this.ctlCheckBoxHide432.MethodName = "Freq Hide";
-            this.ctlCheckBoxHide432.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide432.MethodToHide = 0;
             this.ctlCheckBoxHide432.Name = "ctlCheckBoxHide432";
             this.ctlCheckBoxHide432.ObcomGranularity = 1;
             this.ctlCheckBoxHide432.ObcomMax = 1;
@@ -120,7 +120,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide137.Location = new System.Drawing.Point(60, 132);
             this.ctlCheckBoxHide137.Method = ((ushort)(3));
             this.ctlCheckBoxHide137.MethodName = "Freq Hide";
-            this.ctlCheckBoxHide137.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide137.MethodToHide = 0;
             this.ctlCheckBoxHide137.Name = "ctlCheckBoxHide137";
             this.ctlCheckBoxHide137.ObcomGranularity = 1;
             this.ctlCheckBoxHide137.ObcomMax = 1;
@@ -148,7 +148,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide431.Location = new System.Drawing.Point(60, 201);
             this.ctlCheckBoxHide431.Method = ((ushort)(3));
             this.ctlCheckBoxHide431.MethodName = "Freq Hide";
-            this.ctlCheckBoxHide431.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide431.MethodToHide = 0;
             this.ctlCheckBoxHide431.Name = "ctlCheckBoxHide431";
             this.ctlCheckBoxHide431.ObcomGranularity = 1;
             this.ctlCheckBoxHide431.ObcomMax = 1;
@@ -176,7 +176,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide138.Location = new System.Drawing.Point(60, 155);
             this.ctlCheckBoxHide138.Method = ((ushort)(3));
             this.ctlCheckBoxHide138.MethodName = "Freq Hide";
-            this.ctlCheckBoxHide138.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide138.MethodToHide = 0;
             this.ctlCheckBoxHide138.Name = "ctlCheckBoxHide138";
             this.ctlCheckBoxHide138.ObcomGranularity = 1;
             this.ctlCheckBoxHide138.ObcomMax = 1;
@@ -204,7 +204,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide430.Location = new System.Drawing.Point(185, 201);
             this.ctlCheckBoxHide430.Method = ((ushort)(5));
             this.ctlCheckBoxHide430.MethodName = "Gain Hide";
-            this.ctlCheckBoxHide430.MethodToHide = ((uint)(2));
+            this.ctlCheckBoxHide430.MethodToHide = 2;
             this.ctlCheckBoxHide430.Name = "ctlCheckBoxHide430";
             this.ctlCheckBoxHide430.ObcomGranularity = 1;
             this.ctlCheckBoxHide430.ObcomMax = 1;
@@ -232,7 +232,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide139.Location = new System.Drawing.Point(185, 155);
             this.ctlCheckBoxHide139.Method = ((ushort)(5));
             this.ctlCheckBoxHide139.MethodName = "Gain Hide";
-            this.ctlCheckBoxHide139.MethodToHide = ((uint)(2));
+            this.ctlCheckBoxHide139.MethodToHide = 2;
             this.ctlCheckBoxHide139.Name = "ctlCheckBoxHide139";
             this.ctlCheckBoxHide139.ObcomGranularity = 1;
             this.ctlCheckBoxHide139.ObcomMax = 1;
@@ -260,7 +260,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide429.Location = new System.Drawing.Point(120, 201);
             this.ctlCheckBoxHide429.Method = ((ushort)(4));
             this.ctlCheckBoxHide429.MethodName = "Bandwidth Hide";
-            this.ctlCheckBoxHide429.MethodToHide = ((uint)(1));
+            this.ctlCheckBoxHide429.MethodToHide = 1;
             this.ctlCheckBoxHide429.Name = "ctlCheckBoxHide429";
             this.ctlCheckBoxHide429.ObcomGranularity = 1;
             this.ctlCheckBoxHide429.ObcomMax = 1;
@@ -288,7 +288,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide140.Location = new System.Drawing.Point(120, 155);
             this.ctlCheckBoxHide140.Method = ((ushort)(4));
             this.ctlCheckBoxHide140.MethodName = "Bandwidth Hide";
-            this.ctlCheckBoxHide140.MethodToHide = ((uint)(1));
+            this.ctlCheckBoxHide140.MethodToHide = 1;
             this.ctlCheckBoxHide140.Name = "ctlCheckBoxHide140";
             this.ctlCheckBoxHide140.ObcomGranularity = 1;
             this.ctlCheckBoxHide140.ObcomMax = 1;
@@ -316,7 +316,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide141.Location = new System.Drawing.Point(120, 224);
             this.ctlCheckBoxHide141.Method = ((ushort)(4));
             this.ctlCheckBoxHide141.MethodName = "Slope Hide";
-            this.ctlCheckBoxHide141.MethodToHide = ((uint)(1));
+            this.ctlCheckBoxHide141.MethodToHide = 1;
             this.ctlCheckBoxHide141.Name = "ctlCheckBoxHide141";
             this.ctlCheckBoxHide141.ObcomGranularity = 1;
             this.ctlCheckBoxHide141.ObcomMax = 1;
@@ -344,7 +344,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide142.Location = new System.Drawing.Point(185, 224);
             this.ctlCheckBoxHide142.Method = ((ushort)(5));
             this.ctlCheckBoxHide142.MethodName = "Gain Hide";
-            this.ctlCheckBoxHide142.MethodToHide = ((uint)(2));
+            this.ctlCheckBoxHide142.MethodToHide = 2;
             this.ctlCheckBoxHide142.Name = "ctlCheckBoxHide142";
             this.ctlCheckBoxHide142.ObcomGranularity = 1;
             this.ctlCheckBoxHide142.ObcomMax = 1;
@@ -372,7 +372,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide143.Location = new System.Drawing.Point(60, 224);
             this.ctlCheckBoxHide143.Method = ((ushort)(3));
             this.ctlCheckBoxHide143.MethodName = "Freq Hide";
-            this.ctlCheckBoxHide143.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide143.MethodToHide = 0;
             this.ctlCheckBoxHide143.Name = "ctlCheckBoxHide143";
             this.ctlCheckBoxHide143.ObcomGranularity = 1;
             this.ctlCheckBoxHide143.ObcomMax = 1;
@@ -400,7 +400,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide144.Location = new System.Drawing.Point(30, 20);
             this.ctlCheckBoxHide144.Method = ((ushort)(3));
             this.ctlCheckBoxHide144.MethodName = "Source Hide";
-            this.ctlCheckBoxHide144.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxHide144.MethodToHide = 0;
             this.ctlCheckBoxHide144.Name = "ctlCheckBoxHide144";
             this.ctlCheckBoxHide144.ObcomGranularity = 1;
             this.ctlCheckBoxHide144.ObcomMax = 1;
@@ -428,7 +428,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide360.Location = new System.Drawing.Point(15, 40);
             this.ctlCheckBoxHide360.Method = ((ushort)(30));
             this.ctlCheckBoxHide360.MethodName = "Split Hide";
-            this.ctlCheckBoxHide360.MethodToHide = ((uint)(14));
+            this.ctlCheckBoxHide360.MethodToHide = 14;
             this.ctlCheckBoxHide360.Name = "ctlCheckBoxHide360";
             this.ctlCheckBoxHide360.ObcomGranularity = 1;
             this.ctlCheckBoxHide360.ObcomMax = 1;
@@ -456,7 +456,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide359.Location = new System.Drawing.Point(155, 20);
             this.ctlCheckBoxHide359.Method = ((ushort)(29));
             this.ctlCheckBoxHide359.MethodName = "OverHi Hide";
-            this.ctlCheckBoxHide359.MethodToHide = ((uint)(13));
+            this.ctlCheckBoxHide359.MethodToHide = 13;
             this.ctlCheckBoxHide359.Name = "ctlCheckBoxHide359";
             this.ctlCheckBoxHide359.ObcomGranularity = 1;
             this.ctlCheckBoxHide359.ObcomMax = 1;
@@ -484,7 +484,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide357.Location = new System.Drawing.Point(15, 20);
             this.ctlCheckBoxHide357.Method = ((ushort)(27));
             this.ctlCheckBoxHide357.MethodName = "Mode Hide";
-            this.ctlCheckBoxHide357.MethodToHide = ((uint)(21));
+            this.ctlCheckBoxHide357.MethodToHide = 21;
             this.ctlCheckBoxHide357.Name = "ctlCheckBoxHide357";
             this.ctlCheckBoxHide357.ObcomGranularity = 1;
             this.ctlCheckBoxHide357.ObcomMax = 1;
@@ -512,7 +512,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide358.Location = new System.Drawing.Point(155, 40);
             this.ctlCheckBoxHide358.Method = ((ushort)(28));
             this.ctlCheckBoxHide358.MethodName = "ThresholdHi Hide";
-            this.ctlCheckBoxHide358.MethodToHide = ((uint)(10));
+            this.ctlCheckBoxHide358.MethodToHide = 10;
             this.ctlCheckBoxHide358.Name = "ctlCheckBoxHide358";
             this.ctlCheckBoxHide358.ObcomGranularity = 1;
             this.ctlCheckBoxHide358.ObcomMax = 1;
@@ -540,7 +540,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide356.Location = new System.Drawing.Point(80, 20);
             this.ctlCheckBoxHide356.Method = ((ushort)(26));
             this.ctlCheckBoxHide356.MethodName = "Over Hide";
-            this.ctlCheckBoxHide356.MethodToHide = ((uint)(3));
+            this.ctlCheckBoxHide356.MethodToHide = 3;
             this.ctlCheckBoxHide356.Name = "ctlCheckBoxHide356";
             this.ctlCheckBoxHide356.ObcomGranularity = 1;
             this.ctlCheckBoxHide356.ObcomMax = 1;
@@ -568,7 +568,7 @@ namespace PanelRefresher
             this.ctlCheckBoxOut1ThresholdHide.Location = new System.Drawing.Point(80, 40);
             this.ctlCheckBoxOut1ThresholdHide.Method = ((ushort)(25));
             this.ctlCheckBoxOut1ThresholdHide.MethodName = "Threshold Hide";
-            this.ctlCheckBoxOut1ThresholdHide.MethodToHide = ((uint)(0));
+            this.ctlCheckBoxOut1ThresholdHide.MethodToHide = 0;
             this.ctlCheckBoxOut1ThresholdHide.Name = "ctlCheckBoxOut1ThresholdHide";
             this.ctlCheckBoxOut1ThresholdHide.ObcomGranularity = 1;
             this.ctlCheckBoxOut1ThresholdHide.ObcomMax = 1;
@@ -708,7 +708,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide525.Location = new System.Drawing.Point(30, 163);
             this.ctlCheckBoxHide525.Method = ((ushort)(16));
             this.ctlCheckBoxHide525.MethodName = "Link Hide";
-            this.ctlCheckBoxHide525.MethodToHide = ((uint)(8));
+            this.ctlCheckBoxHide525.MethodToHide = 8;
             this.ctlCheckBoxHide525.Name = "ctlCheckBoxHide525";
             this.ctlCheckBoxHide525.ObcomGranularity = 1;
             this.ctlCheckBoxHide525.ObcomMax = 1;

@@ -27,7 +27,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide626.MethodName = "Freq Hide";
             this.ctlCheckBoxHide626.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide626.Name = "ctlCheckBoxHide626";
-            this.ctlCheckBoxHide626.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide626.ObcomGranularity = 1;
             this.ctlCheckBoxHide626.ObcomMax = 1;
             this.ctlCheckBoxHide626.ObcomMin = 0;
             this.ctlCheckBoxHide626.Parameter = ((short)(0));
@@ -52,7 +52,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide627.MethodName = "Shape Hide";
             this.ctlCheckBoxHide627.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide627.Name = "ctlCheckBoxHide627";
-            this.ctlCheckBoxHide627.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide627.ObcomGranularity = 1;
             this.ctlCheckBoxHide627.ObcomMax = 1;
             this.ctlCheckBoxHide627.ObcomMin = 0;
             this.ctlCheckBoxHide627.Parameter = ((short)(0));
@@ -77,7 +77,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide628.MethodName = "Pol Hide";
             this.ctlCheckBoxHide628.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide628.Name = "ctlCheckBoxHide628";
-            this.ctlCheckBoxHide628.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide628.ObcomGranularity = 1;
             this.ctlCheckBoxHide628.ObcomMax = 1;
             this.ctlCheckBoxHide628.ObcomMin = 0;
             this.ctlCheckBoxHide628.Parameter = ((short)(0));
@@ -102,7 +102,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide629.MethodName = "Delay Hide";
             this.ctlCheckBoxHide629.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide629.Name = "ctlCheckBoxHide629";
-            this.ctlCheckBoxHide629.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide629.ObcomGranularity = 1;
             this.ctlCheckBoxHide629.ObcomMax = 1;
             this.ctlCheckBoxHide629.ObcomMin = 0;
             this.ctlCheckBoxHide629.Parameter = ((short)(0));
@@ -142,7 +142,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide630.MethodName = "Latency Hide";
             this.ctlCheckBoxHide630.MethodToHide = ((short)(2));
             this.ctlCheckBoxHide630.Name = "ctlCheckBoxHide630";
-            this.ctlCheckBoxHide630.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide630.ObcomGranularity = 1;
             this.ctlCheckBoxHide630.ObcomMax = 1;
             this.ctlCheckBoxHide630.ObcomMin = 0;
             this.ctlCheckBoxHide630.Parameter = ((short)(0));
@@ -167,7 +167,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide631.MethodName = "Gain Hide";
             this.ctlCheckBoxHide631.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide631.Name = "ctlCheckBoxHide631";
-            this.ctlCheckBoxHide631.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide631.ObcomGranularity = 1;
             this.ctlCheckBoxHide631.ObcomMax = 1;
             this.ctlCheckBoxHide631.ObcomMin = 0;
             this.ctlCheckBoxHide631.Parameter = ((short)(0));
@@ -237,7 +237,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide632.MethodName = "Enable Hide";
             this.ctlCheckBoxHide632.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide632.Name = "ctlCheckBoxHide632";
-            this.ctlCheckBoxHide632.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide632.ObcomGranularity = 1;
             this.ctlCheckBoxHide632.ObcomMax = 1;
             this.ctlCheckBoxHide632.ObcomMin = 0;
             this.ctlCheckBoxHide632.Parameter = ((short)(0));
@@ -262,7 +262,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide633.MethodName = "Freq Hide";
             this.ctlCheckBoxHide633.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide633.Name = "ctlCheckBoxHide633";
-            this.ctlCheckBoxHide633.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide633.ObcomGranularity = 1;
             this.ctlCheckBoxHide633.ObcomMax = 1;
             this.ctlCheckBoxHide633.ObcomMin = 0;
             this.ctlCheckBoxHide633.Parameter = ((short)(0));
@@ -311,7 +311,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide634.MethodName = "Gain Hide";
             this.ctlCheckBoxHide634.MethodToHide = ((short)(2));
             this.ctlCheckBoxHide634.Name = "ctlCheckBoxHide634";
-            this.ctlCheckBoxHide634.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide634.ObcomGranularity = 1;
             this.ctlCheckBoxHide634.ObcomMax = 1;
             this.ctlCheckBoxHide634.ObcomMin = 0;
             this.ctlCheckBoxHide634.Parameter = ((short)(0));
@@ -360,7 +360,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide635.MethodName = "Bandwidth Hide";
             this.ctlCheckBoxHide635.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide635.Name = "ctlCheckBoxHide635";
-            this.ctlCheckBoxHide635.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide635.ObcomGranularity = 1;
             this.ctlCheckBoxHide635.ObcomMax = 1;
             this.ctlCheckBoxHide635.ObcomMin = 0;
             this.ctlCheckBoxHide635.Parameter = ((short)(0));
@@ -409,7 +409,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide636.MethodName = "Bandwidth Hide";
             this.ctlCheckBoxHide636.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide636.Name = "ctlCheckBoxHide636";
-            this.ctlCheckBoxHide636.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide636.ObcomGranularity = 1;
             this.ctlCheckBoxHide636.ObcomMax = 1;
             this.ctlCheckBoxHide636.ObcomMin = 0;
             this.ctlCheckBoxHide636.Parameter = ((short)(0));
@@ -458,7 +458,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide637.MethodName = "Freq Hide";
             this.ctlCheckBoxHide637.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide637.Name = "ctlCheckBoxHide637";
-            this.ctlCheckBoxHide637.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide637.ObcomGranularity = 1;
             this.ctlCheckBoxHide637.ObcomMax = 1;
             this.ctlCheckBoxHide637.ObcomMin = 0;
             this.ctlCheckBoxHide637.Parameter = ((short)(0));
@@ -495,7 +495,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide638.MethodName = "Freq Hide";
             this.ctlCheckBoxHide638.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide638.Name = "ctlCheckBoxHide638";
-            this.ctlCheckBoxHide638.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide638.ObcomGranularity = 1;
             this.ctlCheckBoxHide638.ObcomMax = 1;
             this.ctlCheckBoxHide638.ObcomMin = 0;
             this.ctlCheckBoxHide638.Parameter = ((short)(0));
@@ -520,7 +520,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide639.MethodName = "Gain Hide";
             this.ctlCheckBoxHide639.MethodToHide = ((short)(2));
             this.ctlCheckBoxHide639.Name = "ctlCheckBoxHide639";
-            this.ctlCheckBoxHide639.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide639.ObcomGranularity = 1;
             this.ctlCheckBoxHide639.ObcomMax = 1;
             this.ctlCheckBoxHide639.ObcomMin = 0;
             this.ctlCheckBoxHide639.Parameter = ((short)(0));
@@ -545,7 +545,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide640.MethodName = "Slope Hide";
             this.ctlCheckBoxHide640.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide640.Name = "ctlCheckBoxHide640";
-            this.ctlCheckBoxHide640.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide640.ObcomGranularity = 1;
             this.ctlCheckBoxHide640.ObcomMax = 1;
             this.ctlCheckBoxHide640.ObcomMin = 0;
             this.ctlCheckBoxHide640.Parameter = ((short)(0));
@@ -570,7 +570,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide641.MethodName = "Gain Hide";
             this.ctlCheckBoxHide641.MethodToHide = ((short)(2));
             this.ctlCheckBoxHide641.Name = "ctlCheckBoxHide641";
-            this.ctlCheckBoxHide641.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide641.ObcomGranularity = 1;
             this.ctlCheckBoxHide641.ObcomMax = 1;
             this.ctlCheckBoxHide641.ObcomMin = 0;
             this.ctlCheckBoxHide641.Parameter = ((short)(0));
@@ -595,7 +595,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide642.MethodName = "Gain Hide";
             this.ctlCheckBoxHide642.MethodToHide = ((short)(2));
             this.ctlCheckBoxHide642.Name = "ctlCheckBoxHide642";
-            this.ctlCheckBoxHide642.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide642.ObcomGranularity = 1;
             this.ctlCheckBoxHide642.ObcomMax = 1;
             this.ctlCheckBoxHide642.ObcomMin = 0;
             this.ctlCheckBoxHide642.Parameter = ((short)(0));
@@ -620,7 +620,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide643.MethodName = "Freq Hide";
             this.ctlCheckBoxHide643.MethodToHide = ((short)(0));
             this.ctlCheckBoxHide643.Name = "ctlCheckBoxHide643";
-            this.ctlCheckBoxHide643.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide643.ObcomGranularity = 1;
             this.ctlCheckBoxHide643.ObcomMax = 1;
             this.ctlCheckBoxHide643.ObcomMin = 0;
             this.ctlCheckBoxHide643.Parameter = ((short)(0));
@@ -645,7 +645,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide644.MethodName = "Slope Hide";
             this.ctlCheckBoxHide644.MethodToHide = ((short)(1));
             this.ctlCheckBoxHide644.Name = "ctlCheckBoxHide644";
-            this.ctlCheckBoxHide644.ObcomGranularity = 1F;
+            this.ctlCheckBoxHide644.ObcomGranularity = 1;
             this.ctlCheckBoxHide644.ObcomMax = 1;
             this.ctlCheckBoxHide644.ObcomMin = 0;
             this.ctlCheckBoxHide644.Parameter = ((short)(0));

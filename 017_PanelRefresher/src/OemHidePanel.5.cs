@@ -8,7 +8,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide398).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide398).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide398).DestinationObject = 355;
-            ctlCheckBoxHide398.DestToHide = (Preset.EffectsId)355;
+            ctlCheckBoxHide398.DestToHide = 355;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide398).InPreset = true;
             ctlCheckBoxHide398.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide398).Label = "Gain";
@@ -33,7 +33,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide476).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide476).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide476).DestinationObject = 358;
-            ctlCheckBoxHide476.DestToHide = (Preset.EffectsId)358;
+            ctlCheckBoxHide476.DestToHide = 358;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide476).InPreset = true;
             ctlCheckBoxHide476.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide476).Label = "Width";
@@ -58,7 +58,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide399).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide399).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide399).DestinationObject = 356;
-            ctlCheckBoxHide399.DestToHide = (Preset.EffectsId)356;
+            ctlCheckBoxHide399.DestToHide = 356;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide399).InPreset = true;
             ctlCheckBoxHide399.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide399).Label = "Width";
@@ -83,7 +83,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide475).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide475).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide475).DestinationObject = 358;
-            ctlCheckBoxHide475.DestToHide = (Preset.EffectsId)358;
+            ctlCheckBoxHide475.DestToHide = 358;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide475).InPreset = true;
             ctlCheckBoxHide475.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide475).Label = "Gain";
@@ -108,7 +108,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide400).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide400).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide400).DestinationObject = 356;
-            ctlCheckBoxHide400.DestToHide = (Preset.EffectsId)356;
+            ctlCheckBoxHide400.DestToHide = 356;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide400).InPreset = true;
             ctlCheckBoxHide400.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide400).Label = "Gain";
@@ -133,7 +133,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide474).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide474).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide474).DestinationObject = 358;
-            ctlCheckBoxHide474.DestToHide = (Preset.EffectsId)358;
+            ctlCheckBoxHide474.DestToHide = 358;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide474).InPreset = true;
             ctlCheckBoxHide474.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide474).Label = "Freq";
@@ -158,7 +158,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide473).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide473).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide473).DestinationObject = 359;
-            ctlCheckBoxHide473.DestToHide = (Preset.EffectsId)359;
+            ctlCheckBoxHide473.DestToHide = 359;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide473).InPreset = true;
             ctlCheckBoxHide473.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide473).Label = "Freq";
@@ -183,7 +183,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide401).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide401).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide401).DestinationObject = 356;
-            ctlCheckBoxHide401.DestToHide = (Preset.EffectsId)356;
+            ctlCheckBoxHide401.DestToHide = 356;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide401).InPreset = true;
             ctlCheckBoxHide401.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide401).Label = "Freq";
@@ -208,7 +208,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide472).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide472).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide472).DestinationObject = 359;
-            ctlCheckBoxHide472.DestToHide = (Preset.EffectsId)359;
+            ctlCheckBoxHide472.DestToHide = 359;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide472).InPreset = true;
             ctlCheckBoxHide472.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide472).Label = "Gain";
@@ -233,7 +233,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide402).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide402).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide402).DestinationObject = 357;
-            ctlCheckBoxHide402.DestToHide = (Preset.EffectsId)357;
+            ctlCheckBoxHide402.DestToHide = 357;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide402).InPreset = true;
             ctlCheckBoxHide402.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide402).Label = "Freq";
@@ -258,7 +258,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide471).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide471).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide471).DestinationObject = 359;
-            ctlCheckBoxHide471.DestToHide = (Preset.EffectsId)359;
+            ctlCheckBoxHide471.DestToHide = 359;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide471).InPreset = true;
             ctlCheckBoxHide471.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide471).Label = "Width";
@@ -283,7 +283,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide403).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide403).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide403).DestinationObject = 357;
-            ctlCheckBoxHide403.DestToHide = (Preset.EffectsId)357;
+            ctlCheckBoxHide403.DestToHide = 357;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide403).InPreset = true;
             ctlCheckBoxHide403.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide403).Label = "Gain";
@@ -308,7 +308,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide404).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide404).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide404).DestinationObject = 357;
-            ctlCheckBoxHide404.DestToHide = (Preset.EffectsId)357;
+            ctlCheckBoxHide404.DestToHide = 357;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide404).InPreset = true;
             ctlCheckBoxHide404.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide404).Label = "Width";
@@ -333,7 +333,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide405).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide405).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide405).DestinationObject = 351;
-            ctlCheckBoxHide405.DestToHide = (Preset.EffectsId)351;
+            ctlCheckBoxHide405.DestToHide = 351;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide405).InPreset = true;
             ctlCheckBoxHide405.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide405).Label = "Slope";
@@ -358,7 +358,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide406).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide406).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide406).DestinationObject = 351;
-            ctlCheckBoxHide406.DestToHide = (Preset.EffectsId)351;
+            ctlCheckBoxHide406.DestToHide = 351;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide406).InPreset = true;
             ctlCheckBoxHide406.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide406).Label = "Gain";
@@ -383,7 +383,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide407).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide407).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide407).DestinationObject = 351;
-            ctlCheckBoxHide407.DestToHide = (Preset.EffectsId)351;
+            ctlCheckBoxHide407.DestToHide = 351;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide407).InPreset = true;
             ctlCheckBoxHide407.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide407).Label = "Freq";
@@ -408,7 +408,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide408).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide408).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide408).DestinationObject = 360;
-            ctlCheckBoxHide408.DestToHide = (Preset.EffectsId)360;
+            ctlCheckBoxHide408.DestToHide = 360;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide408).InPreset = true;
             ctlCheckBoxHide408.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide408).Label = "Source";
@@ -433,7 +433,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxOut8ThresholdHide).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxOut8ThresholdHide).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxOut8ThresholdHide).DestinationObject = 362;
-            ctlCheckBoxOut8ThresholdHide.DestToHide = (Preset.EffectsId)362;
+            ctlCheckBoxOut8ThresholdHide.DestToHide = 362;
             ((ControlLib.ctlControlBase)ctlCheckBoxOut8ThresholdHide).InPreset = true;
             ctlCheckBoxOut8ThresholdHide.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxOut8ThresholdHide).Label = "Thresh";
@@ -458,7 +458,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide424).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide424).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide424).DestinationObject = 362;
-            ctlCheckBoxHide424.DestToHide = (Preset.EffectsId)362;
+            ctlCheckBoxHide424.DestToHide = 362;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide424).InPreset = true;
             ctlCheckBoxHide424.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide424).Label = "Thresh Hi";
@@ -483,7 +483,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide426).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide426).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide426).DestinationObject = 362;
-            ctlCheckBoxHide426.DestToHide = (Preset.EffectsId)362;
+            ctlCheckBoxHide426.DestToHide = 362;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide426).InPreset = true;
             ctlCheckBoxHide426.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide426).Label = "Overshoot Hi";
@@ -508,7 +508,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide507).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide507).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide507).DestinationObject = 337;
-            ctlCheckBoxHide507.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide507.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide507).InPreset = true;
             ctlCheckBoxHide507.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide507).Label = "Freq";
@@ -533,7 +533,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide508).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide508).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide508).DestinationObject = 337;
-            ctlCheckBoxHide508.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide508.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide508).InPreset = true;
             ctlCheckBoxHide508.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide508).Label = "Thresh at";
@@ -558,7 +558,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide509).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide509).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide509).DestinationObject = 337;
-            ctlCheckBoxHide509.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide509.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide509).InPreset = true;
             ctlCheckBoxHide509.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide509).Label = "Release";
@@ -583,7 +583,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide510).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide510).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide510).DestinationObject = 337;
-            ctlCheckBoxHide510.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide510.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide510).InPreset = true;
             ctlCheckBoxHide510.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide510).Label = "Attack";
@@ -608,7 +608,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide511).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide511).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide511).DestinationObject = 337;
-            ctlCheckBoxHide511.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide511.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide511).InPreset = true;
             ctlCheckBoxHide511.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide511).Label = "Thresh";
@@ -633,7 +633,7 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide421).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide421).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide421).DestinationObject = 337;
-            ctlCheckBoxHide421.DestToHide = (Preset.EffectsId)337;
+            ctlCheckBoxHide421.DestToHide = 337;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide421).InPreset = true;
             ctlCheckBoxHide421.IsOemHide = true;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide421).Label = "VX Freq";
@@ -658,4 +658,4 @@ namespace PanelRefresher { public partial class OemHidePanel : NginContentPanel,
             ((ControlLib.ctlControlBase)ctlCheckBoxHide423).DataType = (ObcomLib.DataTypes)48;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide423).DelayUnit = (ControlLib.DelayUnits)0;
             ((ControlLib.ctlControlBase)ctlCheckBoxHide423).DestinationObject = 337;
-            ctlCheckBoxHide423.DestToHide = (Preset.EffectsId)337; } } }
+            ctlCheckBoxHide423.DestToHide = 337; } } }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using ControlLib;
 using ControlPanelLib;
 using PodConst;
 
@@ -52,6 +53,20 @@ namespace PanelRefresher
         private readonly Dictionary<NginModes, NginContentPanel> _pages = new Dictionary<NginModes, NginContentPanel>();
 
         private NginNavPanel _nginNavPanel;
+
+        private ControlStripsPanel controlStripsPanel;
+
+        private NginPeqPanel nginPeqPanel;
+
+        private NginXoverPanel nginXoverPanel;
+
+        private NginPreferencesPanel nginPreferencesPanel;
+
+        private OemHidePanel oemHidePanel;
+
+        private SetupPanel setupPanel;
+
+        private AmpMonitorPanel ampMonitorPanel;
 
         private ToolStrip toolStripNavigation;
 
@@ -157,10 +172,122 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Adds the content pages, one per mode; a mode without a page keeps the page shown.
+        /// Adds the content pages, one per mode; a mode without a page keeps the page shown. The
+        /// Home strips share the EQ and crossover pages, which their EQ buttons open.
         /// </summary>
         private void AddPages()
         {
+            nginPeqPanel = new NginPeqPanel(PanelMetrics) { Name = "nginPeqPanel", GroupType = DevViewArgs.GroupType };
+            nginPeqPanel.RequestRefreshProgSyncEvent += GraphPanel_RequestRefreshProgSyncEvent;
+            nginXoverPanel = new NginXoverPanel { Name = "nginXoverPanel", PanelMetrics = PanelMetrics };
+            nginXoverPanel.RequestRefreshProgSyncEvent += GraphPanel_RequestRefreshProgSyncEvent;
+
+            controlStripsPanel = new ControlStripsPanel { Name = "controlStripsPanel" };
+            controlStripsPanel.PanelMetrics = PanelMetrics;
+            controlStripsPanel.InitControlStrips();
+            controlStripsPanel.InitialiseControlSetTemplates();
+            controlStripsPanel.SetupInputControlStrips(Model, null);
+            controlStripsPanel.SetupOutputControlStrips(Model);
+            controlStripsPanel.AddCallback_CheckStereoAllowed(ControlStrip_CheckStereoAllowed);
+            controlStripsPanel.SetupStrips(ControlStrip_RoutingChanged, ControlStrip_ShowGraphControl, ControlStrip_CrossoverClicked, nginXoverPanel, nginPeqPanel, ThemeData);
+            if (IsStamp(Model))
+            {
+                controlStripsPanel.SetControlStripsToStampHomeTemplate();
+            }
+            else
+            {
+                controlStripsPanel.SetControlStripsToHomeTemplate();
+            }
+            controlStripsPanel.RearrangePanelStripsAndResize();
+
+            nginPreferencesPanel = new NginPreferencesPanel(PanelMetrics) { Name = "nginPreferencesPanel" };
+            nginPreferencesPanel.SetControlServiceEventHandler(ControlServiceEvent);
+            oemHidePanel = new OemHidePanel(PanelMetrics) { Name = "oemHidePanel" };
+            oemHidePanel.ControlServiceEvent += ControlServiceEvent;
+            setupPanel = new SetupPanel { Name = "setupPanel" };
+
+            AddPage(NginModes.Home, controlStripsPanel);
+            AddPage(NginModes.EQ, nginPeqPanel);
+            AddPage(NginModes.Xover, nginXoverPanel);
+            AddPage(NginModes.HiPassFilter, nginXoverPanel);
+            AddPage(NginModes.Preferences, nginPreferencesPanel);
+            AddPage(NginModes.OemHides, oemHidePanel);
+            AddPage(NginModes.EvtalinSetup, setupPanel);
+            if (IsStamp(Model))
+            {
+                ampMonitorPanel = new AmpMonitorPanel { Name = "ampMonitorPanel", PanelMetrics = PanelMetrics };
+                AddPage(NginModes.DeviceMonitor, ampMonitorPanel);
+            }
+            _nginNavPanel.UpdateChannelSelectButtons(controlStripsPanel.OutputStripSources);
+        }
+
+        public override IObjectContainer ObjectContainer
+        {
+            get { return base.ObjectContainer; }
+            set
+            {
+                base.ObjectContainer = value;
+                controlStripsPanel.ObjectContainer = value;
+                nginPeqPanel.ObjectContainer = value;
+                nginPreferencesPanel.ObjectContainer = value;
+            }
+        }
+
+        /// <summary>
+        /// The boxes of the OEM hides page decide which controls lower user levels see.
+        /// </summary>
+        protected override ctlControlBase[] GetHideControls()
+        {
+            return oemHidePanel.HideControls;
+        }
+
+        public override void OneSecJobs()
+        {
+            base.OneSecJobs();
+            controlStripsPanel.OneSecJobs();
+        }
+
+        /// <summary>
+        /// An output's new source moves its strip under that input; the navigation bar follows.
+        /// </summary>
+        private void ControlStrip_RoutingChanged(object sender, CtlControlStrip.RoutingChangedEventArgs e)
+        {
+            controlStripsPanel.RearrangePanelStripsAndResize();
+            _nginNavPanel.UpdateChannelSelectButtons(controlStripsPanel.OutputStripSources);
+        }
+
+        /// <summary>
+        /// A strip's EQ button opens the EQ page on that strip's channel.
+        /// </summary>
+        private void ControlStrip_ShowGraphControl(object sender, CtlControlStrip.GraphPanelRequestEventArgs e)
+        {
+            var strip = sender as CtlControlStrip;
+            if (strip == null)
+            {
+                return;
+            }
+            ShowMode(NginModes.EQ);
+            nginPeqPanel.NavigatePathIndex(controlStripsPanel.GetControlStripIndex(strip), e);
+        }
+
+        /// <summary>
+        /// A pair of inputs may be linked in stereo when both feed as many outputs and, on a
+        /// Stamp, their outputs have the same bridge modes.
+        /// </summary>
+        private bool ControlStrip_CheckStereoAllowed(object sender, EventArgs e)
+        {
+            var strip = (CtlControlStrip)sender;
+            controlStripsPanel.UpdateStereoChannelButtons(strip.ChannelNumber);
+            if (!strip.StereoPermitted)
+            {
+                return false;
+            }
+            return !IsStamp(Model) || nginPreferencesPanel.AreBridgeModesSame(strip.ChannelNumber, ControlStripsPanel.DetermineOppositeChannel(strip.ChannelNumber));
+        }
+
+        private void ControlStrip_CrossoverClicked(object sender, EventArgs e)
+        {
+            _nginNavPanel.Level1Mode = Mode;
         }
 
         private void AddPage(NginModes mode, NginContentPanel page)
@@ -191,6 +318,11 @@ namespace PanelRefresher
                 }
             }
             page.Visible = true;
+            var graphPanel = page as NginGraphPanel;
+            if (graphPanel != null && graphPanel.PanelMetrics.Inputs > 0)
+            {
+                graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+            }
             ClientSize = new Size(Math.Max(page.Width, MinimumContentWidth), toolStripNavigation.Height + page.Height);
         }
 
@@ -216,6 +348,10 @@ namespace PanelRefresher
             if (graphPanel != null)
             {
                 graphPanel.OutputIndexSelected(e.Item);
+            }
+            if (Mode == NginModes.DeviceMonitor && ampMonitorPanel != null)
+            {
+                ampMonitorPanel.CurrentAmpIndex = e.Item;
             }
         }
 

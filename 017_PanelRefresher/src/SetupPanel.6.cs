@@ -412,7 +412,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical23.Location = new System.Drawing.Point(118, 21);
 			this.ctlMeterVertical23.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical23.MaskTransparency = 255;
-			this.ctlMeterVertical23.MeterBorderStyle = ControlLib.MeterBorderStyle.Thin3D;
+			this.ctlMeterVertical23.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterVertical23.Method = 22;
 			this.ctlMeterVertical23.MethodName = "ProtectGain";
 			this.ctlMeterVertical23.MiddleColor = System.Drawing.Color.Black;
@@ -510,7 +510,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical22.Location = new System.Drawing.Point(188, 21);
 			this.ctlMeterVertical22.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical22.MaskTransparency = 255;
-			this.ctlMeterVertical22.MeterBorderStyle = ControlLib.MeterBorderStyle.Thin3D;
+			this.ctlMeterVertical22.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterVertical22.Method = 2;
 			this.ctlMeterVertical22.MethodName = "ProtectGain";
 			this.ctlMeterVertical22.MiddleColor = System.Drawing.Color.Black;
@@ -608,7 +608,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical21.Location = new System.Drawing.Point(118, 91);
 			this.ctlMeterVertical21.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical21.MaskTransparency = 255;
-			this.ctlMeterVertical21.MeterBorderStyle = ControlLib.MeterBorderStyle.Thin3D;
+			this.ctlMeterVertical21.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterVertical21.Method = 22;
 			this.ctlMeterVertical21.MethodName = "ProtectGain";
 			this.ctlMeterVertical21.MiddleColor = System.Drawing.Color.Black;
@@ -706,7 +706,7 @@ namespace PanelRefresher
 			this.ctlMeterVertical20.Location = new System.Drawing.Point(188, 91);
 			this.ctlMeterVertical20.MaskColor = System.Drawing.Color.Red;
 			this.ctlMeterVertical20.MaskTransparency = 255;
-			this.ctlMeterVertical20.MeterBorderStyle = ControlLib.MeterBorderStyle.Thin3D;
+			this.ctlMeterVertical20.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
 			this.ctlMeterVertical20.Method = 2;
 			this.ctlMeterVertical20.MethodName = "ProtectGain";
 			this.ctlMeterVertical20.MiddleColor = System.Drawing.Color.Black;

@@ -70,7 +70,7 @@ namespace PanelRefresher
             this.ctlMeterVertical19.Location = new System.Drawing.Point(118, 161);
             this.ctlMeterVertical19.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical19.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical19.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical19.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical19.Method = 22;
             this.ctlMeterVertical19.MethodName = "ProtectGain";
             this.ctlMeterVertical19.MiddleColor = System.Drawing.Color.Black;
@@ -155,7 +155,7 @@ namespace PanelRefresher
             this.ctlMeterVertical18.Location = new System.Drawing.Point(188, 161);
             this.ctlMeterVertical18.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical18.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical18.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical18.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical18.Method = 2;
             this.ctlMeterVertical18.MethodName = "ProtectGain";
             this.ctlMeterVertical18.MiddleColor = System.Drawing.Color.Black;
@@ -271,7 +271,7 @@ namespace PanelRefresher
             this.ctlMeterVertical16.Location = new System.Drawing.Point(188, 231);
             this.ctlMeterVertical16.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical16.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical16.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical16.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical16.Method = 2;
             this.ctlMeterVertical16.MethodName = "ProtectGain";
             this.ctlMeterVertical16.MiddleColor = System.Drawing.Color.Black;
@@ -324,7 +324,7 @@ namespace PanelRefresher
             this.ctlMeterVertical17.Location = new System.Drawing.Point(118, 231);
             this.ctlMeterVertical17.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical17.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical17.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical17.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical17.Method = 22;
             this.ctlMeterVertical17.MethodName = "ProtectGain";
             this.ctlMeterVertical17.MiddleColor = System.Drawing.Color.Black;
@@ -508,7 +508,7 @@ namespace PanelRefresher
             this.ctlMeterVertical15.Location = new System.Drawing.Point(125, 21);
             this.ctlMeterVertical15.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical15.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical15.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical15.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical15.Method = 22;
             this.ctlMeterVertical15.MethodName = "ProtectGain";
             this.ctlMeterVertical15.MiddleColor = System.Drawing.Color.Black;
@@ -561,7 +561,7 @@ namespace PanelRefresher
             this.ctlMeterVertical14.Location = new System.Drawing.Point(187, 21);
             this.ctlMeterVertical14.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical14.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical14.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical14.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical14.Method = 2;
             this.ctlMeterVertical14.MethodName = "ProtectGain";
             this.ctlMeterVertical14.MiddleColor = System.Drawing.Color.Black;
@@ -653,7 +653,7 @@ namespace PanelRefresher
             this.ctlMeterVertical13.Location = new System.Drawing.Point(125, 91);
             this.ctlMeterVertical13.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical13.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical13.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical13.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical13.Method = 22;
             this.ctlMeterVertical13.MethodName = "ProtectGain";
             this.ctlMeterVertical13.MiddleColor = System.Drawing.Color.Black;
@@ -706,7 +706,7 @@ namespace PanelRefresher
             this.ctlMeterVertical12.Location = new System.Drawing.Point(187, 91);
             this.ctlMeterVertical12.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical12.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical12.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical12.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical12.Method = 2;
             this.ctlMeterVertical12.MethodName = "ProtectGain";
             this.ctlMeterVertical12.MiddleColor = System.Drawing.Color.Black;
@@ -790,7 +790,7 @@ namespace PanelRefresher
             this.ctlMeterVertical11.Location = new System.Drawing.Point(125, 161);
             this.ctlMeterVertical11.MaskColor = System.Drawing.Color.Red;
             this.ctlMeterVertical11.MaskTransparency = ((byte)(255));
-            this.ctlMeterVertical11.MeterBorderStyle = ControlLib.MeterBorderStyle.Frame;
+            this.ctlMeterVertical11.MeterBorderStyle = ControlLib.MeterBorderStyle.Single;
             this.ctlMeterVertical11.Method = 22;
         }
     }

@@ -270,7 +270,7 @@ namespace PanelRefresher {
             this.ctlSource.BoxWidth = 0;
             this.ctlSource.DataType = ObcomLib.DataTypes.t8Bits;
             this.ctlSource.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlSource.DestinationObject = ((uint)(0u));
+            this.ctlSource.DestinationObject = 0;
             this.ctlSource.ExcludeFromChecksum = false;
             this.ctlSource.ForeColor = System.Drawing.Color.White;
             this.ctlSource.ItemStrings = new string[] {
@@ -303,7 +303,7 @@ namespace PanelRefresher {
             this.ctlDropDownSelect2.BoxWidth = 0;
             this.ctlDropDownSelect2.DataType = ObcomLib.DataTypes.t8Bits;
             this.ctlDropDownSelect2.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlDropDownSelect2.DestinationObject = ((uint)(0u));
+            this.ctlDropDownSelect2.DestinationObject = 0;
             this.ctlDropDownSelect2.ExcludeFromChecksum = false;
             this.ctlDropDownSelect2.ForeColor = System.Drawing.Color.White;
             this.ctlDropDownSelect2.ItemStrings = new string[] {
@@ -334,7 +334,7 @@ namespace PanelRefresher {
             this.ctlAesTrim.BoxWidth = 0;
             this.ctlAesTrim.DataType = ObcomLib.DataTypes.tdB;
             this.ctlAesTrim.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlAesTrim.DestinationObject = ((uint)(0u));
+            this.ctlAesTrim.DestinationObject = 0;
             this.ctlAesTrim.Label = "Label";
             this.ctlAesTrim.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlAesTrim.Location = new System.Drawing.Point(95, 17);
@@ -367,7 +367,7 @@ namespace PanelRefresher {
             this.ctlUDSpin4.BoxWidth = 0;
             this.ctlUDSpin4.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin4.DestinationObject = ((uint)(0u));
+            this.ctlUDSpin4.DestinationObject = 0;
             this.ctlUDSpin4.Label = "Label";
             this.ctlUDSpin4.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlUDSpin4.Location = new System.Drawing.Point(95, 95);
@@ -400,7 +400,7 @@ namespace PanelRefresher {
             this.ctlNetTrim.BoxWidth = 0;
             this.ctlNetTrim.DataType = ObcomLib.DataTypes.tdB;
             this.ctlNetTrim.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlNetTrim.DestinationObject = ((uint)(0u));
+            this.ctlNetTrim.DestinationObject = 0;
             this.ctlNetTrim.Label = "Label";
             this.ctlNetTrim.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlNetTrim.Location = new System.Drawing.Point(176, 17);
@@ -433,7 +433,7 @@ namespace PanelRefresher {
             this.ctlUDSpin3.BoxWidth = 0;
             this.ctlUDSpin3.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin3.DestinationObject = ((uint)(0u));
+            this.ctlUDSpin3.DestinationObject = 0;
             this.ctlUDSpin3.Label = "Label";
             this.ctlUDSpin3.LabelPosition = ControlLib.LabelPositions.Left;
             this.ctlUDSpin3.Location = new System.Drawing.Point(176, 95);
@@ -510,7 +510,7 @@ namespace PanelRefresher {
             this._exportBlob.ColorUnchecked = System.Drawing.Color.Empty;
             this._exportBlob.DataType = ObcomLib.DataTypes.t4Bits;
             this._exportBlob.DelayUnit = ControlLib.DelayUnits.time;
-            this._exportBlob.DestinationObject = ((uint)(0u));
+            this._exportBlob.DestinationObject = 0;
             this._exportBlob.Flashing = false;
             this._exportBlob.FlashState = false;
             this._exportBlob.ForeColor = System.Drawing.Color.Black;
@@ -581,7 +581,7 @@ namespace PanelRefresher {
             this.ctlBlackBoxBlob.ControlWidth = ((byte)(30));
             this.ctlBlackBoxBlob.DataType = ObcomLib.DataTypes.Blob;
             this.ctlBlackBoxBlob.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlBlackBoxBlob.DestinationObject = ((uint)(4u));
+            this.ctlBlackBoxBlob.DestinationObject = 4;
             this.ctlBlackBoxBlob.ExcludeFromHides = true;
             this.ctlBlackBoxBlob.ExcludeFromSerialization = true;
             this.ctlBlackBoxBlob.HexDisplay = false;
@@ -634,7 +634,7 @@ namespace PanelRefresher {
             this.ctlNumberText17.ControlWidth = ((byte)(50));
             this.ctlNumberText17.DataType = ObcomLib.DataTypes.tC;
             this.ctlNumberText17.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlNumberText17.DestinationObject = ((uint)(4u));
+            this.ctlNumberText17.DestinationObject = 4;
             this.ctlNumberText17.ExcludeFromChecksum = false;
             this.ctlNumberText17.ExcludeFromSerialization = true;
             this.ctlNumberText17.HexDisplay = false;
@@ -670,7 +670,7 @@ namespace PanelRefresher {
             this.ctlNumberText9.ControlWidth = ((byte)(50));
             this.ctlNumberText9.DataType = ObcomLib.DataTypes.tC;
             this.ctlNumberText9.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlNumberText9.DestinationObject = ((uint)(4u));
+            this.ctlNumberText9.DestinationObject = 4;
             this.ctlNumberText9.ExcludeFromChecksum = false;
             this.ctlNumberText9.ExcludeFromSerialization = true;
             this.ctlNumberText9.HexDisplay = false;
@@ -706,7 +706,7 @@ namespace PanelRefresher {
             this.ctlNumberText11.ControlWidth = ((byte)(50));
             this.ctlNumberText11.DataType = ObcomLib.DataTypes.tC;
             this.ctlNumberText11.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlNumberText11.DestinationObject = ((uint)(9u));
+            this.ctlNumberText11.DestinationObject = 9;
             this.ctlNumberText11.ExcludeFromChecksum = false;
             this.ctlNumberText11.ExcludeFromSerialization = true;
             this.ctlNumberText11.HexDisplay = false;
@@ -740,7 +740,7 @@ namespace PanelRefresher {
             this.ctlUDSpin8.BoxWidth = 64;
             this.ctlUDSpin8.DataType = ObcomLib.DataTypes.tC;
             this.ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin8.DestinationObject = ((uint)(9u));
+            this.ctlUDSpin8.DestinationObject = 9;
             this.ctlUDSpin8.ExcludeFromSerialization = true;
             this.ctlUDSpin8.Label = "Tx Warn";
             this.ctlUDSpin8.LabelPosition = ControlLib.LabelPositions.Left;
@@ -772,7 +772,7 @@ namespace PanelRefresher {
             this.ctlUDSpin9.BoxWidth = 64;
             this.ctlUDSpin9.DataType = ObcomLib.DataTypes.tC;
             this.ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin9.DestinationObject = ((uint)(9u));
+            this.ctlUDSpin9.DestinationObject = 9;
             this.ctlUDSpin9.ExcludeFromSerialization = true;
             this.ctlUDSpin9.Label = "Tx Danger";
             this.ctlUDSpin9.LabelPosition = ControlLib.LabelPositions.Left;
@@ -804,7 +804,7 @@ namespace PanelRefresher {
             this.ctlUDSpin7.BoxWidth = 64;
             this.ctlUDSpin7.DataType = ObcomLib.DataTypes.tC;
             this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin7.DestinationObject = ((uint)(4u));
+            this.ctlUDSpin7.DestinationObject = 4;
             this.ctlUDSpin7.ExcludeFromSerialization = true;
             this.ctlUDSpin7.Label = "DSP Warn";
             this.ctlUDSpin7.LabelPosition = ControlLib.LabelPositions.Left;
@@ -836,7 +836,7 @@ namespace PanelRefresher {
             this.ctlUDSpin91.BoxWidth = 64;
             this.ctlUDSpin91.DataType = ObcomLib.DataTypes.tC;
             this.ctlUDSpin91.DelayUnit = ControlLib.DelayUnits.time;
-            this.ctlUDSpin91.DestinationObject = ((uint)(4u));
+            this.ctlUDSpin91.DestinationObject = 4;
             this.ctlUDSpin91.ExcludeFromSerialization = true;
             this.ctlUDSpin91.Label = "DSP Danger";
             this.ctlUDSpin91.LabelPosition = ControlLib.LabelPositions.Left;

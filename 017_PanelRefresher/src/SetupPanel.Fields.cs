@@ -37,6 +37,7 @@ namespace PanelRefresher
         private ControlLib.ctlNumberText ctlNumberText29;
         private ControlLib.ctlNumberText ctlNumberText15;
         private ControlLib.ctlNumberText ctlNumberText14;
+        private ControlLib.ctlNumberText ctlNumberText4;
         private ControlLib.ctlNumberText ctlNumberText10;
         private ControlLib.spnlGroupBox spnlGroupBox7;
         private System.Windows.Forms.Label label2;

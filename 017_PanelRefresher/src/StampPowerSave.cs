@@ -391,7 +391,7 @@ namespace PanelRefresher
             // 
             // ctlNumberBox1
             // 
-            this.ctlNumberBox1.AddValue = ((uint)(0u));
+            this.ctlNumberBox1.AddValue = 0;
             this.ctlNumberBox1.BackColor = System.Drawing.Color.Transparent;
             this.ctlNumberBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberBox1.BoxWidth = 58;

@@ -69,7 +69,7 @@ namespace PanelRefresher {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Stereo linking is not possible: both channels of the pair must have the same routing..
+        ///   Looks up a localized string similar to Stereo linking is not possible: both inputs of the pair must feed as many outputs..
         /// </summary>
         internal static string StereoLinkingNotPossible {
             get {
@@ -78,7 +78,7 @@ namespace PanelRefresher {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Stereo linking is not possible: both channels of the pair must have the same routing and bridge mode..
+        ///   Looks up a localized string similar to Stereo linking is not possible: both inputs of the pair must feed as many outputs, with the same bridge modes..
         /// </summary>
         internal static string Stamp_Stereo_linking_not_possible {
             get {

@@ -33,7 +33,7 @@ namespace PanelRefresher
             this.cBellFiltRespInCBand6.DragHandleSize = new global::System.Drawing.Size(24, 16);
             this.cBellFiltRespInCBand6.DragHandleStartTabIndex = 0;
             this.cBellFiltRespInCBand6.DragHandleTransparency = 160;
-            this.cBellFiltRespInCBand6.EndFreq = 20000F;
+            this.cBellFiltRespInCBand6.EndFreq = 20000;
             this.cBellFiltRespInCBand6.FreqSteps = 200;
             this.cBellFiltRespInCBand6.FrequencyMethod = 0;
             this.cBellFiltRespInCBand6.FrequencyObcomCoarseGranularity = 40;
@@ -58,7 +58,7 @@ namespace PanelRefresher
             this.cBellFiltRespInCBand6.OffAtEnd = true;
             this.cBellFiltRespInCBand6.Overlay = 0;
             this.cBellFiltRespInCBand6.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltRespInCBand6.StartFreq = 20F;
+            this.cBellFiltRespInCBand6.StartFreq = 20;
             this.cBellFiltRespInCBand6.TabIndex = 6;
             this.cBellFiltRespInCBand6.TabStop = false;
             this.cBellFiltRespInCBand6.VisibleOnPanel = true;
@@ -105,7 +105,7 @@ namespace PanelRefresher
             this.cBellFiltResp32.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp32.DragHandleStartTabIndex = 2;
             this.cBellFiltResp32.DragHandleTransparency = 160;
-            this.cBellFiltResp32.EndFreq = 20000F;
+            this.cBellFiltResp32.EndFreq = 20000;
             this.cBellFiltResp32.FreqSteps = 200;
             this.cBellFiltResp32.FrequencyMethod = 0;
             this.cBellFiltResp32.FrequencyObcomCoarseGranularity = 40;
@@ -130,7 +130,7 @@ namespace PanelRefresher
             this.cBellFiltResp32.OffAtEnd = true;
             this.cBellFiltResp32.Overlay = 0;
             this.cBellFiltResp32.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp32.StartFreq = 20F;
+            this.cBellFiltResp32.StartFreq = 20;
             this.cBellFiltResp32.TabIndex = 3;
             this.cBellFiltResp32.TabStop = false;
             this.cBellFiltResp32.VisibleOnPanel = true;
@@ -177,7 +177,7 @@ namespace PanelRefresher
             this.cBellFiltResp33.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp33.DragHandleStartTabIndex = 6;
             this.cBellFiltResp33.DragHandleTransparency = 160;
-            this.cBellFiltResp33.EndFreq = 20000F;
+            this.cBellFiltResp33.EndFreq = 20000;
             this.cBellFiltResp33.FreqSteps = 200;
             this.cBellFiltResp33.FrequencyMethod = 0;
             this.cBellFiltResp33.FrequencyObcomCoarseGranularity = 40;
@@ -202,7 +202,7 @@ namespace PanelRefresher
             this.cBellFiltResp33.OffAtEnd = true;
             this.cBellFiltResp33.Overlay = 0;
             this.cBellFiltResp33.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp33.StartFreq = 20F;
+            this.cBellFiltResp33.StartFreq = 20;
             this.cBellFiltResp33.TabIndex = 7;
             this.cBellFiltResp33.TabStop = false;
             this.cBellFiltResp33.VisibleOnPanel = true;
@@ -249,7 +249,7 @@ namespace PanelRefresher
             this.cBellFiltResp34.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp34.DragHandleStartTabIndex = 3;
             this.cBellFiltResp34.DragHandleTransparency = 160;
-            this.cBellFiltResp34.EndFreq = 20000F;
+            this.cBellFiltResp34.EndFreq = 20000;
             this.cBellFiltResp34.FreqSteps = 200;
             this.cBellFiltResp34.FrequencyMethod = 0;
             this.cBellFiltResp34.FrequencyObcomCoarseGranularity = 40;
@@ -274,7 +274,7 @@ namespace PanelRefresher
             this.cBellFiltResp34.OffAtEnd = true;
             this.cBellFiltResp34.Overlay = 0;
             this.cBellFiltResp34.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp34.StartFreq = 20F;
+            this.cBellFiltResp34.StartFreq = 20;
             this.cBellFiltResp34.TabIndex = 4;
             this.cBellFiltResp34.TabStop = false;
             this.cBellFiltResp34.VisibleOnPanel = true;
@@ -321,7 +321,7 @@ namespace PanelRefresher
             this.cBellFiltResp35.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp35.DragHandleStartTabIndex = 5;
             this.cBellFiltResp35.DragHandleTransparency = 160;
-            this.cBellFiltResp35.EndFreq = 20000F;
+            this.cBellFiltResp35.EndFreq = 20000;
             this.cBellFiltResp35.FreqSteps = 200;
             this.cBellFiltResp35.FrequencyMethod = 0;
             this.cBellFiltResp35.FrequencyObcomCoarseGranularity = 40;
@@ -346,7 +346,7 @@ namespace PanelRefresher
             this.cBellFiltResp35.OffAtEnd = true;
             this.cBellFiltResp35.Overlay = 0;
             this.cBellFiltResp35.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp35.StartFreq = 20F;
+            this.cBellFiltResp35.StartFreq = 20;
             this.cBellFiltResp35.TabIndex = 6;
             this.cBellFiltResp35.TabStop = false;
             this.cBellFiltResp35.VisibleOnPanel = true;
@@ -393,7 +393,7 @@ namespace PanelRefresher
             this.cBellFiltResp36.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp36.DragHandleStartTabIndex = 4;
             this.cBellFiltResp36.DragHandleTransparency = 160;
-            this.cBellFiltResp36.EndFreq = 20000F;
+            this.cBellFiltResp36.EndFreq = 20000;
             this.cBellFiltResp36.FreqSteps = 200;
             this.cBellFiltResp36.FrequencyMethod = 0;
             this.cBellFiltResp36.FrequencyObcomCoarseGranularity = 40;
@@ -418,7 +418,7 @@ namespace PanelRefresher
             this.cBellFiltResp36.OffAtEnd = true;
             this.cBellFiltResp36.Overlay = 0;
             this.cBellFiltResp36.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp36.StartFreq = 20F;
+            this.cBellFiltResp36.StartFreq = 20;
             this.cBellFiltResp36.TabIndex = 5;
             this.cBellFiltResp36.TabStop = false;
             this.cBellFiltResp36.VisibleOnPanel = true;
@@ -467,7 +467,7 @@ namespace PanelRefresher
             this.cShelfFiltResp13.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cShelfFiltResp13.DragHandleStartTabIndex = 0;
             this.cShelfFiltResp13.DragHandleTransparency = 160;
-            this.cShelfFiltResp13.EndFreq = 20000F;
+            this.cShelfFiltResp13.EndFreq = 20000;
             this.cShelfFiltResp13.FreqSteps = 200;
             this.cShelfFiltResp13.FrequencyMethod = 0;
             this.cShelfFiltResp13.FrequencyObcomCoarseGranularity = 40;
@@ -501,7 +501,7 @@ namespace PanelRefresher
             this.cShelfFiltResp13.SlopeObcomMax = 32767;
             this.cShelfFiltResp13.SlopeObcomMin = -32768;
             this.cShelfFiltResp13.SlopeParameter = 1200;
-            this.cShelfFiltResp13.StartFreq = 20F;
+            this.cShelfFiltResp13.StartFreq = 20;
             this.cShelfFiltResp13.TabIndex = 0;
             this.cShelfFiltResp13.TabStop = false;
             this.cShelfFiltResp13.VisibleOnPanel = true;
@@ -541,7 +541,7 @@ namespace PanelRefresher
             this.cFirshelffiltresp14.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cFirshelffiltresp14.DragHandleStartTabIndex = 7;
             this.cFirshelffiltresp14.DragHandleTransparency = 160;
-            this.cFirshelffiltresp14.EndFreq = 20000F;
+            this.cFirshelffiltresp14.EndFreq = 20000;
             this.cFirshelffiltresp14.FreqSteps = 200;
             this.cFirshelffiltresp14.FrequencyMethod = 0;
             this.cFirshelffiltresp14.FrequencyObcomCoarseGranularity = 40;
@@ -573,7 +573,7 @@ namespace PanelRefresher
             this.cFirshelffiltresp14.OnParameter = 1;
             this.cFirshelffiltresp14.Overlay = 0;
             this.cFirshelffiltresp14.Size = new global::System.Drawing.Size(16, 16);
-            this.cFirshelffiltresp14.StartFreq = 20F;
+            this.cFirshelffiltresp14.StartFreq = 20;
             this.cFirshelffiltresp14.TabIndex = 1;
             this.cFirshelffiltresp14.TabStop = false;
             this.cFirshelffiltresp14.VisibleOnPanel = true;
@@ -613,7 +613,7 @@ namespace PanelRefresher
             this.cBellFiltResp37.DragHandleSize = new global::System.Drawing.Size(34, 26);
             this.cBellFiltResp37.DragHandleStartTabIndex = 1;
             this.cBellFiltResp37.DragHandleTransparency = 160;
-            this.cBellFiltResp37.EndFreq = 20000F;
+            this.cBellFiltResp37.EndFreq = 20000;
             this.cBellFiltResp37.FreqSteps = 200;
             this.cBellFiltResp37.FrequencyMethod = 0;
             this.cBellFiltResp37.FrequencyObcomCoarseGranularity = 40;
@@ -638,7 +638,7 @@ namespace PanelRefresher
             this.cBellFiltResp37.OffAtEnd = true;
             this.cBellFiltResp37.Overlay = 0;
             this.cBellFiltResp37.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltResp37.StartFreq = 20F;
+            this.cBellFiltResp37.StartFreq = 20;
             this.cBellFiltResp37.TabIndex = 2;
             this.cBellFiltResp37.TabStop = false;
             this.cBellFiltResp37.VisibleOnPanel = true;
@@ -697,7 +697,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand4.DragHandleSize = new global::System.Drawing.Size(24, 16);
             this.cBellFiltRespInDBand4.DragHandleStartTabIndex = 0;
             this.cBellFiltRespInDBand4.DragHandleTransparency = 160;
-            this.cBellFiltRespInDBand4.EndFreq = 20000F;
+            this.cBellFiltRespInDBand4.EndFreq = 20000;
             this.cBellFiltRespInDBand4.FreqSteps = 200;
             this.cBellFiltRespInDBand4.FrequencyMethod = 0;
             this.cBellFiltRespInDBand4.FrequencyObcomCoarseGranularity = 40;
@@ -722,7 +722,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand4.OffAtEnd = true;
             this.cBellFiltRespInDBand4.Overlay = 0;
             this.cBellFiltRespInDBand4.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltRespInDBand4.StartFreq = 20F;
+            this.cBellFiltRespInDBand4.StartFreq = 20;
             this.cBellFiltRespInDBand4.TabIndex = 6;
             this.cBellFiltRespInDBand4.TabStop = false;
             this.cBellFiltRespInDBand4.VisibleOnPanel = true;
@@ -749,7 +749,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand3.DragHandleSize = new global::System.Drawing.Size(24, 16);
             this.cBellFiltRespInDBand3.DragHandleStartTabIndex = 0;
             this.cBellFiltRespInDBand3.DragHandleTransparency = 160;
-            this.cBellFiltRespInDBand3.EndFreq = 20000F;
+            this.cBellFiltRespInDBand3.EndFreq = 20000;
             this.cBellFiltRespInDBand3.FreqSteps = 200;
             this.cBellFiltRespInDBand3.FrequencyMethod = 0;
             this.cBellFiltRespInDBand3.FrequencyObcomCoarseGranularity = 40;
@@ -774,7 +774,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand3.OffAtEnd = true;
             this.cBellFiltRespInDBand3.Overlay = 0;
             this.cBellFiltRespInDBand3.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltRespInDBand3.StartFreq = 20F;
+            this.cBellFiltRespInDBand3.StartFreq = 20;
             this.cBellFiltRespInDBand3.TabIndex = 5;
             this.cBellFiltRespInDBand3.TabStop = false;
             this.cBellFiltRespInDBand3.VisibleOnPanel = true;
@@ -801,7 +801,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand2.DragHandleSize = new global::System.Drawing.Size(24, 16);
             this.cBellFiltRespInDBand2.DragHandleStartTabIndex = 0;
             this.cBellFiltRespInDBand2.DragHandleTransparency = 160;
-            this.cBellFiltRespInDBand2.EndFreq = 20000F;
+            this.cBellFiltRespInDBand2.EndFreq = 20000;
             this.cBellFiltRespInDBand2.FreqSteps = 200;
             this.cBellFiltRespInDBand2.FrequencyMethod = 0;
             this.cBellFiltRespInDBand2.FrequencyObcomCoarseGranularity = 40;
@@ -826,7 +826,7 @@ namespace PanelRefresher
             this.cBellFiltRespInDBand2.OffAtEnd = true;
             this.cBellFiltRespInDBand2.Overlay = 0;
             this.cBellFiltRespInDBand2.Size = new global::System.Drawing.Size(16, 16);
-            this.cBellFiltRespInDBand2.StartFreq = 20F;
+            this.cBellFiltRespInDBand2.StartFreq = 20;
             this.cBellFiltRespInDBand2.TabIndex = 4;
             this.cBellFiltRespInDBand2.TabStop = false;
             this.cBellFiltRespInDBand2.VisibleOnPanel = true;

@@ -67,7 +67,7 @@ namespace PanelRefresher
 			cCurve40.CurveColor = System.Drawing.Color.Gainsboro;
 			cCurve40.ExportCurveColor = System.Drawing.Color.Silver;
 			cCurve40.Fill = false;
-			cCurve40.FillStyle = FillStyles.Centre;
+			cCurve40.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve40.ForeColor = System.Drawing.Color.White;
 			cCurve40.LegendOrder = 8;
 			cCurve40.LegendText = "EQ1";
@@ -586,7 +586,7 @@ namespace PanelRefresher
 			cCurve41.CurveColor = System.Drawing.Color.MediumPurple;
 			cCurve41.ExportCurveColor = System.Drawing.Color.MediumPurple;
 			cCurve41.Fill = true;
-			cCurve41.FillStyle = FillStyles.Centre;
+			cCurve41.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve41.ForeColor = System.Drawing.Color.MediumPurple;
 			cCurve41.LegendOrder = 2;
 			cCurve41.LegendText = "bell 2";
@@ -656,7 +656,7 @@ namespace PanelRefresher
 			cCurve42.CurveColor = System.Drawing.Color.Magenta;
 			cCurve42.ExportCurveColor = System.Drawing.Color.Magenta;
 			cCurve42.Fill = true;
-			cCurve42.FillStyle = FillStyles.Centre;
+			cCurve42.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve42.ForeColor = System.Drawing.Color.Magenta;
 			cCurve42.LegendOrder = 6;
 			cCurve42.LegendText = "bell 6";
@@ -726,7 +726,7 @@ namespace PanelRefresher
 			cCurve43.CurveColor = System.Drawing.Color.Cyan;
 			cCurve43.ExportCurveColor = System.Drawing.Color.Cyan;
 			cCurve43.Fill = true;
-			cCurve43.FillStyle = FillStyles.Centre;
+			cCurve43.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve43.ForeColor = System.Drawing.Color.Cyan;
 			cCurve43.LegendOrder = 3;
 			cCurve43.LegendText = "bell 3";
@@ -796,7 +796,7 @@ namespace PanelRefresher
 			cCurve44.CurveColor = System.Drawing.Color.Yellow;
 			cCurve44.ExportCurveColor = System.Drawing.Color.Yellow;
 			cCurve44.Fill = true;
-			cCurve44.FillStyle = FillStyles.Centre;
+			cCurve44.FillStyle = FilterCurveLib.FillStyles.Centre;
 			cCurve44.ForeColor = System.Drawing.Color.Yellow;
 			cCurve44.LegendOrder = 5;
 			cCurve44.LegendText = "bell 5";

@@ -382,6 +382,9 @@ namespace WeldaBex
 			thr.Start();
 
 			string brand;
+			// Under Mono two threads may not build forms at once (libgdiplus measures text
+			// unsafely), so the splash is built before the authorisation form can be.
+			_splashready.WaitOne();
 			Preferences.Preferences.Load(out brand);
 			if (string.IsNullOrEmpty(brand) == false)
 			{

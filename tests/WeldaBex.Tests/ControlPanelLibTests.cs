@@ -76,7 +76,7 @@ namespace WeldaBex.Tests
             {
                 _routing = routing;
                 // The progress window of panel launches reports to the program's main form.
-                if (PodConstWinForms.PodConstWinForms.MainForm == null)
+                if (PodConstWinForms.PodConstWinForms.MainForm == null || PodConstWinForms.PodConstWinForms.MainForm.IsDisposed)
                     PodConstWinForms.PodConstWinForms.MainForm = new Form();
             }
 

@@ -88,14 +88,15 @@ public enum eAssignmentTypes
 
 /// <summary>
 /// Method indexes of the device object (object 1). 12 and 13 carry GAP firmware, 14 winks,
-/// 65..68 are the texts and progress that devices send to 0xFF000001.
+/// 65..68 are the texts and progress that devices send to 0xFF000001. The panels bind 3 (the playing
+/// voice) themselves.
 /// </summary>
 public enum eDomMethods
 {
 	mtidDEVICE = 0,
 	mtidDEVICEINFO = 1,
 	mtidVERSION = 2,
-	mtidLANGUAGE = 3,
+	mtidLANGUAGE = 24,
 	mtidBUILDDATE = 4,
 	mtidMANIFESTFILE = 5,
 	mtidDEVICENAME = 6,
