@@ -545,7 +545,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin138)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin138.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ExcludeFromChecksum = false;
@@ -578,7 +578,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin139)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin139.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ExcludeFromChecksum = false;
@@ -612,7 +612,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin140)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin140.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ExcludeFromChecksum = false;
@@ -646,7 +646,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin141)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin141.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ExcludeFromChecksum = false;
@@ -679,7 +679,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin142)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin142.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ExcludeFromChecksum = false;
@@ -712,7 +712,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin143)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin143.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ExcludeFromChecksum = false;
@@ -746,7 +746,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin144)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin144.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ExcludeFromChecksum = false;
@@ -780,7 +780,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin145)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin145.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ExcludeFromChecksum = false;

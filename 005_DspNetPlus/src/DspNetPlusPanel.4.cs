@@ -20,7 +20,7 @@ namespace DspNetPlus
 			this.ctlUDSpin146.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin146.BoxWidth = 0;
-			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin146.DestinationObject = ((ushort)(21));
 			this.ctlUDSpin146.ExcludeFromChecksum = false;
@@ -50,7 +50,7 @@ namespace DspNetPlus
 			this.ctlUDSpin147.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin147.BoxWidth = 0;
-			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin147.DestinationObject = ((ushort)(21));
 			this.ctlUDSpin147.ExcludeFromChecksum = false;
@@ -81,7 +81,7 @@ namespace DspNetPlus
 			this.ctlUDSpin148.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin148.BoxWidth = 64;
-			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin148.DestinationObject = ((ushort)(16));
 			this.ctlUDSpin148.ExcludeFromChecksum = false;
@@ -110,7 +110,7 @@ namespace DspNetPlus
 			this.ctlUDSpin149.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin149.BoxWidth = 64;
-			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin149.DestinationObject = ((ushort)(16));
 			this.ctlUDSpin149.ExcludeFromChecksum = false;
@@ -213,7 +213,7 @@ namespace DspNetPlus
 			this.ctlUDSpin44.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin44.BoxWidth = 64;
-			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin44.DestinationObject = ((ushort)(16));
 			this.ctlUDSpin44.ExcludeFromChecksum = false;
@@ -243,7 +243,7 @@ namespace DspNetPlus
 			this.ctlUDSpin46.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin46.BoxWidth = 64;
-			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin46.DestinationObject = ((ushort)(17));
 			this.ctlUDSpin46.ExcludeFromChecksum = false;
@@ -274,7 +274,7 @@ namespace DspNetPlus
 			this.ctlUDSpin47.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin47.BoxWidth = 64;
-			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin47.DestinationObject = ((ushort)(18));
 			this.ctlUDSpin47.ExcludeFromChecksum = false;
@@ -305,7 +305,7 @@ namespace DspNetPlus
 			this.ctlUDSpin48.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin48.BoxWidth = 64;
-			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin48.DestinationObject = ((ushort)(19));
 			this.ctlUDSpin48.ExcludeFromChecksum = false;
@@ -336,7 +336,7 @@ namespace DspNetPlus
 			this.ctlUDSpin49.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin49.BoxWidth = 64;
-			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin49.DestinationObject = ((ushort)(21));
 			this.ctlUDSpin49.ExcludeFromChecksum = false;
@@ -429,7 +429,7 @@ namespace DspNetPlus
 			this.ctlUDSpin52.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin52.BoxWidth = 64;
-			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin52.DestinationObject = ((ushort)(20));
 			this.ctlUDSpin52.ExcludeFromChecksum = false;

@@ -232,7 +232,7 @@ namespace WeldaBex {
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.Oip:
+                            case StackLib.NetworkTypes.Oipu:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.TCP) {
                                     continue;
                                 }
@@ -242,7 +242,7 @@ namespace WeldaBex {
                                 virtualNetwork.Portname = 63488.ToString();
 
                                 {
-                                    var netoi1 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oip, virtualNetwork.Portname, silent);
+                                    var netoi1 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oipu, virtualNetwork.Portname, silent);
 
                                     discoverdelay = 250;
                                     if (netoi1 != null) {
@@ -254,14 +254,14 @@ namespace WeldaBex {
                                 }
                                 break;
 
-                            case StackLib.NetworkTypes.Oipu:
+                            case StackLib.NetworkTypes.Oip:
                                 if (virtualNetwork.NetTransportType != StackLib.NetworkTransportTypes.TCP) {
                                     continue;
                                 }
                                 virtualNetwork.Portname = 63489.ToString();
 
                                 {
-                                    var netoi2 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oipu, virtualNetwork.Portname, silent);
+                                    var netoi2 = (cNetworkOi)Routing.AddNetwork(this, StackLib.NetworkTypes.Oip, virtualNetwork.Portname, silent);
 
                                     discoverdelay = 250;
                                     if (netoi2 != null) {

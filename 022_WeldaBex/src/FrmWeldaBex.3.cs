@@ -564,7 +564,8 @@ namespace WeldaBex
 
             PodConst.PodConst.TraceWriteLine(string.Format("WeldaBex.FormClosing: CloseReason={0}", e.CloseReason));
             PodConst.PodConst.WeldaBexClosing = true;
-            Application.Exit();
+            // Mono's Application.Exit raises FormClosing again and has no guard against being re-entered.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         private void OnClosing(object sender, CancelEventArgs e)
@@ -994,7 +995,7 @@ namespace WeldaBex
             {
                 // The help file is looked up next to the executable. A missing file or any
                 // exception shows the same error dialog.
-                string path = AppDomain.CurrentDomain.BaseDirectory + WeldaBexStrings.WeldaBexHelpHtm;
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, WeldaBexStrings.WeldaBexHelpHtm);
                 path = Path.GetFullPath(path);
 
                 if (File.Exists(path))

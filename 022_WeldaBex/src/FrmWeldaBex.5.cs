@@ -50,6 +50,7 @@ namespace WeldaBex
                     else
                         netNodes = this._sysView.SelectedNetNodes.ToArray();
                     break;
+                case WinkEventType.WHOLE_NETWORK:
                 case WinkEventType.AllDevices:
                     netNodes = this._sysView.NetNodes.ToArray();
                     break;

@@ -284,7 +284,7 @@ namespace WeldaBex
 			{
 				// Type and name both follow the current or requested view mode, and names are read
 				// per group number from the matching preference list.
-				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.BankedDevice : GroupTypes.ModuleGroup);
+				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.Performer : GroupTypes.ModuleGroup);
 				bool flag2 = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
 				if (flag2)
 				{
@@ -387,7 +387,7 @@ namespace WeldaBex
 						bool flag6 = flag;
 						if (flag6)
 						{
-							bool flag7 = group.GroupType == GroupTypes.BankedDevice;
+							bool flag7 = group.GroupType == GroupTypes.Performer;
 							if (flag7)
 							{
 								ctlControlPanelBase panel2 = (ctlControlPanelBase)netNodeModules[0].NetNode.NetNodeViewStrat.GetPanel(netNodeModules[0]);
@@ -605,7 +605,7 @@ namespace WeldaBex
 			{
 				this.Refresh();
 				// GroupType follows the current view mode, not the group passed in.
-				ctlControlPanelBase.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.BankedDevice : GroupTypes.ModuleGroup);
+				ctlControlPanelBase.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.Performer : GroupTypes.ModuleGroup);
 				this.ActivateGroupPanel(ctlControlPanelBase, group, devPassword, obcomType);
 			}
 			this.Cursor = Cursors.Default;

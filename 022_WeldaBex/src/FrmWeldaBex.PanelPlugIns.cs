@@ -202,6 +202,7 @@ namespace WeldaBex
         PodConst.PodConst.TraceWriteLine(string.Format("WeldaBex.LaunchPanel: ...AttachDeviceContainer done: time={0}", stopwatch.Elapsed));
 
         panel.NetNode = netnode;
+        panel.FirmwareVersion = Convert.ToInt32(convertFW ?? 0);
 
         PodConst.PodConst.TraceWriteLine("WeldaBex.LaunchPanel: ActivatePanel...");
         stopwatch.Reset();

@@ -603,8 +603,8 @@ namespace WeldaBex
                     if (_sysView != null)
                     {
                         _sysView.DevicesViewTypeChangeEvent -= SwitchDevicesViewMode;
-                        _sysView.RenameGroupEvent -= OnSysViewOnRenameGroupEvent;
-                        _sysView.ChangeSortTypeEvent -= OnViewOnChangeSortTypeEvent;
+                        _sysView.RenameGroupEvent -= ChangeGroupName;
+                        _sysView.ChangeSortTypeEvent -= OnSysViewOnChangeSortTypeEvent;
                         _sysView.SetDeviceCountEvent -= SetDeviceCount;
                         _sysView.GetNextHandle -= sysView_GetNextHandle;    
                     }

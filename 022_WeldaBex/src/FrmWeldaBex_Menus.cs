@@ -1037,8 +1037,8 @@ namespace WeldaBex
                     // matching subscription.
                     this._sysView.DevicesViewTypeChangeEvent -= new SystemView.DevicesViewTypeChangeDelegate(
                         SwitchDevicesViewMode);
-                    this._sysView.RenameGroupEvent -= new SystemView.RenameGroupDelegate(this.OnSysViewOnRenameGroupEvent);
-                    this._sysView.ChangeSortTypeEvent -= new SystemView.ChangeSortTypeDelegate(this.OnViewOnChangeSortTypeEvent);
+                    this._sysView.RenameGroupEvent -= new SystemView.RenameGroupDelegate(this.ChangeGroupName);
+                    this._sysView.ChangeSortTypeEvent -= new SystemView.ChangeSortTypeDelegate(this.OnSysViewOnChangeSortTypeEvent);
                     this._sysView.SetDeviceCountEvent -= new SystemView.SetDeviceCountDelegate(this.SetDeviceCount);
                     this._sysView.GetNextHandle -= new EventHandler(this.sysView_GetNextHandle);
 

@@ -40,3 +40,11 @@ int32_t SetForegroundWindow(void *hWnd)
     (void)hWnd;
     return 0;
 }
+
+/* kernel32: no speaker to sound here; reports success as a beep that was played. */
+int32_t Beep(int32_t freq, int32_t duration)
+{
+    (void)freq;
+    (void)duration;
+    return 1;
+}

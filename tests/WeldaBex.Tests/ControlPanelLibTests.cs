@@ -241,7 +241,8 @@ namespace WeldaBex.Tests
         public void PanelOnADeviceSyncsFromItSendsChangesAndShowsOnlineState()
         {
             const string ip = "127.0.0.61";
-            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "set=20.3=-1200"))
+            // The device's protocol type plants all (2): it pushes its changes to the panel.
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "protocol=2", "set=20.3=-1200"))
             {
                 var routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
                 cNetNode node = Online(routing, ip, "127.0.1.61");
@@ -258,6 +259,10 @@ namespace WeldaBex.Tests
                     panel.Level.Changed = true;
                     Assert.True(host.Pump(() => DeviceGotSet(standIn, 61, 20, 3, 500)), standIn.Log);
                     Assert.True(panel.Edited);
+
+                    // A value the device changes (here set by a second sender) shows on the panel.
+                    routing.ConsumeMsg(new sMsg(0) { Source = 0xFF0000F0u, Destination = node.DeviceHandle | 20, Mindex = 3, MethodCode = eMethodCodes.Set, DataType = DataTypes.t16Bits, Parameter = -300 });
+                    Assert.True(host.Pump(() => panel.Level.Parameter == -300), standIn.Log);
 
                     // Offline the panel is covered; back online the cover goes.
                     node.Connected = false;

@@ -238,6 +238,11 @@ namespace WeldaBex.Tests
                 var bell = (FilterCurveLib.cFiltResp)curve.GetType().GetField("cBellFiltResp13", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(curve);
                 rig.Edit(bell.FilterParameters.First(f => f.Method == 2), 450);
                 Assert.True(rig.Pump(() => rig.StandIn.Log.Contains("->0x00E80016 m2 v1 l0 tdB p=450")), rig.StandIn.Log);
+                // A drag of the bell 3 handle (object 18) moves its frequency and level.
+                bell = (FilterCurveLib.cFiltResp)curve.GetType().GetField("cBellFiltResp7", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(curve);
+                rig.Edit(bell.FilterParameters.First(f => f.Method == 0), 1200);
+                rig.Edit(bell.FilterParameters.First(f => f.Method == 2), -600);
+                Assert.True(rig.Pump(() => rig.StandIn.Log.Contains("->0x00E80012 m0 v1 l0 tHz p=1200") && rig.StandIn.Log.Contains("->0x00E80012 m2 v1 l0 tdB p=-600")), rig.StandIn.Log);
             }
         }
 

@@ -32,13 +32,15 @@ namespace WeldaBex.Tests
             using (var panel = PanelRig.Find(PanelTypes.OemConfig, 1009, "Floosh"))
                 Assert.Equal(new[] { "tabOemConfig" }, Tabs(panel));
 
-            using (var rig = new PanelRig("127.0.0.91", "model=1009", "password=ALTEVAN", "version=1.020", "set=2.1=10000"))
+            // A device whose protocol plants all (2) reports its slow-scanned controls too.
+            using (var rig = new PanelRig("127.0.0.91", "model=1009", "password=ALTEVAN", "version=1.020", "protocol=2", "set=2.1=10000", "set=27.0=-600"))
             {
                 rig.Open(PanelTypes.User);
                 Assert.Equal("PanelXpod.ctlXPodPanel", rig.Panel.GetType().FullName);
                 Assert.Equal(6, Tabs(rig.Panel).Length);
-                // The temperature meter shows what the device reports.
+                // The temperature meter and the HF gain show what the device reports.
                 Assert.True(rig.Pump(() => rig.Ctl<ctlMeterVertical>("ctlMeterVertical2").Parameter == 10000), rig.StandIn.Log);
+                Assert.True(rig.Pump(() => rig.Ctl<ctlFader>("ctlHFGain").Parameter == -600), rig.StandIn.Log);
             }
         }
 

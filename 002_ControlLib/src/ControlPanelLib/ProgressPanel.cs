@@ -249,7 +249,8 @@ namespace ControlPanelLib
         {
             if (disposing && !_disposed)
             {
-                TaskbarProgress.SetState(PodConstWinForms.PodConstWinForms.MainForm.Handle, TaskbarProgress.TaskbarStates.NoProgress);
+                if (!PodConstWinForms.PodConstWinForms.MainForm.IsDisposed)
+                    TaskbarProgress.SetState(PodConstWinForms.PodConstWinForms.MainForm.Handle, TaskbarProgress.TaskbarStates.NoProgress);
 
                 if (_tmrCursor != null)
                 {

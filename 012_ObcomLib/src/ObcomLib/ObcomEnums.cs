@@ -81,9 +81,7 @@ public enum eAssignmentTypes
 {
 	ControlOnly = 0,
 	ControlPlantIndicatorsOnly = 1,
-	ControlPlantAll = 2,
-	Dynamic = 3,
-	DynamicAndPeriodic = 4
+	ControlPlantAll = 2
 }
 
 /// <summary>

@@ -390,8 +390,8 @@ public class cMethod : ISerializable
 
 		bool warrantsSync = ignoreVisible || this.AlwaysSync || this.HasValidSubscribers;
 
-		if ((assignmentType == eAssignmentTypes.DynamicAndPeriodic) ||
-			(assignmentType == eAssignmentTypes.Dynamic))
+		if ((assignmentType == eAssignmentTypes.ControlPlantAll) ||
+			(assignmentType == eAssignmentTypes.ControlPlantIndicatorsOnly))
 		{
 			if (scanRate == ScanRates.Once)
 			{
@@ -456,8 +456,8 @@ public class cMethod : ISerializable
 				}
 			}
 
-			// in case of DynamicAndPeriodic, watch out for "fast" or "med/slow" scan rates
-			if (assignmentType == eAssignmentTypes.DynamicAndPeriodic)
+			// in case of ControlPlantAll, watch out for "fast" or "med/slow" scan rates
+			if (assignmentType == eAssignmentTypes.ControlPlantAll)
 			{
 				if (scanRate == ScanRates.Fast)
 				{

@@ -97,13 +97,13 @@ public partial class cObcom
 
 	public static bool ValidProtocolType(uint protocolType)
 	{
-		return protocolType <= (uint)eAssignmentTypes.DynamicAndPeriodic;
+		return protocolType <= (uint)eAssignmentTypes.ControlPlantAll;
 	}
 
 	/// <summary> Devices that plant assignments themselves also take multimessages. </summary>
 	public static bool SupportsMultiMessageReception(uint protocolType)
 	{
-		return GetAssignmentType(protocolType) >= eAssignmentTypes.Dynamic;
+		return GetAssignmentType(protocolType) != eAssignmentTypes.ControlOnly;
 	}
 
 	#endregion
