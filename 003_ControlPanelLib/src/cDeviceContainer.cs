@@ -435,7 +435,7 @@ namespace ControlPanelLib
                                     if (obc.GetMethodFlushAssignment (u))
                                         msg.Data = cObcom.FlushToBytes(obc.ObHandle, i3, 0, 0, obc.GetMethodObcomType(u));
                                     else
-                                        msg.Data = cObcom.PlantAssignToBytes(obc.ObHandle, i3, rate, (ushort)0, obc.GetMethodObcomType(u));
+                                        msg.Data = cObcom.PlantAssignToBytes(obc.ObHandle, i3, rate, (ushort)msg.Voice, obc.GetMethodObcomType(u));
 
                                     msg.Parameter = (short)msg.Data.Length;
                                     obc.PendingSyncHonour = true;

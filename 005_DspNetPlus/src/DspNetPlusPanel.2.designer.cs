@@ -31,7 +31,7 @@ namespace DspNetPlus
             ctlWidthA1.BackColor = System.Drawing.Color.Transparent;
             ctlWidthA1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlWidthA1.BoxWidth = 0;
-            ctlWidthA1.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlWidthA1.DataType = ObcomLib.DataTypes.tOct;
             ctlWidthA1.DelayUnit = ControlLib.DelayUnits.time;
             ctlWidthA1.DestinationObject = 46;
             ctlWidthA1.ExcludeFromChecksum = false;
@@ -61,7 +61,7 @@ namespace DspNetPlus
             ctlUDSpin27.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin27.BoxWidth = 0;
-            ctlUDSpin27.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin27.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin27.DestinationObject = 44;
             ctlUDSpin27.ExcludeFromChecksum = false;
@@ -286,7 +286,7 @@ namespace DspNetPlus
             ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin22.BoxWidth = 0;
-            ctlUDSpin22.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin22.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin22.DestinationObject = 65;
             ctlUDSpin22.ExcludeFromChecksum = false;
@@ -316,7 +316,7 @@ namespace DspNetPlus
             ctlUDSpin17.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin17.BoxWidth = 0;
-            ctlUDSpin17.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin17.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin17.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin17.DestinationObject = 64;
             ctlUDSpin17.ExcludeFromChecksum = false;
@@ -345,7 +345,7 @@ namespace DspNetPlus
             ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin18.BoxWidth = 0;
-            ctlUDSpin18.DataType = ObcomLib.DataTypes.tNone;
+            ctlUDSpin18.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin18.DestinationObject = 64;
             ctlUDSpin18.ExcludeFromChecksum = false;
@@ -375,7 +375,7 @@ namespace DspNetPlus
             ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin19.BoxWidth = 0;
-            ctlUDSpin19.DataType = ObcomLib.DataTypes.tNone;
+            ctlUDSpin19.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin19.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin19.DestinationObject = 64;
             ctlUDSpin19.ExcludeFromChecksum = false;
@@ -501,7 +501,7 @@ namespace DspNetPlus
             ctlWidthb2.BackColor = System.Drawing.Color.Transparent;
             ctlWidthb2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlWidthb2.BoxWidth = 0;
-            ctlWidthb2.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlWidthb2.DataType = ObcomLib.DataTypes.tOct;
             ctlWidthb2.DelayUnit = ControlLib.DelayUnits.time;
             ctlWidthb2.DestinationObject = 67;
             ctlWidthb2.ExcludeFromChecksum = false;
@@ -532,7 +532,7 @@ namespace DspNetPlus
             ctlUDSpin4.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin4.BoxWidth = 0;
-            ctlUDSpin4.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin4.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin4.DestinationObject = 67;
             ctlUDSpin4.ExcludeFromChecksum = false;
@@ -562,7 +562,7 @@ namespace DspNetPlus
             ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin6.BoxWidth = 0;
-            ctlUDSpin6.DataType = ObcomLib.DataTypes.tNone;
+            ctlUDSpin6.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin6.DestinationObject = 67;
             ctlUDSpin6.ExcludeFromChecksum = false;
@@ -593,7 +593,7 @@ namespace DspNetPlus
             ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin7.BoxWidth = 0;
-            ctlUDSpin7.DataType = ObcomLib.DataTypes.tNone;
+            ctlUDSpin7.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin7.DestinationObject = 68;
             ctlUDSpin7.ExcludeFromChecksum = false;
@@ -624,7 +624,7 @@ namespace DspNetPlus
             ctlWidthB3.BackColor = System.Drawing.Color.Transparent;
             ctlWidthB3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlWidthB3.BoxWidth = 0;
-            ctlWidthB3.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlWidthB3.DataType = ObcomLib.DataTypes.tOct;
             ctlWidthB3.DelayUnit = ControlLib.DelayUnits.time;
             ctlWidthB3.DestinationObject = 68;
             ctlWidthB3.ExcludeFromChecksum = false;
@@ -655,7 +655,7 @@ namespace DspNetPlus
             ctlUDSpin8.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin8.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin8.BoxWidth = 0;
-            ctlUDSpin8.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin8.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin8.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin8.DestinationObject = 68;
             ctlUDSpin8.ExcludeFromChecksum = false;
@@ -685,7 +685,7 @@ namespace DspNetPlus
             ctlUDSpin9.BackColor = System.Drawing.Color.Transparent;
             ctlUDSpin9.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin9.BoxWidth = 0;
-            ctlUDSpin9.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin9.DataType = ObcomLib.DataTypes.tHz;
             ctlUDSpin9.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin9.DestinationObject = 69;
             ctlUDSpin9.ExcludeFromChecksum = false;
@@ -715,7 +715,7 @@ namespace DspNetPlus
             ctlWidthB4.BackColor = System.Drawing.Color.Transparent;
             ctlWidthB4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlWidthB4.BoxWidth = 0;
-            ctlWidthB4.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlWidthB4.DataType = ObcomLib.DataTypes.tOct;
             ctlWidthB4.DelayUnit = ControlLib.DelayUnits.time;
             ctlWidthB4.DestinationObject = 69;
             ctlWidthB4.ExcludeFromChecksum = false;

@@ -250,7 +250,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin92.BoxWidth = 128;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DestinationObject = 13;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).ExcludeFromChecksum = false;
@@ -388,7 +388,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin94)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin94.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DestinationObject = 22;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ExcludeFromChecksum = false;

@@ -140,7 +140,7 @@ namespace DspNetPlus
 			this.ctlUDSpin96.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin96.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin96.BoxWidth = 0;
-			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin96.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin96.DestinationObject = ((ushort)(23));
 			this.ctlUDSpin96.ExcludeFromChecksum = false;
@@ -182,7 +182,7 @@ namespace DspNetPlus
 			this.ctlUDSpin97.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin97.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin97.BoxWidth = 0;
-			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin97.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin97.DestinationObject = ((ushort)(23));
 			this.ctlUDSpin97.ExcludeFromChecksum = false;
@@ -367,7 +367,7 @@ namespace DspNetPlus
 			this.ctlUDSpin50.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin50.BoxWidth = 64;
-			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin50.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin50.DestinationObject = ((ushort)(22));
 			this.ctlUDSpin50.ExcludeFromChecksum = false;
@@ -398,7 +398,7 @@ namespace DspNetPlus
 			this.ctlUDSpin51.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin51.BoxWidth = 64;
-			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin51.DestinationObject = ((ushort)(23));
 			this.ctlUDSpin51.ExcludeFromChecksum = false;
@@ -460,7 +460,7 @@ namespace DspNetPlus
 			this.ctlUDSpin151.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin151.BoxWidth = 0;
-			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin151.DestinationObject = ((ushort)(14));
 			this.ctlUDSpin151.ExcludeFromChecksum = false;
@@ -490,7 +490,7 @@ namespace DspNetPlus
 			this.ctlUDSpin150.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin150.BoxWidth = 64;
-			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin150.DestinationObject = ((ushort)(14));
 			this.ctlUDSpin150.ExcludeFromChecksum = false;
@@ -531,7 +531,7 @@ namespace DspNetPlus
 			this.ctlUDSpin152.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin152.BoxWidth = 0;
-			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin152.DestinationObject = ((ushort)(14));
 			this.ctlUDSpin152.ExcludeFromChecksum = false;
@@ -573,7 +573,7 @@ namespace DspNetPlus
 			this.ctlUDSpin54.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin54.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin54.BoxWidth = 0;
-			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin54.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin54.DestinationObject = ((ushort)(15));
 			this.ctlUDSpin54.ExcludeFromChecksum = false;
@@ -603,7 +603,7 @@ namespace DspNetPlus
 			this.ctlUDSpin53.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin53.BoxWidth = 0;
-			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin53.DestinationObject = ((ushort)(15));
 			this.ctlUDSpin53.ExcludeFromChecksum = false;
@@ -633,7 +633,7 @@ namespace DspNetPlus
 			this.ctlUDSpin137.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin137.BoxWidth = 0;
-			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin137.DestinationObject = ((ushort)(15));
 			this.ctlUDSpin137.ExcludeFromChecksum = false;
@@ -678,7 +678,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushBridgeUser.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushBridgeUser.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushBridgeUser.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPushBridgeUser.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlButtonPushPushBridgeUser.DataType = ObcomLib.DataTypes.t4Bits;
 			this.ctlButtonPushPushBridgeUser.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushBridgeUser.DestinationObject = ((ushort)(58));
 			this.ctlButtonPushPushBridgeUser.ExcludeFromSerialization = true;

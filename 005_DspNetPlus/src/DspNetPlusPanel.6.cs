@@ -42,7 +42,7 @@ namespace DspNetPlus
 			byte[] numArray1 = new byte[1]{ (byte) 0 };
 			((ControlLib.ctlNumberText)ctlTextBox).Blob = numArray1;
 			((ControlLib.ctlControlText)this.ctlTextBox5).ControlWidth = 40;
-			((ControlLib.ctlControlBase)this.ctlTextBox5).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlTextBox5).DataType = ObcomLib.DataTypes.t16Bits;
 			((ControlLib.ctlControlBase)this.ctlTextBox5).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlTextBox5).DestinationObject = 4;
 			((ControlLib.ctlControlBase)this.ctlTextBox5).ExcludeFromSerialization = true;
@@ -577,7 +577,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeB_User.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeB_User.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeB_User.ColorUnchecked = System.Drawing.SystemColors.Control;
-			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeB_User).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeB_User).DataType = ObcomLib.DataTypes.t4Bits;
 			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeB_User).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeB_User).DestinationObject = 74;
 			this.ctlButtonPushPushVxModeB_User.Flashing = false;
@@ -620,7 +620,7 @@ namespace DspNetPlus
 			this.ctlButtonPushPushVxModeA_User.ColorFlash1 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeA_User.ColorFlash2 = System.Drawing.Color.Empty;
 			this.ctlButtonPushPushVxModeA_User.ColorUnchecked = System.Drawing.SystemColors.Control;
-			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeA_User).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeA_User).DataType = ObcomLib.DataTypes.t4Bits;
 			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeA_User).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlButtonPushPushVxModeA_User).DestinationObject = 54;
 			this.ctlButtonPushPushVxModeA_User.Flashing = false;
@@ -654,7 +654,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)this.ctlUDSpinMinImpAUser).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpAUser.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).DestinationObject = 59;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpAUser).ExcludeFromSerialization = true;
@@ -684,7 +684,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)this.ctlUDSpinMaxInpAUser).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxInpAUser.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).DestinationObject = 59;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxInpAUser).ExcludeFromSerialization = true;
@@ -714,7 +714,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)this.ctlUDSpinMinImpB).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpB.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).DestinationObject = 79;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMinImpB).ExcludeFromSerialization = true;
@@ -744,7 +744,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)this.ctlUDSpinMaxImpB).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxImpB.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).DestinationObject = 79;
 			((ControlLib.ctlControlBase)this.ctlUDSpinMaxImpB).ExcludeFromSerialization = true;

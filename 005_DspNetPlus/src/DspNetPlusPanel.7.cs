@@ -75,7 +75,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin30)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin30)).ExcludeFromChecksum = false;
@@ -109,7 +109,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin31)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin31)).ExcludeFromChecksum = false;
@@ -143,7 +143,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin32)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).DestinationObject = 45;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin32)).ExcludeFromChecksum = false;
@@ -266,7 +266,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlWidthA2)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA2.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlWidthA2)).ExcludeFromChecksum = false;
@@ -300,7 +300,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin33)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin33.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin33)).ExcludeFromChecksum = false;
@@ -333,7 +333,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin34)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin34.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).DestinationObject = 47;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin34)).ExcludeFromChecksum = false;
@@ -367,7 +367,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin35)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin35.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin35)).ExcludeFromChecksum = false;
@@ -401,7 +401,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlWidthA3)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA3.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlWidthA3)).ExcludeFromChecksum = false;
@@ -435,7 +435,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin36)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin36.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).DestinationObject = 48;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin36)).ExcludeFromChecksum = false;
@@ -468,7 +468,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin37)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin37.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin37)).ExcludeFromChecksum = false;
@@ -501,7 +501,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlWidthA4)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA4.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlWidthA4)).ExcludeFromChecksum = false;
@@ -535,7 +535,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin38)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin38.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).DestinationObject = 49;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin38)).ExcludeFromChecksum = false;
@@ -569,7 +569,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin39)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin39.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin39)).ExcludeFromChecksum = false;
@@ -603,7 +603,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlWidthA5)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA5.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlWidthA5)).ExcludeFromChecksum = false;
@@ -637,7 +637,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin40)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin40.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).DestinationObject = 50;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin40)).ExcludeFromChecksum = false;
@@ -670,7 +670,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin41)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin41.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin41)).ExcludeFromChecksum = false;
@@ -703,7 +703,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin42)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin42.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin42)).ExcludeFromChecksum = false;
@@ -737,7 +737,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlWidthA6)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA6.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).DestinationObject = 51;
             ((ControlLib.ctlControlBase)(this.ctlWidthA6)).ExcludeFromChecksum = false;
@@ -771,7 +771,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin1)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin1.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DataType = ObcomLib.DataTypes.t8Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).DestinationObject = 46;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin1)).ExcludeFromChecksum = false;
@@ -803,7 +803,7 @@ namespace DspNetPlus
             ((System.Windows.Forms.Control)(this.ctlUDSpin5)).BackColor = System.Drawing.Color.Transparent;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin5.BoxWidth = 0;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).DestinationObject = 46;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin5)).ExcludeFromChecksum = false;

@@ -36,7 +36,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin10.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin10.BoxWidth = 0;
-        this.ctlUDSpin10.DataType = ObcomLib.DataTypes.t32Bits;
+        this.ctlUDSpin10.DataType = ObcomLib.DataTypes.tdB;
         this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin10.DestinationObject = 69;
         this.ctlUDSpin10.ExcludeFromChecksum = false;
@@ -70,7 +70,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin11.BoxWidth = 0;
-        this.ctlUDSpin11.DataType = ObcomLib.DataTypes.t32Bits;
+        this.ctlUDSpin11.DataType = ObcomLib.DataTypes.tdB;
         this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin11.DestinationObject = 70;
         this.ctlUDSpin11.ExcludeFromChecksum = false;
@@ -104,7 +104,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlWidthB5.BackColor = System.Drawing.Color.Transparent;
         this.ctlWidthB5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlWidthB5.BoxWidth = 0;
-        this.ctlWidthB5.DataType = ObcomLib.DataTypes.tNone;
+        this.ctlWidthB5.DataType = ObcomLib.DataTypes.tOct;
         this.ctlWidthB5.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlWidthB5.DestinationObject = 70;
         this.ctlWidthB5.ExcludeFromChecksum = false;
@@ -138,7 +138,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin12.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin12.BoxWidth = 0;
-        this.ctlUDSpin12.DataType = ObcomLib.DataTypes.t16Bits;
+        this.ctlUDSpin12.DataType = ObcomLib.DataTypes.tHz;
         this.ctlUDSpin12.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin12.DestinationObject = 70;
         this.ctlUDSpin12.ExcludeFromChecksum = false;
@@ -171,7 +171,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin13.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin13.BoxWidth = 0;
-        this.ctlUDSpin13.DataType = ObcomLib.DataTypes.t16Bits;
+        this.ctlUDSpin13.DataType = ObcomLib.DataTypes.tHz;
         this.ctlUDSpin13.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin13.DestinationObject = 71;
         this.ctlUDSpin13.ExcludeFromChecksum = false;
@@ -204,7 +204,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin14.BoxWidth = 0;
-        this.ctlUDSpin14.DataType = ObcomLib.DataTypes.t32Bits;
+        this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tdB;
         this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin14.DestinationObject = 71;
         this.ctlUDSpin14.ExcludeFromChecksum = false;
@@ -238,7 +238,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlWidthB6.BackColor = System.Drawing.Color.Transparent;
         this.ctlWidthB6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlWidthB6.BoxWidth = 0;
-        this.ctlWidthB6.DataType = ObcomLib.DataTypes.tNone;
+        this.ctlWidthB6.DataType = ObcomLib.DataTypes.tOct;
         this.ctlWidthB6.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlWidthB6.DestinationObject = 71;
         this.ctlWidthB6.ExcludeFromChecksum = false;
@@ -272,7 +272,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin15.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin15.BoxWidth = 0;
-        this.ctlUDSpin15.DataType = ObcomLib.DataTypes.t16Bits;
+        this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tHz;
         this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin15.DestinationObject = 66;
         this.ctlUDSpin15.ExcludeFromChecksum = false;
@@ -304,7 +304,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
         this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlUDSpin16.BoxWidth = 0;
-        this.ctlUDSpin16.DataType = ObcomLib.DataTypes.t32Bits;
+        this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tdB;
         this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlUDSpin16.DestinationObject = 66;
         this.ctlUDSpin16.ExcludeFromChecksum = false;
@@ -337,7 +337,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlWidthB1.BackColor = System.Drawing.Color.Transparent;
         this.ctlWidthB1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlWidthB1.BoxWidth = 0;
-        this.ctlWidthB1.DataType = ObcomLib.DataTypes.tNone;
+        this.ctlWidthB1.DataType = ObcomLib.DataTypes.tOct;
         this.ctlWidthB1.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlWidthB1.DestinationObject = 66;
         this.ctlWidthB1.ExcludeFromChecksum = false;

@@ -110,7 +110,7 @@ namespace PanelBribera {
             ctlTextMorphLimThresh2.Changed = false;
             ctlTextMorphLimThresh2.ControlWidth = (int)50;
             ctlTextMorphLimThresh2.DacRmsVolts = 1.433;
-            ctlTextMorphLimThresh2.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlTextMorphLimThresh2.DataType = ObcomLib.DataTypes.tdB;
             ctlTextMorphLimThresh2.DelayUnit = ControlLib.DelayUnits.time;
             ctlTextMorphLimThresh2.DestinationObject = 74;
             ctlTextMorphLimThresh2.Label = "=";
@@ -233,7 +233,7 @@ namespace PanelBribera {
             ctlUDSpinDelay2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpinDelay2.BoxWidth = (int)80;
             ctlUDSpinDelay2.Changed = true;
-            ctlUDSpinDelay2.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlUDSpinDelay2.DataType = ObcomLib.DataTypes.mS;
             ctlUDSpinDelay2.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpinDelay2.DestinationObject = 61;
             ctlUDSpinDelay2.ExcludeFromChecksum = false;
@@ -263,7 +263,7 @@ namespace PanelBribera {
             ctlUDSpin43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin43.BoxWidth = (int)80;
             ctlUDSpin43.Changed = true;
-            ctlUDSpin43.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin43.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin43.DestinationObject = 74;
             ctlUDSpin43.ExcludeFromChecksum = false;
@@ -363,7 +363,7 @@ namespace PanelBribera {
         ((byte)(0))};
             ctlNumberTextMaxDelay2.Changed = true;
             ctlNumberTextMaxDelay2.ControlWidth = (int)50;
-            ctlNumberTextMaxDelay2.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlNumberTextMaxDelay2.DataType = ObcomLib.DataTypes.mS;
             ctlNumberTextMaxDelay2.DelayUnit = ControlLib.DelayUnits.time;
             ctlNumberTextMaxDelay2.DestinationObject = 61;
             ctlNumberTextMaxDelay2.HexDisplay = false;
@@ -420,7 +420,7 @@ namespace PanelBribera {
             ctlTextMorphLimThresh1.Changed = false;
             ctlTextMorphLimThresh1.ControlWidth = (int)50;
             ctlTextMorphLimThresh1.DacRmsVolts = 1.433;
-            ctlTextMorphLimThresh1.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlTextMorphLimThresh1.DataType = ObcomLib.DataTypes.tdB;
             ctlTextMorphLimThresh1.DelayUnit = ControlLib.DelayUnits.time;
             ctlTextMorphLimThresh1.DestinationObject = 54;
             ctlTextMorphLimThresh1.Label = "=";
@@ -542,7 +542,7 @@ namespace PanelBribera {
             ctlUDSpinDelay1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpinDelay1.BoxWidth = (int)80;
             ctlUDSpinDelay1.Changed = true;
-            ctlUDSpinDelay1.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlUDSpinDelay1.DataType = ObcomLib.DataTypes.mS;
             ctlUDSpinDelay1.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpinDelay1.DestinationObject = 41;
             ctlUDSpinDelay1.ExcludeFromChecksum = false;
@@ -572,7 +572,7 @@ namespace PanelBribera {
             ctlUDSpin45.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin45.BoxWidth = (int)80;
             ctlUDSpin45.Changed = true;
-            ctlUDSpin45.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin45.DataType = ObcomLib.DataTypes.tdB;
             ctlUDSpin45.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin45.DestinationObject = 54;
             ctlUDSpin45.ExcludeFromChecksum = false;
@@ -673,7 +673,7 @@ namespace PanelBribera {
         ((byte)(0))};
             ctlNumberTextMaxDelay1.Changed = true;
             ctlNumberTextMaxDelay1.ControlWidth = (int)50;
-            ctlNumberTextMaxDelay1.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlNumberTextMaxDelay1.DataType = ObcomLib.DataTypes.mS;
             ctlNumberTextMaxDelay1.DelayUnit = ControlLib.DelayUnits.time;
             ctlNumberTextMaxDelay1.DestinationObject = 41;
             ctlNumberTextMaxDelay1.HexDisplay = false;
@@ -710,7 +710,7 @@ namespace PanelBribera {
             ctlLFGain.Changed = true;
             ctlLFGain.ControlAbsoluteTop = (int)63;
             ctlLFGain.ControlHeight = (int)0;
-            ctlLFGain.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlLFGain.DataType = ObcomLib.DataTypes.tdB;
             ctlLFGain.DelayUnit = ControlLib.DelayUnits.time;
             ctlLFGain.DestinationObject = 40;
             ctlLFGain.ExcludeFromChecksum = false;

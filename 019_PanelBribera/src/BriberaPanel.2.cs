@@ -150,7 +150,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin60.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).DestinationObject = 37;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin60)).ExcludeFromChecksum = false;
@@ -413,7 +413,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin65.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).DestinationObject = 33;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin65)).ExcludeFromChecksum = false;
@@ -447,7 +447,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin66.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).DestinationObject = 34;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin66)).ExcludeFromChecksum = false;
@@ -551,7 +551,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin69.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).DestinationObject = 35;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin69)).ExcludeFromChecksum = false;
@@ -585,7 +585,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin70.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).DestinationObject = 36;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin70)).ExcludeFromChecksum = false;
@@ -654,7 +654,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin72.BoxWidth = 64;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).DestinationObject = 31;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin72)).ExcludeFromChecksum = false;
@@ -721,7 +721,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin74.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).DestinationObject = 38;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin74)).ExcludeFromChecksum = false;
@@ -805,7 +805,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin76.BoxWidth = 64;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t16Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tOct));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).DestinationObject = 31;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin76)).ExcludeFromChecksum = false;

@@ -29,7 +29,7 @@ namespace PanelBribera
 			this.ctlButtonPushPushBridge.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
 			this.ctlButtonPushPushBridge.ColorChecked = System.Drawing.Color.Red;
 			this.ctlButtonPushPushBridge.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t4Bits;
 			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushBridge.DestinationObject = 58;
 			this.ctlButtonPushPushBridge.HonourThemes = false;
@@ -69,7 +69,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush7.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
 			this.ctlButtonPushPush7.ColorChecked = System.Drawing.Color.Yellow;
 			this.ctlButtonPushPush7.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush7.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush7.DataType = ObcomLib.DataTypes.t4Bits;
 			this.ctlButtonPushPush7.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush7.DestinationObject = 40;
 			this.ctlButtonPushPush7.ExcludeFromChecksum = false;
@@ -112,7 +112,7 @@ namespace PanelBribera
 			this.ctlButtonPushPush8.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
 			this.ctlButtonPushPush8.ColorChecked = System.Drawing.Color.Yellow;
 			this.ctlButtonPushPush8.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPush8.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPush8.DataType = ObcomLib.DataTypes.t4Bits;
 			this.ctlButtonPushPush8.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPush8.DestinationObject = 60;
 			this.ctlButtonPushPush8.ExcludeFromChecksum = false;
@@ -152,7 +152,7 @@ namespace PanelBribera
 			this.ctlLimitsIndicator1.ColorActive = System.Drawing.Color.Red;
 			this.ctlLimitsIndicator1.ColorInactive = System.Drawing.Color.Lime;
 			this.ctlLimitsIndicator1.ColorIntermediate = System.Drawing.Color.DarkGray;
-			this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlLimitsIndicator1.DataType = ObcomLib.DataTypes.tR;
 			this.ctlLimitsIndicator1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLimitsIndicator1.DestinationObject = 59;
 			this.ctlLimitsIndicator1.ExcludeFromSerialization = true;
@@ -190,7 +190,7 @@ namespace PanelBribera
 			this.ctlLimitsIndicator2.ColorActive = System.Drawing.Color.Red;
 			this.ctlLimitsIndicator2.ColorInactive = System.Drawing.Color.Lime;
 			this.ctlLimitsIndicator2.ColorIntermediate = System.Drawing.Color.DarkGray;
-			this.ctlLimitsIndicator2.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlLimitsIndicator2.DataType = ObcomLib.DataTypes.tR;
 			this.ctlLimitsIndicator2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlLimitsIndicator2.DestinationObject = 79;
 			this.ctlLimitsIndicator2.ExcludeFromSerialization = true;
@@ -225,7 +225,7 @@ namespace PanelBribera
 			this.ctlMinImpA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpA.BoxWidth = 60;
 			this.ctlMinImpA.Changed = true;
-			this.ctlMinImpA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMinImpA.DataType = ObcomLib.DataTypes.tR;
 			this.ctlMinImpA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMinImpA.DestinationObject = 59;
 			this.ctlMinImpA.Label = "Min imp. 1";
@@ -258,7 +258,7 @@ namespace PanelBribera
 			this.ctlMaxImpA.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpA.BoxWidth = 60;
 			this.ctlMaxImpA.Changed = true;
-			this.ctlMaxImpA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMaxImpA.DataType = ObcomLib.DataTypes.tR;
 			this.ctlMaxImpA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMaxImpA.DestinationObject = 59;
 			this.ctlMaxImpA.Label = "Max imp. 1";
@@ -291,7 +291,7 @@ namespace PanelBribera
 			this.ctlMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpB.BoxWidth = 60;
 			this.ctlMinImpB.Changed = true;
-			this.ctlMinImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMinImpB.DataType = ObcomLib.DataTypes.tR;
 			this.ctlMinImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMinImpB.DestinationObject = 79;
 			this.ctlMinImpB.Label = "Min imp. 2";
@@ -324,7 +324,7 @@ namespace PanelBribera
 			this.ctlMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpB.BoxWidth = 60;
 			this.ctlMaxImpB.Changed = true;
-			this.ctlMaxImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlMaxImpB.DataType = ObcomLib.DataTypes.tR;
 			this.ctlMaxImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMaxImpB.DestinationObject = 79;
 			this.ctlMaxImpB.Label = "Max imp. 2";
@@ -566,7 +566,7 @@ namespace PanelBribera
                 (byte)0};
 			this.ctlNumberTextMaxDelayA.Changed = true;
 			this.ctlNumberTextMaxDelayA.ControlWidth = 50;
-			this.ctlNumberTextMaxDelayA.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlNumberTextMaxDelayA.DataType = ObcomLib.DataTypes.mS;
 			this.ctlNumberTextMaxDelayA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberTextMaxDelayA.DestinationObject = 11;
 			this.ctlNumberTextMaxDelayA.ExcludeFromSerialization = true;
@@ -603,7 +603,7 @@ namespace PanelBribera
 			this.ctlUDSpinMinImpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpAUser.BoxWidth = 60;
 			this.ctlUDSpinMinImpAUser.Changed = true;
-			this.ctlUDSpinMinImpAUser.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMinImpAUser.DataType = ObcomLib.DataTypes.tR;
 			this.ctlUDSpinMinImpAUser.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMinImpAUser.DestinationObject = 59;
 			this.ctlUDSpinMinImpAUser.ExcludeFromSerialization = true;
@@ -638,7 +638,7 @@ namespace PanelBribera
 			this.ctlUDSpinMaxInpAUser.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxInpAUser.BoxWidth = 60;
 			this.ctlUDSpinMaxInpAUser.Changed = true;
-			this.ctlUDSpinMaxInpAUser.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMaxInpAUser.DataType = ObcomLib.DataTypes.tR;
 			this.ctlUDSpinMaxInpAUser.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMaxInpAUser.DestinationObject = 59;
 			this.ctlUDSpinMaxInpAUser.ExcludeFromSerialization = true;
@@ -673,7 +673,7 @@ namespace PanelBribera
 			this.ctlUDSpinMinImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMinImpB.BoxWidth = 60;
 			this.ctlUDSpinMinImpB.Changed = true;
-			this.ctlUDSpinMinImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMinImpB.DataType = ObcomLib.DataTypes.tR;
 			this.ctlUDSpinMinImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMinImpB.DestinationObject = 79;
 			this.ctlUDSpinMinImpB.ExcludeFromSerialization = true;
@@ -708,7 +708,7 @@ namespace PanelBribera
 			this.ctlUDSpinMaxImpB.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinMaxImpB.BoxWidth = 60;
 			this.ctlUDSpinMaxImpB.Changed = true;
-			this.ctlUDSpinMaxImpB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlUDSpinMaxImpB.DataType = ObcomLib.DataTypes.tR;
 			this.ctlUDSpinMaxImpB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpinMaxImpB.DestinationObject = 79;
 			this.ctlUDSpinMaxImpB.ExcludeFromSerialization = true;
@@ -745,7 +745,7 @@ namespace PanelBribera
                 (byte)0};
 			this.ctlNumberTextMaxDelayB.Changed = true;
 			this.ctlNumberTextMaxDelayB.ControlWidth = 50;
-			this.ctlNumberTextMaxDelayB.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlNumberTextMaxDelayB.DataType = ObcomLib.DataTypes.mS;
 		}
 	}
 }

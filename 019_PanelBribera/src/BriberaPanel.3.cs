@@ -566,7 +566,7 @@ namespace PanelBribera
             this.ctlUDSpin30.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin30.BoxWidth = 0;
             this.ctlUDSpin30.Changed = true;
-            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin30.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin30.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin30.DestinationObject = 45;
             this.ctlUDSpin30.ExcludeFromChecksum = false;
@@ -598,7 +598,7 @@ namespace PanelBribera
             this.ctlUDSpin31.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin31.BoxWidth = 0;
             this.ctlUDSpin31.Changed = true;
-            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin31.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin31.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin31.DestinationObject = 45;
             this.ctlUDSpin31.ExcludeFromChecksum = false;
@@ -630,7 +630,7 @@ namespace PanelBribera
             this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin32.BoxWidth = 0;
             this.ctlUDSpin32.Changed = true;
-            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin32.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin32.DestinationObject = 45;
             this.ctlUDSpin32.ExcludeFromChecksum = false;

@@ -16,7 +16,7 @@ namespace PanelBribera
     {
         private void InitializeComponentPart10()
         {
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin20)).ExcludeFromChecksum = false;
@@ -52,7 +52,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin21.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin21)).ExcludeFromChecksum = false;
@@ -88,7 +88,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin22.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).DestinationObject = 65;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin22)).ExcludeFromChecksum = false;
@@ -123,7 +123,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin17.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin17)).ExcludeFromChecksum = false;
@@ -157,7 +157,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin18.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin18)).ExcludeFromChecksum = false;
@@ -192,7 +192,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin19.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).DestinationObject = 64;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin19)).ExcludeFromChecksum = false;
@@ -347,7 +347,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthb2.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlWidthb2)).ExcludeFromChecksum = false;
@@ -383,7 +383,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin4.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin4)).ExcludeFromChecksum = false;
@@ -418,7 +418,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin6.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).DestinationObject = 67;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin6)).ExcludeFromChecksum = false;
@@ -454,7 +454,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin7.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin7)).ExcludeFromChecksum = false;
@@ -490,7 +490,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB3.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlWidthB3)).ExcludeFromChecksum = false;
@@ -526,7 +526,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin8.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).DestinationObject = 68;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin8)).ExcludeFromChecksum = false;
@@ -561,7 +561,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin9.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin9)).ExcludeFromChecksum = false;
@@ -596,7 +596,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB4.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlWidthB4)).ExcludeFromChecksum = false;
@@ -632,7 +632,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin10.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).DestinationObject = 69;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin10)).ExcludeFromChecksum = false;
@@ -668,7 +668,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin11.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin11)).ExcludeFromChecksum = false;
@@ -704,7 +704,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB5.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlWidthB5)).ExcludeFromChecksum = false;
@@ -740,7 +740,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin12.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).DestinationObject = 70;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin12)).ExcludeFromChecksum = false;
@@ -775,7 +775,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin13.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DataType = ObcomLib.DataTypes.tHz;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin13)).ExcludeFromChecksum = false;
@@ -810,7 +810,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin14.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DataType = ObcomLib.DataTypes.t32Bits;
+            ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DataType = ObcomLib.DataTypes.tdB;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlUDSpin14)).ExcludeFromChecksum = false;
@@ -846,7 +846,7 @@ namespace PanelBribera
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB6.BoxWidth = 0;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).Changed = true;
-            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DataType = ObcomLib.DataTypes.t16Bits;
+            ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DataType = ObcomLib.DataTypes.tOct;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DelayUnit = ControlLib.DelayUnits.time;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).DestinationObject = 71;
             ((ControlLib.ctlControlBase)(this.ctlWidthB6)).ExcludeFromChecksum = false;

@@ -51,7 +51,7 @@ namespace PanelBribera
                 this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin33.BoxWidth = 0;
                 this.ctlUDSpin33.Changed = true;
-                this.ctlUDSpin33.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin33.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin33.DestinationObject = 47;
                 this.ctlUDSpin33.ExcludeFromChecksum = false;
@@ -82,7 +82,7 @@ namespace PanelBribera
                 this.ctlUDSpin34.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin34.BoxWidth = 0;
                 this.ctlUDSpin34.Changed = true;
-                this.ctlUDSpin34.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin34.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin34.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin34.DestinationObject = 47;
                 this.ctlUDSpin34.ExcludeFromChecksum = false;
@@ -114,7 +114,7 @@ namespace PanelBribera
                 this.ctlUDSpin35.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin35.BoxWidth = 0;
                 this.ctlUDSpin35.Changed = true;
-                this.ctlUDSpin35.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin35.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin35.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin35.DestinationObject = 48;
                 this.ctlUDSpin35.ExcludeFromChecksum = false;
@@ -146,7 +146,7 @@ namespace PanelBribera
                 this.ctlWidthA3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlWidthA3.BoxWidth = 0;
                 this.ctlWidthA3.Changed = true;
-                this.ctlWidthA3.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlWidthA3.DataType = ObcomLib.DataTypes.tOct;
                 this.ctlWidthA3.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlWidthA3.DestinationObject = 48;
                 this.ctlWidthA3.ExcludeFromChecksum = false;
@@ -178,7 +178,7 @@ namespace PanelBribera
                 this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin36.BoxWidth = 0;
                 this.ctlUDSpin36.Changed = true;
-                this.ctlUDSpin36.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin36.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin36.DestinationObject = 48;
                 this.ctlUDSpin36.ExcludeFromChecksum = false;
@@ -209,7 +209,7 @@ namespace PanelBribera
                 this.ctlUDSpin37.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin37.BoxWidth = 0;
                 this.ctlUDSpin37.Changed = true;
-                this.ctlUDSpin37.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin37.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin37.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin37.DestinationObject = 49;
                 this.ctlUDSpin37.ExcludeFromChecksum = false;
@@ -240,7 +240,7 @@ namespace PanelBribera
                 this.ctlWidthA4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlWidthA4.BoxWidth = 0;
                 this.ctlWidthA4.Changed = true;
-                this.ctlWidthA4.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlWidthA4.DataType = ObcomLib.DataTypes.tOct;
                 this.ctlWidthA4.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlWidthA4.DestinationObject = 49;
                 this.ctlWidthA4.ExcludeFromChecksum = false;
@@ -272,7 +272,7 @@ namespace PanelBribera
                 this.ctlUDSpin38.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin38.BoxWidth = 0;
                 this.ctlUDSpin38.Changed = true;
-                this.ctlUDSpin38.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin38.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin38.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin38.DestinationObject = 49;
                 this.ctlUDSpin38.ExcludeFromChecksum = false;
@@ -304,7 +304,7 @@ namespace PanelBribera
                 this.ctlUDSpin39.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin39.BoxWidth = 0;
                 this.ctlUDSpin39.Changed = true;
-                this.ctlUDSpin39.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin39.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin39.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin39.DestinationObject = 50;
                 this.ctlUDSpin39.ExcludeFromChecksum = false;
@@ -336,7 +336,7 @@ namespace PanelBribera
                 this.ctlWidthA5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlWidthA5.BoxWidth = 0;
                 this.ctlWidthA5.Changed = true;
-                this.ctlWidthA5.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlWidthA5.DataType = ObcomLib.DataTypes.tOct;
                 this.ctlWidthA5.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlWidthA5.DestinationObject = 50;
                 this.ctlWidthA5.ExcludeFromChecksum = false;
@@ -368,7 +368,7 @@ namespace PanelBribera
                 this.ctlUDSpin40.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin40.BoxWidth = 0;
                 this.ctlUDSpin40.Changed = true;
-                this.ctlUDSpin40.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin40.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin40.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin40.DestinationObject = 50;
                 this.ctlUDSpin40.ExcludeFromChecksum = false;
@@ -399,7 +399,7 @@ namespace PanelBribera
                 this.ctlUDSpin41.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin41.BoxWidth = 0;
                 this.ctlUDSpin41.Changed = true;
-                this.ctlUDSpin41.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin41.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin41.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin41.DestinationObject = 51;
                 this.ctlUDSpin41.ExcludeFromChecksum = false;
@@ -430,7 +430,7 @@ namespace PanelBribera
                 this.ctlUDSpin42.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin42.BoxWidth = 0;
                 this.ctlUDSpin42.Changed = true;
-                this.ctlUDSpin42.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin42.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin42.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin42.DestinationObject = 51;
                 this.ctlUDSpin42.ExcludeFromChecksum = false;
@@ -462,7 +462,7 @@ namespace PanelBribera
                 this.ctlWidthA6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlWidthA6.BoxWidth = 0;
                 this.ctlWidthA6.Changed = true;
-                this.ctlWidthA6.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlWidthA6.DataType = ObcomLib.DataTypes.tOct;
                 this.ctlWidthA6.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlWidthA6.DestinationObject = 51;
                 this.ctlWidthA6.ExcludeFromChecksum = false;
@@ -494,7 +494,7 @@ namespace PanelBribera
                 this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin1.BoxWidth = 0;
                 this.ctlUDSpin1.Changed = true;
-                this.ctlUDSpin1.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin1.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin1.DestinationObject = 46;
                 this.ctlUDSpin1.ExcludeFromChecksum = false;
@@ -524,7 +524,7 @@ namespace PanelBribera
                 this.ctlUDSpin5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin5.BoxWidth = 0;
                 this.ctlUDSpin5.Changed = true;
-                this.ctlUDSpin5.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin5.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin5.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin5.DestinationObject = 46;
                 this.ctlUDSpin5.ExcludeFromChecksum = false;
@@ -555,7 +555,7 @@ namespace PanelBribera
                 this.ctlWidthA1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlWidthA1.BoxWidth = 0;
                 this.ctlWidthA1.Changed = true;
-                this.ctlWidthA1.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlWidthA1.DataType = ObcomLib.DataTypes.tOct;
                 this.ctlWidthA1.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlWidthA1.DestinationObject = 46;
                 this.ctlWidthA1.ExcludeFromChecksum = false;
@@ -586,7 +586,7 @@ namespace PanelBribera
                 this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin27.BoxWidth = 0;
                 this.ctlUDSpin27.Changed = true;
-                this.ctlUDSpin27.DataType = ObcomLib.DataTypes.t16Bits;
+                this.ctlUDSpin27.DataType = ObcomLib.DataTypes.tHz;
                 this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin27.DestinationObject = 44;
                 this.ctlUDSpin27.ExcludeFromChecksum = false;
@@ -616,7 +616,7 @@ namespace PanelBribera
                 this.ctlUDSpin28.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin28.BoxWidth = 0;
                 this.ctlUDSpin28.Changed = true;
-                this.ctlUDSpin28.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin28.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin28.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin28.DestinationObject = 44;
                 this.ctlUDSpin28.ExcludeFromChecksum = false;
@@ -647,7 +647,7 @@ namespace PanelBribera
                 this.ctlUDSpin29.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
                 this.ctlUDSpin29.BoxWidth = 0;
                 this.ctlUDSpin29.Changed = true;
-                this.ctlUDSpin29.DataType = ObcomLib.DataTypes.t32Bits;
+                this.ctlUDSpin29.DataType = ObcomLib.DataTypes.tdB;
                 this.ctlUDSpin29.DelayUnit = ControlLib.DelayUnits.time;
                 this.ctlUDSpin29.DestinationObject = 44;
                 this.ctlUDSpin29.ExcludeFromChecksum = false;

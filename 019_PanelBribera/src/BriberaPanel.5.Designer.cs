@@ -81,7 +81,7 @@ namespace PanelBribera
             ctlUDSpin107.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin107.BoxWidth = 64;
             ctlUDSpin107.Changed = true;
-            ctlUDSpin107.DataType = ObcomLib.DataTypes.t8Bits;
+            ctlUDSpin107.DataType = ObcomLib.DataTypes.mS;
             ctlUDSpin107.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin107.DestinationObject = 0x4E;
             ctlUDSpin107.Label = "Time Const";
@@ -204,7 +204,7 @@ namespace PanelBribera
             ctlButtonPushPushBridgeUser.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
             ctlButtonPushPushBridgeUser.ColorChecked = Color.Yellow;
             ctlButtonPushPushBridgeUser.ColorUnchecked = SystemColors.Control;
-            ctlButtonPushPushBridgeUser.DataType = ObcomLib.DataTypes.t8Bits;
+            ctlButtonPushPushBridgeUser.DataType = ObcomLib.DataTypes.t4Bits;
             ctlButtonPushPushBridgeUser.DelayUnit = ControlLib.DelayUnits.time;
             ctlButtonPushPushBridgeUser.DestinationObject = 0x3A;
             ctlButtonPushPushBridgeUser.HonourThemes = true;
@@ -315,7 +315,7 @@ namespace PanelBribera
             ctlFaderInputGain.Changed = true;
             ctlFaderInputGain.ControlAbsoluteTop = 48;
             ctlFaderInputGain.ControlHeight = 0;
-            ctlFaderInputGain.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlFaderInputGain.DataType = ObcomLib.DataTypes.tdB;
             ctlFaderInputGain.DelayUnit = ControlLib.DelayUnits.time;
             ctlFaderInputGain.DestinationObject = 0x0A;
             ctlFaderInputGain.ExcludeFromChecksum = false;
@@ -389,7 +389,7 @@ namespace PanelBribera
             ctlMeterInputB.Changed = false;
             ctlMeterInputB.ControlAbsoluteTop = 0;
             ctlMeterInputB.ControlHeight = 57;
-            ctlMeterInputB.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlMeterInputB.DataType = ObcomLib.DataTypes.tdB;
             ctlMeterInputB.DelayUnit = ControlLib.DelayUnits.time;
             ctlMeterInputB.DestinationObject = 0x27;
             ctlMeterInputB.ExcludeFromChecksum = false;
@@ -455,7 +455,7 @@ namespace PanelBribera
             ctlMeterInputA.Changed = false;
             ctlMeterInputA.ControlAbsoluteTop = 0;
             ctlMeterInputA.ControlHeight = 57;
-            ctlMeterInputA.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlMeterInputA.DataType = ObcomLib.DataTypes.tdB;
             ctlMeterInputA.DelayUnit = ControlLib.DelayUnits.time;
             ctlMeterInputA.DestinationObject = 0x18;
             ctlMeterInputA.ExcludeFromChecksum = false;
@@ -498,7 +498,7 @@ namespace PanelBribera
             ctlFreeTextDevName.Blob = new Byte[] {DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET, DELAY_MAX_TO_BUFFER_OFFSET};
             ctlFreeTextDevName.BoxWidth = 0;
             ctlFreeTextDevName.Changed = true;
-            ctlFreeTextDevName.DataType = ObcomLib.DataTypes.tNone;
+            ctlFreeTextDevName.DataType = ObcomLib.DataTypes.Blob;
             ctlFreeTextDevName.DelayUnit = ControlLib.DelayUnits.time;
             ctlFreeTextDevName.DestinationObject = 0x1;
             ctlFreeTextDevName.ExcludeFromSerialization = true;
@@ -645,7 +645,7 @@ namespace PanelBribera
             ctlFaderInputGainB.Changed = true;
             ctlFaderInputGainB.ControlAbsoluteTop = 48;
             ctlFaderInputGainB.ControlHeight = 0;
-            ctlFaderInputGainB.DataType = ObcomLib.DataTypes.t32Bits;
+            ctlFaderInputGainB.DataType = ObcomLib.DataTypes.tdB;
             ctlFaderInputGainB.DelayUnit = ControlLib.DelayUnits.time;
             ctlFaderInputGainB.DestinationObject = 0x19;
             ctlFaderInputGainB.ExcludeFromChecksum = false;

@@ -34,7 +34,7 @@ namespace PanelBribera
             this.ctlUDSpin15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin15.BoxWidth = 0;
             this.ctlUDSpin15.Changed = true;
-            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin15.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin15.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin15.DestinationObject = 66;
             this.ctlUDSpin15.ExcludeFromChecksum = false;
@@ -67,7 +67,7 @@ namespace PanelBribera
             this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin16.BoxWidth = 0;
             this.ctlUDSpin16.Changed = true;
-            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin16.DestinationObject = 66;
             this.ctlUDSpin16.ExcludeFromChecksum = false;
@@ -101,7 +101,7 @@ namespace PanelBribera
             this.ctlWidthB1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthB1.BoxWidth = 0;
             this.ctlWidthB1.Changed = true;
-            this.ctlWidthB1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlWidthB1.DataType = ObcomLib.DataTypes.tOct;
             this.ctlWidthB1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlWidthB1.DestinationObject = 66;
             this.ctlWidthB1.ExcludeFromChecksum = false;
@@ -205,7 +205,7 @@ namespace PanelBribera
             this.ctlUDSpin119.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin119.BoxWidth = 0;
             this.ctlUDSpin119.Changed = true;
-            this.ctlUDSpin119.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin119.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin119.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin119.DestinationObject = 11;
             this.ctlUDSpin119.ExcludeFromChecksum = false;
@@ -251,7 +251,7 @@ namespace PanelBribera
             this.ctlUDSpin120.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin120.BoxWidth = 0;
             this.ctlUDSpin120.Changed = true;
-            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin120.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin120.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin120.DestinationObject = 26;
             this.ctlUDSpin120.ExcludeFromChecksum = false;
@@ -298,7 +298,7 @@ namespace PanelBribera
             this.ctlUDSpin116.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin116.BoxWidth = 0;
             this.ctlUDSpin116.Changed = true;
-            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin116.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin116.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin116.DestinationObject = 61;
             this.ctlUDSpin116.ExcludeFromChecksum = false;
@@ -345,7 +345,7 @@ namespace PanelBribera
             this.ctlUDSpin115.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin115.BoxWidth = 0;
             this.ctlUDSpin115.Changed = true;
-            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin115.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin115.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin115.DestinationObject = 41;
             this.ctlUDSpin115.ExcludeFromChecksum = false;
@@ -536,7 +536,7 @@ namespace PanelBribera
             this.ctlUDSpin112.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin112.BoxWidth = 64;
             this.ctlUDSpin112.Changed = true;
-            this.ctlUDSpin112.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin112.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin112.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin112.DestinationObject = 74;
             this.ctlUDSpin112.ExcludeFromChecksum = false;
@@ -570,7 +570,7 @@ namespace PanelBribera
             this.ctlUDSpin113.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin113.BoxWidth = 64;
             this.ctlUDSpin113.Changed = true;
-            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin113.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin113.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin113.DestinationObject = 54;
             this.ctlUDSpin113.ExcludeFromChecksum = false;

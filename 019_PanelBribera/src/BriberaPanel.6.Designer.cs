@@ -337,7 +337,7 @@ namespace PanelBribera
             this.ctlIndicatorBridge.ColorActive = System.Drawing.Color.Yellow;
             this.ctlIndicatorBridge.ColorInactive = System.Drawing.Color.Black;
             this.ctlIndicatorBridge.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorBridge.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlIndicatorBridge.DataType = ObcomLib.DataTypes.t4Bits;
             this.ctlIndicatorBridge.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlIndicatorBridge.DestinationObject = 58;
             this.ctlIndicatorBridge.Label = "Bridge";
@@ -367,7 +367,7 @@ namespace PanelBribera
             this.ctlUDSpinLimUser2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinLimUser2.BoxWidth = 50;
             this.ctlUDSpinLimUser2.Changed = true;
-            this.ctlUDSpinLimUser2.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpinLimUser2.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpinLimUser2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinLimUser2.DestinationObject = 74;
             this.ctlUDSpinLimUser2.ExcludeFromChecksum = false;
@@ -518,7 +518,7 @@ namespace PanelBribera
             this.ctlUDSpinLimUser1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpinLimUser1.BoxWidth = 50;
             this.ctlUDSpinLimUser1.Changed = true;
-            this.ctlUDSpinLimUser1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpinLimUser1.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpinLimUser1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpinLimUser1.DestinationObject = 54;
             this.ctlUDSpinLimUser1.ExcludeFromChecksum = false;
@@ -609,7 +609,7 @@ namespace PanelBribera
             this.ctlFaderOutTrim1.Changed = true;
             this.ctlFaderOutTrim1.ControlAbsoluteTop = 48;
             this.ctlFaderOutTrim1.ControlHeight = 0;
-            this.ctlFaderOutTrim1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlFaderOutTrim1.DataType = ObcomLib.DataTypes.tdB;
             this.ctlFaderOutTrim1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFaderOutTrim1.DestinationObject = 40;
             this.ctlFaderOutTrim1.ExcludeFromChecksum = false;

@@ -33,7 +33,7 @@ namespace PanelBribera
             this.ctlTextMorphLimThreshUser2.Changed = false;
             this.ctlTextMorphLimThreshUser2.ControlWidth = 0;
             this.ctlTextMorphLimThreshUser2.DacRmsVolts = 1.433;
-            this.ctlTextMorphLimThreshUser2.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlTextMorphLimThreshUser2.DataType = ObcomLib.DataTypes.tdB;
             this.ctlTextMorphLimThreshUser2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlTextMorphLimThreshUser2.DestinationObject = 74;
             this.ctlTextMorphLimThreshUser2.Label = "Label";
@@ -64,7 +64,7 @@ namespace PanelBribera
             this.ctlTextMorphLimThreshUser1.Changed = false;
             this.ctlTextMorphLimThreshUser1.ControlWidth = 0;
             this.ctlTextMorphLimThreshUser1.DacRmsVolts = 1.433;
-            this.ctlTextMorphLimThreshUser1.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlTextMorphLimThreshUser1.DataType = ObcomLib.DataTypes.tdB;
             this.ctlTextMorphLimThreshUser1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlTextMorphLimThreshUser1.DestinationObject = 54;
             this.ctlTextMorphLimThreshUser1.Label = "Label";

@@ -430,7 +430,7 @@ namespace PanelBribera
             this.ctlIndicator1.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator1.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicator1.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator1.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicator1.DataType = global::ObcomLib.DataTypes.t4Bits;
             this.ctlIndicator1.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicator1.DestinationObject = 4;
             this.ctlIndicator1.ExcludeFromSerialization = true;
@@ -465,7 +465,7 @@ namespace PanelBribera
             this.ctlIndicator2.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicator2.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicator2.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicator2.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicator2.DataType = global::ObcomLib.DataTypes.t4Bits;
             this.ctlIndicator2.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicator2.DestinationObject = 58;
             this.ctlIndicator2.ExcludeFromSerialization = true;
@@ -500,7 +500,7 @@ namespace PanelBribera
             this.ctlIndicatorClipB.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicatorClipB.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicatorClipB.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorClipB.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicatorClipB.DataType = global::ObcomLib.DataTypes.t4Bits;
             this.ctlIndicatorClipB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicatorClipB.DestinationObject = 78;
             this.ctlIndicatorClipB.ExcludeFromSerialization = true;
@@ -535,7 +535,7 @@ namespace PanelBribera
             this.ctlLimitsIndicatorDriverA.ColorActive = System.Drawing.Color.Red;
             this.ctlLimitsIndicatorDriverA.ColorInactive = System.Drawing.Color.Lime;
             this.ctlLimitsIndicatorDriverA.ColorIntermediate = System.Drawing.Color.DarkGray;
-            this.ctlLimitsIndicatorDriverA.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlLimitsIndicatorDriverA.DataType = global::ObcomLib.DataTypes.tR;
             this.ctlLimitsIndicatorDriverA.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlLimitsIndicatorDriverA.DestinationObject = 59;
             this.ctlLimitsIndicatorDriverA.ExcludeFromSerialization = true;
@@ -587,7 +587,7 @@ namespace PanelBribera
             this.ctlIndicatorAmp.ColorActive = System.Drawing.Color.Red;
             this.ctlIndicatorAmp.ColorInactive = System.Drawing.Color.Lime;
             this.ctlIndicatorAmp.ColorIntermediate = System.Drawing.Color.Black;
-            this.ctlIndicatorAmp.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlIndicatorAmp.DataType = global::ObcomLib.DataTypes.t4Bits;
             this.ctlIndicatorAmp.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlIndicatorAmp.DestinationObject = 4;
             this.ctlIndicatorAmp.ExcludeFromSerialization = true;
@@ -658,7 +658,7 @@ namespace PanelBribera
             this.ctlMeterVerticalTemp.Changed = false;
             this.ctlMeterVerticalTemp.ControlAbsoluteTop = 0;
             this.ctlMeterVerticalTemp.ControlHeight = 28;
-            this.ctlMeterVerticalTemp.DataType = global::ObcomLib.DataTypes.t8Bits;
+            this.ctlMeterVerticalTemp.DataType = global::ObcomLib.DataTypes.tPercent;
             this.ctlMeterVerticalTemp.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlMeterVerticalTemp.DestinationObject = 4;
             this.ctlMeterVerticalTemp.ExcludeFromSerialization = true;
@@ -710,7 +710,7 @@ namespace PanelBribera
             this.ctlLimitsIndicatorDriverB.ColorActive = System.Drawing.Color.Red;
             this.ctlLimitsIndicatorDriverB.ColorInactive = System.Drawing.Color.Lime;
             this.ctlLimitsIndicatorDriverB.ColorIntermediate = System.Drawing.Color.DarkGray;
-            this.ctlLimitsIndicatorDriverB.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlLimitsIndicatorDriverB.DataType = global::ObcomLib.DataTypes.tR;
             this.ctlLimitsIndicatorDriverB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlLimitsIndicatorDriverB.DestinationObject = 79;
             this.ctlLimitsIndicatorDriverB.ExcludeFromSerialization = true;
@@ -756,7 +756,7 @@ namespace PanelBribera
             this.ctlMeterLimB.Changed = false;
             this.ctlMeterLimB.ControlAbsoluteTop = 0;
             this.ctlMeterLimB.ControlHeight = 48;
-            this.ctlMeterLimB.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlMeterLimB.DataType = global::ObcomLib.DataTypes.tdB;
             this.ctlMeterLimB.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlMeterLimB.DestinationObject = 73;
             this.ctlMeterLimB.ExcludeFromChecksum = false;
@@ -805,7 +805,7 @@ namespace PanelBribera
             this.ctlHfGain.Changed = true;
             this.ctlHfGain.ControlAbsoluteTop = 63;
             this.ctlHfGain.ControlHeight = 0;
-            this.ctlHfGain.DataType = global::ObcomLib.DataTypes.t16Bits;
+            this.ctlHfGain.DataType = global::ObcomLib.DataTypes.tdB;
             this.ctlHfGain.DelayUnit = global::ControlLib.DelayUnits.time;
             this.ctlHfGain.DestinationObject = 60;
             this.ctlHfGain.ExcludeFromChecksum = false;
@@ -861,7 +861,7 @@ namespace PanelBribera
             this.ctlMute2.CheckedStyle = ControlPrimitives.CheckedStyle.Colour;
             this.ctlMute2.ColorChecked = System.Drawing.Color.Red;
             this.ctlMute2.ColorUnchecked = System.Drawing.SystemColors.Control;
-            this.ctlMute2.DataType = global::ObcomLib.DataTypes.t32Bits;
+            this.ctlMute2.DataType = global::ObcomLib.DataTypes.t4Bits;
 
             InitializeComponentPart2();
             InitializeComponentPart3();

@@ -246,7 +246,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin92)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin92.BoxWidth = 128;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).DestinationObject = 13;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin92)).ExcludeFromChecksum = false;
@@ -383,7 +383,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin94)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin94.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).DestinationObject = 22;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin94)).ExcludeFromChecksum = false;
@@ -540,7 +540,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin138)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin138.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin138)).ExcludeFromChecksum = false;
@@ -573,7 +573,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin139)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin139.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).DestinationObject = 17;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin139)).ExcludeFromChecksum = false;
@@ -607,7 +607,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin140)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin140.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin140)).ExcludeFromChecksum = false;
@@ -641,7 +641,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin141)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin141.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).DestinationObject = 18;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin141)).ExcludeFromChecksum = false;
@@ -674,7 +674,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin142)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin142.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin142)).ExcludeFromChecksum = false;
@@ -707,7 +707,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin143)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin143.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).DestinationObject = 19;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin143)).ExcludeFromChecksum = false;
@@ -741,7 +741,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin144)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin144.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin144)).ExcludeFromChecksum = false;
@@ -775,7 +775,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin145)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin145.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).DestinationObject = 20;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin145)).ExcludeFromChecksum = false;

@@ -26,7 +26,7 @@ namespace PanelBribera
 			this.ctlUDSpin77.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin77.BoxWidth = 64;
 			this.ctlUDSpin77.Changed = true;
-			this.ctlUDSpin77.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin77.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin77.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin77.DestinationObject = 32;
 			this.ctlUDSpin77.ExcludeFromChecksum = false;
@@ -61,7 +61,7 @@ namespace PanelBribera
 			this.ctlUDSpin78.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin78.BoxWidth = 64;
 			this.ctlUDSpin78.Changed = true;
-			this.ctlUDSpin78.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin78.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin78.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin78.DestinationObject = 33;
 			this.ctlUDSpin78.ExcludeFromChecksum = false;
@@ -96,7 +96,7 @@ namespace PanelBribera
 			this.ctlUDSpin79.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin79.BoxWidth = 64;
 			this.ctlUDSpin79.Changed = true;
-			this.ctlUDSpin79.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin79.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin79.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin79.DestinationObject = 34;
 			this.ctlUDSpin79.ExcludeFromChecksum = false;
@@ -131,7 +131,7 @@ namespace PanelBribera
 			this.ctlUDSpin80.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin80.BoxWidth = 64;
 			this.ctlUDSpin80.Changed = true;
-			this.ctlUDSpin80.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin80.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin80.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin80.DestinationObject = 36;
 			this.ctlUDSpin80.ExcludeFromChecksum = false;
@@ -166,7 +166,7 @@ namespace PanelBribera
 			this.ctlUDSpin81.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin81.BoxWidth = 64;
 			this.ctlUDSpin81.Changed = true;
-			this.ctlUDSpin81.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin81.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin81.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin81.DestinationObject = 37;
 			this.ctlUDSpin81.ExcludeFromChecksum = false;
@@ -201,7 +201,7 @@ namespace PanelBribera
 			this.ctlUDSpin82.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin82.BoxWidth = 64;
 			this.ctlUDSpin82.Changed = true;
-			this.ctlUDSpin82.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin82.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin82.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin82.DestinationObject = 38;
 			this.ctlUDSpin82.ExcludeFromChecksum = false;
@@ -236,7 +236,7 @@ namespace PanelBribera
 			this.ctlUDSpin83.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin83.BoxWidth = 64;
 			this.ctlUDSpin83.Changed = true;
-			this.ctlUDSpin83.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin83.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin83.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin83.DestinationObject = 35;
 			this.ctlUDSpin83.ExcludeFromChecksum = false;
@@ -271,7 +271,7 @@ namespace PanelBribera
 			this.ctlUDSpin84.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin84.BoxWidth = 0;
 			this.ctlUDSpin84.Changed = true;
-			this.ctlUDSpin84.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin84.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin84.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin84.DestinationObject = 29;
 			this.ctlUDSpin84.ExcludeFromChecksum = false;
@@ -305,7 +305,7 @@ namespace PanelBribera
 			this.ctlUDSpin85.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin85.BoxWidth = 64;
 			this.ctlUDSpin85.Changed = true;
-			this.ctlUDSpin85.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin85.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin85.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin85.DestinationObject = 29;
 			this.ctlUDSpin85.ExcludeFromChecksum = false;
@@ -353,7 +353,7 @@ namespace PanelBribera
 			this.ctlUDSpin86.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin86.BoxWidth = 0;
 			this.ctlUDSpin86.Changed = true;
-			this.ctlUDSpin86.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin86.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin86.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin86.DestinationObject = 29;
 			this.ctlUDSpin86.ExcludeFromChecksum = false;
@@ -402,7 +402,7 @@ namespace PanelBribera
 			this.ctlUDSpin87.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin87.BoxWidth = 0;
 			this.ctlUDSpin87.Changed = true;
-			this.ctlUDSpin87.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin87.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin87.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin87.DestinationObject = 30;
 			this.ctlUDSpin87.ExcludeFromChecksum = false;
@@ -436,7 +436,7 @@ namespace PanelBribera
 			this.ctlUDSpin88.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin88.BoxWidth = 0;
 			this.ctlUDSpin88.Changed = true;
-			this.ctlUDSpin88.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin88.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin88.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin88.DestinationObject = 30;
 			this.ctlUDSpin88.ExcludeFromChecksum = false;
@@ -470,7 +470,7 @@ namespace PanelBribera
 			this.ctlUDSpin93.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin93.BoxWidth = 0;
 			this.ctlUDSpin93.Changed = true;
-			this.ctlUDSpin93.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin93.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin93.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin93.DestinationObject = 30;
 			this.ctlUDSpin93.ExcludeFromChecksum = false;
@@ -572,7 +572,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpin59)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin59.BoxWidth = 128;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DataType = ObcomLib.DataTypes.t8Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DataType = ObcomLib.DataTypes.tHz;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).DestinationObject = 28;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin59)).ExcludeFromChecksum = false;

@@ -41,7 +41,7 @@ namespace PanelBribera
 			this.ctlUDSpin146.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin146.BoxWidth = 0;
 			this.ctlUDSpin146.Changed = true;
-			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin146.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin146.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin146.DestinationObject = 21;
 			this.ctlUDSpin146.ExcludeFromChecksum = false;
@@ -75,7 +75,7 @@ namespace PanelBribera
 			this.ctlUDSpin147.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin147.BoxWidth = 0;
 			this.ctlUDSpin147.Changed = true;
-			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin147.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin147.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin147.DestinationObject = 21;
 			this.ctlUDSpin147.ExcludeFromChecksum = false;
@@ -110,7 +110,7 @@ namespace PanelBribera
 			this.ctlUDSpin148.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin148.BoxWidth = 64;
 			this.ctlUDSpin148.Changed = true;
-			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin148.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin148.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin148.DestinationObject = 16;
 			this.ctlUDSpin148.ExcludeFromChecksum = false;
@@ -143,7 +143,7 @@ namespace PanelBribera
 			this.ctlUDSpin149.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin149.BoxWidth = 64;
 			this.ctlUDSpin149.Changed = true;
-			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin149.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin149.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin149.DestinationObject = 16;
 			this.ctlUDSpin149.ExcludeFromChecksum = false;
@@ -177,7 +177,7 @@ namespace PanelBribera
 			this.ctlUDSpin96.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin96.BoxWidth = 0;
 			this.ctlUDSpin96.Changed = true;
-			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin96.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin96.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin96.DestinationObject = 23;
 			this.ctlUDSpin96.ExcludeFromChecksum = false;
@@ -226,7 +226,7 @@ namespace PanelBribera
 			this.ctlUDSpin97.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin97.BoxWidth = 0;
 			this.ctlUDSpin97.Changed = true;
-			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin97.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin97.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin97.DestinationObject = 23;
 			this.ctlUDSpin97.ExcludeFromChecksum = false;
@@ -261,7 +261,7 @@ namespace PanelBribera
 			this.ctlUDSpin44.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin44.BoxWidth = 64;
 			this.ctlUDSpin44.Changed = true;
-			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin44.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin44.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin44.DestinationObject = 16;
 			this.ctlUDSpin44.ExcludeFromChecksum = false;
@@ -295,7 +295,7 @@ namespace PanelBribera
 			this.ctlUDSpin46.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin46.BoxWidth = 64;
 			this.ctlUDSpin46.Changed = true;
-			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin46.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin46.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin46.DestinationObject = 17;
 			this.ctlUDSpin46.ExcludeFromChecksum = false;
@@ -330,7 +330,7 @@ namespace PanelBribera
 			this.ctlUDSpin47.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin47.BoxWidth = 64;
 			this.ctlUDSpin47.Changed = true;
-			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin47.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin47.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin47.DestinationObject = 18;
 			this.ctlUDSpin47.ExcludeFromChecksum = false;
@@ -365,7 +365,7 @@ namespace PanelBribera
 			this.ctlUDSpin48.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin48.BoxWidth = 64;
 			this.ctlUDSpin48.Changed = true;
-			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin48.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin48.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin48.DestinationObject = 19;
 			this.ctlUDSpin48.ExcludeFromChecksum = false;
@@ -400,7 +400,7 @@ namespace PanelBribera
 			this.ctlUDSpin49.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin49.BoxWidth = 64;
 			this.ctlUDSpin49.Changed = true;
-			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin49.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin49.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin49.DestinationObject = 21;
 			this.ctlUDSpin49.ExcludeFromChecksum = false;
@@ -435,7 +435,7 @@ namespace PanelBribera
 			this.ctlUDSpin50.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin50.BoxWidth = 64;
 			this.ctlUDSpin50.Changed = true;
-			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin50.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin50.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin50.DestinationObject = 22;
 			this.ctlUDSpin50.ExcludeFromChecksum = false;
@@ -470,7 +470,7 @@ namespace PanelBribera
 			this.ctlUDSpin51.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin51.BoxWidth = 64;
 			this.ctlUDSpin51.Changed = true;
-			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin51.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin51.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin51.DestinationObject = 23;
 			this.ctlUDSpin51.ExcludeFromChecksum = false;
@@ -505,7 +505,7 @@ namespace PanelBribera
 			this.ctlUDSpin52.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin52.BoxWidth = 64;
 			this.ctlUDSpin52.Changed = true;
-			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin52.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlUDSpin52.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin52.DestinationObject = 20;
 			this.ctlUDSpin52.ExcludeFromChecksum = false;
@@ -540,7 +540,7 @@ namespace PanelBribera
 			this.ctlUDSpin151.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin151.BoxWidth = 0;
 			this.ctlUDSpin151.Changed = true;
-			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin151.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin151.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin151.DestinationObject = 14;
 			this.ctlUDSpin151.ExcludeFromChecksum = false;
@@ -574,7 +574,7 @@ namespace PanelBribera
 			this.ctlUDSpin150.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin150.BoxWidth = 64;
 			this.ctlUDSpin150.Changed = true;
-			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin150.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin150.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin150.DestinationObject = 14;
 			this.ctlUDSpin150.ExcludeFromChecksum = false;
@@ -622,7 +622,7 @@ namespace PanelBribera
 			this.ctlUDSpin152.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin152.BoxWidth = 0;
 			this.ctlUDSpin152.Changed = true;
-			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin152.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin152.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin152.DestinationObject = 14;
 			this.ctlUDSpin152.ExcludeFromChecksum = false;
@@ -671,7 +671,7 @@ namespace PanelBribera
 			this.ctlUDSpin54.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin54.BoxWidth = 0;
 			this.ctlUDSpin54.Changed = true;
-			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin54.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin54.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin54.DestinationObject = 15;
 			this.ctlUDSpin54.ExcludeFromChecksum = false;
@@ -705,7 +705,7 @@ namespace PanelBribera
 			this.ctlUDSpin53.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin53.BoxWidth = 0;
 			this.ctlUDSpin53.Changed = true;
-			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.tOct;
+			this.ctlUDSpin53.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlUDSpin53.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin53.DestinationObject = 15;
 			this.ctlUDSpin53.ExcludeFromChecksum = false;
@@ -739,7 +739,7 @@ namespace PanelBribera
 			this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin137.BoxWidth = 0;
 			this.ctlUDSpin137.Changed = true;
-			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.t8Bits;
+			this.ctlUDSpin137.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin137.DestinationObject = 15;
 			this.ctlUDSpin137.ExcludeFromChecksum = false;

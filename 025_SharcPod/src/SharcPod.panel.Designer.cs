@@ -42,7 +42,7 @@ namespace SharcPod
 			this.ctlUDSpin1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin1.BoxWidth = 0;
-			this.ctlUDSpin1.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin1.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin1.DestinationObject = 46;
 			this.ctlUDSpin1.ExcludeFromChecksum = false;
@@ -107,7 +107,7 @@ namespace SharcPod
 			this.ctlWidth11.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth11.BoxWidth = 0;
-			this.ctlWidth11.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlWidth11.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth11.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth11.DestinationObject = 46;
 			this.ctlWidth11.ExcludeFromChecksum = false;
@@ -140,7 +140,7 @@ namespace SharcPod
 			this.ctlUDSpin27.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin27.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin27.BoxWidth = 0;
-			this.ctlUDSpin27.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin27.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin27.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin27.DestinationObject = 44;
 			this.ctlUDSpin27.ExcludeFromChecksum = false;
@@ -269,7 +269,7 @@ namespace SharcPod
 			this.ctlUDSpin24.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin24.BoxWidth = 0;
-			this.ctlUDSpin24.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin24.DataType = ObcomLib.DataTypes.mS;
 			this.ctlUDSpin24.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin24.DestinationObject = 41;
 			this.ctlUDSpin24.ExcludeFromChecksum = false;
@@ -479,7 +479,7 @@ namespace SharcPod
 			this.ctlUDSpin2.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin2.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin2.BoxWidth = 0;
-			this.ctlUDSpin2.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin2.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin2.DestinationObject = 62;
 			this.ctlUDSpin2.ExcludeFromChecksum = false;
@@ -511,7 +511,7 @@ namespace SharcPod
 			this.ctlUDSpin3.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin3.BoxWidth = 0;
-			this.ctlUDSpin3.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin3.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin3.DestinationObject = 63;
 			this.ctlUDSpin3.ExcludeFromChecksum = false;
@@ -655,7 +655,7 @@ namespace SharcPod
 			this.ctlUDSpin22.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin22.BoxWidth = 0;
-			this.ctlUDSpin22.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin22.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin22.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin22.DestinationObject = 65;
 			this.ctlUDSpin22.ExcludeFromChecksum = false;
@@ -778,7 +778,7 @@ namespace SharcPod
 			this.ctlWidth22.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth22.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth22.BoxWidth = 0;
-			this.ctlWidth22.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlWidth22.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth22.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth22.DestinationObject = 67;
 			this.ctlWidth22.ExcludeFromChecksum = false;
@@ -812,7 +812,7 @@ namespace SharcPod
 			this.ctlUDSpin4.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin4.BoxWidth = 0;
-			this.ctlUDSpin4.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlUDSpin4.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin4.DestinationObject = 67;
 			this.ctlUDSpin4.ExcludeFromChecksum = false;

@@ -87,7 +87,7 @@ namespace SharcPod
 			ctlWidthA2.BackColor = Color.Transparent;
 			ctlWidthA2.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA2.BoxWidth = 0;
-			ctlWidthA2.DataType = DataTypes.t8Bits;
+			ctlWidthA2.DataType = DataTypes.tOct;
 			ctlWidthA2.DelayUnit = DelayUnits.time;
 			ctlWidthA2.DestinationObject = 17;
 			ctlWidthA2.ExcludeFromChecksum = false;
@@ -122,7 +122,7 @@ namespace SharcPod
 			ctlUDSpin138.BackColor = Color.Transparent;
 			ctlUDSpin138.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin138.BoxWidth = 0;
-			ctlUDSpin138.DataType = DataTypes.t16Bits;
+			ctlUDSpin138.DataType = DataTypes.tHz;
 			ctlUDSpin138.DelayUnit = DelayUnits.time;
 			ctlUDSpin138.DestinationObject = 17;
 			ctlUDSpin138.ExcludeFromChecksum = false;
@@ -156,7 +156,7 @@ namespace SharcPod
 			ctlUDSpin139.BackColor = Color.Transparent;
 			ctlUDSpin139.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin139.BoxWidth = 0;
-			ctlUDSpin139.DataType = DataTypes.t16Bits;
+			ctlUDSpin139.DataType = DataTypes.tdB;
 			ctlUDSpin139.DelayUnit = DelayUnits.time;
 			ctlUDSpin139.DestinationObject = 17;
 			ctlUDSpin139.ExcludeFromChecksum = false;
@@ -191,7 +191,7 @@ namespace SharcPod
 			ctlUDSpin140.BackColor = Color.Transparent;
 			ctlUDSpin140.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin140.BoxWidth = 0;
-			ctlUDSpin140.DataType = DataTypes.t16Bits;
+			ctlUDSpin140.DataType = DataTypes.tdB;
 			ctlUDSpin140.DelayUnit = DelayUnits.time;
 			ctlUDSpin140.DestinationObject = 18;
 			ctlUDSpin140.ExcludeFromChecksum = false;
@@ -226,7 +226,7 @@ namespace SharcPod
 			ctlWidthA3.BackColor = Color.Transparent;
 			ctlWidthA3.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA3.BoxWidth = 0;
-			ctlWidthA3.DataType = DataTypes.t8Bits;
+			ctlWidthA3.DataType = DataTypes.tOct;
 			ctlWidthA3.DelayUnit = DelayUnits.time;
 			ctlWidthA3.DestinationObject = 18;
 			ctlWidthA3.ExcludeFromChecksum = false;
@@ -261,7 +261,7 @@ namespace SharcPod
 			ctlUDSpin141.BackColor = Color.Transparent;
 			ctlUDSpin141.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin141.BoxWidth = 0;
-			ctlUDSpin141.DataType = DataTypes.t16Bits;
+			ctlUDSpin141.DataType = DataTypes.tHz;
 			ctlUDSpin141.DelayUnit = DelayUnits.time;
 			ctlUDSpin141.DestinationObject = 18;
 			ctlUDSpin141.ExcludeFromChecksum = false;
@@ -295,7 +295,7 @@ namespace SharcPod
 			ctlUDSpin142.BackColor = Color.Transparent;
 			ctlUDSpin142.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin142.BoxWidth = 0;
-			ctlUDSpin142.DataType = DataTypes.t16Bits;
+			ctlUDSpin142.DataType = DataTypes.tHz;
 			ctlUDSpin142.DelayUnit = DelayUnits.time;
 			ctlUDSpin142.DestinationObject = 19;
 			ctlUDSpin142.ExcludeFromChecksum = false;
@@ -329,7 +329,7 @@ namespace SharcPod
 			ctlWidthA4.BackColor = Color.Transparent;
 			ctlWidthA4.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA4.BoxWidth = 0;
-			ctlWidthA4.DataType = DataTypes.t8Bits;
+			ctlWidthA4.DataType = DataTypes.tOct;
 			ctlWidthA4.DelayUnit = DelayUnits.time;
 			ctlWidthA4.DestinationObject = 19;
 			ctlWidthA4.ExcludeFromChecksum = false;
@@ -364,7 +364,7 @@ namespace SharcPod
 			ctlUDSpin143.BackColor = Color.Transparent;
 			ctlUDSpin143.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin143.BoxWidth = 0;
-			ctlUDSpin143.DataType = DataTypes.t16Bits;
+			ctlUDSpin143.DataType = DataTypes.tdB;
 			ctlUDSpin143.DelayUnit = DelayUnits.time;
 			ctlUDSpin143.DestinationObject = 19;
 			ctlUDSpin143.ExcludeFromChecksum = false;
@@ -399,7 +399,7 @@ namespace SharcPod
 			ctlUDSpin144.BackColor = Color.Transparent;
 			ctlUDSpin144.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin144.BoxWidth = 0;
-			ctlUDSpin144.DataType = DataTypes.t16Bits;
+			ctlUDSpin144.DataType = DataTypes.tdB;
 			ctlUDSpin144.DelayUnit = DelayUnits.time;
 			ctlUDSpin144.DestinationObject = 20;
 			ctlUDSpin144.ExcludeFromChecksum = false;
@@ -434,7 +434,7 @@ namespace SharcPod
 			ctlWidthA5.BackColor = Color.Transparent;
 			ctlWidthA5.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA5.BoxWidth = 0;
-			ctlWidthA5.DataType = DataTypes.t8Bits;
+			ctlWidthA5.DataType = DataTypes.tOct;
 			ctlWidthA5.DelayUnit = DelayUnits.time;
 			ctlWidthA5.DestinationObject = 20;
 			ctlWidthA5.ExcludeFromChecksum = false;
@@ -469,7 +469,7 @@ namespace SharcPod
 			ctlUDSpin145.BackColor = Color.Transparent;
 			ctlUDSpin145.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin145.BoxWidth = 0;
-			ctlUDSpin145.DataType = DataTypes.t16Bits;
+			ctlUDSpin145.DataType = DataTypes.tHz;
 			ctlUDSpin145.DelayUnit = DelayUnits.time;
 			ctlUDSpin145.DestinationObject = 20;
 			ctlUDSpin145.ExcludeFromChecksum = false;
@@ -503,7 +503,7 @@ namespace SharcPod
 			ctlUDSpin146.BackColor = Color.Transparent;
 			ctlUDSpin146.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin146.BoxWidth = 0;
-			ctlUDSpin146.DataType = DataTypes.t16Bits;
+			ctlUDSpin146.DataType = DataTypes.tHz;
 			ctlUDSpin146.DelayUnit = DelayUnits.time;
 			ctlUDSpin146.DestinationObject = 21;
 			ctlUDSpin146.ExcludeFromChecksum = false;
@@ -537,7 +537,7 @@ namespace SharcPod
 			ctlUDSpin147.BackColor = Color.Transparent;
 			ctlUDSpin147.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin147.BoxWidth = 0;
-			ctlUDSpin147.DataType = DataTypes.t16Bits;
+			ctlUDSpin147.DataType = DataTypes.tdB;
 			ctlUDSpin147.DelayUnit = DelayUnits.time;
 			ctlUDSpin147.DestinationObject = 21;
 			ctlUDSpin147.ExcludeFromChecksum = false;
@@ -572,7 +572,7 @@ namespace SharcPod
 			ctlWidthA6.BackColor = Color.Transparent;
 			ctlWidthA6.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA6.BoxWidth = 0;
-			ctlWidthA6.DataType = DataTypes.t8Bits;
+			ctlWidthA6.DataType = DataTypes.tOct;
 			ctlWidthA6.DelayUnit = DelayUnits.time;
 			ctlWidthA6.DestinationObject = 21;
 			ctlWidthA6.ExcludeFromChecksum = false;
@@ -607,7 +607,7 @@ namespace SharcPod
 			ctlUDSpin148.BackColor = Color.Transparent;
 			ctlUDSpin148.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin148.BoxWidth = 0;
-			ctlUDSpin148.DataType = DataTypes.t16Bits;
+			ctlUDSpin148.DataType = DataTypes.tHz;
 			ctlUDSpin148.DelayUnit = DelayUnits.time;
 			ctlUDSpin148.DestinationObject = 16;
 			ctlUDSpin148.ExcludeFromChecksum = false;
@@ -640,7 +640,7 @@ namespace SharcPod
 			ctlUDSpin149.BackColor = Color.Transparent;
 			ctlUDSpin149.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin149.BoxWidth = 0;
-			ctlUDSpin149.DataType = DataTypes.t16Bits;
+			ctlUDSpin149.DataType = DataTypes.tdB;
 			ctlUDSpin149.DelayUnit = DelayUnits.time;
 			ctlUDSpin149.DestinationObject = 16;
 			ctlUDSpin149.ExcludeFromChecksum = false;
@@ -674,7 +674,7 @@ namespace SharcPod
 			ctlWidthA1.BackColor = Color.Transparent;
 			ctlWidthA1.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlWidthA1.BoxWidth = 0;
-			ctlWidthA1.DataType = DataTypes.t8Bits;
+			ctlWidthA1.DataType = DataTypes.tOct;
 			ctlWidthA1.DelayUnit = DelayUnits.time;
 			ctlWidthA1.DestinationObject = 16;
 			ctlWidthA1.ExcludeFromChecksum = false;
@@ -708,7 +708,7 @@ namespace SharcPod
 			ctlUDSpin150.BackColor = Color.Transparent;
 			ctlUDSpin150.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin150.BoxWidth = 0;
-			ctlUDSpin150.DataType = DataTypes.t16Bits;
+			ctlUDSpin150.DataType = DataTypes.tHz;
 			ctlUDSpin150.DelayUnit = DelayUnits.time;
 			ctlUDSpin150.DestinationObject = 14;
 			ctlUDSpin150.ExcludeFromChecksum = false;
@@ -741,7 +741,7 @@ namespace SharcPod
 			ctlUDSpin151.BackColor = Color.Transparent;
 			ctlUDSpin151.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin151.BoxWidth = 0;
-			ctlUDSpin151.DataType = DataTypes.t16Bits;
+			ctlUDSpin151.DataType = DataTypes.tdB;
 			ctlUDSpin151.DelayUnit = DelayUnits.time;
 			ctlUDSpin151.DestinationObject = 14;
 			ctlUDSpin151.ExcludeFromChecksum = false;
@@ -775,7 +775,7 @@ namespace SharcPod
 			ctlUDSpin152.BackColor = Color.Transparent;
 			ctlUDSpin152.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin152.BoxWidth = 0;
-			ctlUDSpin152.DataType = DataTypes.t16Bits;
+			ctlUDSpin152.DataType = DataTypes.tdB;
 			ctlUDSpin152.DelayUnit = DelayUnits.time;
 			ctlUDSpin152.DestinationObject = 14;
 			ctlUDSpin152.ExcludeFromChecksum = false;
@@ -841,7 +841,7 @@ namespace SharcPod
 			ctlUDSpin96.BackColor = Color.Transparent;
 			ctlUDSpin96.BandwidthUnit = BandwidthUnits.Octaves;
 			ctlUDSpin96.BoxWidth = 0;
-			ctlUDSpin96.DataType = DataTypes.t16Bits;
+			ctlUDSpin96.DataType = DataTypes.tHz;
 			ctlUDSpin96.DelayUnit = DelayUnits.time;
 			ctlUDSpin96.DestinationObject = 23;
 			ctlUDSpin96.ExcludeFromChecksum = false;

@@ -83,7 +83,7 @@ namespace SharcPod
 			this.ctlWidthB3.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidthB3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidthB3.BoxWidth = 0;
-			this.ctlWidthB3.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlWidthB3.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidthB3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidthB3.DestinationObject = 33;
 			this.ctlWidthB3.ExcludeFromChecksum = false;
@@ -114,7 +114,7 @@ namespace SharcPod
 			this.ctlUDSpin160.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin160.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin160.BoxWidth = 0;
-			this.ctlUDSpin160.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin160.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin160.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin160.DestinationObject = 33;
 			this.ctlUDSpin160.ExcludeFromChecksum = false;
@@ -144,7 +144,7 @@ namespace SharcPod
 			this.ctlUDSpin161.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin161.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin161.BoxWidth = 0;
-			this.ctlUDSpin161.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin161.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin161.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin161.DestinationObject = 34;
 			this.ctlUDSpin161.ExcludeFromChecksum = false;
@@ -174,7 +174,7 @@ namespace SharcPod
 			this.ctlWidthB4.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidthB4.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidthB4.BoxWidth = 0;
-			this.ctlWidthB4.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlWidthB4.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidthB4.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidthB4.DestinationObject = 34;
 			this.ctlWidthB4.ExcludeFromChecksum = false;
@@ -267,7 +267,7 @@ namespace SharcPod
 			this.ctlWidthB5.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidthB5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidthB5.BoxWidth = 0;
-			this.ctlWidthB5.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlWidthB5.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidthB5.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidthB5.DestinationObject = 35;
 			this.ctlWidthB5.ExcludeFromChecksum = false;
@@ -298,7 +298,7 @@ namespace SharcPod
 			this.ctlUDSpin164.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin164.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin164.BoxWidth = 0;
-			this.ctlUDSpin164.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin164.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin164.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin164.DestinationObject = 35;
 			this.ctlUDSpin164.ExcludeFromChecksum = false;
@@ -328,7 +328,7 @@ namespace SharcPod
 			this.ctlUDSpin165.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin165.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin165.BoxWidth = 0;
-			this.ctlUDSpin165.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin165.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin165.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin165.DestinationObject = 36;
 			this.ctlUDSpin165.ExcludeFromChecksum = false;
@@ -389,7 +389,7 @@ namespace SharcPod
 			this.ctlWidthB6.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidthB6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidthB6.BoxWidth = 0;
-			this.ctlWidthB6.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlWidthB6.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidthB6.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidthB6.DestinationObject = 36;
 			this.ctlWidthB6.ExcludeFromChecksum = false;
@@ -420,7 +420,7 @@ namespace SharcPod
 			this.ctlUDSpin169.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin169.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin169.BoxWidth = 0;
-			this.ctlUDSpin169.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin169.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin169.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin169.DestinationObject = 29;
 			this.ctlUDSpin169.ExcludeFromChecksum = false;
@@ -533,7 +533,7 @@ namespace SharcPod
 			this.ctlUDSpin173.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin173.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin173.BoxWidth = 0;
-			this.ctlUDSpin173.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlUDSpin173.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin173.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin173.DestinationObject = 31;
 			this.ctlUDSpin173.ExcludeFromChecksum = false;
@@ -592,7 +592,7 @@ namespace SharcPod
 			this.ctlWidthB1.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidthB1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidthB1.BoxWidth = 0;
-			this.ctlWidthB1.DataType = ObcomLib.DataTypes.tNone;
+			this.ctlWidthB1.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidthB1.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidthB1.DestinationObject = 31;
 			this.ctlWidthB1.ExcludeFromChecksum = false;

@@ -56,7 +56,7 @@ namespace SharcPod
       this.ctlButtonPushPushMuteB.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteB.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteB.ColorUnchecked = System.Drawing.SystemColors.Control;
-      this.ctlButtonPushPushMuteB.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlButtonPushPushMuteB.DataType = ObcomLib.DataTypes.t4Bits;
       this.ctlButtonPushPushMuteB.DelayUnit = DelayUnits.time; 
       this.ctlButtonPushPushMuteB.DestinationObject = 60;
       this.ctlButtonPushPushMuteB.ExcludeFromChecksum = false;
@@ -113,7 +113,7 @@ namespace SharcPod
       this.ctlButtonPushPushMuteA.ColorFlash1 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteA.ColorFlash2 = System.Drawing.Color.Empty;
       this.ctlButtonPushPushMuteA.ColorUnchecked = System.Drawing.SystemColors.Control;
-      this.ctlButtonPushPushMuteA.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlButtonPushPushMuteA.DataType = ObcomLib.DataTypes.t4Bits;
       this.ctlButtonPushPushMuteA.DelayUnit = DelayUnits.time; 
       this.ctlButtonPushPushMuteA.DestinationObject = 40;
       this.ctlButtonPushPushMuteA.ExcludeFromChecksum = false;
@@ -192,7 +192,7 @@ namespace SharcPod
       this.ctlIndicatorAmp.ColorActive = System.Drawing.Color.Red;
       this.ctlIndicatorAmp.ColorInactive = System.Drawing.Color.Lime;
       this.ctlIndicatorAmp.ColorIntermediate = System.Drawing.Color.Black;
-      this.ctlIndicatorAmp.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlIndicatorAmp.DataType = ObcomLib.DataTypes.t4Bits;
       this.ctlIndicatorAmp.DelayUnit = DelayUnits.time; 
       this.ctlIndicatorAmp.DestinationObject = 4;
       this.ctlIndicatorAmp.ExcludeFromSerialization = true;
@@ -225,7 +225,7 @@ namespace SharcPod
       this.ctlIndicatorClip.ColorActive = System.Drawing.Color.Red;
       this.ctlIndicatorClip.ColorInactive = System.Drawing.Color.Lime;
       this.ctlIndicatorClip.ColorIntermediate = System.Drawing.Color.Black;
-      this.ctlIndicatorClip.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlIndicatorClip.DataType = ObcomLib.DataTypes.t4Bits;
       this.ctlIndicatorClip.DelayUnit = DelayUnits.time; 
       this.ctlIndicatorClip.DestinationObject = 58;
       this.ctlIndicatorClip.ExcludeFromSerialization = true;
@@ -294,7 +294,7 @@ namespace SharcPod
       this.ctlMeterVerticalTemp.BottomColourFraction = 0.33F;
       this.ctlMeterVerticalTemp.ControlAbsoluteTop = 0;
       this.ctlMeterVerticalTemp.ControlHeight = 32;
-      this.ctlMeterVerticalTemp.DataType = ObcomLib.DataTypes.t32Bits;
+      this.ctlMeterVerticalTemp.DataType = ObcomLib.DataTypes.tPercent;
       this.ctlMeterVerticalTemp.DelayUnit = DelayUnits.time; 
       this.ctlMeterVerticalTemp.DestinationObject = 4;
       this.ctlMeterVerticalTemp.ExcludeFromSerialization = true;

@@ -28,7 +28,7 @@ namespace SharcPod
 		{
 						this.ctlDropDownSelect3.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlDropDownSelect3.BoxWidth = 0;
-			this.ctlDropDownSelect3.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlDropDownSelect3.DataType = ObcomLib.DataTypes.t8Bits;
 			this.ctlDropDownSelect3.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlDropDownSelect3.DestinationObject = 43;
 			this.ctlDropDownSelect3.ExcludeFromChecksum = false;
@@ -65,7 +65,7 @@ namespace SharcPod
 						this.ctlUDSpin25.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin25.BoxWidth = 0;
-			this.ctlUDSpin25.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin25.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin25.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin25.DestinationObject = 42;
 			this.ctlUDSpin25.ExcludeFromChecksum = false;
@@ -94,7 +94,7 @@ namespace SharcPod
 						this.ctlUDSpin26.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin26.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin26.BoxWidth = 0;
-			this.ctlUDSpin26.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin26.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin26.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin26.DestinationObject = 43;
 			this.ctlUDSpin26.ExcludeFromChecksum = false;
@@ -226,7 +226,7 @@ namespace SharcPod
 						this.ctlUDSpin32.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin32.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin32.BoxWidth = 0;
-			this.ctlUDSpin32.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin32.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin32.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin32.DestinationObject = 45;
 			this.ctlUDSpin32.ExcludeFromChecksum = false;
@@ -328,7 +328,7 @@ namespace SharcPod
 						this.ctlWidth12.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth12.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth12.BoxWidth = 0;
-			this.ctlWidth12.DataType = ObcomLib.DataTypes.mS;
+			this.ctlWidth12.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth12.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth12.DestinationObject = 47;
 			this.ctlWidth12.ExcludeFromChecksum = false;
@@ -359,7 +359,7 @@ namespace SharcPod
 						this.ctlUDSpin33.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin33.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin33.BoxWidth = 0;
-			this.ctlUDSpin33.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin33.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin33.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin33.DestinationObject = 47;
 			this.ctlUDSpin33.ExcludeFromChecksum = false;
@@ -451,7 +451,7 @@ namespace SharcPod
 						this.ctlWidth13.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth13.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth13.BoxWidth = 0;
-			this.ctlWidth13.DataType = ObcomLib.DataTypes.mS;
+			this.ctlWidth13.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth13.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth13.DestinationObject = 48;
 			this.ctlWidth13.ExcludeFromChecksum = false;
@@ -482,7 +482,7 @@ namespace SharcPod
 						this.ctlUDSpin36.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin36.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin36.BoxWidth = 0;
-			this.ctlUDSpin36.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin36.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin36.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin36.DestinationObject = 48;
 			this.ctlUDSpin36.ExcludeFromChecksum = false;
@@ -512,7 +512,7 @@ namespace SharcPod
 						this.ctlUDSpin37.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin37.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin37.BoxWidth = 0;
-			this.ctlUDSpin37.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin37.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin37.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin37.DestinationObject = 49;
 			this.ctlUDSpin37.ExcludeFromChecksum = false;
@@ -542,7 +542,7 @@ namespace SharcPod
 						this.ctlWidth14.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth14.BoxWidth = 0;
-			this.ctlWidth14.DataType = ObcomLib.DataTypes.mS;
+			this.ctlWidth14.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth14.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth14.DestinationObject = 49;
 			this.ctlWidth14.ExcludeFromChecksum = false;
@@ -635,7 +635,7 @@ namespace SharcPod
 						this.ctlWidth15.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth15.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth15.BoxWidth = 0;
-			this.ctlWidth15.DataType = ObcomLib.DataTypes.mS;
+			this.ctlWidth15.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth15.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlWidth15.DestinationObject = 50;
 			this.ctlWidth15.ExcludeFromChecksum = false;
@@ -666,7 +666,7 @@ namespace SharcPod
 						this.ctlUDSpin40.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin40.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin40.BoxWidth = 0;
-			this.ctlUDSpin40.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin40.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin40.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin40.DestinationObject = 50;
 			this.ctlUDSpin40.ExcludeFromChecksum = false;
@@ -696,7 +696,7 @@ namespace SharcPod
 						this.ctlUDSpin41.BackColor = System.Drawing.Color.Transparent;
 			this.ctlUDSpin41.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin41.BoxWidth = 0;
-			this.ctlUDSpin41.DataType = ObcomLib.DataTypes.tdB;
+			this.ctlUDSpin41.DataType = ObcomLib.DataTypes.tHz;
 			this.ctlUDSpin41.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlUDSpin41.DestinationObject = 51;
 			this.ctlUDSpin41.ExcludeFromChecksum = false;
@@ -757,7 +757,7 @@ namespace SharcPod
 						this.ctlWidth16.BackColor = System.Drawing.Color.Transparent;
 			this.ctlWidth16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlWidth16.BoxWidth = 0;
-			this.ctlWidth16.DataType = ObcomLib.DataTypes.mS;
+			this.ctlWidth16.DataType = ObcomLib.DataTypes.tOct;
 			this.ctlWidth16.DelayUnit = ControlLib.DelayUnits.time;
 		}
 	}

@@ -36,7 +36,7 @@ namespace SharcPod
 				this.ctlUDSpin6.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin6.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin6.BoxWidth = 0;
-				this.ctlUDSpin6.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin6.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin6.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin6.DestinationObject = 67;
 				this.ctlUDSpin6.ExcludeFromChecksum = false;
@@ -70,7 +70,7 @@ namespace SharcPod
 				this.ctlUDSpin7.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin7.BoxWidth = 0;
-				this.ctlUDSpin7.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin7.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin7.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin7.DestinationObject = 68;
 				this.ctlUDSpin7.ExcludeFromChecksum = false;
@@ -104,7 +104,7 @@ namespace SharcPod
 				this.ctlWidth23.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth23.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth23.BoxWidth = 0;
-				this.ctlWidth23.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth23.DataType = ObcomLib.DataTypes.tOct;
 				this.ctlWidth23.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth23.DestinationObject = 68;
 				this.ctlWidth23.ExcludeFromChecksum = false;
@@ -204,7 +204,7 @@ namespace SharcPod
 				this.ctlWidth24.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth24.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth24.BoxWidth = 0;
-				this.ctlWidth24.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth24.DataType = ObcomLib.DataTypes.tOct;
 				this.ctlWidth24.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth24.DestinationObject = 69;
 				this.ctlWidth24.ExcludeFromChecksum = false;
@@ -238,7 +238,7 @@ namespace SharcPod
 				this.ctlUDSpin10.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin10.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin10.BoxWidth = 0;
-				this.ctlUDSpin10.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin10.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin10.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin10.DestinationObject = 69;
 				this.ctlUDSpin10.ExcludeFromChecksum = false;
@@ -272,7 +272,7 @@ namespace SharcPod
 				this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin11.BoxWidth = 0;
-				this.ctlUDSpin11.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin11.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin11.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin11.DestinationObject = 70;
 				this.ctlUDSpin11.ExcludeFromChecksum = false;
@@ -306,7 +306,7 @@ namespace SharcPod
 				this.ctlWidth25.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth25.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth25.BoxWidth = 0;
-				this.ctlWidth25.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth25.DataType = ObcomLib.DataTypes.tOct;
 				this.ctlWidth25.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth25.DestinationObject = 70;
 				this.ctlWidth25.ExcludeFromChecksum = false;
@@ -406,7 +406,7 @@ namespace SharcPod
 				this.ctlUDSpin14.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin14.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin14.BoxWidth = 0;
-				this.ctlUDSpin14.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin14.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin14.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin14.DestinationObject = 71;
 				this.ctlUDSpin14.ExcludeFromChecksum = false;
@@ -440,7 +440,7 @@ namespace SharcPod
 				this.ctlWidth26.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth26.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth26.BoxWidth = 0;
-				this.ctlWidth26.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth26.DataType = ObcomLib.DataTypes.tOct;
 				this.ctlWidth26.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth26.DestinationObject = 71;
 				this.ctlWidth26.ExcludeFromChecksum = false;
@@ -506,7 +506,7 @@ namespace SharcPod
 				this.ctlUDSpin16.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin16.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin16.BoxWidth = 0;
-				this.ctlUDSpin16.DataType = ObcomLib.DataTypes.t32Bits;
+				this.ctlUDSpin16.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin16.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin16.DestinationObject = 66;
 				this.ctlUDSpin16.ExcludeFromChecksum = false;
@@ -539,7 +539,7 @@ namespace SharcPod
 				this.ctlWidth21.BackColor = System.Drawing.Color.Transparent;
 				this.ctlWidth21.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlWidth21.BoxWidth = 0;
-				this.ctlWidth21.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlWidth21.DataType = ObcomLib.DataTypes.tOct;
 				this.ctlWidth21.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlWidth21.DestinationObject = 66;
 				this.ctlWidth21.ExcludeFromChecksum = false;
@@ -604,7 +604,7 @@ namespace SharcPod
 				this.ctlUDSpin18.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin18.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin18.BoxWidth = 0;
-				this.ctlUDSpin18.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin18.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin18.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin18.DestinationObject = 64;
 				this.ctlUDSpin18.ExcludeFromChecksum = false;
@@ -637,7 +637,7 @@ namespace SharcPod
 				this.ctlUDSpin19.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin19.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin19.BoxWidth = 0;
-				this.ctlUDSpin19.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin19.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin19.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin19.DestinationObject = 64;
 				this.ctlUDSpin19.ExcludeFromChecksum = false;
@@ -732,7 +732,7 @@ namespace SharcPod
 				this.ctlUDSpin43.BackColor = System.Drawing.Color.Transparent;
 				this.ctlUDSpin43.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 				this.ctlUDSpin43.BoxWidth = 0;
-				this.ctlUDSpin43.DataType = ObcomLib.DataTypes.tNone;
+				this.ctlUDSpin43.DataType = ObcomLib.DataTypes.tdB;
 				this.ctlUDSpin43.DelayUnit = ControlLib.DelayUnits.time;
 				this.ctlUDSpin43.DestinationObject = 74;
 				this.ctlUDSpin43.ExcludeFromChecksum = false;

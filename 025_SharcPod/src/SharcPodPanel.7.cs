@@ -110,7 +110,7 @@ namespace SharcPod
             this.ctlUDSpin109.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin109.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin109.BoxWidth = 0;
-            this.ctlUDSpin109.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin109.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin109.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin109.DestinationObject = 58;
             this.ctlUDSpin109.Label = "Amp Gain";
@@ -141,7 +141,7 @@ namespace SharcPod
             this.ctlUDSpin107.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin107.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin107.BoxWidth = 0;
-            this.ctlUDSpin107.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin107.DataType = ObcomLib.DataTypes.tdB;
             this.ctlUDSpin107.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin107.DestinationObject = 58;
             this.ctlUDSpin107.Label = "Pers. Gain";
@@ -265,7 +265,7 @@ namespace SharcPod
             this.ctlUDSpin122.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin122.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin122.BoxWidth = 64;
-            this.ctlUDSpin122.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin122.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin122.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin122.DestinationObject = 78;
             this.ctlUDSpin122.Label = "Time Const";
@@ -464,7 +464,7 @@ namespace SharcPod
             this.ctlDeviceLogCurrentA.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentA.Blob = new byte[66];
             this.ctlDeviceLogCurrentA.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogCurrentA.DataType = ObcomLib.DataTypes.Blob;
             this.ctlDeviceLogCurrentA.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentA.DestinationObject = 58;
             this.ctlDeviceLogCurrentA.ExcludeFromSerialization = true;
@@ -521,7 +521,7 @@ namespace SharcPod
             this.ctlDeviceLogCurrentB.BlendFactor = 0.5F;
             this.ctlDeviceLogCurrentB.Blob = new byte[66];
             this.ctlDeviceLogCurrentB.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogCurrentB.DataType = ObcomLib.DataTypes.Blob;
             this.ctlDeviceLogCurrentB.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogCurrentB.DestinationObject = 78;
             this.ctlDeviceLogCurrentB.ExcludeFromSerialization = true;
@@ -578,7 +578,7 @@ namespace SharcPod
             this.ctlDeviceLogThermal.BlendFactor = 0.5F;
             this.ctlDeviceLogThermal.Blob = new byte[66];
             this.ctlDeviceLogThermal.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(0)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlDeviceLogThermal.DataType = ObcomLib.DataTypes.Blob;
             this.ctlDeviceLogThermal.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceLogThermal.DestinationObject = 4;
             this.ctlDeviceLogThermal.ExcludeFromSerialization = true;
@@ -717,7 +717,7 @@ namespace SharcPod
             this.ctlNumberText1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText1.Blob = new byte[1];
             this.ctlNumberText1.ControlWidth = 40;
-            this.ctlNumberText1.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText1.DataType = ObcomLib.DataTypes.tA;
             this.ctlNumberText1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText1.DestinationObject = 58;
             this.ctlNumberText1.ExcludeFromChecksum = false;
@@ -750,7 +750,7 @@ namespace SharcPod
             this.ctlNumberText5.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlNumberText5.Blob = new byte[1];
             this.ctlNumberText5.ControlWidth = 40;
-            this.ctlNumberText5.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlNumberText5.DataType = ObcomLib.DataTypes.tC;
             this.ctlNumberText5.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlNumberText5.DestinationObject = 4;
             this.ctlNumberText5.ExcludeFromChecksum = false;

@@ -40,7 +40,7 @@ namespace SharcPod {
 			((ControlLib.ctlIndicator)this.ctlLimitsIndicator2).ColorActive = System.Drawing.Color.Red;
 			((ControlLib.ctlIndicator)this.ctlLimitsIndicator2).ColorInactive = System.Drawing.Color.Lime;
 			((ControlLib.ctlIndicator)this.ctlLimitsIndicator2).ColorIntermediate = System.Drawing.Color.Yellow;
-			((ControlLib.ctlControlBase)this.ctlLimitsIndicator2).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlLimitsIndicator2).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlLimitsIndicator2).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlLimitsIndicator2).DestinationObject = 79;
 			((ControlLib.ctlControlBase)this.ctlLimitsIndicator2).ExcludeFromSerialization = true;
@@ -97,7 +97,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlNumberBox2).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlNumberBox2).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			((ControlLib.ctlControlTextBox)this.ctlNumberBox2).BoxWidth = 0;
-			((ControlLib.ctlControlBase)this.ctlNumberBox2).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlNumberBox2).DataType = ObcomLib.DataTypes.t16Bits;
 			((ControlLib.ctlControlBase)this.ctlNumberBox2).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlNumberBox2).DestinationObject = 58;
 			((ControlLib.ctlControlBase)this.ctlNumberBox2).ExcludeFromSerialization = true;
@@ -123,7 +123,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlNumberBox3).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlNumberBox3).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			((ControlLib.ctlControlTextBox)this.ctlNumberBox3).BoxWidth = 0;
-			((ControlLib.ctlControlBase)this.ctlNumberBox3).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlNumberBox3).DataType = ObcomLib.DataTypes.t16Bits;
 			((ControlLib.ctlControlBase)this.ctlNumberBox3).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlNumberBox3).DestinationObject = 78;
 			((ControlLib.ctlControlBase)this.ctlNumberBox3).ExcludeFromSerialization = true;
@@ -149,7 +149,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlNumberBox4).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlNumberBox4).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			((ControlLib.ctlControlTextBox)this.ctlNumberBox4).BoxWidth = 0;
-			((ControlLib.ctlControlBase)this.ctlNumberBox4).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlNumberBox4).DataType = ObcomLib.DataTypes.t16Bits;
 			((ControlLib.ctlControlBase)this.ctlNumberBox4).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlNumberBox4).DestinationObject = 4;
 			((ControlLib.ctlControlBase)this.ctlNumberBox4).ExcludeFromSerialization = true;
@@ -228,7 +228,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlMinImpB).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlMinImpB).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpB.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlMinImpB).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlMinImpB).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlMinImpB).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlMinImpB).DestinationObject = 79;
 			((ControlLib.ctlControlBase)this.ctlMinImpB).Label = "Min imp. B";
@@ -257,7 +257,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlMaxImpB).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlMaxImpB).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpB.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlMaxImpB).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlMaxImpB).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlMaxImpB).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlMaxImpB).DestinationObject = 79;
 			((ControlLib.ctlControlBase)this.ctlMaxImpB).Label = "Max imp. B";
@@ -286,7 +286,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlMaxImpA).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlMaxImpA).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMaxImpA.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlMaxImpA).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlMaxImpA).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlMaxImpA).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlMaxImpA).DestinationObject = 59;
 			((ControlLib.ctlControlBase)this.ctlMaxImpA).Label = "Max imp. A";
@@ -315,7 +315,7 @@ namespace SharcPod {
 			((System.Windows.Forms.Control)this.ctlMinImpA).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)this.ctlMinImpA).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlMinImpA.BoxWidth = 60;
-			((ControlLib.ctlControlBase)this.ctlMinImpA).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlMinImpA).DataType = ObcomLib.DataTypes.tR;
 			((ControlLib.ctlControlBase)this.ctlMinImpA).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlMinImpA).DestinationObject = 59;
 			((ControlLib.ctlControlBase)this.ctlMinImpA).Label = "Min imp. A";
@@ -507,7 +507,7 @@ namespace SharcPod {
 			((ControlLib.ctlControlBase)this.ctlFader6).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFader6.ControlAbsoluteTop = 202;
 			this.ctlFader6.ControlHeight = 0;
-			((ControlLib.ctlControlBase)this.ctlFader6).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)this.ctlFader6).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)this.ctlFader6).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlFader6).DestinationObject = 10;
 			((ControlLib.ctlControlBase)this.ctlFader6).ExcludeFromChecksum = false;

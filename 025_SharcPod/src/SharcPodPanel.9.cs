@@ -213,7 +213,7 @@ namespace SharcPod
 			this.ctlNumberText2.Blob = new byte[] {
 			((byte)(0))};
 			this.ctlNumberText2.ControlWidth = 40;
-			this.ctlNumberText2.DataType = ObcomLib.DataTypes.t32Bits;
+			this.ctlNumberText2.DataType = ObcomLib.DataTypes.tA;
 			this.ctlNumberText2.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlNumberText2.DestinationObject = 58;
 			this.ctlNumberText2.Enabled = false;
@@ -325,7 +325,7 @@ namespace SharcPod
 			this.ctlButtonPushPushBridge.ColorFlash1 = Color.Empty;
 			this.ctlButtonPushPushBridge.ColorFlash2 = Color.Empty;
 			this.ctlButtonPushPushBridge.ColorUnchecked = System.Drawing.SystemColors.Control;
-			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlButtonPushPushBridge.DataType = ObcomLib.DataTypes.t4Bits;
 			this.ctlButtonPushPushBridge.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlButtonPushPushBridge.DestinationObject = 58;
 			this.ctlButtonPushPushBridge.Flashing = false;
@@ -441,7 +441,7 @@ namespace SharcPod
 			this.ctlMeterLimB.BouncingPeakHoldTime = 500;
 			this.ctlMeterLimB.ControlAbsoluteTop = 0;
 			this.ctlMeterLimB.ControlHeight = 48;
-			this.ctlMeterLimB.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterLimB.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlMeterLimB.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterLimB.DestinationObject = 73;
 			this.ctlMeterLimB.ExcludeFromChecksum = false;
@@ -591,7 +591,7 @@ namespace SharcPod
 			this.ctlMeterInputA.BouncingPeakHoldTime = 500;
 			this.ctlMeterInputA.ControlAbsoluteTop = 0;
 			this.ctlMeterInputA.ControlHeight = 57;
-			this.ctlMeterInputA.DataType = ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterInputA.DataType = ObcomLib.DataTypes.tdB;
 			this.ctlMeterInputA.DelayUnit = ControlLib.DelayUnits.time;
 			this.ctlMeterInputA.DestinationObject = 24;
 			this.ctlMeterInputA.ExcludeFromChecksum = false;

@@ -500,7 +500,7 @@ namespace SharcPod
             this.ctlUDSpin92.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin92.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin92.BoxWidth = 0;
-            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin92.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin92.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin92.DestinationObject = 13;
             this.ctlUDSpin92.ExcludeFromChecksum = false;
@@ -641,7 +641,7 @@ namespace SharcPod
             this.ctlUDSpin94.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin94.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin94.BoxWidth = 0;
-            this.ctlUDSpin94.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin94.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin94.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin94.DestinationObject = 22;
             this.ctlUDSpin94.ExcludeFromChecksum = false;
@@ -708,7 +708,7 @@ namespace SharcPod
             this.ctlWidthA7.BackColor = System.Drawing.Color.Transparent;
             this.ctlWidthA7.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlWidthA7.BoxWidth = 0;
-            this.ctlWidthA7.DataType = ObcomLib.DataTypes.tNone;
+            this.ctlWidthA7.DataType = ObcomLib.DataTypes.tOct;
             this.ctlWidthA7.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlWidthA7.DestinationObject = 22;
             this.ctlWidthA7.ExcludeFromChecksum = false;
@@ -810,7 +810,7 @@ namespace SharcPod
             this.ctlUDSpin137.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin137.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin137.BoxWidth = 0;
-            this.ctlUDSpin137.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin137.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin137.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin137.DestinationObject = 15;
             this.ctlUDSpin137.ExcludeFromChecksum = false;

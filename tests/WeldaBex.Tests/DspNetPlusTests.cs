@@ -226,7 +226,7 @@ namespace WeldaBex.Tests
         [Fact]
         public void EditsOfControlsAndCurvesGoToTheDeviceAndItsValuesShow()
         {
-            using (var rig = new PanelRig("127.0.0.72", "model=2003", "password=Demo", "set=59.1=700"))
+            using (var rig = new PanelRig("127.0.0.72", "model=2003", "password=Demo", "set=59.1=700", "set=47.2=300"))
             {
                 rig.Open(PanelTypes.Full);
                 // The input gain fader (object 10) and the InA bell 7 level on its curve (object 22, method 2).
@@ -243,6 +243,15 @@ namespace WeldaBex.Tests
                 rig.Edit(bell.FilterParameters.First(f => f.Method == 0), 1200);
                 rig.Edit(bell.FilterParameters.First(f => f.Method == 2), -600);
                 Assert.True(rig.Pump(() => rig.StandIn.Log.Contains("->0x00E80012 m0 v1 l0 tHz p=1200") && rig.StandIn.Log.Contains("->0x00E80012 m2 v1 l0 tdB p=-600")), rig.StandIn.Log);
+                // Showing Out1 syncs its bell 2 gain (object 47) into the spinner and the curve handle alike.
+                var tabs = rig.Ctl<ControlLib.EvtalinTabControl>("tabctlSection");
+                tabs.SelectedIndex = tabs.Controls.IndexOf(rig.Ctl<Control>("tabOut1"));
+                var handle = rig.Ctl<Control>("ctlFilterCurveOut11").Controls.OfType<FilterCurveLib.cCurve>().SelectMany(c => c.FilterResponses)
+                    .Where(f => f.DestinationObject == 47).SelectMany(f => f.FilterParameters).First(f => f.Method == 2);
+                Assert.True(rig.Pump(() => rig.Ctl<ControlLib.ctlUDSpin>("ctlUDSpin34").Parameter == 300 && handle.Parameter == 300), rig.StandIn.Log);
+                // The handle edits within the spinner's limits (+-30 dB).
+                rig.Edit(handle, 4000);
+                Assert.True(rig.Pump(() => rig.StandIn.Log.Contains("->0x00E8002F m2 v1 l0 tdB p=3000")), rig.StandIn.Log);
             }
         }
 

@@ -69,6 +69,34 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void XPodVoiceButtonsShowAndEditTheirVoiceAndTheWrongOneBlinks()
+        {
+            // The device plays voice 1 (object 1 method 3 counts from 0) and holds an HF gain per voice.
+            using (var rig = new PanelRig("127.0.0.95", "model=1009", "password=Demo", "version=1.020", "protocol=2", "set=1.3=0", "set=27.0.0.0=-600", "set=27.0.1.0=-1200"))
+            {
+                rig.Open(PanelTypes.User);
+                var gain = rig.Ctl<ctlFader>("ctlHFGain");
+                Assert.True(rig.Pump(() => gain.Parameter == -600), rig.StandIn.Log);
+                rig.Ctl<System.Windows.Forms.RadioButton>("rbVoice2").Checked = true;
+                Assert.True(rig.Pump(() => gain.Parameter == -1200), rig.StandIn.Log);
+                rig.Edit(gain, -900);
+                string hfGain = "->0x" + (rig.Node.DeviceHandle | 27).ToString("X8") + " m0 ";
+                Assert.True(rig.Pump(() => rig.StandIn.Log.Contains(hfGain + "v1 l0 tdB p=-900")), rig.StandIn.Log);
+                Assert.DoesNotContain(hfGain + "v0 l0 tdB p=-900", rig.StandIn.Log);
+
+                var playing = rig.Ctl<ctlButtonGroupFour>("ctlButtonGroupFour1");
+                rig.Panel.OneSecJobs();
+                Assert.Equal(Color.Red, playing.ColorPressed);
+                rig.Panel.OneSecJobs();
+                Assert.Equal(Color.DarkRed, playing.ColorPressed);
+                rig.Ctl<System.Windows.Forms.RadioButton>("rbVoice1").Checked = true;
+                Assert.True(rig.Pump(() => gain.Parameter == -600), rig.StandIn.Log);
+                rig.Panel.OneSecJobs();
+                Assert.Equal(Color.SpringGreen, playing.ColorPressed);
+            }
+        }
+
+        [Fact]
         public void XPodFirmwareGoesThroughTheThirdPartyLoader()
         {
             using (var rig = new PanelRig("127.0.0.93", "model=1009", "password=Demo", "version=1.020"))

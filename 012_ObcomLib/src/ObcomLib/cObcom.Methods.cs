@@ -274,12 +274,18 @@ public partial class cObcom : IDisposable
 		return _methods.TryGetValue(uMethodKey, out method) && method.HasValidSubscribers;
 	}
 
+	/// <summary>
+	/// Marks the method as shown by a visible control. Panels name it with voice 0 and show
+	/// whichever voice they edit, so the method is marked in every voice.
+	/// </summary>
 	public void SetMethodHasValidSubscribers(uint uMethodKey)
 	{
-		cMethod method;
-		if (_methods.TryGetValue(uMethodKey, out method))
+		foreach (KeyValuePair<uint, cMethod> pair in _methods)
 		{
-			method.HasValidSubscribers = true;
+			if ((MindexFromKey(pair.Key) == MindexFromKey(uMethodKey)) && (LayerFromKey(pair.Key) == LayerFromKey(uMethodKey)))
+			{
+				pair.Value.HasValidSubscribers = true;
+			}
 		}
 	}
 
