@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -47,14 +48,16 @@ namespace StackLib
 
 		private const string Delim = "$DDP";
 		/// <summary>
-		/// The group (or, for tests, a loopback address) the queries are sent to.
+		/// The group (or, for tests, a loopback address) the queries are sent to; the program's
+		/// setting DiscoveryAddress replaces the group.
 		/// </summary>
-		public string MulticastAddress { get; set; } = "239.254.10.2";
+		public string MulticastAddress { get; set; } = ConfigurationManager.AppSettings["DiscoveryAddress"] ?? "239.254.10.2";
 
 		/// <summary>
-		/// The local addresses to discover from; null means every up, multicast-capable NIC.
+		/// The local addresses to discover from (the program's setting DiscoveryNic); null means
+		/// every up, multicast-capable NIC.
 		/// </summary>
-		public IEnumerable<IPAddress> NicAddresses { get; set; }
+		public IEnumerable<IPAddress> NicAddresses { get; set; } = ConfigurationManager.AppSettings["DiscoveryNic"] == null ? null : new[] { IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryNic"]) };
 		private const string StrCommand = "CMD"; // MsgCommand
 		private const string StrQueryWhoisUnConnected = "WUC";//MsgQueryWhoIsUnConnected
 		private const string StrResponseIAmHere = "IAH"; //MsgResponseIAmHere

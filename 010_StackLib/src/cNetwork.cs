@@ -1267,7 +1267,7 @@ namespace StackLib
 
                     case eDomMethods.mtidVERSION:
                         {
-                            if (msg.ObcomType == DataTypes.t32Bits)
+                            if (msg.ObcomType == DataTypes.t16Bits)
                             {
                                 // The version arrives in Parameter, not in Data. SetNodeVersion
                                 // divides it by 1000.
@@ -1652,7 +1652,7 @@ namespace StackLib
                 }
 
                 msg.Mindex = (ushort)eDomMethods.mtidVERSION;
-                msg.DataType = DataTypes.t32Bits;
+                msg.DataType = DataTypes.t16Bits;
                 msg.MethodCode = eMethodCodes.Get;
                 msg.Parameter = 0;
                 this.ConsumeMessage(msg);

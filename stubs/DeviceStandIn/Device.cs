@@ -30,6 +30,8 @@ namespace DeviceStandIn
         public int Hop;
         public int Protocol;
         public bool Tcp;
+        /// <summary> Answers discovery as an EtherBridge (port 6000) rather than as a device on Ethernet. </summary>
+        public bool Bridge;
         public string Password = "";
         public string Name;
         public string DeviceName = "Stand-in";
@@ -117,7 +119,7 @@ namespace DeviceStandIn
                     _alarm = int.Parse(colon < 0 ? value : value.Substring(0, colon), CultureInfo.InvariantCulture);
                     _alarmName = colon < 0 ? null : value.Substring(colon + 1);
                     break;
-                case "link": Tcp = value == "tcp"; break;
+                case "link": Tcp = value == "tcp"; Bridge = value == "bridge"; break;
                 case "set":
                     int eq = value.IndexOf('=');
                     uint[] n = value.Substring(0, eq).Split('.').Select(ParseNumber).ToArray();
@@ -335,8 +337,9 @@ namespace DeviceStandIn
         /// </summary>
         private void Assign(Key key, sMsg msg, IPeer from, bool plant)
         {
-            Entry entry = Find(key, msg.DataType);
             byte[] d = msg.Data;
+            // An Assign message is typed t32Bits; the method's own type is in its data.
+            Entry entry = Find(key, plant ? (DataTypes)(d[10] << 8 | d[11]) : msg.DataType);
             uint destination = (uint)(d[0] << 24 | d[1] << 16 | d[2] << 8 | d[3]);
             var mindex = (ushort)(d[4] << 8 | d[5]);
             bool wholeDevice = !plant && d.Length < 12 && cObcom.GetObjectNumber(destination) == 0;

@@ -1,6 +1,6 @@
 // DeviceStandIn: a stand-in for the DSP devices (not the device firmware). It plays one or more
 // devices on this machine's loopback addresses so that WeldaBex and its tests have something to
-// talk to: EtherBridge discovery (WUC/IAH), the OIPU UDP link, the OIP TCP link, the identity
+// talk to: device discovery (WUC/IAH), the OIPU UDP link, the OIP TCP link, the identity
 // replies, a parameter store with assignments, and GAP firmware loading. Messages are packed and
 // unpacked with ObcomLib's own codec. Everything it receives and sends is logged.
 //
@@ -12,7 +12,7 @@
 //   model=2003 version=1.130 (or 1130) password=TEXT name=TEXT (configuration name, also the
 //   discovery node name) devicename=TEXT modelname=TEXT handle=0x00A10000 host=TEXT (discovery
 //   host name, its last 4 characters are the key) hop=N hardware=N alarm=N[:TEXT] (worst alarm
-//   and its name) link=udp|tcp (the port it announces) set=OBJ.MINDEX[.VOICE.LAYER]=VALUE (store
+//   and its name) link=udp|tcp|bridge (the port it announces; bridge: answer discovery as an EtherBridge) set=OBJ.MINDEX[.VOICE.LAYER]=VALUE (store
 //   start: a number, or text in quotes for a blob; repeatable)
 
 using System;

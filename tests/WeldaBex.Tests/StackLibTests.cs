@@ -154,7 +154,7 @@ namespace WeldaBex.Tests
         public void EtherBridgeDiscoveryCreatesTheNodeThenItGoesStaleAndTimesOut()
         {
             const string ip = "127.0.0.24";
-            var standIn = new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp");
+            var standIn = new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp", "link=bridge");
             try
             {
                 // What WeldaBex does on NodeFoundEvent and on going online (FrmWeldaBex.2.cs).
