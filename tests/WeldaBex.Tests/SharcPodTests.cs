@@ -38,10 +38,11 @@ namespace WeldaBex.Tests
                     Assert.True(PanelRig.Field(panel, type.Item2) == null && PanelRig.Field(panel, type.Item3) != null, type.Item1.ToString());
                 }
             }
-            using (var rig = new PanelRig("127.0.0.81", "model=1227", "password=Night", "version=1.230", "set=45.2=-900"))
+            using (var rig = new PanelRig("127.0.0.81", "model=1227", "password=Night", "version=1.230", "protocol=2", "set=45.2=-900"))
             {
                 rig.Open(PanelTypes.Full);
-                // Showing the Out1 page syncs its controls: the bell 2 gain (object 45, method 2).
+                // Showing the Out1 page syncs its controls, also on a device that plants all (protocol 2):
+                // the bell 2 gain (object 45, method 2).
                 rig.Ctl<ControlLib.EvtalinTabControl>("_tabctlSection").SelectedIndex = 2;
                 Assert.True(rig.Pump(() => rig.Ctl<ControlLib.ctlUDSpin>("ctlUDSpin30").Parameter == -900), rig.StandIn.Log);
             }

@@ -397,11 +397,18 @@ public partial class cObcom : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// Marks the planted methods synced: the device sends their values from now on. A method
+	/// that was neither planted nor read (a control not shown yet) is left to be synced later.
+	/// </summary>
 	public void SetSyncDone()
 	{
 		foreach (cMethod method in _methods.Values)
 		{
-			method.SyncDone = true;
+			if (method.PlantAssignment)
+			{
+				method.SyncDone = true;
+			}
 		}
 	}
 
