@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,14 +44,7 @@ namespace WeldaBex.Tests
             /// <summary> Finds the stand-in at ip over OIPU from the PC address pc. </summary>
             public Host(string ip, string pc)
             {
-                var net = (cNetworkOi)_routing.AddNetwork(null, NetworkTypes.Oipu, "63488");
-                net.EthernetDevDiscovery.MulticastAddress = ip;
-                net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse(pc) };
-                net.IsOnline = net.GoOnline();
-                _routing.InitDiscovery();
-                for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                    Thread.Sleep(250);
-                net.DiscoveringDevices = false;
+                cNetworkOi net = StandInNetwork.Online(_routing, ip, pc);
                 Pump(() => (Node = net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties)) != null, 20000);
             }
 

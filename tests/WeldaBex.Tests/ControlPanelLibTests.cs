@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using Branding;
@@ -150,28 +149,6 @@ namespace WeldaBex.Tests
             }
         }
 
-        /// <summary> An OIPU network that finds the stand-in at ip; the node once its properties are in. </summary>
-        private static cNetNode Online(cRouting routing, string ip, string pc)
-        {
-            var net = (cNetworkOi)routing.AddNetwork(null, NetworkTypes.Oipu, "63488");
-            net.EthernetDevDiscovery.MulticastAddress = ip;
-            net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse(pc) };
-            net.IsOnline = net.GoOnline();
-            routing.InitDiscovery();
-            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                Thread.Sleep(250);
-            net.DiscoveringDevices = false;
-            var watch = Stopwatch.StartNew();
-            var msg = new sMsg();
-            while (watch.ElapsedMilliseconds < 20000 && !net.NetNodes.Any(n => n.GotDeviceProperties))
-            {
-                while (routing.GetMessage(net, ref msg) != 0) { }
-                routing.AdvanceConnectionTimes();
-                Thread.Sleep(routing.MessagePumpRate);
-            }
-            return net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties);
-        }
-
         private static bool IsDevice(sMsg msg, uint obj, ushort mindex, eMethodCodes code)
         {
             return cObcom.GetObjectNumber(msg.Destination) == obj && msg.Mindex == mindex && msg.MethodCode == code;
@@ -245,7 +222,7 @@ namespace WeldaBex.Tests
             using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "protocol=2", "set=20.3=-1200"))
             {
                 var routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
-                cNetNode node = Online(routing, ip, "127.0.1.61");
+                cNetNode node = StandInNetwork.Node(routing, ip, "127.0.1.61");
                 Assert.NotNull(node);
                 var host = new Host(routing);
                 using (var panel = host.Launch(ControlPanelLibTestPanel.Make(), node))
@@ -313,7 +290,7 @@ namespace WeldaBex.Tests
         private static cNetNode StandInNode(string ip, string pc, out cRouting routing)
         {
             routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
-            return Online(routing, ip, pc);
+            return StandInNetwork.Node(routing, ip, pc);
         }
 
         [Fact]

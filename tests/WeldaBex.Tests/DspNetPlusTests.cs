@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -29,14 +28,7 @@ namespace WeldaBex.Tests
         public PanelRig(string ip, params string[] device)
         {
             StandIn = new StandInProcess(new[] { "--discovery", ip, "--device", ip }.Concat(device).ToArray());
-            var net = (cNetworkOi)Routing.AddNetwork(null, NetworkTypes.Oipu, "63488");
-            net.EthernetDevDiscovery.MulticastAddress = ip;
-            net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse(ip.Replace("127.0.0.", "127.0.1.")) };
-            net.IsOnline = net.GoOnline();
-            Routing.InitDiscovery();
-            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                Thread.Sleep(250);
-            net.DiscoveringDevices = false;
+            cNetworkOi net = StandInNetwork.Online(Routing, ip);
             Pump(() => net.NetNodes.Any(n => n.GotDeviceProperties), 20000);
             Node = net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties);
             if (Node == null)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -13,6 +12,7 @@ using ObcomLib;
 using PodConst;
 using StackLib;
 using Xunit;
+using static WeldaBex.Tests.StandInNetwork;
 
 namespace WeldaBex.Tests
 {
@@ -99,48 +99,12 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
-        /// Runs WeldaBex's message pump (GetMessage, connection times, the form timers) until found
-        /// returns something or the time is up.
-        /// </summary>
-        private static T Pump<T>(cRouting routing, Func<sMsg, T> found, int milliseconds) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                foreach (cNetwork net in routing.Networks)
-                {
-                    sMsg msg = new sMsg();
-                    while (routing.GetMessage(net, ref msg) != 0)
-                    {
-                        T result = found(msg);
-                        if (result != null)
-                            return result;
-                    }
-                }
-                T none = found(new sMsg());
-                if (none != null)
-                    return none;
-                routing.AdvanceConnectionTimes();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return null;
-        }
-
-        /// <summary>
         /// An OIPU network discovering the stand-in's devices at ip (the PC's side on 127.0.1.x),
         /// as WeldaBex goes online and discovers.
         /// </summary>
         private static cNetNode[] DiscoverOipu(cRouting routing, string ip, int count)
         {
-            var net = (cNetworkOi)routing.AddNetwork(null, NetworkTypes.Oipu, "63488");
-            net.EthernetDevDiscovery.MulticastAddress = ip;
-            net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse(ip.Replace("127.0.0.", "127.0.1.")) };
-            net.IsOnline = net.GoOnline();
-            routing.InitDiscovery();
-            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                Thread.Sleep(250);
-            net.DiscoveringDevices = false;
+            cNetworkOi net = Online(routing, ip);
             return Pump(routing, m =>
             {
                 var nodes = net.NetNodes.Where(n => n.GotDeviceProperties).OrderBy(n => n.DeviceHandle).ToArray();

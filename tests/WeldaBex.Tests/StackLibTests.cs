@@ -6,6 +6,7 @@ using System.Threading;
 using ObcomLib;
 using StackLib;
 using Xunit;
+using static WeldaBex.Tests.StandInNetwork;
 
 namespace WeldaBex.Tests
 {
@@ -21,61 +22,9 @@ namespace WeldaBex.Tests
             return new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
         }
 
-        /// <summary>
-        /// Discovery from a loopback address of the test's own (127.0.1.x for a device at
-        /// 127.0.0.x), so tests running side by side do not share the program's sockets.
-        /// </summary>
-        private static void PointAt(cEthernetDeviceDiscover discovery, string ip)
-        {
-            discovery.MulticastAddress = ip;
-            discovery.NicAddresses = new[] { IPAddress.Parse(ip.Replace("127.0.0.", "127.0.1.")) };
-        }
-
-        /// <summary>
-        /// Runs the message pump as WeldaBex does (GetMessage, and the connection timers every
-        /// 40 ms) until found returns something or the time is up.
-        /// </summary>
-        private static T Pump<T>(cRouting routing, Func<sMsg, T> found, int milliseconds) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                foreach (cNetwork net in routing.Networks)
-                {
-                    sMsg msg = new sMsg();
-                    while (routing.GetMessage(net, ref msg) != 0)
-                    {
-                        T result = found(msg);
-                        if (result != null)
-                            return result;
-                    }
-                }
-                T none = found(new sMsg());
-                if (none != null)
-                    return none;
-                routing.AdvanceConnectionTimes();
-                Thread.Sleep(routing.MessagePumpRate);
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// As TryDeviceDiscovery: drains the network until it reports a find, then ends discovery.
-        /// </summary>
-        private static void Discover(cRouting routing, cNetwork net)
-        {
-            routing.InitDiscovery();
-            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                Thread.Sleep(250);
-            net.DiscoveringDevices = false;
-        }
-
         private static cNetNode DiscoverNode(cRouting routing, NetworkTypes type, string port, string ip)
         {
-            var net = (cNetworkOi)routing.AddNetwork(null, type, port);
-            PointAt(net.EthernetDevDiscovery, ip);
-            net.IsOnline = net.GoOnline();
-            Discover(routing, net);
+            cNetworkOi net = Online(routing, ip, type: type, port: port);
             // The device that answered is connected at once, before its properties arrive.
             Assert.True(net.NetNodes.Count == 1 && net.NetNodes[0].Connected);
             return Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties && n.ConfigName.Length > 0), 20000);

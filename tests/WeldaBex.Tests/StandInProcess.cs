@@ -2,8 +2,12 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using ObcomLib;
+using StackLib;
 
 namespace WeldaBex.Tests
 {
@@ -83,6 +87,78 @@ namespace WeldaBex.Tests
             }
             _process.WaitForExit(5000);
             _process.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Test helper: the PC side against the stand-in, as WeldaBex finds devices and pumps messages.
+    /// Discovery asks the stand-in's own address, never the multicast group, from a loopback
+    /// address of the test's own (127.0.1.x for a device at 127.0.0.x unless given), so tests
+    /// running side by side do not share the program's sockets.
+    /// </summary>
+    internal static class StandInNetwork
+    {
+        public static void PointAt(cEthernetDeviceDiscover discovery, string ip, string pc = null)
+        {
+            discovery.MulticastAddress = ip;
+            discovery.NicAddresses = new[] { IPAddress.Parse(pc ?? ip.Replace("127.0.0.", "127.0.1.")) };
+        }
+
+        /// <summary>
+        /// As TryDeviceDiscovery: drains the network until it reports a find, then ends discovery.
+        /// </summary>
+        public static void Discover(cRouting routing, cNetwork net)
+        {
+            routing.InitDiscovery();
+            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
+                Thread.Sleep(250);
+            net.DiscoveringDevices = false;
+        }
+
+        /// <summary> A network pointed at the stand-in at ip, gone online and discovered. </summary>
+        public static cNetworkOi Online(cRouting routing, string ip, string pc = null, NetworkTypes type = NetworkTypes.Oipu, string port = "63488")
+        {
+            var net = (cNetworkOi)routing.AddNetwork(null, type, port);
+            PointAt(net.EthernetDevDiscovery, ip, pc);
+            net.IsOnline = net.GoOnline();
+            Discover(routing, net);
+            return net;
+        }
+
+        /// <summary> The stand-in's device found over OIPU, once its properties are in. </summary>
+        public static cNetNode Node(cRouting routing, string ip, string pc = null)
+        {
+            cNetworkOi net = Online(routing, ip, pc);
+            return Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties), 20000);
+        }
+
+        /// <summary>
+        /// Runs WeldaBex's message pump (GetMessage, connection times, the form timers) until found
+        /// returns something or the time is up.
+        /// </summary>
+        public static T Pump<T>(cRouting routing, Func<sMsg, T> found, int milliseconds) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                foreach (cNetwork net in routing.Networks)
+                {
+                    sMsg msg = new sMsg();
+                    while (routing.GetMessage(net, ref msg) != 0)
+                    {
+                        T result = found(msg);
+                        if (result != null)
+                            return result;
+                    }
+                }
+                T none = found(new sMsg());
+                if (none != null)
+                    return none;
+                routing.AdvanceConnectionTimes();
+                Application.DoEvents();
+                Thread.Sleep(routing.MessagePumpRate);
+            }
+            return null;
         }
     }
 }

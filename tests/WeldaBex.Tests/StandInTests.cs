@@ -1,11 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
-using System.Threading;
 using ObcomLib;
 using StackLib;
 using Xunit;
+using static WeldaBex.Tests.StandInNetwork;
 
 namespace WeldaBex.Tests
 {
@@ -15,52 +14,6 @@ namespace WeldaBex.Tests
     /// </summary>
     public class StandInTests
     {
-        /// <summary>
-        /// Runs the message pump as WeldaBex does until found returns something or the time is up.
-        /// </summary>
-        private static T Pump<T>(cRouting routing, Func<sMsg, T> found, int milliseconds) where T : class
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                sMsg msg = new sMsg();
-                foreach (cNetwork net in routing.Networks)
-                {
-                    while (routing.GetMessage(net, ref msg) != 0)
-                    {
-                        T result = found(msg);
-                        if (result != null)
-                            return result;
-                    }
-                }
-                T none = found(new sMsg());
-                if (none != null)
-                    return none;
-                routing.AdvanceConnectionTimes();
-                Thread.Sleep(routing.MessagePumpRate);
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// An OIPU network whose discovery asks the stand-in's address; returns the node once its
-        /// properties are in. The PC side uses its own loopback address (pc), so tests running at
-        /// the same time do not share the link's receive socket.
-        /// </summary>
-        private static cNetNode Online(cRouting routing, string ip, string pc)
-        {
-            var net = (cNetworkOi)routing.AddNetwork(null, NetworkTypes.Oipu, "63488");
-            net.EthernetDevDiscovery.MulticastAddress = ip;
-            net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse(pc) };
-            net.IsOnline = net.GoOnline();
-            // As TryDeviceDiscovery: drain until the network reports a find, then end discovery.
-            routing.InitDiscovery();
-            for (int i = 0; i < 40 && !net.DiscoverDevices(); i++)
-                Thread.Sleep(250);
-            net.DiscoveringDevices = false;
-            return Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties), 20000);
-        }
-
         [Fact]
         public void WorstAlarmAndItsNameArriveAndThePlantedAssignmentReportsTheClear()
         {
@@ -68,7 +21,7 @@ namespace WeldaBex.Tests
             using (new StandInProcess("--discovery", ip, "--device", ip, "alarm=-3:Over temperature"))
             {
                 var routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
-                cNetNode node = Online(routing, ip, "127.0.1.42");
+                cNetNode node = Node(routing, ip, "127.0.1.42");
                 Assert.NotNull(node);
                 string name = Pump(routing, m => node.HasAlarmName(3) ? node.GetAlarmName(3) : null, 5000);
                 short raised = node.WorstAlarmState;

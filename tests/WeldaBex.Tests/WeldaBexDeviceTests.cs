@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -87,8 +86,7 @@ namespace WeldaBex.Tests
                     var view = (SystemView)Member(form, "_sysView");
                     view.EthernetNodeVnet.Portname = cNetworkOipu.OIPUPORT.ToString();
                     var net = (cNetworkOi)routing.AddNetwork(form, NetworkTypes.Oipu, view.EthernetNodeVnet.Portname, true);
-                    net.EthernetDevDiscovery.MulticastAddress = ip;
-                    net.EthernetDevDiscovery.NicAddresses = new[] { IPAddress.Parse("127.0.1.71") };
+                    StandInNetwork.PointAt(net.EthernetDevDiscovery, ip);
                     Member(form, "TryGoOnline");
                     Member(form, "TryDeviceDiscovery", 1000, 0, 0);
                     Member(form, "GoOnOffLine", true);
