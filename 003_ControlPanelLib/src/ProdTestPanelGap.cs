@@ -82,12 +82,12 @@ namespace ControlPanelLib
             // ctlDeviceHandleBox1
             // 
             this.ctlDeviceHandleBox1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Raw;
+            this.ctlDeviceHandleBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceHandleBox1.Blob = new byte[] {
         ((byte)(0))};
             this.ctlDeviceHandleBox1.BoxWidth = 0;
-            this.ctlDeviceHandleBox1.DataType = ObcomLib.DataTypes.Default;
-            this.ctlDeviceHandleBox1.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceHandleBox1.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceHandleBox1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceHandleBox1.DestinationObject = 1;
             this.ctlDeviceHandleBox1.Indicator = true;
             this.ctlDeviceHandleBox1.InPreset = true;
@@ -109,12 +109,12 @@ namespace ControlPanelLib
             // ctlDeviceModelBox1
             // 
             this.ctlDeviceModelBox1.BackColor = System.Drawing.Color.Transparent;
-            this.ctlDeviceModelBox1.BandwidthUnit = ControlLib.BandwidthUnits.Raw;
+            this.ctlDeviceModelBox1.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlDeviceModelBox1.Blob = new byte[] {
         ((byte)(0))};
             this.ctlDeviceModelBox1.BoxWidth = 0;
-            this.ctlDeviceModelBox1.DataType = ObcomLib.DataTypes.Default;
-            this.ctlDeviceModelBox1.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlDeviceModelBox1.DataType = ObcomLib.DataTypes.Blob;
+            this.ctlDeviceModelBox1.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlDeviceModelBox1.DestinationObject = 1;
             this.ctlDeviceModelBox1.Indicator = true;
             this.ctlDeviceModelBox1.InPreset = true;
@@ -138,10 +138,10 @@ namespace ControlPanelLib
             // ctlVersion
             // 
             this.ctlVersion.BackColor = System.Drawing.Color.Transparent;
-            this.ctlVersion.BandwidthUnit = ControlLib.BandwidthUnits.Raw;
+            this.ctlVersion.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlVersion.BoxWidth = 0;
-            this.ctlVersion.DataType = ObcomLib.DataTypes.Integer;
-            this.ctlVersion.DelayUnit = ControlLib.DelayUnits.None;
+            this.ctlVersion.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlVersion.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlVersion.DestinationObject = 1;
             this.ctlVersion.Indicator = true;
             this.ctlVersion.InPreset = true;
@@ -262,7 +262,7 @@ namespace ControlPanelLib
                 if (ctl is ControlLib.ctlBoundsChecker)
                 {
                     ControlLib.ctlBoundsChecker ct = (ControlLib.ctlBoundsChecker)ctl;
-                    ct.TestState = ControlLib.ctlBoundsChecker.TestStates.Untested;
+                    ct.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
                     ct.Prime = false;
                 }
             }
@@ -367,7 +367,7 @@ namespace ControlPanelLib
                 {
                     // Any bounds checker not Green, including Yellow or still Untested, makes the
                     // whole run red.
-                    if (aTestControls[i] != null && ((aTestControls[i] is ControlLib.ctlBoundsChecker)) && ((ControlLib.ctlBoundsChecker)aTestControls[i]).TestState != ControlLib.ctlBoundsChecker.TestStates.Green)
+                    if (aTestControls[i] != null && ((aTestControls[i] is ControlLib.ctlBoundsChecker)) && ((ControlLib.ctlBoundsChecker)aTestControls[i]).TestState != ControlLib.ctlBoundsChecker.TestStates.Qualified)
                     {
                         anyFailures = true;
                     }
@@ -392,11 +392,11 @@ namespace ControlPanelLib
                 {
                     ControlLib.ctlBoundsChecker bounds = (ControlLib.ctlBoundsChecker)aTestControls[i];
                     // Yellow counts as a failure the same as Red.
-                    if (bounds.TestState == ControlLib.ctlBoundsChecker.TestStates.Yellow || bounds.TestState == ControlLib.ctlBoundsChecker.TestStates.Red)
+                    if (bounds.TestState == ControlLib.ctlBoundsChecker.TestStates.Low || bounds.TestState == ControlLib.ctlBoundsChecker.TestStates.High)
                     {
                         if (clearFailed == true)
                         {
-                            bounds.TestState = ControlLib.ctlBoundsChecker.TestStates.Untested;
+                            bounds.TestState = ControlLib.ctlBoundsChecker.TestStates.Idle;
                         }
 
                         return true;
