@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Configuration.Internal;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -160,5 +164,33 @@ namespace WeldaBex.Tests
             }
             return null;
         }
+    }
+
+    /// <summary>
+    /// Test helper: while alive, the program's settings DiscoveryAddress and DiscoveryNic (see
+    /// 022_WeldaBex/App.config) point the discovery that the program starts itself at the
+    /// stand-in at ip, asked from 127.0.1.x.
+    /// </summary>
+    internal sealed class DiscoverySettings : IInternalConfigSystem, IDisposable
+    {
+        private static readonly FieldInfo System = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)
+            ?? typeof(ConfigurationManager).GetField("s_configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+        private readonly IInternalConfigSystem _inner = (IInternalConfigSystem)System.GetValue(null);
+        private readonly NameValueCollection _settings = new NameValueCollection();
+
+        public DiscoverySettings(string ip)
+        {
+            _settings["DiscoveryAddress"] = ip;
+            _settings["DiscoveryNic"] = ip.Replace("127.0.0.", "127.0.1.");
+            System.SetValue(null, this);
+        }
+
+        public object GetSection(string configKey) { return configKey == "appSettings" ? _settings : _inner.GetSection(configKey); }
+
+        public void RefreshConfig(string sectionName) { _inner.RefreshConfig(sectionName); }
+
+        public bool SupportsUserConfig { get { return _inner.SupportsUserConfig; } }
+
+        public void Dispose() { System.SetValue(null, _inner); }
     }
 }

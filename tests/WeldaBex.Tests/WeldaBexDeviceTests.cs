@@ -1,11 +1,13 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Branding;
+using PodConst;
 using Preferences;
 using StackLib;
 using SystemViewLib;
@@ -14,8 +16,9 @@ using Xunit;
 namespace WeldaBex.Tests
 {
     /// <summary>
-    /// The messages WeldaBex builds itself, sent from the main form's own handlers over an OIPU
-    /// network to the device stand-in on loopback.
+    /// The main form's device jobs against the device stand-in on loopback: going online, the
+    /// tree's devices and networks, and the messages WeldaBex builds itself, sent from the main
+    /// form's own handlers.
     /// </summary>
     public class WeldaBexDeviceTests : IDisposable
     {
@@ -32,9 +35,73 @@ namespace WeldaBex.Tests
             PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
         }
 
+        private FrmWeldaBex _form;
+
         public void Dispose()
         {
+            if (_form != null)
+            {
+                Member(_form, "TidyBeforeClosing");
+                _form.Dispose();
+                PodConstWinForms.PodConstWinForms.MainForm = null;
+                SystemLogging.NotificationToast.MainForm = null;
+                Prefs.ShowEthernet = false;
+                if (Directory.Exists(ConfigFolder))
+                    Directory.Delete(ConfigFolder, true);
+            }
             WeldaBexTests.ResetProgramState();
+        }
+
+        /// <summary>
+        /// A main form with Show Ethernet set and no saved networks, whose own discovery asks the
+        /// stand-in at ip.
+        /// </summary>
+        private FrmWeldaBex NewForm(string ip)
+        {
+            if (File.Exists(Prefs.FileName))
+                File.Delete(Prefs.FileName);
+            Prefs.Load();
+            Prefs.ShowEthernet = true;
+            using (new DiscoverySettings(ip))
+                _form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            return _form;
+        }
+
+        /// <summary>
+        /// Networks > Go Online, the warnings answered with OK; returns what they said.
+        /// </summary>
+        private string GoOnline(string ip)
+        {
+            var said = new StringWriter();
+            var listener = new TextWriterTraceListener(said);
+            Trace.Listeners.Add(listener);
+            using (new DiscoverySettings(ip))
+            using (new WeldaBexTests.Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                ((ToolStripMenuItem)Member(_form, "miOnline")).PerformClick();
+            Trace.Listeners.Remove(listener);
+            return said.ToString();
+        }
+
+        private SystemViewBarBase DeviceBar()
+        {
+            var view = (SystemView)Member(_form, "_sysView");
+            return view.SystemViewStrat.SystemViewBars.FirstOrDefault(b => b.NetNodeModule.NetNode != null);
+        }
+
+        /// <summary>
+        /// A device that stops answering greys in the tree once its connection times out.
+        /// </summary>
+        [Fact]
+        public void ADeviceThatStopsAnsweringGreys()
+        {
+            const string ip = "127.0.0.74";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "password=" + BrandPassword))
+            {
+                NewForm(ip);
+                GoOnline(ip);
+                Assert.True(PumpUntil(() => DeviceBar() != null && DeviceBar().ForeColor != Color.Gray, 10000));
+            }
+            Assert.True(PumpUntil(() => DeviceBar().ForeColor == Color.Gray, 15000));
         }
 
         private static object Member(object owner, string name, params object[] args)

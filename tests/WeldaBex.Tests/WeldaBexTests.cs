@@ -79,7 +79,7 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>While alive, answers each dialog that opens (checked every 100 ms) and records its caption.</summary>
-        private sealed class Answerer : IDisposable
+        internal sealed class Answerer : IDisposable
         {
             private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 100 };
             public readonly List<string> Seen = new List<string>();

@@ -467,7 +467,8 @@ namespace SystemViewLib
         }
 
         /// <summary>
-        /// Renames the bars from their devices, greys devices no key opens, sorts and recounts.
+        /// Renames the bars from their devices, greys devices no key opens or that stopped answering,
+        /// sorts and recounts.
         /// </summary>
         public void RefreshSystemView()
         {
@@ -476,7 +477,7 @@ namespace SystemViewLib
                 bar.RefreshText();
                 if (bar.NetNodeModule != null && bar.NetNodeModule.NetNode != null)
                 {
-                    bar.ForeColor = IsUnlocked(bar.NetNodeModule.NetNode) ? Color.Empty : Color.Gray;
+                    bar.ForeColor = IsUnlocked(bar.NetNodeModule.NetNode) && bar.NetNodeModule.NetNode.Connected ? Color.Empty : Color.Gray;
                 }
             }
             SortSystemView();
