@@ -359,7 +359,7 @@ namespace WeldaBex {
                         var retry = discoverdelay;
                         TryDeviceDiscovery(retry, ref nonEthernetOnlineNetworksDiscovered, ref ethernetOnlineNetworksDiscovered);
 
-                        networksWithDevicesDiscovered += nonEthernetOnlineNetworksDiscovered;
+                        networksWithDevicesDiscovered = nonEthernetOnlineNetworksDiscovered + ethernetOnlineNetworksDiscovered;
 
                         if (virtualNetwork.OnlineToDevices) {
 

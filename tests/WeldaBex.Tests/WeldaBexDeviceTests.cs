@@ -89,6 +89,22 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// A device on the Ethernet network takes away the warning that a network has none.
+        /// </summary>
+        [Fact]
+        public void GoingOnlineWarnsOfNoDevicesOnlyForANetworkWithoutDevices()
+        {
+            const string ip = "127.0.0.72";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "link=tcp"))
+            {
+                NewForm(ip);
+                string said = GoOnline(ip);
+                Assert.True(PumpUntil(() => DeviceBar() != null, 10000));
+                Assert.DoesNotContain(WeldaBexStrings.OneOrMoreNetworksHaveNoDevicesConnected, said);
+            }
+        }
+
+        /// <summary>
         /// A device that stops answering greys in the tree once its connection times out.
         /// </summary>
         [Fact]
