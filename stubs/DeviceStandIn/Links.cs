@@ -360,8 +360,8 @@ namespace DeviceStandIn
     }
 
     /// <summary>
-    /// Answers "$DDP" "WUC" queries on ports 6001 (OIPU) and 6002 (OIP), or for a device given
-    /// link=bridge on the EtherBridges' port 6000 only, with
+    /// Answers "$DDP" "WUC" queries for each device on the port of its link only: 6001 (OIPU,
+    /// link=udp), 6002 (OIP, link=tcp) or the EtherBridges' 6000 (link=bridge), with
     /// one "$DDP" "IAH" per device: portLE16 devIP[4] reserved[4] handle[4] len+hostname
     /// len+nodename, sent to the sender of the query. It listens on a unicast address (where the
     /// program's discovery is pointed at a loopback address) or on a group joined on one
@@ -413,8 +413,8 @@ namespace DeviceStandIn
                     continue;
                 }
                 Log.Write(null, "rx WUC from " + from + " on port " + ((IPEndPoint)socket.LocalEndPoint).Port);
-                bool bridgePort = ((IPEndPoint)socket.LocalEndPoint).Port == 6000;
-                foreach (var device in _devices.Where(d => d.Bridge == bridgePort))
+                int port = ((IPEndPoint)socket.LocalEndPoint).Port;
+                foreach (var device in _devices.Where(d => port == (d.Bridge ? 6000 : d.Tcp ? 6002 : 6001)))
                 {
                     try
                     {

@@ -12,7 +12,7 @@
 //   model=2003 version=1.130 (or 1130) password=TEXT name=TEXT (configuration name, also the
 //   discovery node name) devicename=TEXT modelname=TEXT handle=0x00A10000 host=TEXT (discovery
 //   host name, its last 4 characters are the key) hop=N hardware=N alarm=N[:TEXT] (worst alarm
-//   and its name) link=udp|tcp|bridge (the port it announces; bridge: answer discovery as an EtherBridge) set=OBJ.MINDEX[.VOICE.LAYER]=VALUE (store
+//   and its name) link=udp|tcp|bridge (the port it announces and answers discovery on; bridge: as an EtherBridge) set=OBJ.MINDEX[.VOICE.LAYER]=VALUE (store
 //   start: a number, or text in quotes for a blob; repeatable)
 
 using System;

@@ -105,6 +105,24 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// The Ethernet network tries the OIP (TCP) network first; a device on the OIPU (UDP) link
+        /// is found by the OIPU network and shows its name.
+        /// </summary>
+        [Fact]
+        public void AUdpDeviceIsFoundByTheUdpNetworkWithItsName()
+        {
+            const string ip = "127.0.0.73";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "link=udp", "devicename=Desk Amp"))
+            {
+                NewForm(ip);
+                GoOnline(ip);
+                var routing = (cRouting)Member(_form, "Routing");
+                Assert.True(PumpUntil(() => DeviceBar() != null && DeviceBar().Text.Contains("Desk Amp"), 10000));
+                Assert.IsType<cNetworkOipu>(routing.FindNetworkForNetNode(DeviceBar().NetNodeModule.NetNode));
+            }
+        }
+
+        /// <summary>
         /// A device that stops answering greys in the tree once its connection times out.
         /// </summary>
         [Fact]
