@@ -110,7 +110,7 @@ namespace WeldaBex {
             var virtualNets = Routing.VirtualNets;
             StackLib.cVirtualNet virtualNet = virtualNets.GetVirtualNet(localHostName, StackLib.NetworkTransportTypes.UDP);
             // A host with no Udp virtual net gets a new auto-detected one; a known host only has
-            // its addresses and name refreshed.
+            // its addresses refreshed: its name stays, as the user may have renamed it.
             if (virtualNet == null) {
                 virtualNet = Routing.AddVirtualNetwork(StackLib.NetworkCreationType.AutoDetected, port, nodeName);
                 if (virtualNet != null) {
@@ -123,16 +123,11 @@ namespace WeldaBex {
             } else {
                 virtualNet.IPaddress = ipAddress.ToString();
                 virtualNet.NicIPaddress = nicIp;
-                virtualNet.Networkname = nodeName;
                 cNetworkOsnut netOs = virtualNet.AssignedNetwork as cNetworkOsnut;
                 if (netOs != null) {
                     // Convert.ToInt32 throws on non-numeric port text.
                     netOs.CreateIpConnection(ipAddress, nicIp, Convert.ToInt32(port));
                 }
-                if (virtualNet.AssignedNetwork != null) {
-                    virtualNet.AssignedNetwork.NetworkName = nodeName;
-                }
-                _sysView.RenameNetwork(virtualNet, nodeName);
                 _sysView.SetNodeConnected(virtualNet, true);
             }
 

@@ -138,6 +138,33 @@ namespace WeldaBex.Tests
             Assert.True(PumpUntil(() => DeviceBar().ForeColor == Color.Gray, 15000));
         }
 
+        /// <summary>
+        /// An EtherBridge network found by the main window's own discovery and renamed in the tree
+        /// keeps the name when the bridge answers discovery again.
+        /// </summary>
+        [Fact]
+        public void ARenamedAutoDetectedEtherBridgeNetworkKeepsItsName()
+        {
+            const string ip = "127.0.0.76";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp", "link=bridge"))
+            using (new DiscoverySettings(ip))
+            {
+                NewForm(ip).Show();
+                var routing = (cRouting)Member(_form, "Routing");
+                var view = (SystemView)Member(_form, "_sysView");
+                Func<cVirtualNet> bridge = () => routing.VirtualNets.FirstOrDefault(v => v.NetworkType == NetworkCreationType.AutoDetected);
+                Assert.True(PumpUntil(() => bridge() != null, 15000));
+                TreeView tree = view.Controls.OfType<TreeView>().Single();
+                typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tree, new object[] { new NodeLabelEditEventArgs(view.FindNetworkBar(bridge()), "Stage Left") });
+                int found = 0;
+                ((cEthernetDeviceDiscover)Member(_form, "EtherBridgeDiscovery")).NodeFoundEvent += (port, address, host, name, handle, nic) => found++;
+                Assert.True(PumpUntil(() => found > 0, 15000));
+                Assert.Equal("Stage Left", bridge().Networkname);
+                Assert.Contains("Stage Left", view.FindNetworkBar(bridge()).Text);
+            }
+        }
+
         private static object Member(object owner, string name, params object[] args)
         {
             const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
