@@ -1,11 +1,13 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Branding;
+using PodConst;
 using Preferences;
 using StackLib;
 using SystemViewLib;
@@ -14,8 +16,9 @@ using Xunit;
 namespace WeldaBex.Tests
 {
     /// <summary>
-    /// The messages WeldaBex builds itself, sent from the main form's own handlers over an OIPU
-    /// network to the device stand-in on loopback.
+    /// The main form's device jobs against the device stand-in on loopback: going online, the
+    /// tree's devices and networks, and the messages WeldaBex builds itself, sent from the main
+    /// form's own handlers.
     /// </summary>
     public class WeldaBexDeviceTests : IDisposable
     {
@@ -32,9 +35,134 @@ namespace WeldaBex.Tests
             PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
         }
 
+        private FrmWeldaBex _form;
+
         public void Dispose()
         {
+            if (_form != null)
+            {
+                Member(_form, "TidyBeforeClosing");
+                _form.Dispose();
+                PodConstWinForms.PodConstWinForms.MainForm = null;
+                SystemLogging.NotificationToast.MainForm = null;
+                Prefs.ShowEthernet = false;
+                if (Directory.Exists(ConfigFolder))
+                    Directory.Delete(ConfigFolder, true);
+            }
             WeldaBexTests.ResetProgramState();
+        }
+
+        /// <summary>
+        /// A main form with Show Ethernet set and no saved networks, whose own discovery asks the
+        /// stand-in at ip.
+        /// </summary>
+        private FrmWeldaBex NewForm(string ip)
+        {
+            if (File.Exists(Prefs.FileName))
+                File.Delete(Prefs.FileName);
+            Prefs.Load();
+            Prefs.ShowEthernet = true;
+            using (new DiscoverySettings(ip))
+                _form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            return _form;
+        }
+
+        /// <summary>
+        /// Networks > Go Online, the warnings answered with OK; returns what they said.
+        /// </summary>
+        private string GoOnline(string ip)
+        {
+            var said = new StringWriter();
+            var listener = new TextWriterTraceListener(said);
+            Trace.Listeners.Add(listener);
+            using (new DiscoverySettings(ip))
+            using (new WeldaBexTests.Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                ((ToolStripMenuItem)Member(_form, "miOnline")).PerformClick();
+            Trace.Listeners.Remove(listener);
+            return said.ToString();
+        }
+
+        private SystemViewBarBase DeviceBar()
+        {
+            var view = (SystemView)Member(_form, "_sysView");
+            return view.SystemViewStrat.SystemViewBars.FirstOrDefault(b => b.NetNodeModule.NetNode != null);
+        }
+
+        /// <summary>
+        /// A device on the Ethernet network takes away the warning that a network has none.
+        /// </summary>
+        [Fact]
+        public void GoingOnlineWarnsOfNoDevicesOnlyForANetworkWithoutDevices()
+        {
+            const string ip = "127.0.0.72";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "link=tcp"))
+            {
+                NewForm(ip);
+                string said = GoOnline(ip);
+                Assert.True(PumpUntil(() => DeviceBar() != null, 10000));
+                Assert.DoesNotContain(WeldaBexStrings.OneOrMoreNetworksHaveNoDevicesConnected, said);
+            }
+        }
+
+        /// <summary>
+        /// The Ethernet network tries the OIP (TCP) network first; a device on the OIPU (UDP) link
+        /// is found by the OIPU network and shows its name.
+        /// </summary>
+        [Fact]
+        public void AUdpDeviceIsFoundByTheUdpNetworkWithItsName()
+        {
+            const string ip = "127.0.0.73";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "link=udp", "devicename=Desk Amp"))
+            {
+                NewForm(ip);
+                GoOnline(ip);
+                var routing = (cRouting)Member(_form, "Routing");
+                Assert.True(PumpUntil(() => DeviceBar() != null && DeviceBar().Text.Contains("Desk Amp"), 10000));
+                Assert.IsType<cNetworkOipu>(routing.FindNetworkForNetNode(DeviceBar().NetNodeModule.NetNode));
+            }
+        }
+
+        /// <summary>
+        /// A device that stops answering greys in the tree once its connection times out.
+        /// </summary>
+        [Fact]
+        public void ADeviceThatStopsAnsweringGreys()
+        {
+            const string ip = "127.0.0.74";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "password=" + BrandPassword))
+            {
+                NewForm(ip);
+                GoOnline(ip);
+                Assert.True(PumpUntil(() => DeviceBar() != null && DeviceBar().ForeColor != Color.Gray, 10000));
+            }
+            Assert.True(PumpUntil(() => DeviceBar().ForeColor == Color.Gray, 15000));
+        }
+
+        /// <summary>
+        /// An EtherBridge network found by the main window's own discovery and renamed in the tree
+        /// keeps the name when the bridge answers discovery again.
+        /// </summary>
+        [Fact]
+        public void ARenamedAutoDetectedEtherBridgeNetworkKeepsItsName()
+        {
+            const string ip = "127.0.0.76";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp", "link=bridge"))
+            using (new DiscoverySettings(ip))
+            {
+                NewForm(ip).Show();
+                var routing = (cRouting)Member(_form, "Routing");
+                var view = (SystemView)Member(_form, "_sysView");
+                Func<cVirtualNet> bridge = () => routing.VirtualNets.FirstOrDefault(v => v.NetworkType == NetworkCreationType.AutoDetected);
+                Assert.True(PumpUntil(() => bridge() != null, 15000));
+                TreeView tree = view.Controls.OfType<TreeView>().Single();
+                typeof(TreeView).GetMethod("OnAfterLabelEdit", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(tree, new object[] { new NodeLabelEditEventArgs(view.FindNetworkBar(bridge()), "Stage Left") });
+                int found = 0;
+                ((cEthernetDeviceDiscover)Member(_form, "EtherBridgeDiscovery")).NodeFoundEvent += (port, address, host, name, handle, nic) => found++;
+                Assert.True(PumpUntil(() => found > 0, 15000));
+                Assert.Equal("Stage Left", bridge().Networkname);
+                Assert.Contains("Stage Left", view.FindNetworkBar(bridge()).Text);
+            }
         }
 
         private static object Member(object owner, string name, params object[] args)
