@@ -79,7 +79,7 @@ namespace ControlLib
         }
 
         /// <summary>
-        /// The value, kept within ObcomMin..ObcomMax
+        /// The value, kept within ObcomMin..ObcomMax when these make a range
         /// </summary>
         public override int Parameter
         {
@@ -87,8 +87,9 @@ namespace ControlLib
             set
             {
                 if (_nParameter == value) return;
-                if (value > ObcomMax) value = ObcomMax;
-                if (value < ObcomMin) value = ObcomMin;
+                // A maximum below the minimum (e.g. 0 and -1: the whole 16-bit range) sets no limit.
+                if (ObcomMax >= ObcomMin && value > ObcomMax) value = ObcomMax;
+                if (ObcomMax >= ObcomMin && value < ObcomMin) value = ObcomMin;
                 _nParameter = value;
                 ShowValue();
                 OnUpdated();

@@ -112,7 +112,7 @@ namespace WeldaBex
 				// Dispose Icon (Divide-by-zero error results otherwise!)
 				System.Type type=typeof(System.Windows.Forms.Form);
 				System.Reflection.FieldInfo fieldInfo= type.GetField("smallIcon",System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-				System.IDisposable obj = fieldInfo.GetValue(this) as System.IDisposable;
+				System.IDisposable obj = fieldInfo == null ? null : fieldInfo.GetValue(this) as System.IDisposable;
 				if (obj!=null)
 					obj.Dispose();
 			}

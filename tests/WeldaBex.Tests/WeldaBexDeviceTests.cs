@@ -128,5 +128,58 @@ namespace WeldaBex.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Log Parameter as the Device menu opens it: the CSV is chosen in its file dialog,
+        /// object 1 method 2 (the firmware version, a 16-bit value) is read once a second and
+        /// routed back to the form first, and Done closes the form and keeps the file.
+        /// </summary>
+        [Fact]
+        public void LogParameterLogsAVersionOf1130AndDoneClosesKeepingTheCsv()
+        {
+            const string ip = "127.0.0.144";
+            string csv = Path.Combine(Path.GetTempPath(), "LogParameter" + Process.GetCurrentProcess().Id + ".csv");
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "version=1.130"))
+            {
+                var routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
+                try
+                {
+                    cNetNode node = StandInNetwork.Node(routing, ip);
+                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (dialog == null)
+                            return;
+                        timer.Dispose();
+                        Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                        all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                        all(dialog).OfType<ComboBox>().First(c => c.Text == "*.csv").Text = csv;
+                        all(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    };
+                    timer.Start();
+                    string dir = Path.GetTempPath();
+                    var log = new LogParameter("Save Log", ref dir, 0xff000050u, node.DeviceHandle);
+                    log.RouteMessage += (s, e) => routing.ConsumeMsg(e.Msg);
+                    ((NumericUpDown)Member(log, "nudObject")).Value = 1;
+                    ((NumericUpDown)Member(log, "nudMethod")).Value = 2;
+                    ((NumericUpDown)Member(log, "nudPeriod")).Value = 1;
+                    ((Button)Member(log, "btnStart")).PerformClick();
+                    var points = (TextBox)Member(log, "tbxPoints");
+                    StandInNetwork.Pump(routing, m => { log.bConsumeMessage(m); return points.Text == "3" ? points.Text : null; }, 10000);
+
+                    ((Button)Member(log, "btnDone")).PerformClick();
+                    Assert.True(log.IsDisposed);
+                    string[] lines = File.ReadAllLines(csv);
+                    Assert.Equal("Seconds, Value", lines[0]);
+                    Assert.Equal(new[] { "1,1130", "2,1130" }, lines.Skip(2).Take(2));
+                }
+                finally
+                {
+                    routing.RemoveNetworks();
+                    File.Delete(csv);
+                }
+            }
+        }
     }
 }
