@@ -499,7 +499,8 @@ namespace ControlPanelLib
                             )
                         {
                             // with invalid source address to create SVF forwassigns - only if not POLLED_AND_SVF
-                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.Get, obcObject.GetMethodObcomType(u), DeliveryServices.Reliable);
+                            // (Ack: HonorAssignments forwards with the message's own code, so a poll goes as a Get and a setting as a Set)
+                            AddAssignment ((uint)i, srcMindex, destHandle, i4, eMethodCodes.Ack, obcObject.GetMethodObcomType(u), DeliveryServices.Reliable);
                         }
                         else if (obcObject.GetMethodGetAssignmentType (u) == cMethod.GetAssignmentTypes.Periodic)
                         {

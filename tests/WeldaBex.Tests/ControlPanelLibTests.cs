@@ -351,6 +351,30 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> A SET on the object and method that a later TEST reads reaches the device as a Set, so the TEST passes. </summary>
+        [Fact]
+        public void ScriptedSetOfAMethodThatATestReadsGoesOutAsASet()
+        {
+            const string ip = "127.0.0.145";
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip))
+            {
+                cRouting routing;
+                cNetNode node = StandInNode(ip, "127.0.1.145", out routing);
+                var host = new Host(routing);
+                using (var panel = host.Launch(new ScriptedProdTestPanelGap(Script(
+                    "SET,20.3,-6dB,200,\"Level\"",
+                    "TEST,20.3,-10dB,0dB,\"Level in range\"")), node))
+                {
+                    Button run = FindButton(panel, "Run");
+                    run.PerformClick();
+                    Assert.True(host.Pump(() => run.Text == "Run" && run.BackColor != SystemColors.Control, 15000), standIn.Log);
+                    Assert.True(DeviceGotSet(standIn, 145, 20, 3, Param("-6dB")), standIn.Log);
+                    Assert.Equal(Color.Lime, run.BackColor);
+                }
+                routing.RemoveNetworks();
+            }
+        }
+
         [Fact]
         public void SoakTestStartsChecksEachSecondAndStops()
         {
