@@ -8,8 +8,8 @@ namespace ControlPanelLib
     /// </summary>
     public enum DataIDs
     {
-        dtSoakDurationId = DataTypes.Blob,
-        dtMicrophoneStartTimeId = DataTypes.Blob,
+        dtSoakDurationId = DataTypes.ts,
+        dtMicrophoneStartTimeId = DataTypes.mS,
         dtVoltsId = DataTypes.tVolt
     }
 }

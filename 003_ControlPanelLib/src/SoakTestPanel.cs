@@ -220,10 +220,10 @@ namespace ControlPanelLib {
 
                     if (   (controlBase.DataType             == DataTypes.ts)
                         && (controlBase.DestinationObject    == 0)) {
-                        // Reads the first dtPlay control that goes to object 0 and divides its
-                        // converted value by 60. For example, 3600 becomes 60.
+                        // Reads the first seconds control that goes to object 0 and converts
+                        // its value to hours. For example, 120 s becomes 0.033.
                         double dwell = cConversions.ParamToValue((short)controlBase.Parameter, (ushort)DataIDs.dtSoakDurationId);
-                        return (float)(dwell / 60);
+                        return (float)(dwell / 3600);
                     }
                 }
             }

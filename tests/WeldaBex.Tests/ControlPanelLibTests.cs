@@ -419,6 +419,21 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> The soak window shows the script's soak time (seconds) in hours and its start time (ms) in seconds. </summary>
+        [Fact]
+        public void SoakTestShowsTheScriptsSoakAndStartTimes()
+        {
+            using (var panel = new SoakTestPanel(Script(
+                "SET,0.1,120s,200,\"Soak time\"",
+                "SET,0.2,3000ms,200,\"Start time\"",
+                "SET,22.1,-20dB,200,\"STIMULUS\"")))
+            {
+                string[] texts = panel.Controls.OfType<SoakWindow>().Single().Controls.OfType<Label>().Select(l => l.Text).ToArray();
+                Assert.Contains("0.03 hrs remain", texts);
+                Assert.Contains("3 secs", texts);
+            }
+        }
+
         [Fact]
         public void DebugWindowShowsTheContainerAndLogAndTheEqPaletteKeepsItsSlotsInItsFile()
         {
