@@ -4,6 +4,7 @@
  * Mono finds them for "user32.dll" and "kernel32.dll". There are no Win32 windows or GUI
  * handle counts on this host, so each call gives the answer that lets the caller go on.
  */
+#include <errno.h>
 #include <stdint.h>
 
 /* kernel32: the pseudo-handle Windows returns for the current process. */
@@ -46,5 +47,23 @@ int32_t Beep(int32_t freq, int32_t duration)
 {
     (void)freq;
     (void)duration;
+    return 1;
+}
+
+/* kernel32: no Win32 COM ports to open here. A port is answered as INVALID_HANDLE_VALUE with
+ * ERROR_ACCESS_DENIED (5), which the serial code reads as a port that is there but unavailable. */
+void *CreateFile(const char *name, uint32_t access, uint32_t share, void *security,
+                 uint32_t disposition, uint32_t flags, void *templateFile)
+{
+    (void)name; (void)access; (void)share; (void)security;
+    (void)disposition; (void)flags; (void)templateFile;
+    errno = 5;
+    return (void *)(intptr_t)-1;
+}
+
+/* kernel32: nothing was opened, so there is nothing to close. */
+int32_t CloseHandle(void *hObject)
+{
+    (void)hObject;
     return 1;
 }

@@ -332,6 +332,24 @@ namespace WeldaBex.Tests
             Assert.Contains(Prefs.Networks, net => net.Port == "COM7" && net.NetworkName == "Bench");
         }
 
+        /// <summary>
+        /// Add Networks asks Windows' serial calls about each port (here the stand-in's kernel32
+        /// answers that none opens), so it lists none, and adds the Dante bridge and Ethernet.
+        /// </summary>
+        [Fact]
+        public void AddNetworksOffersOnlyPortsThatOpenAndAddsDanteAndEthernet()
+        {
+            var added = new List<NetworkTransportTypes>();
+            using (var form = new AddNetworkForm(VirtualNetCollection.Factory(), false))
+            {
+                form.AddNetwork += (port, ip, name, transport) => added.Add(transport);
+                Assert.False(form.Available("/dev/ttyS0"));
+                Call(form, "AddDanteNetwork_Click");
+                Call(form, "AddEthernet_Click");
+            }
+            Assert.Equal(new[] { NetworkTransportTypes.UDPMulticast, NetworkTransportTypes.TCP }, added.ToArray());
+        }
+
         [Fact]
         public void HelpTopicsOpensTheHelpFileBesideTheProgram()
         {
