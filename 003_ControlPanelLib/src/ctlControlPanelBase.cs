@@ -3797,6 +3797,9 @@ namespace ControlPanelLib
             TbTools.Name = "TbTools";
             TbTools.ShowToolTips = true;
             TbTools.Size = new Size( 104, 28 );
+            // One row: under Mono the flat buttons keep their width when the panel scales the bar
+            // to the program's font, and a wrapped Help button falls below the bar's height.
+            TbTools.Wrappable = false;
             TbTools.TabIndex = 0;
             TbTools.ButtonClick += tbTools_ButtonClick;
             TbTools.Margin = new Padding( 0 );

@@ -350,26 +350,64 @@ namespace WeldaBex.Tests
             Assert.Equal(new[] { NetworkTransportTypes.UDPMulticast, NetworkTransportTypes.TCP }, added.ToArray());
         }
 
-        [Fact]
-        public void HelpTopicsOpensTheHelpFileBesideTheProgram()
+        /// <summary>Help under Mono goes to MONO_HELP_VIEWER: a script that writes the path it is given into the returned file.</summary>
+        private static string HelpViewerLog()
         {
             var viewer = Path.Combine(ConfigFolder, "viewer.sh");
             var opened = Path.Combine(ConfigFolder, "opened.txt");
             Directory.CreateDirectory(ConfigFolder);
+            File.Delete(opened);
             File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + opened + "\n");
             Process.Start("chmod", "+x " + viewer).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            return opened;
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 5000)
+                Pump(50);
+        }
+
+        [Fact]
+        public void HelpTopicsOpensTheHelpFileBesideTheProgram()
+        {
+            var opened = HelpViewerLog();
             ClearSettings();
             using (var form = NewMainForm())
             using (var answerer = new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
             {
                 Field<ToolStripMenuItem>(form, "miHelpTopics").PerformClick();
-                var watch = Stopwatch.StartNew();
-                while (!File.Exists(opened) && watch.ElapsedMilliseconds < 5000)
-                    Pump(50);
+                PumpUntil(() => File.Exists(opened));
                 Assert.Empty(answerer.Seen);
             }
             Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WeldaBexHelp.htm"), File.ReadAllText(opened).Trim());
+        }
+
+        /// <summary>
+        /// A panel in the main window keeps its Help button on its toolbar's one row, and the button
+        /// shows the page that the panel carries.
+        /// </summary>
+        [Fact]
+        public void PanelHelpButtonStaysOnItsToolbarAndShowsThePanelsPage()
+        {
+            var opened = HelpViewerLog();
+            ClearSettings();
+            using (var form = NewMainForm())
+            {
+                var panel = (ControlPanelLib.ctlControlPanelBase)form.GetType().GetMethod("AddOfflineDevice", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { DspNetPlus.DspNetPlusPanel.GetModels()[1], null, 2 });
+                Pump(1000);
+                var toolbar = Field<ToolBar>(panel, "TbTools");
+                var help = toolbar.Buttons.Cast<ToolBarButton>().Single(button => (string)button.Tag == "Help");
+                Assert.Equal(toolbar.Buttons[0].Rectangle.Top, help.Rectangle.Top);
+                Assert.True(help.Rectangle.Left < toolbar.Width);
+                typeof(ControlPanelLib.ctlControlPanelBase).GetMethod("tbTools_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { toolbar, new ToolBarButtonClickEventArgs(help) });
+                PumpUntil(() => File.Exists(opened));
+            }
+            Assert.Contains("<h1>Device panel</h1>", File.ReadAllText(File.ReadAllText(opened).Trim()));
         }
     }
 }
