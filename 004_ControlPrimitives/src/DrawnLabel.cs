@@ -16,7 +16,9 @@ namespace ControlPrimitives
 		private Font font = Control.DefaultFont;
 		private ContentAlignment textAlign = ContentAlignment.TopLeft;
 		private Color foreColor = SystemColors.ControlText;
-		private Color backColor = Color.Transparent;
+		// Unset (Empty) draws no background, as Transparent would, and an edit box that copies it
+		// takes its own default colour, where Transparent throws.
+		private Color backColor = Color.Empty;
 		private AutoSizers autoSize = AutoSizers.None;
 		private bool enabled = true;
 		private bool visible = true;

@@ -75,6 +75,21 @@ namespace WeldaBex.Tests
             Assert.Equal("5.0dB", Shown(fader, "_tbxTextural"));
         }
 
+        /// <summary>
+        /// A spinner that no theme reaches (as in the Refresher's control strips) opens its edit box
+        /// when clicked, and a typed value becomes its parameter.
+        /// </summary>
+        [Fact]
+        public void UnthemedSpinnerOpensItsEditBoxAndTakesATypedValue()
+        {
+            var ud = new ctlUDSpin { DataType = DataTypes.tdB, ObcomMin = -6000, ObcomMax = 2000 };
+            Call(ud, "OnEnter", EventArgs.Empty);
+            ((TextBox)Get(ud, "_tbxValueActive")).Text = "-6";
+            Call(ud, "ProcessTextBox", true);
+            Assert.Equal(-1200, ud.Parameter);
+            Assert.True(ud.Changed);
+        }
+
         [Fact]
         public void ButtonsTurnAPressIntoTheirValue()
         {
