@@ -96,7 +96,7 @@ namespace PanelRefresher
 
         /// <summary>
         /// Lists the NGIN models: the ASC and Stamp amplifiers, each with the alias that gives its
-        /// input and output counts.
+        /// input and output counts, under each brand password that opens them.
         /// </summary>
         public static new ModelCollection GetModels()
         {
@@ -129,6 +129,8 @@ namespace PanelRefresher
             {
                 models.Add(new cModel(alias.Key, "AENIL", "Evtalin", alias.Key.ToFriendlyName(), Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, (int)alias.Value, true));
                 models.Add(new cModel(alias.Key, "MILKA", "Coda", alias.Key.ToFriendlyName(), Branding.Themes.Coda, "CodaIcon.ico", 0, (int)alias.Value, true));
+                // The Developer menu's offline devices open as the manufacturer's own brand.
+                models.Add(new cModel(alias.Key, "OWNBRAND", "Evtalin Research", alias.Key.ToFriendlyName(), Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, (int)alias.Value, true));
             }
             return models;
         }

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Branding;
 using ControlPanelLib;
 using PanelRefresher;
 using StackLib;
+using WeldaBex;
 using Xunit;
 
 namespace WeldaBex.Tests
@@ -57,5 +60,40 @@ namespace WeldaBex.Tests
                 Assert.Equal("controlStripsPanel", VisiblePage(panel).Name);
             }
         }
+
+        /// <summary>
+        /// The Developer menu opens a Stamp 44M offline in the default (user) mode, with its own
+        /// password and brand, and no warning; the same password lists every model the menu opens.
+        /// </summary>
+        [Fact]
+        public void DeveloperMenuOpensTheNginPanelsOffline()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PanelRefresherTests" + System.Diagnostics.Process.GetCurrentProcess().Id));
+            PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
+            var dialogs = new List<string>();
+            var answerer = new Timer { Interval = 100 };
+            answerer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(form => { dialogs.Add(form.Text); form.DialogResult = DialogResult.OK; });
+            var main = new FrmWeldaBex("AENIL", cBranding.GetBrandEnum("AENIL"), new string[0]);
+            try
+            {
+                main.Show();
+                answerer.Start();
+                ((ToolStripMenuItem)typeof(FrmWeldaBex).GetField("stamp4x4ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(dialogs);
+                Assert.Equal(PodConst.PodConst.ModelTypes.Stamp44M, main.MdiChildren.OfType<RefresherPanel>().Single().Model.ModelType);
+                var plugIn = new PlugIn();
+                plugIn.FindPlugins();
+                var listed = plugIn.ListPanels(new List<string> { "OWNBRAND" }).Select(model => model.ModelType.ToString()).ToList();
+                Assert.Subset(new HashSet<string>(listed), new HashSet<string> { "ASC48", "Stamp22M", "Stamp44M", "Stamp48M", "Stamp44C", "Stamp88C" });
+            }
+            finally
+            {
+                answerer.Dispose();
+                main.Dispose();
+                WeldaBexTests.ResetProgramState();
+            }
+        }
+
     }
 }
