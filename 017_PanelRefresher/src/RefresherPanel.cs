@@ -84,6 +84,8 @@ namespace PanelRefresher
             TbTools.Visible = false;
 
             _nginNavPanel = NginNavPanel.Factory(panelType, toolStripNavigation, PanelMetrics);
+            // The theme was applied before the navigation buttons existed: they take it now, with their legend colours.
+            SetControlThemes(toolStripNavigation, Themedata);
             _nginNavPanel.Level1ItemSelectedEvent += NginNavPanel_Level1ItemSelected;
             _nginNavPanel.Level2ItemSelectedEvent += NginNavPanel_Level2ItemSelected;
             _nginNavPanel.Level3ItemSelectedEvent += NginNavPanel_Level3ItemSelected;

@@ -719,7 +719,7 @@ namespace PanelRefresher
             var naviButton = new NaviButton {
                                                 Size = new System.Drawing.Size(toolStripItem.Width - 2, toolStripItem.Height),
                                                 Text = toolStripItem.Text,
-                                                Visible = toolStripItem.Visible,
+                                                Visible = toolStripItem.Available,
                                                 UnCheckedLegend = toolStripItem.Text,
                                                 CheckedLegend = toolStripItem.Text,
                                                 AutoSize = toolStripItem.AutoSize,

@@ -15,6 +15,7 @@ namespace WeldaBex.Tests
     public class PanelRefresherTests
     {
         private const uint Asc48 = (uint)PodConst.PodConst.ModelTypes.ASC48;
+        private const uint Stamp44M = (uint)PodConst.PodConst.ModelTypes.Stamp44M;
 
         /// <summary> A click on the navigation bar's button with this legend. </summary>
         private static void Click(RefresherPanel panel, string legend)
@@ -22,6 +23,13 @@ namespace WeldaBex.Tests
             Control button = panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
                 .Select(host => host.Control).Single(control => control.Text == legend);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary> The legends of the navigation bar's buttons that show. </summary>
+        private static string ShownButtons(RefresherPanel panel)
+        {
+            return string.Join(" ", panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
+                .Select(host => host.Control).Where(control => control.Visible).Select(control => control.Text));
         }
 
         private static Control VisiblePage(RefresherPanel panel)
@@ -92,6 +100,20 @@ namespace WeldaBex.Tests
                 answerer.Dispose();
                 main.Dispose();
                 WeldaBexTests.ResetProgramState();
+            }
+        }
+
+        /// <summary> The navigation bar's buttons show once the panel does, with legends that can be read. </summary>
+        [Fact]
+        public void NavigationBarShowsItsButtons()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.User, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Assert.Equal("setup home x-over EQ monitor \u2261 device", ShownButtons(panel));
+                // Their legends take the theme's colours, apart from the buttons' faces.
+                Assert.All(panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>().Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible),
+                    button => Assert.NotEqual(button.ForeColor.ToArgb(), button.TextColour.ToArgb()));
             }
         }
 
