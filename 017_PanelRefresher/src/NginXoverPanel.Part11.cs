@@ -16,6 +16,20 @@ namespace PanelRefresher
             LargestSize = Size;
         }
 
+        /// <summary>
+        /// The graph takes the panel's metrics too: the outputs' curves are chosen by the model.
+        /// </summary>
+        [System.ComponentModel.Browsable(false)]
+        public override ControlPanelLib.PanelMetrics PanelMetrics
+        {
+            get { return base.PanelMetrics; }
+            set
+            {
+                base.PanelMetrics = value;
+                ctlNginXoverCurve1.PanelMetrics = value;
+            }
+        }
+
         internal override void NavigatePathIndex(int pathNamesIndex, CtlControlStrip.GraphPanelRequestEventArgs args)
         {
             ShowChannel(pathNamesIndex, args != null && args.ShowAllOutputs);

@@ -322,10 +322,20 @@ namespace PanelRefresher
                 }
             }
             page.Visible = true;
+            // The EQ page picks inputs and outputs, HPF inputs only, x-over and monitor outputs only.
+            _nginNavPanel.ShowLevel2 = mode == NginModes.EQ || mode == NginModes.HiPassFilter;
+            _nginNavPanel.ShowLevel3 = mode == NginModes.EQ || mode == NginModes.Xover || mode == NginModes.DeviceMonitor;
             var graphPanel = page as NginGraphPanel;
             if (graphPanel != null && graphPanel.PanelMetrics.Inputs > 0)
             {
-                graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                if (mode == NginModes.Xover || (mode == NginModes.EQ && _nginNavPanel.LastLevelSelected == 3))
+                {
+                    graphPanel.OutputIndexSelected(_nginNavPanel.CurrentLevel3ButtonIndex);
+                }
+                else
+                {
+                    graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                }
             }
             ClientSize = new Size(Math.Max(page.Width, MinimumContentWidth), toolStripNavigation.Height + page.Height);
         }

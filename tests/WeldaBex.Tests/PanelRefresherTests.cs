@@ -117,5 +117,30 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary>
+        /// The EQ page picks inputs and outputs, HPF inputs, x-over outputs: an output's EQ group,
+        /// its crossover and limiter and their curves show.
+        /// </summary>
+        [Fact]
+        public void GraphPagesShowTheirChannelButtonsAndTheOutputs()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Click(panel, "EQ");
+                Assert.Equal("setup home HPF x-over EQ monitor A B C D 1 2 3 4 \u2261 device", ShownButtons(panel));
+                Click(panel, "2");
+                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Assert.True(PanelRig.Field(peq, "spnlPEQ2").Visible);
+                Click(panel, "HPF");
+                Assert.Equal("setup home HPF x-over EQ monitor A B C D \u2261 device", ShownButtons(panel));
+                Click(panel, "x-over");
+                Assert.Equal("setup home HPF x-over EQ monitor 1 2 3 4 \u2261 device", ShownButtons(panel));
+                Control xover = PanelRig.Field(panel, "nginXoverPanel");
+                Assert.True(PanelRig.Field(xover, "spnlGroupBoxOutputs").Visible && PanelRig.Field(xover, "evtalinTabControl2").Visible);
+                Assert.Contains(PanelRig.Field(xover, "ctlNginXoverCurve1").Controls.OfType<FilterCurveLib.cCurve>(), curve => curve.PathName == "Out2" && curve.VisibleOnPanel);
+            }
+        }
+
     }
 }
