@@ -272,6 +272,7 @@ namespace PanelRefresher
             }
             ShowMode(NginModes.EQ);
             nginPeqPanel.NavigatePathIndex(controlStripsPanel.GetControlStripIndex(strip), e);
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -338,6 +339,8 @@ namespace PanelRefresher
                 }
             }
             ClientSize = new Size(Math.Max(page.Width, MinimumContentWidth), toolStripNavigation.Height + page.Height);
+            // The navigation buttons ask for no refresh of their own: the controls now shown are read from the device.
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         private const int MinimumContentWidth = 836;
@@ -353,6 +356,7 @@ namespace PanelRefresher
             if (graphPanel != null)
             {
                 graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                NavigationChanged(this, EventArgs.Empty);
             }
         }
 
@@ -367,6 +371,7 @@ namespace PanelRefresher
             {
                 ampMonitorPanel.CurrentAmpIndex = e.Item;
             }
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         private NginGraphPanel CurrentGraphPanel

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Branding;
 using ControlPanelLib;
@@ -139,6 +140,29 @@ namespace WeldaBex.Tests
                 Control xover = PanelRig.Field(panel, "nginXoverPanel");
                 Assert.True(PanelRig.Field(xover, "spnlGroupBoxOutputs").Visible && PanelRig.Field(xover, "evtalinTabControl2").Visible);
                 Assert.Contains(PanelRig.Field(xover, "ctlNginXoverCurve1").Controls.OfType<FilterCurveLib.cCurve>(), curve => curve.PathName == "Out2" && curve.VisibleOnPanel);
+            }
+        }
+
+        /// <summary>
+        /// Pages and channels shown after the first are read from the stand-in Stamp 44M, and an
+        /// edit on the output EQ reaches it.
+        /// </summary>
+        [Fact]
+        public void PagesShownLaterAreReadFromTheDevice()
+        {
+            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200"))
+            {
+                var panel = (RefresherPanel)rig.Open(PanelTypes.User);
+                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Click(panel, "EQ");
+                Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinGainInALo1")).Parameter == 450), rig.StandIn.Log);
+                Click(panel, "1");
+                var outGain = (ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinEq1Gain1");
+                Assert.True(rig.Pump(() => outGain.Parameter == -600), rig.StandIn.Log);
+                rig.Edit(outGain, 300);
+                Assert.True(rig.Pump(() => Regex.IsMatch(rig.StandIn.Log, "->0x[0-9A-F]{4}00B1 m2 .*p=300")), rig.StandIn.Log);
+                Click(panel, "x-over");
+                Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(PanelRig.Field(panel, "nginXoverPanel"), "ctlOutHpFreq1")).Parameter == 1200), rig.StandIn.Log);
             }
         }
 
