@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
@@ -93,6 +94,10 @@ namespace PanelRefresher
             _nginNavPanel.RefresherProgSyncRequiredEvent += NginNavPanel_RefresherProgSyncRequired;
 
             AddPages();
+            // The EQ page's designer size leaves room for every channel's group side by side, but
+            // the groups are stacked under the curve: the page takes the size of what it holds.
+            var eqControls = nginPeqPanel.Controls.Cast<Control>().Where(control => control.Dock == DockStyle.None).ToList();
+            nginPeqPanel.Size = new Size(eqControls.Max(control => control.Right) + 8, eqControls.Max(control => control.Bottom) + 8);
             ShowMode(NginModes.Home);
         }
 

@@ -166,5 +166,18 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> The EQ page fits on the screen with the bar's right-hand buttons, and holds all it shows. </summary>
+        [Fact]
+        public void EqPageKeepsTheRightHandButtonsOnScreen()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.User, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Click(panel, "EQ");
+                Assert.True(panel.Width <= Screen.PrimaryScreen.WorkingArea.Width, panel.Size.ToString());
+                Control page = VisiblePage(panel);
+                Assert.All(page.Controls.Cast<Control>().Where(control => control.Visible), control => Assert.True(page.ClientRectangle.Contains(control.Bounds), control.Name));
+            }
+        }
     }
 }
