@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
@@ -84,6 +85,8 @@ namespace PanelRefresher
             TbTools.Visible = false;
 
             _nginNavPanel = NginNavPanel.Factory(panelType, toolStripNavigation, PanelMetrics);
+            // The theme was applied before the navigation buttons existed: they take it now, with their legend colours.
+            SetControlThemes(toolStripNavigation, Themedata);
             _nginNavPanel.Level1ItemSelectedEvent += NginNavPanel_Level1ItemSelected;
             _nginNavPanel.Level2ItemSelectedEvent += NginNavPanel_Level2ItemSelected;
             _nginNavPanel.Level3ItemSelectedEvent += NginNavPanel_Level3ItemSelected;
@@ -91,12 +94,16 @@ namespace PanelRefresher
             _nginNavPanel.RefresherProgSyncRequiredEvent += NginNavPanel_RefresherProgSyncRequired;
 
             AddPages();
+            // The EQ page's designer size leaves room for every channel's group side by side, but
+            // the groups are stacked under the curve: the page takes the size of what it holds.
+            var eqControls = nginPeqPanel.Controls.Cast<Control>().Where(control => control.Dock == DockStyle.None).ToList();
+            nginPeqPanel.Size = new Size(eqControls.Max(control => control.Right) + 8, eqControls.Max(control => control.Bottom) + 8);
             ShowMode(NginModes.Home);
         }
 
         /// <summary>
         /// Lists the NGIN models: the ASC and Stamp amplifiers, each with the alias that gives its
-        /// input and output counts.
+        /// input and output counts, under each brand password that opens them.
         /// </summary>
         public static new ModelCollection GetModels()
         {
@@ -129,6 +136,8 @@ namespace PanelRefresher
             {
                 models.Add(new cModel(alias.Key, "AENIL", "Evtalin", alias.Key.ToFriendlyName(), Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, (int)alias.Value, true));
                 models.Add(new cModel(alias.Key, "MILKA", "Coda", alias.Key.ToFriendlyName(), Branding.Themes.Coda, "CodaIcon.ico", 0, (int)alias.Value, true));
+                // The Developer menu's offline devices open as the manufacturer's own brand.
+                models.Add(new cModel(alias.Key, "OWNBRAND", "Evtalin Research", alias.Key.ToFriendlyName(), Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, (int)alias.Value, true));
             }
             return models;
         }
@@ -268,6 +277,7 @@ namespace PanelRefresher
             }
             ShowMode(NginModes.EQ);
             nginPeqPanel.NavigatePathIndex(controlStripsPanel.GetControlStripIndex(strip), e);
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -318,12 +328,24 @@ namespace PanelRefresher
                 }
             }
             page.Visible = true;
+            // The EQ page picks inputs and outputs, HPF inputs only, x-over and monitor outputs only.
+            _nginNavPanel.ShowLevel2 = mode == NginModes.EQ || mode == NginModes.HiPassFilter;
+            _nginNavPanel.ShowLevel3 = mode == NginModes.EQ || mode == NginModes.Xover || mode == NginModes.DeviceMonitor;
             var graphPanel = page as NginGraphPanel;
             if (graphPanel != null && graphPanel.PanelMetrics.Inputs > 0)
             {
-                graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                if (mode == NginModes.Xover || (mode == NginModes.EQ && _nginNavPanel.LastLevelSelected == 3))
+                {
+                    graphPanel.OutputIndexSelected(_nginNavPanel.CurrentLevel3ButtonIndex);
+                }
+                else
+                {
+                    graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                }
             }
             ClientSize = new Size(Math.Max(page.Width, MinimumContentWidth), toolStripNavigation.Height + page.Height);
+            // The navigation buttons ask for no refresh of their own: the controls now shown are read from the device.
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         private const int MinimumContentWidth = 836;
@@ -339,6 +361,7 @@ namespace PanelRefresher
             if (graphPanel != null)
             {
                 graphPanel.InputIndexSelected(_nginNavPanel.CurrentLevel2ButtonIndex);
+                NavigationChanged(this, EventArgs.Empty);
             }
         }
 
@@ -353,6 +376,7 @@ namespace PanelRefresher
             {
                 ampMonitorPanel.CurrentAmpIndex = e.Item;
             }
+            NavigationChanged(this, EventArgs.Empty);
         }
 
         private NginGraphPanel CurrentGraphPanel

@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Branding;
 using ControlPanelLib;
 using PanelRefresher;
 using StackLib;
+using WeldaBex;
 using Xunit;
 
 namespace WeldaBex.Tests
@@ -12,6 +16,7 @@ namespace WeldaBex.Tests
     public class PanelRefresherTests
     {
         private const uint Asc48 = (uint)PodConst.PodConst.ModelTypes.ASC48;
+        private const uint Stamp44M = (uint)PodConst.PodConst.ModelTypes.Stamp44M;
 
         /// <summary> A click on the navigation bar's button with this legend. </summary>
         private static void Click(RefresherPanel panel, string legend)
@@ -19,6 +24,13 @@ namespace WeldaBex.Tests
             Control button = panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
                 .Select(host => host.Control).Single(control => control.Text == legend);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary> The legends of the navigation bar's buttons that show. </summary>
+        private static string ShownButtons(RefresherPanel panel)
+        {
+            return string.Join(" ", panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
+                .Select(host => host.Control).Where(control => control.Visible).Select(control => control.Text));
         }
 
         private static Control VisiblePage(RefresherPanel panel)
@@ -55,6 +67,116 @@ namespace WeldaBex.Tests
 
                 Click(panel, "home");
                 Assert.Equal("controlStripsPanel", VisiblePage(panel).Name);
+            }
+        }
+
+        /// <summary>
+        /// The Developer menu opens a Stamp 44M offline in the default (user) mode, with its own
+        /// password and brand, and no warning; the same password lists every model the menu opens.
+        /// </summary>
+        [Fact]
+        public void DeveloperMenuOpensTheNginPanelsOffline()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PanelRefresherTests" + System.Diagnostics.Process.GetCurrentProcess().Id));
+            PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
+            var dialogs = new List<string>();
+            var answerer = new Timer { Interval = 100 };
+            answerer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(form => { dialogs.Add(form.Text); form.DialogResult = DialogResult.OK; });
+            var main = new FrmWeldaBex("AENIL", cBranding.GetBrandEnum("AENIL"), new string[0]);
+            try
+            {
+                main.Show();
+                answerer.Start();
+                ((ToolStripMenuItem)typeof(FrmWeldaBex).GetField("stamp4x4ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+                Application.DoEvents();
+                Assert.Empty(dialogs);
+                Assert.Equal(PodConst.PodConst.ModelTypes.Stamp44M, main.MdiChildren.OfType<RefresherPanel>().Single().Model.ModelType);
+                var plugIn = new PlugIn();
+                plugIn.FindPlugins();
+                var listed = plugIn.ListPanels(new List<string> { "OWNBRAND" }).Select(model => model.ModelType.ToString()).ToList();
+                Assert.Subset(new HashSet<string>(listed), new HashSet<string> { "ASC48", "Stamp22M", "Stamp44M", "Stamp48M", "Stamp44C", "Stamp88C" });
+            }
+            finally
+            {
+                answerer.Dispose();
+                main.Dispose();
+                WeldaBexTests.ResetProgramState();
+            }
+        }
+
+        /// <summary> The navigation bar's buttons show once the panel does, with legends that can be read. </summary>
+        [Fact]
+        public void NavigationBarShowsItsButtons()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.User, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Assert.Equal("setup home x-over EQ monitor \u2261 device", ShownButtons(panel));
+                // Their legends take the theme's colours, apart from the buttons' faces.
+                Assert.All(panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>().Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible),
+                    button => Assert.NotEqual(button.ForeColor.ToArgb(), button.TextColour.ToArgb()));
+            }
+        }
+
+        /// <summary>
+        /// The EQ page picks inputs and outputs, HPF inputs, x-over outputs: an output's EQ group,
+        /// its crossover and limiter and their curves show.
+        /// </summary>
+        [Fact]
+        public void GraphPagesShowTheirChannelButtonsAndTheOutputs()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Click(panel, "EQ");
+                Assert.Equal("setup home HPF x-over EQ monitor A B C D 1 2 3 4 \u2261 device", ShownButtons(panel));
+                Click(panel, "2");
+                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Assert.True(PanelRig.Field(peq, "spnlPEQ2").Visible);
+                Click(panel, "HPF");
+                Assert.Equal("setup home HPF x-over EQ monitor A B C D \u2261 device", ShownButtons(panel));
+                Click(panel, "x-over");
+                Assert.Equal("setup home HPF x-over EQ monitor 1 2 3 4 \u2261 device", ShownButtons(panel));
+                Control xover = PanelRig.Field(panel, "nginXoverPanel");
+                Assert.True(PanelRig.Field(xover, "spnlGroupBoxOutputs").Visible && PanelRig.Field(xover, "evtalinTabControl2").Visible);
+                Assert.Contains(PanelRig.Field(xover, "ctlNginXoverCurve1").Controls.OfType<FilterCurveLib.cCurve>(), curve => curve.PathName == "Out2" && curve.VisibleOnPanel);
+            }
+        }
+
+        /// <summary>
+        /// Pages and channels shown after the first are read from the stand-in Stamp 44M, and an
+        /// edit on the output EQ reaches it.
+        /// </summary>
+        [Fact]
+        public void PagesShownLaterAreReadFromTheDevice()
+        {
+            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200"))
+            {
+                var panel = (RefresherPanel)rig.Open(PanelTypes.User);
+                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Click(panel, "EQ");
+                Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinGainInALo1")).Parameter == 450), rig.StandIn.Log);
+                Click(panel, "1");
+                var outGain = (ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinEq1Gain1");
+                Assert.True(rig.Pump(() => outGain.Parameter == -600), rig.StandIn.Log);
+                rig.Edit(outGain, 300);
+                Assert.True(rig.Pump(() => Regex.IsMatch(rig.StandIn.Log, "->0x[0-9A-F]{4}00B1 m2 .*p=300")), rig.StandIn.Log);
+                Click(panel, "x-over");
+                Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(PanelRig.Field(panel, "nginXoverPanel"), "ctlOutHpFreq1")).Parameter == 1200), rig.StandIn.Log);
+            }
+        }
+
+        /// <summary> The EQ page fits on the screen with the bar's right-hand buttons, and holds all it shows. </summary>
+        [Fact]
+        public void EqPageKeepsTheRightHandButtonsOnScreen()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.User, Stamp44M, "AENIL"))
+            {
+                panel.Show();
+                Click(panel, "EQ");
+                Assert.True(panel.Width <= Screen.PrimaryScreen.WorkingArea.Width, panel.Size.ToString());
+                Control page = VisiblePage(panel);
+                Assert.All(page.Controls.Cast<Control>().Where(control => control.Visible), control => Assert.True(page.ClientRectangle.Contains(control.Bounds), control.Name));
             }
         }
     }
