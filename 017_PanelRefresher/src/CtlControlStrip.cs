@@ -355,9 +355,9 @@ namespace PanelRefresher
 			get
 			{
 				// This takes the last character of the selected source item and prefixes "In". For
-				// example, an item ending in "B" gives "InB", while StrNone is returned as it is.
+				// example, an item ending in "B" gives "InB", while StrNone gives OutputSourceChannel_None.
 				var stringValue = ctlSource.ItemStrings[OutputSourceParameter];
-				return stringValue == StrNone ? stringValue : "In" + stringValue.Substring(stringValue.Length - 1, 1);
+				return stringValue == StrNone ? ControlPanelLib.Resources.OutputSourceChannel_None : "In" + stringValue.Substring(stringValue.Length - 1, 1);
 			}
 
 		}

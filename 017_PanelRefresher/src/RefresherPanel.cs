@@ -56,6 +56,8 @@ namespace PanelRefresher
 
         private ControlStripsPanel controlStripsPanel;
 
+        private bool _stripsSetUp;
+
         private NginPeqPanel nginPeqPanel;
 
         private NginXoverPanel nginXoverPanel;
@@ -190,6 +192,7 @@ namespace PanelRefresher
             controlStripsPanel.SetupOutputControlStrips(Model);
             controlStripsPanel.AddCallback_CheckStereoAllowed(ControlStrip_CheckStereoAllowed);
             controlStripsPanel.SetupStrips(ControlStrip_RoutingChanged, ControlStrip_ShowGraphControl, ControlStrip_CrossoverClicked, nginXoverPanel, nginPeqPanel, ThemeData);
+            _stripsSetUp = true;
             if (IsStamp(Model))
             {
                 controlStripsPanel.SetControlStripsToStampHomeTemplate();
@@ -198,7 +201,7 @@ namespace PanelRefresher
             {
                 controlStripsPanel.SetControlStripsToHomeTemplate();
             }
-            controlStripsPanel.RearrangePanelStripsAndResize();
+            ControlStrip_RoutingChanged(controlStripsPanel, null);
 
             nginPreferencesPanel = new NginPreferencesPanel(PanelMetrics) { Name = "nginPreferencesPanel" };
             nginPreferencesPanel.SetControlServiceEventHandler(ControlServiceEvent);
@@ -249,9 +252,17 @@ namespace PanelRefresher
 
         /// <summary>
         /// An output's new source moves its strip under that input; the navigation bar follows.
+        /// While SetupStrips sets the strips' sources one by one, the later strips have no source
+        /// items yet: the strips are laid out once all are set up.
         /// </summary>
         private void ControlStrip_RoutingChanged(object sender, CtlControlStrip.RoutingChangedEventArgs e)
         {
+            if (!_stripsSetUp)
+            {
+                return;
+            }
+            bool modulesChanged, stripChanged;
+            controlStripsPanel.AddOutputsToModule(out modulesChanged, out stripChanged);
             controlStripsPanel.RearrangePanelStripsAndResize();
             _nginNavPanel.UpdateChannelSelectButtons(controlStripsPanel.OutputStripSources);
         }

@@ -57,5 +57,23 @@ namespace WeldaBex.Tests
                 Assert.Equal("controlStripsPanel", VisiblePage(panel).Name);
             }
         }
+
+        [Fact]
+        public void HomeLaysEveryChannelStripInItsOwnPlaceWhenRoutedAndWhenUnrouted()
+        {
+            var plugIn = new PlugIn();
+            plugIn.FindPlugins();
+            var args = new DevicesViewArgs(DevicesViewType.DevicesView, null, null);
+            using (var panel = (RefresherPanel)plugIn.FindPanel(PanelTypes.Oem, Asc48, "AENIL", args))
+            {
+                CtlControlStrip[] strips = panel.Controls.Find("controlStripsPanel", true).Single().Controls.OfType<CtlControlStrip>().ToArray();
+                Action noStripOverlaps = () => Assert.DoesNotContain(strips, a => strips.Any(b => a != b && a.Bounds.IntersectsWith(b.Bounds)));
+                Assert.Equal(12, strips.Length);
+                noStripOverlaps();
+                // Output 1 routed to no input (source None) still gets its own place.
+                strips.Single(strip => strip.IsOutput && strip.ChannelNumber == 0).OutputSourceParameter = 0;
+                noStripOverlaps();
+            }
+        }
     }
 }
