@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
@@ -65,6 +66,8 @@ namespace PanelRefresher
         private NginPreferencesPanel nginPreferencesPanel;
 
         private OemHidePanel oemHidePanel;
+
+        private ContractorHidePanel contractorHidePanel;
 
         private SetupPanel setupPanel;
 
@@ -207,7 +210,20 @@ namespace PanelRefresher
             nginPreferencesPanel.SetControlServiceEventHandler(ControlServiceEvent);
             oemHidePanel = new OemHidePanel(PanelMetrics) { Name = "oemHidePanel" };
             oemHidePanel.ControlServiceEvent += ControlServiceEvent;
+            contractorHidePanel = new ContractorHidePanel { Name = "contractorHidePanel" };
+            contractorHidePanel.ControlServiceEvent += ControlServiceEvent;
+            var contractorHidesPage = new NginContentPanel { Name = "contractorHidesPage", Size = contractorHidePanel.Size };
+            contractorHidesPage.Controls.Add(contractorHidePanel);
             setupPanel = new SetupPanel { Name = "setupPanel" };
+            if (IsStamp(Model))
+            {
+                setupPanel.AddConfigBlock(new StampPowerSave { PanelType = PanelType });
+                setupPanel.AddConfigBlock(new StampInputTrims());
+            }
+            else
+            {
+                setupPanel.AddConfigBlock(new ASCOutputSetup { PanelMetrics = PanelMetrics });
+            }
 
             AddPage(NginModes.Home, controlStripsPanel);
             AddPage(NginModes.EQ, nginPeqPanel);
@@ -215,7 +231,14 @@ namespace PanelRefresher
             AddPage(NginModes.HiPassFilter, nginXoverPanel);
             AddPage(NginModes.Preferences, nginPreferencesPanel);
             AddPage(NginModes.OemHides, oemHidePanel);
-            AddPage(NginModes.EvtalinSetup, setupPanel);
+            // In contractor mode the device button shows the contractor hides. In the other modes
+            // they stay on the panel unshown, so that they are read from the device and in force.
+            AddPage(NginModes.EvtalinSetup, contractorHidesPage);
+            if (PanelType != PanelTypes.Contractor)
+            {
+                AddPage(NginModes.EvtalinSetup, setupPanel);
+            }
+            AddPage(NginModes.OemNames, setupPanel);
             if (IsStamp(Model))
             {
                 ampMonitorPanel = new AmpMonitorPanel { Name = "ampMonitorPanel", PanelMetrics = PanelMetrics };
@@ -237,11 +260,11 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// The boxes of the OEM hides page decide which controls lower user levels see.
+        /// The boxes of the OEM and contractor hides pages decide which controls lower user levels see.
         /// </summary>
         protected override ctlControlBase[] GetHideControls()
         {
-            return oemHidePanel.HideControls;
+            return oemHidePanel.HideControls.Concat(contractorHidePanel.HideControls).ToArray();
         }
 
         public override void OneSecJobs()
@@ -342,6 +365,10 @@ namespace PanelRefresher
         private void NginNavPanel_Level1ItemSelected(object sender, ItemSelectedEventArgs e)
         {
             ShowMode((NginModes)e.Item);
+            if (Mode == NginModes.OemNames)
+            {
+                setupPanel.ShowOemNames();
+            }
         }
 
         private void NginNavPanel_Level2ItemSelected(object sender, ItemSelectedEventArgs e)

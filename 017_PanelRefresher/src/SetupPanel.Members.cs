@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Text;
+using System.Windows.Forms;
 
 namespace PanelRefresher
 {
@@ -11,11 +13,32 @@ namespace PanelRefresher
     {
         private IContainer components = new Container();
 
+        private int _nextConfigBlockY = 13;
+
         public SetupPanel()
         {
             InitializeComponent();
             LargestSize = Size;
             Tag = "SubPanel";
+        }
+
+        /// <summary>
+        /// Puts a block of the device's own settings (power save, input trims, XLR outputs) on the
+        /// config tab, right of the tab's controls and below the blocks put there before.
+        /// </summary>
+        internal void AddConfigBlock(Control block)
+        {
+            block.Location = new Point(590, _nextConfigBlockY);
+            _nextConfigBlockY += block.Height + 8;
+            tpConfig.Controls.Add(block);
+        }
+
+        /// <summary>
+        /// The names button shows the OEM tab: the model name and OEM name of the device.
+        /// </summary>
+        internal void ShowOemNames()
+        {
+            spnlTabSetup.SelectedTab = tpOem;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ControlLib;
 using ControlPanelLib;
 using PanelRefresher;
 using StackLib;
@@ -73,6 +74,61 @@ namespace WeldaBex.Tests
                 // Output 1 routed to no input (source None) still gets its own place.
                 strips.Single(strip => strip.IsOutput && strip.ChannelNumber == 0).OutputSourceParameter = 0;
                 noStripOverlaps();
+            }
+        }
+
+        [Fact]
+        public void NamesButtonShowsTheDevicePageOnItsOemTabWithTheOemName()
+        {
+            var plugIn = new PlugIn();
+            plugIn.FindPlugins();
+            var args = new DevicesViewArgs(DevicesViewType.DevicesView, null, null);
+            using (var panel = (RefresherPanel)plugIn.FindPanel(PanelTypes.Oem, Asc48, "AENIL", args))
+            {
+                panel.Dismissed = false;
+                Click(panel, "names");
+                Assert.Equal(RefresherPanel.NginModes.OemNames, panel.Mode);
+                Assert.Equal("setupPanel", VisiblePage(panel).Name);
+                var tabs = (EvtalinTabControl)panel.Controls.Find("spnlTabSetup", true).Single();
+                Assert.Contains(tabs.SelectedTab.Controls.Find("ctlOemName", true), name => name.Visible);
+            }
+        }
+
+        [Fact]
+        public void ContractorModesDeviceButtonShowsTheContractorHidesAndTheyHideTheControlsTheyName()
+        {
+            var plugIn = new PlugIn();
+            plugIn.FindPlugins();
+            var args = new DevicesViewArgs(DevicesViewType.DevicesView, null, null);
+            using (var panel = (RefresherPanel)plugIn.FindPanel(PanelTypes.Contractor, Asc48, "AENIL", args))
+            {
+                panel.NetNode = new cNetNode(0x00A20000u, 5) { DeviceContainer = panel.DeviceContainerFactory(550) };
+                panel.InitialiseObjects();
+                panel.Dismissed = false;
+                Click(panel, "device");
+                Assert.Equal("contractorHidesPage", VisiblePage(panel).Name);
+                ctlCheckBoxHide hideInAGain = panel.Controls.Find("contractorHidePanel", true).Single().Controls.OfType<spnlGroupBox>()
+                    .SelectMany(box => box.Controls.OfType<ctlCheckBoxHide>()).Single(box => box.PathName == "InA" && box.SectionName == "Gain");
+                hideInAGain.Parameter = 1;
+                ctlControlBase inAGain = panel.Controls.Find("controlStripsPanel", true).Single().Controls.OfType<CtlControlStrip>()
+                    .Single(strip => strip.ChannelName == "InA").Controls.Find("ctlFaderGain", true).OfType<ctlControlBase>().Single();
+                Assert.True(inAGain.ContractorHide);
+            }
+        }
+
+        [Fact]
+        public void DevicePagesConfigTabHoldsTheStampPowerSaveAndInputTrimsOrTheAscOutputSetup()
+        {
+            var plugIn = new PlugIn();
+            plugIn.FindPlugins();
+            var args = new DevicesViewArgs(DevicesViewType.DevicesView, null, null);
+            foreach (var model in new[] { Tuple.Create(Asc48, new[] { "ASCOutputSetup" }), Tuple.Create((uint)PodConst.PodConst.ModelTypes.Stamp44M, new[] { "StampPowerSave", "StampInputTrims" }) })
+            {
+                using (var panel = (RefresherPanel)plugIn.FindPanel(PanelTypes.Oem, model.Item1, "AENIL", args))
+                {
+                    Control config = panel.Controls.Find("tpConfig", true).Single();
+                    Assert.Equal(model.Item2, config.Controls.Cast<Control>().Select(block => block.GetType().Name).Where(name => name.StartsWith("Stamp") || name.StartsWith("ASC")));
+                }
             }
         }
     }
