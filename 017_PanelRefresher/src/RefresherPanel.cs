@@ -57,6 +57,8 @@ namespace PanelRefresher
 
         private ControlStripsPanel controlStripsPanel;
 
+        private bool _stripsSetUp;
+
         private NginPeqPanel nginPeqPanel;
 
         private NginXoverPanel nginXoverPanel;
@@ -64,6 +66,8 @@ namespace PanelRefresher
         private NginPreferencesPanel nginPreferencesPanel;
 
         private OemHidePanel oemHidePanel;
+
+        private ContractorHidePanel contractorHidePanel;
 
         private SetupPanel setupPanel;
 
@@ -199,6 +203,7 @@ namespace PanelRefresher
             controlStripsPanel.SetupOutputControlStrips(Model);
             controlStripsPanel.AddCallback_CheckStereoAllowed(ControlStrip_CheckStereoAllowed);
             controlStripsPanel.SetupStrips(ControlStrip_RoutingChanged, ControlStrip_ShowGraphControl, ControlStrip_CrossoverClicked, nginXoverPanel, nginPeqPanel, ThemeData);
+            _stripsSetUp = true;
             if (IsStamp(Model))
             {
                 controlStripsPanel.SetControlStripsToStampHomeTemplate();
@@ -207,13 +212,26 @@ namespace PanelRefresher
             {
                 controlStripsPanel.SetControlStripsToHomeTemplate();
             }
-            controlStripsPanel.RearrangePanelStripsAndResize();
+            ControlStrip_RoutingChanged(controlStripsPanel, null);
 
             nginPreferencesPanel = new NginPreferencesPanel(PanelMetrics) { Name = "nginPreferencesPanel" };
             nginPreferencesPanel.SetControlServiceEventHandler(ControlServiceEvent);
             oemHidePanel = new OemHidePanel(PanelMetrics) { Name = "oemHidePanel" };
             oemHidePanel.ControlServiceEvent += ControlServiceEvent;
+            contractorHidePanel = new ContractorHidePanel { Name = "contractorHidePanel" };
+            contractorHidePanel.ControlServiceEvent += ControlServiceEvent;
+            var contractorHidesPage = new NginContentPanel { Name = "contractorHidesPage", Size = contractorHidePanel.Size };
+            contractorHidesPage.Controls.Add(contractorHidePanel);
             setupPanel = new SetupPanel { Name = "setupPanel" };
+            if (IsStamp(Model))
+            {
+                setupPanel.AddConfigBlock(new StampPowerSave { PanelType = PanelType });
+                setupPanel.AddConfigBlock(new StampInputTrims());
+            }
+            else
+            {
+                setupPanel.AddConfigBlock(new ASCOutputSetup { PanelMetrics = PanelMetrics });
+            }
 
             AddPage(NginModes.Home, controlStripsPanel);
             AddPage(NginModes.EQ, nginPeqPanel);
@@ -221,7 +239,14 @@ namespace PanelRefresher
             AddPage(NginModes.HiPassFilter, nginXoverPanel);
             AddPage(NginModes.Preferences, nginPreferencesPanel);
             AddPage(NginModes.OemHides, oemHidePanel);
-            AddPage(NginModes.EvtalinSetup, setupPanel);
+            // In contractor mode the device button shows the contractor hides. In the other modes
+            // they stay on the panel unshown, so that they are read from the device and in force.
+            AddPage(NginModes.EvtalinSetup, contractorHidesPage);
+            if (PanelType != PanelTypes.Contractor)
+            {
+                AddPage(NginModes.EvtalinSetup, setupPanel);
+            }
+            AddPage(NginModes.OemNames, setupPanel);
             if (IsStamp(Model))
             {
                 ampMonitorPanel = new AmpMonitorPanel { Name = "ampMonitorPanel", PanelMetrics = PanelMetrics };
@@ -243,11 +268,11 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// The boxes of the OEM hides page decide which controls lower user levels see.
+        /// The boxes of the OEM and contractor hides pages decide which controls lower user levels see.
         /// </summary>
         protected override ctlControlBase[] GetHideControls()
         {
-            return oemHidePanel.HideControls;
+            return oemHidePanel.HideControls.Concat(contractorHidePanel.HideControls).ToArray();
         }
 
         public override void OneSecJobs()
@@ -258,9 +283,17 @@ namespace PanelRefresher
 
         /// <summary>
         /// An output's new source moves its strip under that input; the navigation bar follows.
+        /// While SetupStrips sets the strips' sources one by one, the later strips have no source
+        /// items yet: the strips are laid out once all are set up.
         /// </summary>
         private void ControlStrip_RoutingChanged(object sender, CtlControlStrip.RoutingChangedEventArgs e)
         {
+            if (!_stripsSetUp)
+            {
+                return;
+            }
+            bool modulesChanged, stripChanged;
+            controlStripsPanel.AddOutputsToModule(out modulesChanged, out stripChanged);
             controlStripsPanel.RearrangePanelStripsAndResize();
             _nginNavPanel.UpdateChannelSelectButtons(controlStripsPanel.OutputStripSources);
         }
@@ -353,6 +386,10 @@ namespace PanelRefresher
         private void NginNavPanel_Level1ItemSelected(object sender, ItemSelectedEventArgs e)
         {
             ShowMode((NginModes)e.Item);
+            if (Mode == NginModes.OemNames)
+            {
+                setupPanel.ShowOemNames();
+            }
         }
 
         private void NginNavPanel_Level2ItemSelected(object sender, ItemSelectedEventArgs e)
