@@ -216,6 +216,18 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void AControlOnlyDeviceShowsItsValuesOnTheUserPanel()
+        {
+            // The stand-in's default protocol (0) only takes control: the panel reads every control it shows.
+            using (var rig = new PanelRig("127.0.0.76", "model=2003", "password=Demo", "set=17.2.1.0=600"))
+            {
+                rig.Open(PanelTypes.User);
+                // The InA bell 2 gain (object 17, method 2) scans fast.
+                Assert.True(rig.Pump(() => rig.Ctl<ControlLib.ctlUDSpin>("ctlUDSpin139").Parameter == 600), rig.StandIn.Log);
+            }
+        }
+
+        [Fact]
         public void EditsOfControlsAndCurvesGoToTheDeviceAndItsValuesShow()
         {
             using (var rig = new PanelRig("127.0.0.72", "model=2003", "password=Demo", "set=59.1=700", "set=47.2=300"))

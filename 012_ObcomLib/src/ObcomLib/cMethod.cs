@@ -501,7 +501,7 @@ public class cMethod : ISerializable
 			this.PlantAssignment = false;
 			if (!this.SyncFromDevice)
 			{
-				this.SyncFromDevice = (warrantsSync && (scanRate == ScanRates.Once || scanRate == ScanRates.OnChange || scanRate == ScanRates.OnChangePriority) && !this.SyncDone);
+				this.SyncFromDevice = (warrantsSync && scanRate != ScanRates.Never && !this.SyncDone);
 				if (this.SyncFromDevice)
 				{
 					changed++;
