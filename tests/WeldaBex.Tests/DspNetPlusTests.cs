@@ -228,6 +228,24 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void TogglingPollingKeepsTheDeviceName()
+        {
+            using (var rig = new PanelRig("127.0.0.77", "model=2003", "password=Demo", "devicename=Stage L"))
+            {
+                rig.Open(PanelTypes.Full);
+                var name = rig.Ctl<ControlLib.ctlControlBase>("ctlDeviceNameUser");
+                Assert.True(rig.Pump(() => cObcom.BlobToString(name.Blob).Trim() == "Stage L"), rig.StandIn.Log);
+                // Polling on, as the program turns it on after a launch: the device acks the panel's
+                // periodics command (object 2, method 2), which is no value for the name box.
+                rig.Panel.PeriodicsOnOff(true);
+                Assert.True(rig.StandIn.WaitForLog("tx Ack 0x00ED0002", 5000), rig.StandIn.Log);
+                rig.Pump(() => false, 1000);
+                Assert.DoesNotContain("0x00ED0001 m4 v0 l0 Blob p=1", rig.StandIn.Log);
+                Assert.Equal("Stage L", cObcom.BlobToString(name.Blob).Trim());
+            }
+        }
+
+        [Fact]
         public void EditsOfControlsAndCurvesGoToTheDeviceAndItsValuesShow()
         {
             using (var rig = new PanelRig("127.0.0.72", "model=2003", "password=Demo", "set=59.1=700", "set=47.2=300"))

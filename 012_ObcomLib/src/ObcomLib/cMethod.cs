@@ -256,7 +256,10 @@ public class cMethod : ISerializable
 					}
 
 					AckMethod(msg);
-					this.HonorAssignments(msg, msg.AllowExternal);
+					if (this.ObcomType == msg.ObcomType)
+					{
+						this.HonorAssignments(msg, msg.AllowExternal);
+					}
 				}
 				catch (Exception)
 				{
