@@ -443,7 +443,7 @@ namespace WeldaBex
                 msg.DataType = DataTypes.Blob;
                 msg.Destination = 1u | netnode.DeviceHandle;
                 msg.Source = 0xff000001;
-                msg.Mindex = (ushort)eDomMethods.mtidDEVICENAME;
+                msg.Mindex = (ushort)eDomMethods.mtidBUILDDATE;
                 msg.Voice = 0;
                 msg.Layer = 0;
 

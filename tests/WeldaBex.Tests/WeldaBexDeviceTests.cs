@@ -64,8 +64,8 @@ namespace WeldaBex.Tests
         /// <summary>
         /// Locate (Device menu), wink and alarm disable/enable from the tree's menu, and a rename
         /// typed in the tree, each through the main form's handler to the device, which keeps the
-        /// new name. (The periodics on/off datagram is a broadcast, which the OIPU link does not
-        /// carry.)
+        /// new name where the tree and the panels read it; the tree shows it. (The periodics on/off
+        /// datagram is a broadcast, which the OIPU link does not carry.)
         /// </summary>
         [Fact]
         public void LocateWinkAlarmsAndRenameReachTheDevice()
@@ -108,11 +108,13 @@ namespace WeldaBex.Tests
                         "Set 0xFF000001->0x" + handle + "0001 m14 v0 l0 tNone p=0",
                         "Set 0xFF000005->0x" + handle + "0005 m3 v0 l0 t16Bits p=3",
                         "Set 0xFF000005->0x" + handle + "0005 m3 v0 l0 t16Bits p=0",
-                        "Set 0xFF000001->0x" + handle + "0001 m" + (int)ObcomLib.eDomMethods.mtidDEVICENAME + " v0 l0 Blob p=5 data[5]=53-74-61-67-65",
-                        "Ack 0x" + handle + "0001->0xFF000001 m" + (int)ObcomLib.eDomMethods.mtidDEVICENAME + " v0 l0 Blob p=5 data[5]=53-74-61-67-65"
+                        // The device name is method 4, which the tree and the panels' name boxes read.
+                        "Set 0xFF000001->0x" + handle + "0001 m4 v0 l0 Blob p=5 data[5]=53-74-61-67-65",
+                        "Ack 0x" + handle + "0001->0xFF000001 m4 v0 l0 Blob p=5 data[5]=53-74-61-67-65"
                     };
                     PumpUntil(() => wanted.All(standIn.Log.Contains), 5000);
                     Assert.All(wanted, line => Assert.Contains(line, standIn.Log));
+                    Assert.Equal("Stage", bar.Text);
                     // Device > Locate winks every device, the tree's Wink the selected one.
                     Assert.Equal(2, standIn.Log.Split('\n').Count(line => line.Contains(" rx ") && line.Contains(wanted[0])));
                 }

@@ -1108,10 +1108,7 @@ namespace SystemViewLib
                 {
                     cNetNode netNode = bar.NetNodeModule.NetNode;
                     RenameDeviceEvent?.Invoke(netNode, cObcom.StringToBlob(name));
-                    if (netNode.OfflineDevice)
-                    {
-                        netNode.DeviceName = name;
-                    }
+                    netNode.DeviceName = name;
                 }
             }
             // The tree takes the typed label once this returns; the bars get their full names
