@@ -62,7 +62,7 @@ namespace DspNetPlus
 			this.ctlMeterVerticalLimA.BouncingPeakHoldTime = 500;
 			this.ctlMeterVerticalLimA.ControlAbsoluteTop = 0;
 			this.ctlMeterVerticalLimA.ControlHeight = 48;
-			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DataType = ObcomLib.DataTypes.tNone;
+			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).DestinationObject = 53;
 			((ControlLib.ctlControlBase)(this.ctlMeterVerticalLimA)).ExcludeFromChecksum = false;
@@ -203,7 +203,7 @@ namespace DspNetPlus
 			((System.Windows.Forms.Control)(this.ctlUDSpin153)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpin153.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DataType = ObcomLib.DataTypes.mS;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).DestinationObject = 11;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin153)).ExcludeFromChecksum = false;

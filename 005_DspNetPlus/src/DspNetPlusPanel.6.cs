@@ -129,7 +129,7 @@ namespace DspNetPlus
 			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlFaderBandGain2.ControlAbsoluteTop = 302;
 			this.ctlFaderBandGain2.ControlHeight = 0;
-			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).DataType = ObcomLib.DataTypes.t32Bits;
+			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).DataType = ObcomLib.DataTypes.tdB;
 			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).DestinationObject = 60;
 			((ControlLib.ctlControlBase)this.ctlFaderBandGain2).ExcludeFromChecksum = false;

@@ -491,7 +491,7 @@ public partial class DspNetPlusPanel : ctlControlPanelBase
         this.ctlDropDownSelect17.BackColor = System.Drawing.Color.Transparent;
         this.ctlDropDownSelect17.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
         this.ctlDropDownSelect17.BoxWidth = 0;
-        this.ctlDropDownSelect17.DataType = ObcomLib.DataTypes.tNone;
+        this.ctlDropDownSelect17.DataType = ObcomLib.DataTypes.t8Bits;
         this.ctlDropDownSelect17.DelayUnit = ControlLib.DelayUnits.time;
         this.ctlDropDownSelect17.DestinationObject = 72;
         this.ctlDropDownSelect17.ExcludeFromChecksum = false;

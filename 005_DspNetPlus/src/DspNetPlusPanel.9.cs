@@ -261,7 +261,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin62).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin62).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin62.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin62).DataType = ObcomLib.DataTypes.tNone;
+			((ctlControlBase)ctlUDSpin62).DataType = ObcomLib.DataTypes.tA;
 			((ctlControlBase)ctlUDSpin62).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin62).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin62).Label = "Warn TempCo";
@@ -289,7 +289,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin60).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin60).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin60.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin60).DataType = ObcomLib.DataTypes.t16Bits;
+			((ctlControlBase)ctlUDSpin60).DataType = ObcomLib.DataTypes.tOneX;
 			((ctlControlBase)ctlUDSpin60).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin60).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin60).Label = "Sensor V / I";
@@ -321,7 +321,7 @@ namespace DspNetPlus
 				0};
 			((ctlControlBase)dc).Blob = be;
 			((ctlControlText)ctlNumberText3).ControlWidth = 40;
-			((ctlControlBase)ctlNumberText3).DataType = ObcomLib.DataTypes.tNone;
+			((ctlControlBase)ctlNumberText3).DataType = ObcomLib.DataTypes.tA;
 			((ctlControlBase)ctlNumberText3).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlNumberText3).DestinationObject = 78;
 			((ctlControlBase)ctlNumberText3).ExcludeFromChecksum = false;
@@ -350,7 +350,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin55).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin55).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin55.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin55).DataType = ObcomLib.DataTypes.tNone;
+			((ctlControlBase)ctlUDSpin55).DataType = ObcomLib.DataTypes.tA;
 			((ctlControlBase)ctlUDSpin55).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin55).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin55).Label = "Warning";
@@ -378,7 +378,7 @@ namespace DspNetPlus
 			((Control)ctlUDSpin56).BackColor = System.Drawing.Color.Transparent;
 			((ctlControlBase)ctlUDSpin56).BandwidthUnit = (ControlLib.BandwidthUnits)0;
 			ctlUDSpin56.BoxWidth = 64;
-			((ctlControlBase)ctlUDSpin56).DataType = ObcomLib.DataTypes.tNone;
+			((ctlControlBase)ctlUDSpin56).DataType = ObcomLib.DataTypes.tA;
 			((ctlControlBase)ctlUDSpin56).DelayUnit = (ControlLib.DelayUnits)0;
 			((ctlControlBase)ctlUDSpin56).DestinationObject = 78;
 			((ctlControlBase)ctlUDSpin56).Label = "Danger";

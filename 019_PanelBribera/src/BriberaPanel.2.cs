@@ -309,7 +309,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).BandwidthUnit = ((ControlLib.BandwidthUnits)(ControlLib.BandwidthUnits.Octaves));
 			this.ctlUDSpin62.BoxWidth = 0;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Changed = true;
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.t8Bits));
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DestinationObject = DELAY_MAX_TO_BUFFER_OFFSET;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ExcludeFromChecksum = false;

@@ -23,7 +23,7 @@ namespace PanelBribera
             ctlUDSpin105.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin105.BoxWidth = 64;
             ctlUDSpin105.Changed = true;
-            ctlUDSpin105.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin105.DataType = ObcomLib.DataTypes.tA;
             ctlUDSpin105.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin105.DestinationObject = 0x4E;
             ctlUDSpin105.Label = "Warn TempCo";
@@ -52,7 +52,7 @@ namespace PanelBribera
             ctlUDSpin106.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin106.BoxWidth = 64;
             ctlUDSpin106.Changed = true;
-            ctlUDSpin106.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin106.DataType = ObcomLib.DataTypes.tOneX;
             ctlUDSpin106.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin106.DestinationObject = 0x4E;
             ctlUDSpin106.Label = "Sensor V / I";
@@ -111,7 +111,7 @@ namespace PanelBribera
             ctlNumberText3.Blob = new Byte[] {0x0};
             ctlNumberText3.Changed = false;
             ctlNumberText3.ControlWidth = 40;
-            ctlNumberText3.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlNumberText3.DataType = ObcomLib.DataTypes.tA;
             ctlNumberText3.DelayUnit = ControlLib.DelayUnits.time;
             ctlNumberText3.DestinationObject = 0x4E;
             ctlNumberText3.ExcludeFromChecksum = false;
@@ -140,7 +140,7 @@ namespace PanelBribera
             ctlUDSpin55.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin55.BoxWidth = 64;
             ctlUDSpin55.Changed = true;
-            ctlUDSpin55.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin55.DataType = ObcomLib.DataTypes.tA;
             ctlUDSpin55.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin55.DestinationObject = 0x4E;
             ctlUDSpin55.Label = "Warning";
@@ -169,7 +169,7 @@ namespace PanelBribera
             ctlUDSpin56.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             ctlUDSpin56.BoxWidth = 64;
             ctlUDSpin56.Changed = true;
-            ctlUDSpin56.DataType = ObcomLib.DataTypes.t16Bits;
+            ctlUDSpin56.DataType = ObcomLib.DataTypes.tA;
             ctlUDSpin56.DelayUnit = ControlLib.DelayUnits.time;
             ctlUDSpin56.DestinationObject = 0x4E;
             ctlUDSpin56.Label = "Danger";

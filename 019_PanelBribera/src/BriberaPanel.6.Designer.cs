@@ -553,7 +553,7 @@ namespace PanelBribera
             this.ctlFaderOutTrim2.Changed = true;
             this.ctlFaderOutTrim2.ControlAbsoluteTop = 48;
             this.ctlFaderOutTrim2.ControlHeight = 0;
-            this.ctlFaderOutTrim2.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlFaderOutTrim2.DataType = ObcomLib.DataTypes.tdB;
             this.ctlFaderOutTrim2.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlFaderOutTrim2.DestinationObject = 60;
             this.ctlFaderOutTrim2.ExcludeFromChecksum = false;

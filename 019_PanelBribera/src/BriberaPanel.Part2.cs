@@ -57,7 +57,7 @@ namespace PanelBribera
 			this.ctlMeterLimA.Changed = false;
 			this.ctlMeterLimA.ControlAbsoluteTop = 0;
 			this.ctlMeterLimA.ControlHeight = 48;
-			this.ctlMeterLimA.DataType = global::ObcomLib.DataTypes.t16Bits;
+			this.ctlMeterLimA.DataType = global::ObcomLib.DataTypes.tdB;
 			this.ctlMeterLimA.DelayUnit = global::ControlLib.DelayUnits.time;
 			this.ctlMeterLimA.DestinationObject = 53;
 			this.ctlMeterLimA.ExcludeFromChecksum = false;
@@ -110,7 +110,7 @@ namespace PanelBribera
 			ctlMute1.CheckedStyle = ControlPrimitives.CheckedStyle.Led;
 			ctlMute1.ColorChecked = Color.Yellow;
 			ctlMute1.ColorUnchecked = SystemColors.Control;
-			ctlMute1.DataType = ObcomLib.DataTypes.t8Bits;
+			ctlMute1.DataType = ObcomLib.DataTypes.t4Bits;
 			ctlMute1.DelayUnit = ControlLib.DelayUnits.time;
 			ctlMute1.DestinationObject = 40;
 			ctlMute1.ExcludeFromChecksum = false;
@@ -199,7 +199,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpinDelayA)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinDelayA.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).DataType = ObcomLib.DataTypes.mS;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).DestinationObject = 11;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayA)).ExcludeFromChecksum = false;

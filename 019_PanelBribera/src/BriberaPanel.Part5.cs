@@ -525,7 +525,7 @@ namespace PanelBribera
 			((System.Windows.Forms.Control)(this.ctlUDSpinDelayB)).BackColor = System.Drawing.Color.Transparent;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
 			this.ctlUDSpinDelayB.BoxWidth = 0;
-			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).DataType = ObcomLib.DataTypes.t16Bits;
+			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).DataType = ObcomLib.DataTypes.mS;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).DelayUnit = ControlLib.DelayUnits.time;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).DestinationObject = 26;
 			((ControlLib.ctlControlBase)(this.ctlUDSpinDelayB)).ExcludeFromChecksum = false;

@@ -303,6 +303,34 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void BSideFieldsAndInputDelaysShowUnitsAsTheirTwinsDo()
+        {
+            // (model, password, value, control, its twin): output A and B current limits and ratios,
+            // output and input delays, on the DspNetPlus and the Bribera panels.
+            var twins = new[]
+            {
+                Tuple.Create(2003u, Demo, 400, "ctlUDSpin3", "ctlUDSpin55"),
+                Tuple.Create(2003u, Demo, -32, "ctlUDSpin24", "ctlUDSpin153"),
+                Tuple.Create(1878u, "", 400, "ctlUDSpin103", "ctlUDSpin106"),
+                Tuple.Create(1878u, "", -32, "ctlUDSpinDelay1", "ctlUDSpinDelayB")
+            };
+            var shown = typeof(ControlLib.ctlUDSpin).GetField("_tbxValue", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (var twin in twins)
+            {
+                using (var panel = PanelRig.Find(PanelTypes.Full, twin.Item1, twin.Item2))
+                {
+                    var texts = new[] { twin.Item4, twin.Item5 }.Select(name =>
+                    {
+                        var spin = (ControlLib.ctlUDSpin)PanelRig.Field(panel, name);
+                        spin.Parameter = twin.Item3;
+                        return ((ControlPrimitives.DrawnLabel)shown.GetValue(spin)).Text;
+                    }).ToArray();
+                    Assert.Equal(texts[0], texts[1]);
+                }
+            }
+        }
+
+        [Fact]
         public void ModesLimitsAlarmLevelAndNamesReachTheirControls()
         {
             using (var panel = PanelRig.Find(PanelTypes.Full, 2003, Demo))
