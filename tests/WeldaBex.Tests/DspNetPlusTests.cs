@@ -216,6 +216,36 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void AControlOnlyDeviceShowsItsValuesOnTheUserPanel()
+        {
+            // The stand-in's default protocol (0) only takes control: the panel reads every control it shows.
+            using (var rig = new PanelRig("127.0.0.76", "model=2003", "password=Demo", "set=17.2.1.0=600"))
+            {
+                rig.Open(PanelTypes.User);
+                // The InA bell 2 gain (object 17, method 2) scans fast.
+                Assert.True(rig.Pump(() => rig.Ctl<ControlLib.ctlUDSpin>("ctlUDSpin139").Parameter == 600), rig.StandIn.Log);
+            }
+        }
+
+        [Fact]
+        public void TogglingPollingKeepsTheDeviceName()
+        {
+            using (var rig = new PanelRig("127.0.0.77", "model=2003", "password=Demo", "devicename=Stage L"))
+            {
+                rig.Open(PanelTypes.Full);
+                var name = rig.Ctl<ControlLib.ctlControlBase>("ctlDeviceNameUser");
+                Assert.True(rig.Pump(() => cObcom.BlobToString(name.Blob).Trim() == "Stage L"), rig.StandIn.Log);
+                // Polling on, as the program turns it on after a launch: the device acks the panel's
+                // periodics command (object 2, method 2), which is no value for the name box.
+                rig.Panel.PeriodicsOnOff(true);
+                Assert.True(rig.StandIn.WaitForLog("tx Ack 0x00ED0002", 5000), rig.StandIn.Log);
+                rig.Pump(() => false, 1000);
+                Assert.DoesNotContain("0x00ED0001 m4 v0 l0 Blob p=1", rig.StandIn.Log);
+                Assert.Equal("Stage L", cObcom.BlobToString(name.Blob).Trim());
+            }
+        }
+
+        [Fact]
         public void EditsOfControlsAndCurvesGoToTheDeviceAndItsValuesShow()
         {
             using (var rig = new PanelRig("127.0.0.72", "model=2003", "password=Demo", "set=59.1=700", "set=47.2=300"))
@@ -269,6 +299,34 @@ namespace WeldaBex.Tests
                 playing.Parameter = 2;
                 rig.Panel.OneSecJobs();
                 Assert.True(PanelRig.Shows(warning));
+            }
+        }
+
+        [Fact]
+        public void BSideFieldsAndInputDelaysShowUnitsAsTheirTwinsDo()
+        {
+            // (model, password, value, control, its twin): output A and B current limits and ratios,
+            // output and input delays, on the DspNetPlus and the Bribera panels.
+            var twins = new[]
+            {
+                Tuple.Create(2003u, Demo, 400, "ctlUDSpin3", "ctlUDSpin55"),
+                Tuple.Create(2003u, Demo, -32, "ctlUDSpin24", "ctlUDSpin153"),
+                Tuple.Create(1878u, "", 400, "ctlUDSpin103", "ctlUDSpin106"),
+                Tuple.Create(1878u, "", -32, "ctlUDSpinDelay1", "ctlUDSpinDelayB")
+            };
+            var shown = typeof(ControlLib.ctlUDSpin).GetField("_tbxValue", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (var twin in twins)
+            {
+                using (var panel = PanelRig.Find(PanelTypes.Full, twin.Item1, twin.Item2))
+                {
+                    var texts = new[] { twin.Item4, twin.Item5 }.Select(name =>
+                    {
+                        var spin = (ControlLib.ctlUDSpin)PanelRig.Field(panel, name);
+                        spin.Parameter = twin.Item3;
+                        return ((ControlPrimitives.DrawnLabel)shown.GetValue(spin)).Text;
+                    }).ToArray();
+                    Assert.Equal(texts[0], texts[1]);
+                }
             }
         }
 

@@ -256,7 +256,10 @@ public class cMethod : ISerializable
 					}
 
 					AckMethod(msg);
-					this.HonorAssignments(msg, msg.AllowExternal);
+					if (this.ObcomType == msg.ObcomType)
+					{
+						this.HonorAssignments(msg, msg.AllowExternal);
+					}
 				}
 				catch (Exception)
 				{
@@ -501,7 +504,7 @@ public class cMethod : ISerializable
 			this.PlantAssignment = false;
 			if (!this.SyncFromDevice)
 			{
-				this.SyncFromDevice = (warrantsSync && (scanRate == ScanRates.Once || scanRate == ScanRates.OnChange || scanRate == ScanRates.OnChangePriority) && !this.SyncDone);
+				this.SyncFromDevice = (warrantsSync && scanRate != ScanRates.Never && !this.SyncDone);
 				if (this.SyncFromDevice)
 				{
 					changed++;
