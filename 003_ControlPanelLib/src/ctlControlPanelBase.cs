@@ -4017,7 +4017,7 @@ namespace ControlPanelLib
             }
             finally
             {
-                e.Cancel = true;
+                e.Cancel = !IsDisposed;
             }
         }
 

@@ -396,7 +396,7 @@ namespace WeldaBex
 
             _sysView.RemovePanel(specialPanel, false, false);
 
-            specialPanel.Dispose();
+            RemovePanelFromContainersAndDispose(specialPanel);
 
             if (netnode != null)
             {
@@ -419,7 +419,7 @@ namespace WeldaBex
             DoFileSaveAs(panel, panelType, out lastUsedFilename);
 
             _sysView.RemovePanel(panel, false, false);
-            panel.Dispose();
+            RemovePanelFromContainersAndDispose(panel);
 
             if (netnode != null)
             {

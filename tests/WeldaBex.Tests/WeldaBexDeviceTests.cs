@@ -62,6 +62,178 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// Answers the program's modal windows as a user does: a message box with OK or Yes, a
+        /// file dialog with FileName typed in; keeps each message's text.
+        /// </summary>
+        private sealed class Answers : IDisposable
+        {
+            public readonly System.Collections.Generic.List<string> Said = new System.Collections.Generic.List<string>();
+            public string FileName;
+            private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 100 };
+
+            public Answers()
+            {
+                _timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null)
+                        return;
+                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                        Said.Add((string)text.GetValue(dialog));
+                    var buttons = All(dialog).OfType<Button>().ToList();
+                    ComboBox name = All(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (text == null && name != null)
+                        name.Text = FileName;
+                    buttons.First(b => b.Text == "OK" || b.Text == "&Yes" || b.Text == "Yes" || b.Text == "&Open" || b.Text == "Open" || b.Text == "&Save" || b.Text == "Save").PerformClick();
+                };
+                _timer.Start();
+            }
+
+            private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+            {
+                return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+            }
+
+            public void Dispose()
+            {
+                _timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The main form online to the stand-in's one device at ip, with the device's panel opened
+        /// from the tree (a double-click) and its bar selected.
+        /// </summary>
+        private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node)
+        {
+            if (File.Exists(Prefs.FileName))
+                File.Delete(Prefs.FileName);
+            Prefs.Load();
+            Prefs.ShowEthernet = true;
+            var form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            var routing = (cRouting)Member(form, "Routing");
+            view = (SystemView)Member(form, "_sysView");
+            view.EthernetNodeVnet.Portname = cNetworkOipu.OIPUPORT.ToString();
+            var net = (cNetworkOi)routing.AddNetwork(form, NetworkTypes.Oipu, view.EthernetNodeVnet.Portname, true);
+            StandInNetwork.PointAt(net.EthernetDevDiscovery, ip);
+            Member(form, "TryGoOnline");
+            Member(form, "TryDeviceDiscovery", 1000, 0, 0);
+            Member(form, "GoOnOffLine", true);
+            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Remote;
+            SystemView tree = view;
+            Assert.True(PumpUntil(() => tree.SystemViewStrat.SystemViewBars.Any(b => b.NetNodeModule.NetNode != null && b.NetNodeModule.NetNode.GotDeviceProperties), 15000));
+            SystemViewBarBase bar = view.SystemViewStrat.SystemViewBars.First(b => b.NetNodeModule.NetNode != null);
+            node = bar.NetNodeModule.NetNode;
+            view.ClearSelectionAndSetSelectedBarAndNotify(bar, false);
+            form.Show();
+            Member(form, "sysView_LaunchPanelEvent", new System.Collections.Generic.List<NetNodeModule> { bar.NetNodeModule }, true);
+            PumpUntil(() => false, 2000);
+            return form;
+        }
+
+        private static void Close(FrmWeldaBex form)
+        {
+            ((cRouting)Member(form, "Routing")).RemoveNetworks();
+            form.Dispose();
+            cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Virtual;
+            PodConstWinForms.PodConstWinForms.MainForm = null;
+            SystemLogging.NotificationToast.MainForm = null;
+            Prefs.ShowEthernet = false;
+            if (Directory.Exists(ConfigFolder))
+                Directory.Delete(ConfigFolder, true);
+        }
+
+        /// <summary>
+        /// Presses and releases the X of the MDI child's title bar, as Mono's window manager does
+        /// for a click on it.
+        /// </summary>
+        private static void ClickTitleBarX(Form panel)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+            object manager = typeof(Form).GetField("window_manager", flags).GetValue(panel);
+            object buttons = manager.GetType().BaseType.GetField("title_buttons", flags).GetValue(manager);
+            object close = buttons.GetType().GetField("CloseButton", flags).GetValue(buttons);
+            var x = (System.Drawing.Rectangle)close.GetType().GetField("Rectangle", flags).GetValue(close);
+            var at = new object[] { x.X + x.Width / 2, x.Y + x.Height / 2 };
+            buttons.GetType().GetMethod("MouseDown", flags).Invoke(buttons, at);
+            buttons.GetType().GetMethod("MouseUp", flags).Invoke(buttons, at);
+        }
+
+        /// <summary>
+        /// A click on the X of an online device's panel closes it without an error reaching the
+        /// program: the panel is let go (disposed, out of the program's panels) and its bar no
+        /// longer links it.
+        /// </summary>
+        [Fact]
+        public void ClosingAPanelByItsXLeavesTheProgramRunning()
+        {
+            const string ip = "127.0.0.73";
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    var panel = (ControlPanelLib.ctlControlPanelBase)node.PanelMgr.DevicePanel;
+                    ClickTitleBarX(panel);
+                    PumpUntil(() => false, 500);
+                    Assert.True(panel.IsDisposed);
+                    Assert.Empty((System.Collections.Generic.List<ControlPanelLib.ctlControlPanelBase>)Member(form, "ObcomPanels"));
+                    Assert.DoesNotContain(view.SystemViewStrat.SystemViewBars, b => b.Panel == panel);
+                }
+                finally
+                {
+                    Close(form);
+                }
+            }
+        }
+
+        /// <summary>
+        /// File > Save Clone and Save Diagnostics close the device's panel, do their job in a panel
+        /// of their own and open the device's panel again: one panel is left for the device, shown
+        /// in its bar, and a control changed afterwards goes out once.
+        /// </summary>
+        [Fact]
+        public void SaveCloneAndDiagnosticsLeaveOnePanelForTheDevice()
+        {
+            const string ip = "127.0.0.72";
+            string file = Path.Combine(Path.GetTempPath(), "device" + Guid.NewGuid().ToString("N"));
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    var panels = (System.Collections.Generic.List<ControlPanelLib.ctlControlPanelBase>)Member(form, "ObcomPanels");
+                    using (var answers = new Answers { FileName = file + ".dcl" })
+                    {
+                        Member(form, "miSaveClone_Click", null, EventArgs.Empty);
+                        answers.FileName = file + ".ddn";
+                        Member(form, "miSaveDiagnostics_Click", null, EventArgs.Empty);
+                    }
+                    var panel = Assert.Single(panels);
+                    Assert.Same(panel, node.PanelMgr.DevicePanel);
+                    Assert.Same(panel, view.SystemViewStrat.SystemViewBars.First(b => b.NetNodeModule.NetNode == node).Panel);
+
+                    ControlLib.ctlControlBase control = ((System.Collections.Generic.List<ControlLib.ctlControlBase>)typeof(ControlPanelLib.ctlControlPanelBase).GetProperty("AlControls", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel, null)).First(c => c.Visible && !c.Indicator && c.DestinationObject > 1 && c.Method > 0 && c.Parameter < c.ObcomMax);
+                    string set = ": Set 0x";
+                    string to = string.Format("->0x{0:X8} m{1} ", (node.DeviceHandle & 0xFFFF0000) | (uint)control.DestinationObject, control.Method);
+                    PumpUntil(() => false, 1000);
+                    int already = standIn.Log.Split('\n').Count(line => line.Contains(set) && line.Contains(to));
+                    control.Parameter++;
+                    control.Changed = true;
+                    PumpUntil(() => false, 2000);
+                    Assert.Equal(already + 1, standIn.Log.Split('\n').Count(line => line.Contains(set) && line.Contains(to)));
+                }
+                finally
+                {
+                    Close(form);
+                    File.Delete(file + ".dcl");
+                    File.Delete(file + ".ddn");
+                }
+            }
+        }
+
+        /// <summary>
         /// Locate (Device menu), wink and alarm disable/enable from the tree's menu, and a rename
         /// typed in the tree, each through the main form's handler to the device, which keeps the
         /// new name. (The periodics on/off datagram is a broadcast, which the OIPU link does not

@@ -545,6 +545,10 @@ namespace SystemViewLib
         /// <summary>
         /// The bars showing the panel no longer do. Unless only the menu entry goes, the bar of
         /// a device added offline leaves with its closing panel, since the panel was that device.
+        /// A panel that a bar still showed, taken from its menu entry to be closed while online
+        /// (a device's panel closed for a file or firmware job), closes as its X closes it, so
+        /// that the program lets it go; one already closing comes here with the menu entry only
+        /// when offline, or with the whole entry.
         /// </summary>
         public void RemovePanel(ctlControlPanelBase panel, bool menuOnly = false, bool closePanel = false)
         {
@@ -552,7 +556,8 @@ namespace SystemViewLib
             {
                 return;
             }
-            foreach (SystemViewBarBase bar in AllBars.Where(bar => bar.Panel == panel).ToList())
+            List<SystemViewBarBase> bars = AllBars.Where(bar => bar.Panel == panel).ToList();
+            foreach (SystemViewBarBase bar in bars)
             {
                 bar.Panel = null;
                 if (!menuOnly && closePanel && bar.NetNodeModule.NetNode != null && bar.NetNodeModule.NetNode.OfflineDevice)
@@ -561,6 +566,10 @@ namespace SystemViewLib
                 }
             }
             RefreshSystemView();
+            if (menuOnly && closePanel && Online && bars.Count > 0 && !panel.IsDisposed)
+            {
+                panel.Close();
+            }
         }
 
         public void RenameNetwork(cVirtualNet vnet, string name)
