@@ -130,7 +130,6 @@ namespace PodConst
         public enum FileRequestTypes
         {
             SendToDevice = 0,
-            LoadToDevice,
             LoadToScreen,
             FromDevice,
             OpenClone,

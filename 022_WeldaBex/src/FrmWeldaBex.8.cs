@@ -127,7 +127,7 @@ namespace WeldaBex
                             {
                                 pw = cSerialize.GetPw(bnFormatter, fileStream);
 
-                                if (WeldaBexStartupMode < PanelTypes.Full && requestType == FileRequestTypes.LoadToDevice
+                                if (WeldaBexStartupMode < PanelTypes.Full && requestType == FileRequestTypes.SendToDevice
                                 && pw != null && pw.Trim().Length > 0 && pw.ToUpper() != WeldaBexStrings.DEMO
                                 && !PlugIn.CheckPassword(pw,
                                     panel.DevicePassword))

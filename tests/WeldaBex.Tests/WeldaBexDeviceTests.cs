@@ -234,6 +234,36 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// File > Open refuses, with the program's own message, a settings file saved with
+        /// another device password (a user-mode session, a device whose password is Demo).
+        /// </summary>
+        [Fact]
+        public void FileOpenRefusesASettingsFileWithAnotherPassword()
+        {
+            const string ip = "127.0.0.74";
+            string file = Path.Combine(Path.GetTempPath(), "settings" + Guid.NewGuid().ToString("N") + ".dse");
+            using (var stream = File.Create(file))
+                SerializeLib.cSerialize.PutPw(new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter(), stream, "Floosh");
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    using (var answers = new Answers { FileName = file })
+                    {
+                        Member(form, "OnFileOpen_Click", null, EventArgs.Empty);
+                        Assert.Contains(PodConst.WeldaBexStrings.strNotAuthorisedFile, answers.Said);
+                    }
+                }
+                finally
+                {
+                    Close(form);
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>
         /// Locate (Device menu), wink and alarm disable/enable from the tree's menu, and a rename
         /// typed in the tree, each through the main form's handler to the device, which keeps the
         /// new name. (The periodics on/off datagram is a broadcast, which the OIPU link does not
