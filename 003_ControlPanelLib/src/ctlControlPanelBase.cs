@@ -4020,7 +4020,7 @@ namespace ControlPanelLib
             }
             finally
             {
-                e.Cancel = true;
+                e.Cancel = !IsDisposed;
             }
         }
 

@@ -127,7 +127,7 @@ namespace WeldaBex
                             {
                                 pw = cSerialize.GetPw(bnFormatter, fileStream);
 
-                                if (WeldaBexStartupMode < PanelTypes.Full && requestType == FileRequestTypes.LoadToDevice
+                                if (WeldaBexStartupMode < PanelTypes.Full && requestType == FileRequestTypes.SendToDevice
                                 && pw != null && pw.Trim().Length > 0 && pw.ToUpper() != WeldaBexStrings.DEMO
                                 && !PlugIn.CheckPassword(pw,
                                     panel.DevicePassword))
@@ -396,7 +396,7 @@ namespace WeldaBex
 
             _sysView.RemovePanel(specialPanel, false, false);
 
-            specialPanel.Dispose();
+            RemovePanelFromContainersAndDispose(specialPanel);
 
             if (netnode != null)
             {
@@ -419,7 +419,7 @@ namespace WeldaBex
             DoFileSaveAs(panel, panelType, out lastUsedFilename);
 
             _sysView.RemovePanel(panel, false, false);
-            panel.Dispose();
+            RemovePanelFromContainersAndDispose(panel);
 
             if (netnode != null)
             {
