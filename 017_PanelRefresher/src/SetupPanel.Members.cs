@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -12,6 +13,8 @@ namespace PanelRefresher
     internal sealed partial class SetupPanel
     {
         private IContainer components = new Container();
+
+        private int _configBlockX;
 
         private int _nextConfigBlockY = 13;
 
@@ -28,7 +31,11 @@ namespace PanelRefresher
         /// </summary>
         internal void AddConfigBlock(Control block)
         {
-            block.Location = new Point(590, _nextConfigBlockY);
+            if (_configBlockX == 0)
+            {
+                _configBlockX = tpConfig.Controls.Cast<Control>().Max(control => control.Right) + 8;
+            }
+            block.Location = new Point(_configBlockX, _nextConfigBlockY);
             _nextConfigBlockY += block.Height + 8;
             tpConfig.Controls.Add(block);
         }
