@@ -628,7 +628,21 @@ namespace ControlLib
 
         private void ctlControlActive_LostFocus(object sender, EventArgs e)
         {
-            this.ProcessTextBox(false);
+            // Under Mono a click selects this control after OnEnter has opened and focused the
+            // editor, so the editor loses the focus to this control at once. Once focus has settled,
+            // it is given back; the text is taken only when the focus has gone elsewhere.
+            if (this.IsHandleCreated)
+                this.BeginInvoke(new MethodInvoker(this.ctlControlActive_FocusSettled));
+        }
+
+        private void ctlControlActive_FocusSettled()
+        {
+            if (this.ctlControlActive == null || this.IsDisposed)
+                return;
+            if (this.Focused)
+                this.ctlControlActive.Focus();
+            else if (!this.ctlControlActive.Focused)
+                this.ProcessTextBox(false);
         }
 
         private void destroyctlControlActive()

@@ -195,6 +195,34 @@ namespace WeldaBex.Tests
             Assert.True(ip.Changed);
         }
 
+        /// <summary>
+        /// Under Mono a click on a text editor selects the control itself after its editor has
+        /// opened: the editor keeps the typing and sends nothing until the focus leaves the control.
+        /// </summary>
+        [Fact]
+        public void TextEditorKeepsTheFocusFromItsOwnControlAndSendsTheTypedTextOnLeaving()
+        {
+            var ft = new ctlFreeText { ObcomMax = 6 };
+            var other = new TextBox { Top = 40 };
+            using (var form = new Form())
+            {
+                form.Controls.Add(ft);
+                form.Controls.Add(other);
+                form.Show();
+                ft.Focus();
+                Application.DoEvents();
+                var editor = (TextBox)Get(ft, "ctlControlActive");
+                Assert.True(editor.Focused);
+                Assert.False(ft.Changed);
+
+                editor.Text = "FOYER";
+                other.Focus();
+                Application.DoEvents();
+                Assert.True(ft.Changed);
+                Assert.Equal("FOYER ", Encoding.ASCII.GetString(ft.Blob));
+            }
+        }
+
         [Fact]
         public void DisplaysShowTheValueOrBlobTheyAreGiven()
         {
