@@ -243,7 +243,7 @@ namespace LoaderLib
 					   // Set only when both the RAM load and the flash commands have been routed.
 					   // Any exception leaves operationState as it was, because the catch below
 					   // swallows it.
-					   operationState = PodConst.PodConst.OperationState.CompletedOk;
+					   operationState = PodConst.PodConst.OperationState.Continue;
 				   }
 				   else
 				   {

@@ -201,7 +201,7 @@ namespace LoaderLib
 
 				// CompletedOk means the upload call returned without throwing. It does not mean the
 				// device has flashed.
-				operationState = PodConst.PodConst.OperationState.CompletedOk;
+				operationState = PodConst.PodConst.OperationState.Continue;
 			}
 			catch( Exception )
 			{

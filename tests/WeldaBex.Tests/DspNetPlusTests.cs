@@ -328,7 +328,7 @@ namespace WeldaBex.Tests
             using (var rig = new PanelRig("127.0.0.75", "model=2003", "password=Demo", "version=1.100"))
             {
                 rig.Open(PanelTypes.Full);
-                Assert.Equal(PodConst.PodConst.OperationState.CompletedOk, PanelRig.LoadFirmware(rig, 2003, 1130));
+                Assert.Equal(PodConst.PodConst.OperationState.Continue, PanelRig.LoadFirmware(rig, 2003, 1130));
                 Assert.True(rig.StandIn.WaitForLog("firmware programmed", 10000), rig.StandIn.Log);
             }
         }

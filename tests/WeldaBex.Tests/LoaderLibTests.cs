@@ -152,7 +152,7 @@ namespace WeldaBex.Tests
                 Assert.Equal(new[] { "The firmware file is corrupt or is not a firmware file.",
                     "Replacing version 1.100 with version 1.130. Do you wish to continue?",
                     "When the load has finished, switch the device off and on again. Press Cancel to stop the load." }, messages.Said);
-                Assert.Equal(PodConst.PodConst.OperationState.CompletedOk, operation);
+                Assert.Equal(PodConst.PodConst.OperationState.Continue, operation);
                 Assert.Equal(10, routed.Count(m => m.Mindex == 13));
                 Assert.NotNull(done);
             }
@@ -182,7 +182,7 @@ namespace WeldaBex.Tests
                     string file = path;
                     using (var form = new Form())
                         gap.StartLoader(form, 1104, 0xFF000003, node.DeviceHandle, 1100, false, ref file, false, true, ref operation, false);
-                    loader.ContinueOk = operation == PodConst.PodConst.OperationState.CompletedOk;
+                    loader.ContinueOk = operation == PodConst.PodConst.OperationState.Continue;
                 };
                 loader.ProgressbarUpdateEvent += (progress, status, node) => { };
                 loader.FirmwareUpdateCompleteEvent += (s, e) => completions.Add(e.LoaderStatus);
@@ -284,7 +284,7 @@ namespace WeldaBex.Tests
                     Assert.Equal(new[] { "The firmware file is corrupt or is not a firmware file." }, messages.Said.Take(saidAfterCorrupt));
                     Assert.Equal("Replacing version 1.100 with version 1.130. Do you wish to continue?", messages.Said.Last());
                 }
-                Assert.Equal(PodConst.PodConst.OperationState.CompletedOk, operation);
+                Assert.Equal(PodConst.PodConst.OperationState.Continue, operation);
                 Assert.Contains(ip + ":2121 100 Sending", reports);
                 Assert.Equal(ip + ":2121 100 Finished", reports.Last());
                 Assert.Equal(good, File.ReadAllBytes(Path.Combine(served, "firmware.dfw")));

@@ -127,7 +127,7 @@ namespace WeldaBex.Tests
             using (var rig = new PanelRig("127.0.0.85", "model=1227", "password=Night", "version=1.230"))
             {
                 rig.Open(PanelTypes.Full);
-                Assert.Equal(PodConst.PodConst.OperationState.CompletedOk, PanelRig.LoadFirmware(rig, 1227, 1240));
+                Assert.Equal(PodConst.PodConst.OperationState.Continue, PanelRig.LoadFirmware(rig, 1227, 1240));
                 Assert.True(rig.StandIn.WaitForLog("firmware programmed", 10000), rig.StandIn.Log);
             }
         }

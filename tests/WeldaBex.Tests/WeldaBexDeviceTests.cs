@@ -69,13 +69,14 @@ namespace WeldaBex.Tests
         {
             public readonly System.Collections.Generic.List<string> Said = new System.Collections.Generic.List<string>();
             public string FileName;
+            public Func<Form, bool> Other;
             private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 100 };
 
             public Answers()
             {
                 _timer.Tick += (s, e) =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    Form dialog = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList().LastOrDefault(f => Other == null || !Other(f));
                     if (dialog == null)
                         return;
                     FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -85,7 +86,7 @@ namespace WeldaBex.Tests
                     ComboBox name = All(dialog).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (text == null && name != null)
                         name.Text = FileName;
-                    buttons.First(b => b.Text == "OK" || b.Text == "&Yes" || b.Text == "Yes" || b.Text == "&Open" || b.Text == "Open" || b.Text == "&Save" || b.Text == "Save").PerformClick();
+                    buttons.FirstOrDefault(b => b.Text == "OK" || b.Text == "&Yes" || b.Text == "Yes" || b.Text == "&Open" || b.Text == "Open" || b.Text == "&Save" || b.Text == "Save")?.PerformClick();
                 };
                 _timer.Start();
             }
@@ -105,7 +106,7 @@ namespace WeldaBex.Tests
         /// The main form online to the stand-in's one device at ip, with the device's panel opened
         /// from the tree (a double-click) and its bar selected.
         /// </summary>
-        private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node)
+        private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node, int devices = 1)
         {
             if (File.Exists(Prefs.FileName))
                 File.Delete(Prefs.FileName);
@@ -122,12 +123,13 @@ namespace WeldaBex.Tests
             Member(form, "GoOnOffLine", true);
             cNetNode.WeldaBexConnectState = EWeldaBexConnectState.Remote;
             SystemView tree = view;
-            Assert.True(PumpUntil(() => tree.SystemViewStrat.SystemViewBars.Any(b => b.NetNodeModule.NetNode != null && b.NetNodeModule.NetNode.GotDeviceProperties), 15000));
+            Assert.True(PumpUntil(() => tree.SystemViewStrat.SystemViewBars.Count(b => b.NetNodeModule.NetNode != null && b.NetNodeModule.NetNode.GotDeviceProperties) == devices, 15000));
             SystemViewBarBase bar = view.SystemViewStrat.SystemViewBars.First(b => b.NetNodeModule.NetNode != null);
             node = bar.NetNodeModule.NetNode;
             view.ClearSelectionAndSetSelectedBarAndNotify(bar, false);
             form.Show();
-            Member(form, "sysView_LaunchPanelEvent", new System.Collections.Generic.List<NetNodeModule> { bar.NetNodeModule }, true);
+            if (devices == 1)
+                Member(form, "sysView_LaunchPanelEvent", new System.Collections.Generic.List<NetNodeModule> { bar.NetNodeModule }, true);
             PumpUntil(() => false, 2000);
             return form;
         }
@@ -254,6 +256,56 @@ namespace WeldaBex.Tests
                         Member(form, "OnFileOpen_Click", null, EventArgs.Empty);
                         Assert.Contains(PodConst.WeldaBexStrings.strNotAuthorisedFile, answers.Said);
                     }
+                }
+                finally
+                {
+                    Close(form);
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Device > Properties: a gang firmware load over two DspNetPlus devices programs both, one
+        /// after the other, and the grid shows each device's load going on.
+        /// </summary>
+        [Fact]
+        public void GangFirmwareLoadProgramsBothDevices()
+        {
+            const string ip = "127.0.0.76";
+            var words = new uint[] { 2003, 1140, 0 }.Concat(Enumerable.Range(1, 300).Select(i => (uint)i * 0x01020305u));
+            byte[] image = words.SelectMany(w => BitConverter.GetBytes(ObcomLib.cObcom.ReverseEndian(w))).ToArray();
+            string file = Path.Combine(Path.GetTempPath(), "gang" + Guid.NewGuid().ToString("N") + "_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
+            File.WriteAllBytes(file, image);
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130",
+                "--device", "127.0.0.77", "model=2003", "password=Demo", "version=1.130", "handle=0x00A20000"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node, 2);
+                var statuses = new System.Collections.Generic.List<string>();
+                bool started = false;
+                try
+                {
+                    var nodes = view.SystemViewStrat.SystemViewBars.Select(b => b.NetNodeModule.NetNode).Where(n => n != null).ToList();
+                    Func<Form, bool> properties = dialog =>
+                    {
+                        if (!(dialog is PropertiesView))
+                            return false;
+                        var grid = (DataGridView)Member(dialog, "_propertiesGrid");
+                        foreach (DataGridViewRow row in grid.Rows)
+                            if (!statuses.Contains(row.Index + " " + row.Cells[10].Value))
+                                statuses.Add(row.Index + " " + row.Cells[10].Value);
+                        if (!started)
+                            dialog.BeginInvoke((MethodInvoker)((Button)Member(dialog, "_firmwareUpdateButton")).PerformClick);
+                        started = true;
+                        return true;
+                    };
+                    using (new Answers { FileName = file, Other = properties })
+                    {
+                        Member(form, "sysView_PropertiesViewEvent", nodes, ((cRouting)Member(form, "Routing")).VirtualNets, nodes);
+                    }
+                    Assert.True(PumpUntil(() => standIn.Log.Split('\n').Count(line => line.Contains("firmware programmed")) == 2, 5000), standIn.Log);
+                    Assert.Contains("0 sent", statuses);
+                    Assert.Contains("1 programming", statuses);
                 }
                 finally
                 {
