@@ -422,7 +422,7 @@ namespace ControlPanelLib
             // reports a positive version.
             if (path != null && loader.Version > 0)
             {
-                netNode.FirmwareVersion = (float)loader.Version;
+                netNode.FirmwareVersion = (float)loader.Version / 1000;
             }
         }
 

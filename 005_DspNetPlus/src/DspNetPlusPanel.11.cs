@@ -415,7 +415,7 @@ namespace DspNetPlus
             // and the loader reports a positive version.
             if (path != null && loader.Version > 0.0)
             {
-                netNode.FirmwareVersion = (float) loader.Version;
+                netNode.FirmwareVersion = (float) loader.Version / 1000;
             }
         }
 

@@ -525,7 +525,7 @@ namespace SharcPod {
             // The node's firmware version is updated only when the loader left a path and reported
             // a positive version. A null path or a version of 0 leaves netNode unchanged. The
             // value is cast to float because that is the node's field type.
-            if (path != null && _loader.Version > 0) netNode.FirmwareVersion = (float)_loader.Version;
+            if (path != null && _loader.Version > 0) netNode.FirmwareVersion = (float)_loader.Version / 1000;
         }
     }
 }

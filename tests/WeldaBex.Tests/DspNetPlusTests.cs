@@ -170,8 +170,11 @@ namespace WeldaBex.Tests
             public void Dialog(PodConst.MsgBoxImage severity, string text, string caption, bool toast) { }
             public PodConst.MsgBoxResult QuestionDialog(string text, string caption) { return PodConst.MsgBoxResult.Yes; }
             public PodConst.MsgBoxResult QuestionDialog(string text, PodConst.MsgBoxButton buttons) { return PodConst.MsgBoxResult.Yes; }
-            public PodConst.MsgBoxResult QuestionDialog(string text, string caption, PodConst.MsgBoxButton buttons, PodConst.MsgBoxResult defaultButton) { return PodConst.MsgBoxResult.Yes; }
+            public PodConst.MsgBoxResult QuestionDialog(string text, string caption, PodConst.MsgBoxButton buttons, PodConst.MsgBoxResult defaultButton) { Asked.Add(text); return PodConst.MsgBoxResult.Yes; }
         }
+
+        /// <summary> The loader's questions, as LoadFirmware answered them. </summary>
+        public static readonly List<string> Asked = new List<string>();
 
         public void Dispose()
         {
@@ -322,6 +325,10 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary>
+        /// Firmware loaded from the panel; the next load quotes the version now in the device
+        /// in units, as the device reports it.
+        /// </summary>
         [Fact]
         public void UpdatesTheFirmwareFromThePanel()
         {
@@ -330,6 +337,9 @@ namespace WeldaBex.Tests
                 rig.Open(PanelTypes.Full);
                 Assert.Equal(PodConst.PodConst.OperationState.Continue, PanelRig.LoadFirmware(rig, 2003, 1130));
                 Assert.True(rig.StandIn.WaitForLog("firmware programmed", 10000), rig.StandIn.Log);
+                PanelRig.Asked.Clear();
+                PanelRig.LoadFirmware(rig, 2003, 1140);
+                Assert.Contains(PanelRig.Asked, question => question.Contains(" 1.130 ") && question.Contains(" 1.140."));
             }
         }
     }
