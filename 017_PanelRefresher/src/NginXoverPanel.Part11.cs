@@ -69,6 +69,18 @@ namespace PanelRefresher
             else
             {
                 int output = int.Parse(CurrentPathName.Substring("Out".Length));
+                // The outputs group shows this output's name and high- and low-pass row (the
+                // designer hides them all), beside the first row's label.
+                foreach (var row in spnlGroupBoxOutputs.Controls.OfType<ControlLib.ctlControlBase>().Where(control => control.Name.StartsWith("ctlOut") && control.PathName != null))
+                {
+                    row.Visible = row.PathName == CurrentPathName;
+                    if (row.Visible)
+                    {
+                        row.Top = ctlOutLabel1.Top - 1;
+                    }
+                }
+                ctlOutLabel1.Label = output.ToString();
+                ctlOutLabel1.Visible = true;
                 bool vxMode = limiters[output - 1].Controls.Cast<Control>().SelectMany(page => page.Controls.OfType<ControlLib.ctlButtonPushPush>())
                     .Any(button => button.MethodName == "VxMode" && button.Parameter != 0);
                 var outputNames = PathNames.Skip(PanelMetrics.Inputs).ToList();

@@ -120,7 +120,7 @@ namespace WeldaBex.Tests
 
         /// <summary>
         /// The EQ page picks inputs and outputs, HPF inputs, x-over outputs: an output's EQ group,
-        /// its crossover and limiter and their curves show.
+        /// its crossover row and limiter and their curves show.
         /// </summary>
         [Fact]
         public void GraphPagesShowTheirChannelButtonsAndTheOutputs()
@@ -139,6 +139,7 @@ namespace WeldaBex.Tests
                 Assert.Equal("setup home HPF x-over EQ monitor 1 2 3 4 \u2261 device", ShownButtons(panel));
                 Control xover = PanelRig.Field(panel, "nginXoverPanel");
                 Assert.True(PanelRig.Field(xover, "spnlGroupBoxOutputs").Visible && PanelRig.Field(xover, "evtalinTabControl2").Visible);
+                Assert.True(PanelRig.Field(xover, "ctlOutHpFreq2").Visible && PanelRig.Field(xover, "ctlOutLpShape2").Visible && !PanelRig.Field(xover, "ctlOutHpFreq1").Visible);
                 Assert.Contains(PanelRig.Field(xover, "ctlNginXoverCurve1").Controls.OfType<FilterCurveLib.cCurve>(), curve => curve.PathName == "Out2" && curve.VisibleOnPanel);
             }
         }
