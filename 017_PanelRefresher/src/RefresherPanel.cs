@@ -220,9 +220,10 @@ namespace PanelRefresher
             oemHidePanel.ControlServiceEvent += ControlServiceEvent;
             contractorHidePanel = new ContractorHidePanel { Name = "contractorHidePanel" };
             contractorHidePanel.ControlServiceEvent += ControlServiceEvent;
-            var contractorHidesPage = new NginContentPanel { Name = "contractorHidesPage", Size = contractorHidePanel.Size };
-            contractorHidesPage.Controls.Add(contractorHidePanel);
             setupPanel = new SetupPanel { Name = "setupPanel" };
+            // The contractor hides have a setup tab, shown in contractor mode. In the other modes the
+            // tab stays hidden, and the hides are still read from the device and in force.
+            setupPanel.AddContractorHides(contractorHidePanel, PanelType == PanelTypes.Contractor);
             if (IsStamp(Model))
             {
                 setupPanel.AddConfigBlock(new StampPowerSave { PanelType = PanelType });
@@ -239,13 +240,7 @@ namespace PanelRefresher
             AddPage(NginModes.HiPassFilter, nginXoverPanel);
             AddPage(NginModes.Preferences, nginPreferencesPanel);
             AddPage(NginModes.OemHides, oemHidePanel);
-            // In contractor mode the device button shows the contractor hides. In the other modes
-            // they stay on the panel unshown, so that they are read from the device and in force.
-            AddPage(NginModes.EvtalinSetup, contractorHidesPage);
-            if (PanelType != PanelTypes.Contractor)
-            {
-                AddPage(NginModes.EvtalinSetup, setupPanel);
-            }
+            AddPage(NginModes.EvtalinSetup, setupPanel);
             AddPage(NginModes.OemNames, setupPanel);
             if (IsStamp(Model))
             {

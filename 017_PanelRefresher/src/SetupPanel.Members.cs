@@ -41,6 +41,16 @@ namespace PanelRefresher
         }
 
         /// <summary>
+        /// Puts the contractor hides on a tab of their own, hidden unless shown is set.
+        /// </summary>
+        internal void AddContractorHides(Control hides, bool shown)
+        {
+            var page = new ControlLib.EvtalinTabPage { Name = "tpContractorHides", Text = "contractor hides", Tag = "SubPanel", Hidden = !shown };
+            page.Controls.Add(hides);
+            spnlTabSetup.Controls.Add(page);
+        }
+
+        /// <summary>
         /// The names button shows the OEM tab: the model name and OEM name of the device.
         /// </summary>
         internal void ShowOemNames()

@@ -218,7 +218,7 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
-        public void ContractorModesDeviceButtonShowsTheContractorHidesAndTheyHideTheControlsTheyName()
+        public void ContractorModesDevicePageHasTheContractorHidesTabAndTheyHideTheControlsTheyName()
         {
             var plugIn = new PlugIn();
             plugIn.FindPlugins();
@@ -229,7 +229,8 @@ namespace WeldaBex.Tests
                 panel.InitialiseObjects();
                 panel.Dismissed = false;
                 Click(panel, "device");
-                Assert.Equal("contractorHidesPage", VisiblePage(panel).Name);
+                Assert.Equal("setupPanel", VisiblePage(panel).Name);
+                Assert.False(((EvtalinTabPage)panel.Controls.Find("tpContractorHides", true).Single()).Hidden);
                 ctlCheckBoxHide hideInAGain = panel.Controls.Find("contractorHidePanel", true).Single().Controls.OfType<spnlGroupBox>()
                     .SelectMany(box => box.Controls.OfType<ctlCheckBoxHide>()).Single(box => box.PathName == "InA" && box.SectionName == "Gain");
                 hideInAGain.Parameter = 1;
