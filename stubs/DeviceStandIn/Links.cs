@@ -57,6 +57,8 @@ namespace DeviceStandIn
                 if (bytes.Length <= MaxDatagramBytes)
                 {
                     Link.SendFrame((byte)'D', 0, Ip, bytes);
+                    // At a device's pace: the program's socket loses a burst of hundreds of replies.
+                    Thread.Sleep(1);
                     return;
                 }
                 // Too long for the program's 1500-byte receive buffer: guaranteed frames of
@@ -82,6 +84,8 @@ namespace DeviceStandIn
         {
             _rx = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             _rx.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            // A panel's sync sends hundreds of datagrams at once, faster than they are logged.
+            _rx.ReceiveBufferSize = 4 << 20;
             _rx.Bind(new IPEndPoint(_device.Ip, Port));
             _tx = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             _tx.Bind(new IPEndPoint(_device.Ip, 0));

@@ -34,6 +34,11 @@ namespace WeldaBex.Tests
                 .Select(host => host.Control).Where(control => control.Visible).Select(control => control.Text));
         }
 
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(All(control)));
+        }
+
         private static Control VisiblePage(RefresherPanel panel)
         {
             return panel.Controls.Find("panelContent", false).Single().Controls.Cast<Control>().Single(page => page.Visible);
@@ -152,9 +157,18 @@ namespace WeldaBex.Tests
         [Fact]
         public void PagesShownLaterAreReadFromTheDevice()
         {
-            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200"))
+            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200", "set=245.0=-500", "set=25.4=9", "set=185.0=2", "set=190.10=1"))
             {
                 var panel = (RefresherPanel)rig.Open(PanelTypes.User);
+                // Home's last output strip, and the setup page's input source, output route and bridge.
+                Func<string, int, int, int, bool> reads = (page, obj, method, value) => rig.Pump(() =>
+                {
+                    var shown = All(PanelRig.Field(panel, page)).OfType<ControlLib.ctlControlBase>().Where(c => c.DestinationObject == obj && c.Method == method && c.Visible).ToList();
+                    return shown.Count > 0 && shown.All(c => c.Parameter == value);
+                });
+                Assert.True(reads("controlStripsPanel", 245, 0, -500), rig.StandIn.Log);
+                Click(panel, "setup");
+                Assert.True(reads("nginPreferencesPanel", 25, 4, 9) && reads("nginPreferencesPanel", 185, 0, 2) && reads("nginPreferencesPanel", 190, 10, 1), rig.StandIn.Log);
                 Control peq = PanelRig.Field(panel, "nginPeqPanel");
                 Click(panel, "EQ");
                 Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinGainInALo1")).Parameter == 450), rig.StandIn.Log);
