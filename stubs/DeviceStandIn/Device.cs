@@ -167,7 +167,13 @@ namespace DeviceStandIn
                 }
                 else
                 {
-                    Put(start.Key, (short)int.Parse(value, CultureInfo.InvariantCulture), false);
+                    // NUMBER:TYPE answers in the device method's own type whatever type a get asks in.
+                    string[] typed = value.Split(':');
+                    Put(start.Key, (short)int.Parse(typed[0], CultureInfo.InvariantCulture), false);
+                    if (typed.Length > 1)
+                    {
+                        _store[start.Key].Type = (DataTypes)Enum.Parse(typeof(DataTypes), typed[1]);
+                    }
                 }
             }
         }

@@ -13,7 +13,8 @@
 //   discovery node name) devicename=TEXT modelname=TEXT handle=0x00A10000 host=TEXT (discovery
 //   host name, its last 4 characters are the key) hop=N hardware=N alarm=N[:TEXT] (worst alarm
 //   and its name) link=udp|tcp|bridge (the port it announces and answers discovery on; bridge: as an EtherBridge) set=OBJ.MINDEX[.VOICE.LAYER]=VALUE (store
-//   start: a number, or text in quotes for a blob; repeatable)
+//   start: a number, or NUMBER:TYPE (a DataTypes name, such as t4Bits: replies take that type
+//   whatever type a get asks in), or text in quotes for a blob; repeatable)
 
 using System;
 using System.Collections.Generic;

@@ -151,15 +151,15 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
-        /// Pages and channels shown after the first are read from the stand-in Stamp 44M, and an
-        /// edit on the output EQ reaches it.
+        /// Pages and channels shown after the first are read from the stand-in Stamp 44M (Home,
+        /// setup, monitor, hides, EQ, x-over), and an edit on the output EQ reaches it.
         /// </summary>
         [Fact]
         public void PagesShownLaterAreReadFromTheDevice()
         {
-            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200", "set=245.0=-500", "set=25.4=9", "set=185.0=2", "set=190.10=1"))
+            using (var rig = new PanelRig("127.0.0.91", "model=3123", "password=AENIL", "protocol=2", "set=14.2=450", "set=177.2=-600", "set=173.0=1200", "set=245.0=-500", "set=25.4=9", "set=185.0=2", "set=190.10=1", "set=190.22=-600", "set=10.3=1:t4Bits"))
             {
-                var panel = (RefresherPanel)rig.Open(PanelTypes.User);
+                var panel = (RefresherPanel)rig.Open(PanelTypes.Oem);
                 // Home's last output strip, and the setup page's input source, output route and bridge.
                 Func<string, int, int, int, bool> reads = (page, obj, method, value) => rig.Pump(() =>
                 {
@@ -169,6 +169,11 @@ namespace WeldaBex.Tests
                 Assert.True(reads("controlStripsPanel", 245, 0, -500), rig.StandIn.Log);
                 Click(panel, "setup");
                 Assert.True(reads("nginPreferencesPanel", 25, 4, 9) && reads("nginPreferencesPanel", 185, 0, 2) && reads("nginPreferencesPanel", 190, 10, 1), rig.StandIn.Log);
+                Click(panel, "monitor");
+                Assert.True(reads("ampMonitorPanel", 190, 22, -600), rig.StandIn.Log);
+                // The hides are asked for in 16 bits; the device answers in the box's own type.
+                Click(panel, "hides");
+                Assert.True(reads("oemHidePanel", 10, 3, 1), rig.StandIn.Log);
                 Control peq = PanelRig.Field(panel, "nginPeqPanel");
                 Click(panel, "EQ");
                 Assert.True(rig.Pump(() => ((ControlLib.ctlControlBase)PanelRig.Field(peq, "ctlUDSpinGainInALo1")).Parameter == 450), rig.StandIn.Log);
