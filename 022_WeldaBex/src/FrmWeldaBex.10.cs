@@ -131,6 +131,7 @@ namespace WeldaBex
             panel.RouteMessageEvent -= HandleRouteMessage;
             panel.TitleBarClickedEvent -= panel_TitleBarClickedEvent;
             panel.WaitForNetworkEvent -= panel_WaitForNetworkEvent;
+            panel.NameEvent -= panel_NameEvent;
             
             // The refresher open and close handlers are detached only when the current or
             // requested view is modules view.
@@ -726,7 +727,9 @@ namespace WeldaBex
                     // The dialog may change the folder through dir, and the new folder is stored
                     // back in the preferences.
                     LogParamForm = new LogParameter(WeldaBexStrings.strSaveLog, ref dir, p2, p1);
-                    LogParamForm.Show();
+                    // The form closes itself when its file cannot be created.
+                    if (!LogParamForm.IsDisposed)
+                        LogParamForm.Show();
                     LogParamForm.RouteMessage += HandleRouteMessage;
                     Prefs.SettingsPath = dir;
                 }

@@ -678,6 +678,20 @@ namespace WeldaBex
 			_sysView.UseMsg( e.Msg );
 		}
 
+		private void panel_NameEvent( ctlControlPanelBase panel )
+		{
+			// A device name typed in the panel is taken by its node and shown in the tree, trimmed
+			// and not blank, as a rename in the tree is. Only a new name is taken, so the node's
+			// DeviceNameChanged does not come back here.
+			cNetNode netnode = panel.NetNode;
+			string name = ( panel.DeviceName ?? String.Empty ).Trim();
+			if( netnode != null && name.Length > 0 && name != netnode.DeviceName )
+			{
+				netnode.DeviceName = name;
+				_sysView.UpdateGroupBars();
+			}
+		}
+
 		private bool panel_RemovePanelEvent( ctlControlPanelBase panel , FormClosingEventArgs e )
 		{
 			// Returning false keeps the panel open. After a cancelled exit no panel may close.
@@ -705,7 +719,12 @@ namespace WeldaBex
 					if( result == DialogResult.Cancel )
 						return false;
 				}
+				// The node lets go of its device panel, as the program's own close paths do, so
+				// the panel can be launched again. The dispose clears panel.NetNode.
+				cNetNode node = panel.NetNode;
 				RemovePanelFromContainersAndDispose( panel );
+				if( node != null && node.PanelMgr.DevicePanel == panel )
+					node.PanelMgr.DevicePanel = null;
 			}
 
 			// When offline only the menu entry is removed.

@@ -404,6 +404,7 @@ namespace WeldaBex
         panel.TitleBarClickedEvent += panel_TitleBarClickedEvent;
         panel.Shown += panel_Shown;
         panel.RequestProcedure += panel_RequestProcedure;
+        panel.NameEvent += panel_NameEvent;
 
         if (panel is RefresherPanel && cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
         {

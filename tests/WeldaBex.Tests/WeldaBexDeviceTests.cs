@@ -319,6 +319,91 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// A panel closed by its X opens again from the tree, a new panel that reads the device's
+        /// values.
+        /// </summary>
+        [Fact]
+        public void APanelClosedByItsXOpensAgainFromTheTree()
+        {
+            const string ip = "127.0.0.75";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130", "devicename=StageLeft"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    ClickTitleBarX((Form)node.PanelMgr.DevicePanel);
+                    PumpUntil(() => false, 500);
+                    Member(form, "sysView_LaunchPanelEvent", new System.Collections.Generic.List<NetNodeModule> { new NetNodeModule(node) }, true);
+                    var panel = (ControlPanelLib.ctlControlPanelBase)node.PanelMgr.DevicePanel;
+                    Assert.False(panel.IsDisposed);
+                    Assert.True(PumpUntil(() => panel.Visible && (panel.DeviceName ?? "").Trim() == "StageLeft", 5000));
+                }
+                finally
+                {
+                    Close(form);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A device name typed in a DspNetPlus panel's Loudspeaker box (Gain Trims/Options) shows
+        /// in the panel's title and in the tree.
+        /// </summary>
+        [Fact]
+        public void ANameTypedInAPanelShowsInItsTitleAndTheTree()
+        {
+            const string ip = "127.0.0.78";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130", "devicename=StageLeft"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    var panel = (ControlPanelLib.ctlControlPanelBase)node.PanelMgr.DevicePanel;
+                    var box = (ControlLib.ctlFreeText)Member(panel, "ctlDeviceNameUser");
+                    Member(box, "OnEnter", EventArgs.Empty);
+                    ((TextBox)Member(box, "ctlControlActive")).Text = "Foyer";
+                    Member(box, "ProcessTextBox", true);
+                    SystemViewBarBase bar = view.SystemViewStrat.SystemViewBars.First(b => b.NetNodeModule.NetNode == node);
+                    Assert.True(PumpUntil(() => panel.Text.Contains("Foyer") && bar.Text.Contains("Foyer"), 5000), panel.Text + " / " + bar.Text);
+                }
+                finally
+                {
+                    Close(form);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Device > Log Parameter (full mode) given a file that cannot be created shows the form's
+        /// error and the program goes on.
+        /// </summary>
+        [Fact]
+        public void LogParameterWithAFileThatCannotBeCreatedShowsItsErrorAndGoesOn()
+        {
+            const string ip = "127.0.0.79";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                PropertyInfo mode = typeof(FrmWeldaBex).GetProperty("WeldaBexStartupMode", BindingFlags.NonPublic | BindingFlags.Instance);
+                try
+                {
+                    mode.SetValue(form, ControlPanelLib.PanelTypes.Full, null);
+                    using (var answers = new Answers { FileName = Path.Combine(Path.GetTempPath(), "nodir" + Guid.NewGuid().ToString("N"), "x.csv") })
+                    {
+                        Member(form, "miLogParameter_Click", null, EventArgs.Empty);
+                        Assert.NotEmpty(answers.Said);
+                    }
+                    Assert.True(((Form)Member(form, "LogParamForm")).IsDisposed);
+                }
+                finally
+                {
+                    mode.SetValue(form, ControlPanelLib.PanelTypes.User, null);
+                    Close(form);
+                }
+            }
+        }
+
+        /// <summary>
         /// File > Save Clone and Save Diagnostics close the device's panel, do their job in a panel
         /// of their own and open the device's panel again: one panel is left for the device, shown
         /// in its bar, and a control changed afterwards goes out once.
