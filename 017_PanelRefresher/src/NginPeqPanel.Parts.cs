@@ -1461,6 +1461,10 @@ namespace PanelRefresher
             this.spnlPEQA.Controls.Add(this.ctlUDSpin26);
             this.spnlPEQA.Controls.Add(this.labelPEQACodaCoupling);
             this.spnlPEQA.Controls.Add(this.labelPEQACodaPunch);
+            this.spnlPEQA.Name = "spnlPEQA";
+            this.spnlPEQA.Size = new System.Drawing.Size(874, 130);
+            this.spnlPEQA.Tag = "SubPanel";
+            this.spnlPEQA.Text = "EQA";
             this.ctlFreeTextLabel11.BackColor = System.Drawing.Color.Transparent;
             this.ctlFreeTextLabel11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlFreeTextLabel11.Blob = new byte[12];
@@ -1987,6 +1991,10 @@ namespace PanelRefresher
             this.spnlPEQC.Controls.Add(this.labelPEQCCodaCoupling);
             this.spnlPEQC.Controls.Add(this.labelPEQCCodaPunch);
             this.spnlPEQC.Controls.Add(this.labelPEQCCodaThrow);
+            this.spnlPEQC.Name = "spnlPEQC";
+            this.spnlPEQC.Size = new System.Drawing.Size(874, 130);
+            this.spnlPEQC.Tag = "SubPanel";
+            this.spnlPEQC.Text = "EQC";
             this.spnlPEQ3.Controls.Add(this.labelBypassOut3);
             this.spnlPEQ3.Controls.Add(this.ctlUDSpinEq3Freq8);
             this.spnlPEQ3.Controls.Add(this.ctlUDSpinEq3Freq7);
@@ -2521,6 +2529,10 @@ namespace PanelRefresher
             this.spnlPEQH.Controls.Add(this.ctlUDSpin198);
             this.spnlPEQH.Controls.Add(this.label41);
             this.spnlPEQH.Controls.Add(this.label42);
+            this.spnlPEQH.Name = "spnlPEQH";
+            this.spnlPEQH.Size = new System.Drawing.Size(874, 130);
+            this.spnlPEQH.Tag = "SubPanel";
+            this.spnlPEQH.Text = "EQH";
         }
 
     }

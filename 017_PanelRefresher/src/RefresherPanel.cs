@@ -89,8 +89,11 @@ namespace PanelRefresher
             TbTools.Visible = false;
 
             _nginNavPanel = NginNavPanel.Factory(panelType, toolStripNavigation, PanelMetrics);
-            // The theme was applied before the navigation buttons existed: they take it now, with their legend colours.
-            SetControlThemes(toolStripNavigation, Themedata);
+            // The theme was applied before the navigation buttons existed: they take it now, with their legend colours, in the bar or its overflow.
+            foreach (var naviButton in toolStripNavigation.Items.OfType<ToolStripControlHost>().Select(host => host.Control).OfType<NaviButton>())
+            {
+                naviButton.SetThemeData(Themedata);
+            }
             _nginNavPanel.Level1ItemSelectedEvent += NginNavPanel_Level1ItemSelected;
             _nginNavPanel.Level2ItemSelectedEvent += NginNavPanel_Level2ItemSelected;
             _nginNavPanel.Level3ItemSelectedEvent += NginNavPanel_Level3ItemSelected;

@@ -124,6 +124,37 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> The ASC48's bar in Full mode, which opens with its buttons in the ToolStrip's overflow, takes the theme too. </summary>
+        [Fact]
+        public void AscNavigationBarTakesTheThemeInFullMode()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Full, Asc48, "AENIL"))
+            {
+                panel.Show();
+                Assert.All(panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>().Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible),
+                    button => Assert.True(button.TextColour.A == 255 && button.ForeColor.ToArgb() != button.TextColour.ToArgb(), button.Text));
+            }
+        }
+
+        /// <summary> The EQ groups of inputs A, C and H hold their gain rows and show their titles, as their siblings do. </summary>
+        [Fact]
+        public void InputEqGroupsHoldTheirGainRows()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, (uint)PodConst.PodConst.ModelTypes.Stamp88C, "AENIL"))
+            {
+                panel.Show();
+                Click(panel, "EQ");
+                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                foreach (var input in new[] { "A", "C", "H" })
+                {
+                    Click(panel, input);
+                    Control group = PanelRig.Field(peq, "spnlPEQ" + input);
+                    Assert.True(group.Visible && group.ClientRectangle.Contains(PanelRig.Field(peq, "ctlUDSpinGainIn" + input + "Lo1").Bounds), input + group.Size);
+                    Assert.Equal("EQ" + input, group.Text);
+                }
+            }
+        }
+
         /// <summary>
         /// The EQ page picks inputs and outputs, HPF inputs, x-over outputs: an output's EQ group,
         /// its crossover row and limiter and their curves show.
