@@ -145,7 +145,6 @@ namespace DeviceStandIn
             Put(new Key(1, (ushort)eDomMethods.mtidDEVICE), cObcom.BlobFromInt32(Handle), false);
             Put(new Key(1, (ushort)eDomMethods.mtidDEVICEINFO), cObcom.BlobFromInt32((uint)Model).Concat(new[] { (byte)(Protocol >> 8), (byte)Protocol }).ToArray(), true);
             Put(new Key(1, (ushort)eDomMethods.mtidVERSION), (short)Version, true);
-            Put(new Key(1, (ushort)eDomMethods.mtidHARDWAREVERSION), (short)Hardware, true);
             Put(new Key(1, (ushort)eDomMethods.mtidNETWORK_HOP_INFO), (short)Hop, true);
             Put(new Key(1, (ushort)eDomMethods.mtidLANGUAGE), cObcom.StringToBlob(Password), false);
             Put(new Key(1, (ushort)eDomMethods.mtidBUILDDATE), cObcom.StringToBlob(DeviceName), false);
@@ -235,7 +234,9 @@ namespace DeviceStandIn
                         break;
 
                     case eMethodCodes.Get:
-                        entry = Find(key, msg.DataType);
+                        // 1.m7 holds the config name the panels write as a blob; a 32-bit get of it reads the hardware version.
+                        entry = key.Obj == 1 && key.Mindex == (ushort)eDomMethods.mtidHARDWAREVERSION && msg.DataType == DataTypes.t32Bits
+                            ? new Entry { Type = msg.DataType, Parameter = (short)Hardware } : Find(key, msg.DataType);
                         Reply(msg, from, eMethodCodes.Set, entry);
                         break;
 

@@ -236,6 +236,23 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> An OEM name typed on the names page reaches the stand-in Stamp 44M, is acked and stays in its box. </summary>
+        [Fact]
+        public void OemNameTypedOnTheNamesPageIsAckedAndStays()
+        {
+            using (var rig = new PanelRig("127.0.0.96", "model=3123", "password=AENIL", "protocol=2"))
+            {
+                var panel = (RefresherPanel)rig.Open(PanelTypes.Oem);
+                Click(panel, "names");
+                var name = (ctlControlBase)panel.Controls.Find("ctlOemName", true).Single();
+                name.Blob = ObcomLib.cObcom.StringToBlob("Acme");
+                name.Changed = true;
+                Assert.True(rig.Pump(() => Regex.IsMatch(rig.StandIn.Log, "tx Ack 0x[0-9A-F]{4}0001->.* m7 .*Blob"), 5000), rig.StandIn.Log);
+                rig.Pump(() => false, 3000);
+                Assert.Equal("Acme", System.Text.Encoding.ASCII.GetString(name.Blob).Trim());
+            }
+        }
+
         [Fact]
         public void ContractorModesDevicePageHasTheContractorHidesTabAndTheyHideTheControlsTheyName()
         {
