@@ -5,8 +5,9 @@ using System.Net.Sockets;
 namespace StackLib
 {
     /// <summary>
-    /// One discovery socket on one local (NIC) address: it sends queries to the discovery group
-    /// and port, and raises OnRxBytes with each datagram that arrives on that address and port.
+    /// One discovery stream on one local (NIC) address: it sends queries to the discovery group
+    /// and port, and raises OnRxBytes with each datagram that arrives on that address and port, or
+    /// on the port its queries go out from.
     /// </summary>
     public sealed class cMultiCastUdpStream : IDisposable
     {
@@ -15,8 +16,12 @@ namespace StackLib
         public event OnRxBytesEventHandler OnRxBytes;
 
         private Socket _udpSocket;
+        // The queries go out from a port of their own, so a device's answer sent back to a query's
+        // sender reaches this stream: on the discovery port, shared by every discovery on this
+        // address (the main window's EtherBridge discovery and each bridge network's), only one
+        // of the sockets bound there takes a unicast answer.
+        private Socket _querySocket;
         private IPEndPoint _groupEndpoint;
-        private readonly byte[] _abyRxData = new byte[1500];
 
         public ushort DiscoveryPort { get; set; }
 
@@ -40,13 +45,16 @@ namespace StackLib
                 _udpSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 _udpSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
                 _udpSocket.Bind(new IPEndPoint(localIp, port));
+                _querySocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                _querySocket.Bind(new IPEndPoint(localIp, 0));
                 byte firstByte = group.GetAddressBytes()[0];
                 if (firstByte >= 224 && firstByte <= 239)
                 {
-                    _udpSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastInterface, localIp.GetAddressBytes());
+                    _querySocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.MulticastInterface, localIp.GetAddressBytes());
                     _udpSocket.SetSocketOption(SocketOptionLevel.IP, SocketOptionName.AddMembership, new MulticastOption(group, localIp));
                 }
                 BeginReceive(_udpSocket);
+                BeginReceive(_querySocket);
                 return true;
             }
             catch (Exception ex)
@@ -59,7 +67,7 @@ namespace StackLib
 
         public void SendMulticastBytes(byte[] abyData)
         {
-            Socket sock = _udpSocket;
+            Socket sock = _querySocket;
             if (sock == null)
                 return;
             try
@@ -74,11 +82,12 @@ namespace StackLib
 
         private void BeginReceive(Socket sock)
         {
+            var abyRxData = new byte[1500];
             EndPoint remote = new IPEndPoint(IPAddress.Any, 0);
-            sock.BeginReceiveFrom(_abyRxData, 0, _abyRxData.Length, SocketFlags.None, ref remote, OnReceive, sock);
+            sock.BeginReceiveFrom(abyRxData, 0, abyRxData.Length, SocketFlags.None, ref remote, iar => OnReceive(iar, abyRxData), sock);
         }
 
-        private void OnReceive(IAsyncResult iar)
+        private void OnReceive(IAsyncResult iar, byte[] abyRxData)
         {
             var sock = (Socket)iar.AsyncState;
             try
@@ -88,7 +97,7 @@ namespace StackLib
                 if (len > 0 && OnRxBytes != null)
                 {
                     var buf = new byte[len];
-                    Array.Copy(_abyRxData, buf, len);
+                    Array.Copy(abyRxData, buf, len);
                     OnRxBytes(buf, SourceIp, DiscoveryType);
                 }
             }
@@ -101,7 +110,7 @@ namespace StackLib
                 PodConst.PodConst.TraceWriteLine("cMultiCastUdpStream.OnReceive: " + ex.Message);
             }
 
-            if (_udpSocket == sock)
+            if (_udpSocket == sock || _querySocket == sock)
             {
                 try
                 {
@@ -116,9 +125,13 @@ namespace StackLib
         public void Dispose()
         {
             Socket sock = _udpSocket;
+            Socket querySock = _querySocket;
             _udpSocket = null;
+            _querySocket = null;
             if (sock != null)
                 sock.Close();
+            if (querySock != null)
+                querySock.Close();
         }
     }
 }

@@ -53,15 +53,15 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
-        /// A main form with Show Ethernet set and no saved networks, whose own discovery asks the
-        /// stand-in at ip.
+        /// A main form with Show Ethernet set (unless not asked for) and no saved networks, whose
+        /// own discovery asks the stand-in at ip.
         /// </summary>
-        private FrmWeldaBex NewForm(string ip)
+        private FrmWeldaBex NewForm(string ip, bool ethernet = true)
         {
             if (File.Exists(Prefs.FileName))
                 File.Delete(Prefs.FileName);
             Prefs.Load();
-            Prefs.ShowEthernet = true;
+            Prefs.ShowEthernet = ethernet;
             using (new DiscoverySettings(ip))
                 _form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
             return _form;
@@ -162,6 +162,29 @@ namespace WeldaBex.Tests
                 Assert.True(PumpUntil(() => found > 0, 15000));
                 Assert.Equal("Stage Left", bridge().Networkname);
                 Assert.Contains("Stage Left", view.FindNetworkBar(bridge()).Text);
+            }
+        }
+
+        /// <summary>
+        /// Each Online finds the device behind an EtherBridge that the main window's own
+        /// discovery found, while that discovery goes on asking on the same port.
+        /// </summary>
+        [Fact]
+        public void EachOnlineFindsTheEtherBridgesDevice()
+        {
+            const string ip = "127.0.0.78";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "model=2003", "link=bridge"))
+            using (new DiscoverySettings(ip))
+            {
+                NewForm(ip, false).Show();
+                var routing = (cRouting)Member(_form, "Routing");
+                Assert.True(PumpUntil(() => routing.VirtualNets.Any(v => v.NetworkType == NetworkCreationType.AutoDetected), 15000));
+                for (int i = 1; i <= 16; i++)
+                {
+                    GoOnline(ip);
+                    Assert.True(PumpUntil(() => routing.Networks.OfType<cNetworkOsnut>().Any(n => n.NetNodes.Count > 0), 1000), "Online " + i);
+                    ((ToolStripMenuItem)Member(_form, "miOffline")).PerformClick();
+                }
             }
         }
 
