@@ -88,8 +88,11 @@ namespace ControlLib
             {
                 if (_nParameter == value) return;
                 // A maximum below the minimum (e.g. 0 and -1: the whole 16-bit range) sets no limit.
-                if (ObcomMax >= ObcomMin && value > ObcomMax) value = ObcomMax;
-                if (ObcomMax >= ObcomMin && value < ObcomMin) value = ObcomMin;
+                if (ObcomMax >= ObcomMin)
+                {
+                    if (value > ObcomMax) value = ObcomMax;
+                    if (value < ObcomMin) value = ObcomMin;
+                }
                 _nParameter = value;
                 ShowValue();
                 OnUpdated();

@@ -199,7 +199,7 @@ namespace LoaderLib
                form.Close();
             }
 
-				// CompletedOk means the upload call returned without throwing. It does not mean the
+				// Continue means the upload call returned without throwing. It does not mean the
 				// device has flashed.
 				operationState = PodConst.PodConst.OperationState.Continue;
 			}

@@ -27,11 +27,17 @@ namespace WeldaBex.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
         }
 
+        /// <summary> The navigation bar's buttons that show, wherever the bar holds them. </summary>
+        private static IEnumerable<ControlPrimitives.IndicatorButton> NavigationButtons(RefresherPanel panel)
+        {
+            return panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
+                .Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible);
+        }
+
         /// <summary> The legends of the navigation bar's buttons that show. </summary>
         private static string ShownButtons(RefresherPanel panel)
         {
-            return string.Join(" ", panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>()
-                .Select(host => host.Control).Where(control => control.Visible).Select(control => control.Text));
+            return string.Join(" ", NavigationButtons(panel).Select(button => button.Text));
         }
 
         private static IEnumerable<Control> All(Control parent)
@@ -85,17 +91,15 @@ namespace WeldaBex.Tests
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "PanelRefresherTests" + System.Diagnostics.Process.GetCurrentProcess().Id));
             PodConst.PodConst.Init(new Logger(), new PodConstWinForms.WinFormsMessageBox());
-            var dialogs = new List<string>();
-            var answerer = new Timer { Interval = 100 };
-            answerer.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToList().ForEach(form => { dialogs.Add(form.Text); form.DialogResult = DialogResult.OK; });
             var main = new FrmWeldaBex("AENIL", cBranding.GetBrandEnum("AENIL"), new string[0]);
+            WeldaBexTests.Answerer answerer = null;
             try
             {
                 main.Show();
-                answerer.Start();
+                answerer = new WeldaBexTests.Answerer(form => form.DialogResult = DialogResult.OK);
                 ((ToolStripMenuItem)typeof(FrmWeldaBex).GetField("stamp4x4ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
                 Application.DoEvents();
-                Assert.Empty(dialogs);
+                Assert.Empty(answerer.Seen);
                 Assert.Equal(PodConst.PodConst.ModelTypes.Stamp44M, main.MdiChildren.OfType<RefresherPanel>().Single().Model.ModelType);
                 var plugIn = new PlugIn();
                 plugIn.FindPlugins();
@@ -104,7 +108,7 @@ namespace WeldaBex.Tests
             }
             finally
             {
-                answerer.Dispose();
+                answerer?.Dispose();
                 main.Dispose();
                 WeldaBexTests.ResetProgramState();
             }
@@ -119,7 +123,7 @@ namespace WeldaBex.Tests
                 panel.Show();
                 Assert.Equal("setup home x-over EQ monitor \u2261 device", ShownButtons(panel));
                 // Their legends take the theme's colours, apart from the buttons' faces.
-                Assert.All(panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>().Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible),
+                Assert.All(NavigationButtons(panel),
                     button => Assert.NotEqual(button.ForeColor.ToArgb(), button.TextColour.ToArgb()));
             }
         }
@@ -131,7 +135,7 @@ namespace WeldaBex.Tests
             using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Full, Asc48, "AENIL"))
             {
                 panel.Show();
-                Assert.All(panel.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripControlHost>().Select(host => (ControlPrimitives.IndicatorButton)host.Control).Where(button => button.Visible),
+                Assert.All(NavigationButtons(panel),
                     button => Assert.True(button.TextColour.A == 255 && button.ForeColor.ToArgb() != button.TextColour.ToArgb(), button.Text));
             }
         }

@@ -42,12 +42,7 @@ namespace WeldaBex.Tests
             if (_form != null)
             {
                 Member(_form, "TidyBeforeClosing");
-                _form.Dispose();
-                PodConstWinForms.PodConstWinForms.MainForm = null;
-                SystemLogging.NotificationToast.MainForm = null;
-                Prefs.ShowEthernet = false;
-                if (Directory.Exists(ConfigFolder))
-                    Directory.Delete(ConfigFolder, true);
+                Close(_form);
             }
             WeldaBexTests.ResetProgramState();
         }
@@ -58,13 +53,19 @@ namespace WeldaBex.Tests
         /// </summary>
         private FrmWeldaBex NewForm(string ip, bool ethernet = true)
         {
+            using (new DiscoverySettings(ip))
+                _form = NewProgram(ethernet);
+            return _form;
+        }
+
+        /// <summary> The main form on fresh settings, with Show Ethernet as asked. </summary>
+        private static FrmWeldaBex NewProgram(bool ethernet)
+        {
             if (File.Exists(Prefs.FileName))
                 File.Delete(Prefs.FileName);
             Prefs.Load();
             Prefs.ShowEthernet = ethernet;
-            using (new DiscoverySettings(ip))
-                _form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
-            return _form;
+            return new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
         }
 
         /// <summary>
@@ -201,7 +202,7 @@ namespace WeldaBex.Tests
             return type.GetMethods(flags).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(owner, args);
         }
 
-        private static bool PumpUntil(Func<bool> done, int milliseconds)
+        internal static bool PumpUntil(Func<bool> done, int milliseconds)
         {
             var watch = Stopwatch.StartNew();
             while (!done() && watch.ElapsedMilliseconds < milliseconds)
@@ -259,11 +260,7 @@ namespace WeldaBex.Tests
         /// </summary>
         private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node, int devices = 1)
         {
-            if (File.Exists(Prefs.FileName))
-                File.Delete(Prefs.FileName);
-            Prefs.Load();
-            Prefs.ShowEthernet = true;
-            var form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            var form = NewProgram(true);
             var routing = (cRouting)Member(form, "Routing");
             view = (SystemView)Member(form, "_sysView");
             view.EthernetNodeVnet.Portname = cNetworkOipu.OIPUPORT.ToString();
@@ -637,21 +634,10 @@ namespace WeldaBex.Tests
                 try
                 {
                     cNetNode node = StandInNetwork.Node(routing, ip);
-                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                    timer.Tick += (s, e) =>
-                    {
-                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                        if (dialog == null)
-                            return;
-                        timer.Dispose();
-                        Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
-                        all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                        all(dialog).OfType<ComboBox>().First(c => c.Text == "*.csv").Text = csv;
-                        all(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                    };
-                    timer.Start();
                     string dir = Path.GetTempPath();
-                    var log = new LogParameter("Save Log", ref dir, 0xff000050u, node.DeviceHandle);
+                    LogParameter log;
+                    using (new Answers { FileName = csv })
+                        log = new LogParameter("Save Log", ref dir, 0xff000050u, node.DeviceHandle);
                     log.RouteMessage += (s, e) => routing.ConsumeMsg(e.Msg);
                     ((NumericUpDown)Member(log, "nudObject")).Value = 1;
                     ((NumericUpDown)Member(log, "nudMethod")).Value = 2;

@@ -363,13 +363,6 @@ namespace WeldaBex.Tests
             return opened;
         }
 
-        private static void PumpUntil(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
-                Pump(50);
-        }
-
         [Fact]
         public void HelpTopicsOpensTheHelpFileBesideTheProgram()
         {
@@ -379,7 +372,7 @@ namespace WeldaBex.Tests
             using (var answerer = new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
             {
                 Field<ToolStripMenuItem>(form, "miHelpTopics").PerformClick();
-                PumpUntil(() => File.Exists(opened));
+                WeldaBexDeviceTests.PumpUntil(() => File.Exists(opened), 5000);
                 Assert.Empty(answerer.Seen);
             }
             Assert.Equal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WeldaBexHelp.htm"), File.ReadAllText(opened).Trim());
@@ -405,7 +398,7 @@ namespace WeldaBex.Tests
                 Assert.True(help.Rectangle.Left < toolbar.Width);
                 typeof(ControlPanelLib.ctlControlPanelBase).GetMethod("tbTools_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(panel, new object[] { toolbar, new ToolBarButtonClickEventArgs(help) });
-                PumpUntil(() => File.Exists(opened));
+                WeldaBexDeviceTests.PumpUntil(() => File.Exists(opened), 5000);
             }
             Assert.Contains("<h1>Device panel</h1>", File.ReadAllText(File.ReadAllText(opened).Trim()));
         }
