@@ -1,8 +1,6 @@
-using System.Linq;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
-using ControlPrimitives;
 using ObcomLib;
 using StackLib;
 using Xunit;
@@ -29,11 +27,6 @@ namespace WeldaBex.Tests
             }
         }
 
-        private static void Press(Control button)
-        {
-            (button as IndicatorButton ?? button.Controls.OfType<IndicatorButton>().First()).PerformClick();
-        }
-
         [Fact]
         public void StoreWritesThePanelStateIntoThePresetObject()
         {
@@ -42,19 +35,13 @@ namespace WeldaBex.Tests
                 var host = new BriberaTests.Host(new cNetNode(0x00A60000u, 5));
                 host.Launch(panel);
                 panel.Show();
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
+                PresetLibTests.InNextDialog(dialog =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (dialog == null)
-                        return;
-                    timer.Dispose();
                     ((ComboBox)dialog.Controls.Find("_cbxPresetSelect", true)[0]).SelectedIndex = 1;
                     ((TextBox)dialog.Controls.Find("_tbxStoreName", true)[0]).Text = "Show";
-                    Press(dialog.Controls.Find("_btnStore", true)[0]);
-                };
-                timer.Start();
-                Press(BriberaTests.Find<Control>(panel, "_btnStore"));
+                    PresetLibTests.Press(dialog.Controls.Find("_btnStore", true)[0]);
+                });
+                PresetLibTests.Press(BriberaTests.Find<Control>(panel, "_btnStore"));
                 // The panel's store handler imploded its state into preset 2's data (object 201, m2).
                 var presets = BriberaTests.Find<PresetLib.spnlPresetPanel>(panel, "spnlPresetPanel1");
                 Assert.Equal(201, presets.PresetDataControls[1].DestinationObject);

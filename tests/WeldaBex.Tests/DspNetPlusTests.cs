@@ -140,19 +140,7 @@ namespace WeldaBex.Tests
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gap_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
             System.IO.File.WriteAllBytes(path, image);
             PodConst.PodConst.Init(null, new YesMessageBox());
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog == null)
-                    return;
-                timer.Dispose();
-                Func<Control, IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                all(dialog).OfType<ComboBox>().First(c => c.Text == "*.dfw").Text = path;
-                all(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
-            };
-            timer.Start();
+            LoaderLibTests.PickInFileDialog(path);
             var operation = PodConst.PodConst.OperationState.None;
             string dir = System.IO.Path.GetDirectoryName(path);
             cNetNode node = rig.Node;

@@ -43,7 +43,7 @@ namespace WeldaBex.Tests
         /// Chooses path in the next file dialog that opens, as a user would: types it into the
         /// file name box and presses Open.
         /// </summary>
-        private static void PickInFileDialog(string path)
+        internal static void PickInFileDialog(string path)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>

@@ -45,13 +45,13 @@ namespace WeldaBex.Tests
         }
 
         /// <summary> Presses a button as the user would (a push button through its face). </summary>
-        private static void Press(Control button)
+        internal static void Press(Control button)
         {
             (button as IndicatorButton ?? button.Controls.OfType<IndicatorButton>().First()).PerformClick();
         }
 
         /// <summary> Runs act on the next modal dialog that opens. </summary>
-        private static void InNextDialog(Action<Form> act)
+        internal static void InNextDialog(Action<Form> act)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
