@@ -1184,7 +1184,7 @@ namespace PanelRefresher
             this.ctlUDSpin31.BoxWidth = 60;
             this.ctlUDSpin31.DataType = DataTypes.tHz;
             this.ctlUDSpin31.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin31.DestinationObject = 0x4d;
+            this.ctlUDSpin31.DestinationObject = 17;
             this.ctlUDSpin31.InPreset = true;
             this.ctlUDSpin31.Label = "freq";
             this.ctlUDSpin31.LabelPosition = LabelPositions.Left;
@@ -1245,7 +1245,7 @@ namespace PanelRefresher
             this.ctlUDSpin33.BoxWidth = 0;
             this.ctlUDSpin33.DataType = DataTypes.tHz;
             this.ctlUDSpin33.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin33.DestinationObject = 0x50;
+            this.ctlUDSpin33.DestinationObject = 20;
             this.ctlUDSpin33.InPreset = true;
             this.ctlUDSpin33.Label = "Label";
             this.ctlUDSpin33.LabelPosition = LabelPositions.TopCentre;
@@ -1276,7 +1276,7 @@ namespace PanelRefresher
             this.ctlUDSpin34.BoxWidth = 0;
             this.ctlUDSpin34.DataType = DataTypes.tHz;
             this.ctlUDSpin34.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin34.DestinationObject = 0x4f;
+            this.ctlUDSpin34.DestinationObject = 19;
             this.ctlUDSpin34.InPreset = true;
             this.ctlUDSpin34.Label = "Label";
             this.ctlUDSpin34.LabelPosition = LabelPositions.TopCentre;
@@ -1307,7 +1307,7 @@ namespace PanelRefresher
             this.ctlUDSpin35.BoxWidth = 0;
             this.ctlUDSpin35.DataType = DataTypes.tHz;
             this.ctlUDSpin35.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin35.DestinationObject = 0x4e;
+            this.ctlUDSpin35.DestinationObject = 18;
             this.ctlUDSpin35.InPreset = true;
             this.ctlUDSpin35.Label = "Label";
             this.ctlUDSpin35.LabelPosition = LabelPositions.TopCentre;
@@ -1338,7 +1338,7 @@ namespace PanelRefresher
             this.ctlUDSpin36.BoxWidth = 0;
             this.ctlUDSpin36.DataType = DataTypes.tHz;
             this.ctlUDSpin36.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin36.DestinationObject = 0x51;
+            this.ctlUDSpin36.DestinationObject = 21;
             this.ctlUDSpin36.InPreset = true;
             this.ctlUDSpin36.Label = "Label";
             this.ctlUDSpin36.LabelPosition = LabelPositions.TopCentre;
@@ -1369,7 +1369,7 @@ namespace PanelRefresher
             this.ctlUDSpin37.BoxWidth = 60;
             this.ctlUDSpin37.DataType = DataTypes.tOct;
             this.ctlUDSpin37.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin37.DestinationObject = 0x4d;
+            this.ctlUDSpin37.DestinationObject = 17;
             this.ctlUDSpin37.InPreset = true;
             this.ctlUDSpin37.Label = "width";
             this.ctlUDSpin37.LabelPosition = LabelPositions.Left;
@@ -1850,7 +1850,7 @@ namespace PanelRefresher
             this.ctlUDSpin7.BoxWidth = 60;
             this.ctlUDSpin7.DataType = DataTypes.tHz;
             this.ctlUDSpin7.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin7.DestinationObject = 0x4d;
+            this.ctlUDSpin7.DestinationObject = 57;
             this.ctlUDSpin7.InPreset = true;
             this.ctlUDSpin7.Label = "freq";
             this.ctlUDSpin7.LabelPosition = LabelPositions.Left;
@@ -1911,7 +1911,7 @@ namespace PanelRefresher
             this.ctlUDSpin9.BoxWidth = 0;
             this.ctlUDSpin9.DataType = DataTypes.tHz;
             this.ctlUDSpin9.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin9.DestinationObject = 0x50;
+            this.ctlUDSpin9.DestinationObject = 60;
             this.ctlUDSpin9.InPreset = true;
             this.ctlUDSpin9.Label = "Label";
             this.ctlUDSpin9.LabelPosition = LabelPositions.TopCentre;
@@ -1942,7 +1942,7 @@ namespace PanelRefresher
             this.ctlUDSpin10.BoxWidth = 0;
             this.ctlUDSpin10.DataType = DataTypes.tHz;
             this.ctlUDSpin10.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin10.DestinationObject = 0x4f;
+            this.ctlUDSpin10.DestinationObject = 59;
             this.ctlUDSpin10.InPreset = true;
             this.ctlUDSpin10.Label = "Label";
             this.ctlUDSpin10.LabelPosition = LabelPositions.TopCentre;
@@ -2357,7 +2357,7 @@ namespace PanelRefresher
             this.ctlUDSpin176.BoxWidth = 60;
             this.ctlUDSpin176.DataType = DataTypes.tHz;
             this.ctlUDSpin176.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin176.DestinationObject = 0x4d;
+            this.ctlUDSpin176.DestinationObject = 157;
             this.ctlUDSpin176.InPreset = true;
             this.ctlUDSpin176.Label = "freq";
             this.ctlUDSpin176.LabelPosition = LabelPositions.Left;
@@ -2418,7 +2418,7 @@ namespace PanelRefresher
             this.ctlUDSpin178.BoxWidth = 0;
             this.ctlUDSpin178.DataType = DataTypes.tHz;
             this.ctlUDSpin178.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin178.DestinationObject = 0x50;
+            this.ctlUDSpin178.DestinationObject = 160;
             this.ctlUDSpin178.InPreset = true;
             this.ctlUDSpin178.Label = "Label";
             this.ctlUDSpin178.LabelPosition = LabelPositions.TopCentre;
@@ -2449,7 +2449,7 @@ namespace PanelRefresher
             this.ctlUDSpin179.BoxWidth = 0;
             this.ctlUDSpin179.DataType = DataTypes.tHz;
             this.ctlUDSpin179.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin179.DestinationObject = 0x4f;
+            this.ctlUDSpin179.DestinationObject = 159;
             this.ctlUDSpin179.InPreset = true;
             this.ctlUDSpin179.Label = "Label";
             this.ctlUDSpin179.LabelPosition = LabelPositions.TopCentre;
@@ -2480,7 +2480,7 @@ namespace PanelRefresher
             this.ctlUDSpin180.BoxWidth = 0;
             this.ctlUDSpin180.DataType = DataTypes.tHz;
             this.ctlUDSpin180.DelayUnit = DelayUnits.time;
-            this.ctlUDSpin180.DestinationObject = 0x4e;
+            this.ctlUDSpin180.DestinationObject = 158;
             this.ctlUDSpin180.InPreset = true;
             this.ctlUDSpin180.Label = "Label";
             this.ctlUDSpin180.LabelPosition = LabelPositions.TopCentre;

@@ -140,9 +140,8 @@ namespace WeldaBex.Tests
             }
         }
 
-        /// <summary> The EQ groups of inputs A, C and H hold their gain rows and show their titles, as their siblings do. </summary>
-        [Fact]
-        public void InputEqGroupsHoldTheirGainRows()
+        /// <summary> A Stamp 88C's EQ page shows inputs A, C and H in turn; each is checked with the EQ panel and that input's group. </summary>
+        private static void InInputEqGroups(Action<Control, Control, string> check)
         {
             using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, (uint)PodConst.PodConst.ModelTypes.Stamp88C, "AENIL"))
             {
@@ -152,11 +151,32 @@ namespace WeldaBex.Tests
                 foreach (var input in new[] { "A", "C", "H" })
                 {
                     Click(panel, input);
-                    Control group = PanelRig.Field(peq, "spnlPEQ" + input);
-                    Assert.True(group.Visible && group.ClientRectangle.Contains(PanelRig.Field(peq, "ctlUDSpinGainIn" + input + "Lo1").Bounds), input + group.Size);
-                    Assert.Equal("EQ" + input, group.Text);
+                    check(peq, PanelRig.Field(peq, "spnlPEQ" + input), input);
                 }
             }
+        }
+
+        /// <summary> The EQ groups of inputs A, C and H hold their gain rows and show their titles, as their siblings do. </summary>
+        [Fact]
+        public void InputEqGroupsHoldTheirGainRows()
+        {
+            InInputEqGroups((peq, group, input) =>
+            {
+                Assert.True(group.Visible && group.ClientRectangle.Contains(PanelRig.Field(peq, "ctlUDSpinGainIn" + input + "Lo1").Bounds), input + group.Size);
+                Assert.Equal("EQ" + input, group.Text);
+            });
+        }
+
+        /// <summary> The band frequency boxes of inputs A, C and H sit on their own input's bell objects (A's band 1 on 0x11), not on input D's. </summary>
+        [Fact]
+        public void InputEqBandFrequenciesSitOnTheirInputsObjects()
+        {
+            InInputEqGroups((peq, group, input) =>
+            {
+                foreach (var band in new[] { 1, 3, 4 })
+                    Assert.Equal(10 + 20 * "ABCDEFGH".IndexOf(input) + 6 + band, All(group).OfType<ControlLib.ctlControlBase>()
+                        .Single(box => box.MethodName == "Freq" && box.SectionName == "Parametric" + band).DestinationObject);
+            });
         }
 
         /// <summary>
