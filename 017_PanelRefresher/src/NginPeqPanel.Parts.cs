@@ -140,7 +140,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ7 as spnlPEQ1.
+        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ7 as spnlPEQ1, then ctlUDSpin39 up to its Location (NginPeqPanel.6.cs goes on).
         /// </summary>
         private void InitializeComponentPart12()
         {
@@ -777,10 +777,19 @@ namespace PanelRefresher
             this.ctlUDSpinEq7Gain3.Suffix = null;
             this.ctlUDSpinEq7Gain3.TabIndex = 11;
             this.ctlUDSpinEq7Gain3.Tag = "ObControl";
+            this.ctlUDSpin39.BackColor = System.Drawing.Color.Transparent;
+            this.ctlUDSpin39.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlUDSpin39.BoxWidth = 0;
+            this.ctlUDSpin39.DataType = ObcomLib.DataTypes.tOct;
+            this.ctlUDSpin39.DelayUnit = ControlLib.DelayUnits.time;
+            this.ctlUDSpin39.DestinationObject = (byte)20;
+            this.ctlUDSpin39.InPreset = true;
+            this.ctlUDSpin39.Label = "Label";
+            this.ctlUDSpin39.LabelPosition = ControlLib.LabelPositions.TopCentre;
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ6 as spnlPEQ1.
+        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ6 as spnlPEQ1, then ctlUDSpin11 up to its InPreset (NginPeqPanel.8.cs goes on).
         /// </summary>
         private void InitializeComponentPart15()
         {
@@ -797,6 +806,12 @@ namespace PanelRefresher
             this.spnlPEQ6.Controls.Add(this.ctlUDSpin278);
             this.spnlPEQ6.Controls.Add(this.ctlUDSpinGainOut6Lo1);
             this.spnlPEQ6.Controls.Add(this.ctlUDSpin280);
+            this.ctlUDSpin11.BackColor = System.Drawing.Color.Transparent;
+            this.ctlUDSpin11.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
+            this.ctlUDSpin11.BoxWidth = 0;
+            this.ctlUDSpin11.DataType = ObcomLib.DataTypes.tHz;
+            this.ctlUDSpin11.DelayUnit = DelayUnits.time;
+            this.ctlUDSpin11.DestinationObject = 58;
         }
 
         /// <summary>
@@ -939,32 +954,31 @@ namespace PanelRefresher
             this.ctlUDSpin337.BackColor = System.Drawing.Color.Transparent;
             this.ctlUDSpin337.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin337.BoxWidth = 60;
-            this.ctlUDSpin337.DataType = ObcomLib.DataTypes.t8Bits;
+            this.ctlUDSpin337.DataType = ObcomLib.DataTypes.tHz;
             this.ctlUDSpin337.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin337.DestinationObject = (byte)15;
             this.ctlUDSpin337.InPreset = true;
-            this.ctlUDSpin337.Label = "slope";
+            this.ctlUDSpin337.Label = "freq";
             this.ctlUDSpin337.LabelPosition = ControlLib.LabelPositions.Left;
-            this.ctlUDSpin337.Location = new System.Drawing.Point(122, 70);
+            this.ctlUDSpin337.Location = new System.Drawing.Point(122, 40);
             this.ctlUDSpin337.MaxDecPlaces = 3;
             this.ctlUDSpin337.MaxText = "";
-            this.ctlUDSpin337.Method = 1;
-            this.ctlUDSpin337.MethodName = "Slope";
+            this.ctlUDSpin337.MethodName = "Freq";
             this.ctlUDSpin337.MinText = "";
             this.ctlUDSpin337.Name = "ctlUDSpin337";
             this.ctlUDSpin337.ObcomCoarseGranularity = 40;
             this.ctlUDSpin337.ObcomCriticalValue = int.MinValue;
-            this.ctlUDSpin337.ObcomGranularity = 40;
-            this.ctlUDSpin337.ObcomMax = 2400;
-            this.ctlUDSpin337.ObcomMin = 1200;
-            this.ctlUDSpin337.Parameter = 2400;
+            this.ctlUDSpin337.ObcomGranularity = 16;
+            this.ctlUDSpin337.ObcomMax = 5632;
+            this.ctlUDSpin337.ObcomMin = -8000;
+            this.ctlUDSpin337.Parameter = -5204;
             this.ctlUDSpin337.PathName = "InA";
             this.ctlUDSpin337.ReadOnly = false;
             this.ctlUDSpin337.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlUDSpin337.SectionName = "ShelfLowb";
             this.ctlUDSpin337.Size = new System.Drawing.Size(92, 21);
             this.ctlUDSpin337.Suffix = null;
-            this.ctlUDSpin337.TabIndex = 4;
+            this.ctlUDSpin337.TabIndex = 3;
             this.ctlUDSpin337.Tag = "ObControl";
             this.spnlPEQA.Controls.Add(this.ctlUDSpin337);
             this.ctlUDSpinGainInALo2.BackColor = Color.Transparent;

@@ -140,15 +140,21 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> Shows the panel on its EQ page, and gives the page. </summary>
+        private static Control ShowEq(RefresherPanel panel)
+        {
+            panel.Show();
+            Click(panel, "EQ");
+            return PanelRig.Field(panel, "nginPeqPanel");
+        }
+
         /// <summary> The EQ groups of inputs A, C and H hold their gain rows and show their titles, as their siblings do. </summary>
         [Fact]
         public void InputEqGroupsHoldTheirGainRows()
         {
             using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, (uint)PodConst.PodConst.ModelTypes.Stamp88C, "AENIL"))
             {
-                panel.Show();
-                Click(panel, "EQ");
-                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Control peq = ShowEq(panel);
                 foreach (var input in new[] { "A", "C", "H" })
                 {
                     Click(panel, input);
@@ -324,6 +330,29 @@ namespace WeldaBex.Tests
                     Control config = panel.Controls.Find("tpConfig", true).Single();
                     Assert.Equal(model.Item2, config.Controls.Cast<Control>().Select(block => block.GetType().Name).Where(name => name.StartsWith("Stamp") || name.StartsWith("ASC")));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The stand-in Stamp 88C's input A band 4 width, input C band 2 frequency and input A second
+        /// low-shelf frequency show in their boxes, on the objects, types and methods of their siblings.
+        /// </summary>
+        [Fact]
+        public void InputEqBoxesMissingFromTheRebuildHaveTheirObjects()
+        {
+            using (var rig = new PanelRig("127.0.0.102", "model=3124", "password=AENIL", "protocol=2", "set=20.1=640", "set=58.0=1600", "set=15.0=-3200"))
+            {
+                var panel = (RefresherPanel)rig.Open(PanelTypes.Contractor);
+                Control peq = ShowEq(panel);
+                var boxes = new[] { Tuple.Create("A", "ctlUDSpin39", 20, ObcomLib.DataTypes.tOct, 640), Tuple.Create("C", "ctlUDSpin11", 58, ObcomLib.DataTypes.tHz, 1600), Tuple.Create("A", "ctlUDSpin337", 15, ObcomLib.DataTypes.tHz, -3200) };
+                foreach (var box in boxes)
+                {
+                    Click(panel, box.Item1);
+                    var spin = (ctlUDSpin)PanelRig.Field(peq, box.Item2);
+                    Assert.True(spin.DestinationObject == box.Item3 && spin.DataType == box.Item4, box.Item2);
+                    Assert.True(rig.Pump(() => spin.Parameter == box.Item5), box.Item2 + " " + spin.Parameter + rig.StandIn.Log);
+                }
+                Assert.Equal("freq", ((ctlUDSpin)PanelRig.Field(peq, "ctlUDSpin337")).Label);
             }
         }
     }
