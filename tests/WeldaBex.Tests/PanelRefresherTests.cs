@@ -140,14 +140,20 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> Shows the panel on its EQ page, and gives the page. </summary>
+        private static Control ShowEq(RefresherPanel panel)
+        {
+            panel.Show();
+            Click(panel, "EQ");
+            return PanelRig.Field(panel, "nginPeqPanel");
+        }
+
         /// <summary> A Stamp 88C's EQ page shows inputs A, C and H in turn; each is checked with the EQ panel and that input's group. </summary>
         private static void InInputEqGroups(Action<Control, Control, string> check)
         {
             using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.Contractor, (uint)PodConst.PodConst.ModelTypes.Stamp88C, "AENIL"))
             {
-                panel.Show();
-                Click(panel, "EQ");
-                Control peq = PanelRig.Field(panel, "nginPeqPanel");
+                Control peq = ShowEq(panel);
                 foreach (var input in new[] { "A", "C", "H" })
                 {
                     Click(panel, input);
@@ -173,7 +179,7 @@ namespace WeldaBex.Tests
         {
             InInputEqGroups((peq, group, input) =>
             {
-                foreach (var band in new[] { 1, 3, 4 })
+                foreach (var band in Enumerable.Range(1, 5))
                     Assert.Equal(10 + 20 * "ABCDEFGH".IndexOf(input) + 6 + band, All(group).OfType<ControlLib.ctlControlBase>()
                         .Single(box => box.MethodName == "Freq" && box.SectionName == "Parametric" + band).DestinationObject);
             });
@@ -344,6 +350,29 @@ namespace WeldaBex.Tests
                     Control config = panel.Controls.Find("tpConfig", true).Single();
                     Assert.Equal(model.Item2, config.Controls.Cast<Control>().Select(block => block.GetType().Name).Where(name => name.StartsWith("Stamp") || name.StartsWith("ASC")));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The stand-in Stamp 88C's input A band 4 width, input C band 2 frequency and input A second
+        /// low-shelf frequency show in their boxes, on the objects, types and methods of their siblings.
+        /// </summary>
+        [Fact]
+        public void InputEqBoxesMissingFromTheRebuildHaveTheirObjects()
+        {
+            using (var rig = new PanelRig("127.0.0.102", "model=3124", "password=AENIL", "protocol=2", "set=20.1=640", "set=58.0=1600", "set=15.0=-3200"))
+            {
+                var panel = (RefresherPanel)rig.Open(PanelTypes.Contractor);
+                Control peq = ShowEq(panel);
+                var boxes = new[] { Tuple.Create("A", "ctlUDSpin39", 20, ObcomLib.DataTypes.tOct, 640), Tuple.Create("C", "ctlUDSpin11", 58, ObcomLib.DataTypes.tHz, 1600), Tuple.Create("A", "ctlUDSpin337", 15, ObcomLib.DataTypes.tHz, -3200) };
+                foreach (var box in boxes)
+                {
+                    Click(panel, box.Item1);
+                    var spin = (ctlUDSpin)PanelRig.Field(peq, box.Item2);
+                    Assert.True(spin.DestinationObject == box.Item3 && spin.DataType == box.Item4, box.Item2);
+                    Assert.True(rig.Pump(() => spin.Parameter == box.Item5), box.Item2 + " " + spin.Parameter + rig.StandIn.Log);
+                }
+                Assert.Equal("freq", ((ctlUDSpin)PanelRig.Field(peq, "ctlUDSpin337")).Label);
             }
         }
     }
