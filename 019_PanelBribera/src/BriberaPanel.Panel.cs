@@ -429,16 +429,21 @@ namespace PanelBribera
 		{
 			base.OneSecJobs();  // connection indicator
 			// The warning blinks while the device's active voice (shown one-based) is not one the
-			// panel edits.
-			if (!IsUsingVoice(ctlNumberBoxVoice.Parameter + 1) && Voices[0] != 0)
+			// panel edits. The main form's timer calls this from the launch on, before the panel's
+			// objects and voices are set, so a tick then skips the warning, as DspNetPlus's does.
+			try
 			{
-				lblFactoryVoice.Show();
-				lblFactoryVoice.ForeColor = lblFactoryVoice.ForeColor == Color.Red ? Color.DarkRed : Color.Red;
+				if (!IsUsingVoice(ctlNumberBoxVoice.Parameter + 1) && Voices[0] != 0)
+				{
+					lblFactoryVoice.Show();
+					lblFactoryVoice.ForeColor = lblFactoryVoice.ForeColor == Color.Red ? Color.DarkRed : Color.Red;
+				}
+				else
+				{
+					lblFactoryVoice.Hide();
+				}
 			}
-			else
-			{
-				lblFactoryVoice.Hide();
-			}
+			catch {}
 		}
 
 		// In bridge mode only side A is used, so the B side status, meters and gain are hidden.

@@ -140,6 +140,16 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void OneSecJobsBeforeTheObjectsAreInitialisedDoesNotThrow()
+        {
+            // The main form's one-second timer reaches a launched panel before its InitialiseObjects.
+            using (var panel = Host.Open(PanelTypes.User, 1878, ""))
+            {
+                Assert.Null(Record.Exception(() => panel.OneSecJobs()));
+            }
+        }
+
+        [Fact]
         public void BridgeModeHidesTheBSide()
         {
             using (var panel = Host.Open(PanelTypes.Full, 1878, ""))
