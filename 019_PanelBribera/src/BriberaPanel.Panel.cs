@@ -429,21 +429,16 @@ namespace PanelBribera
 		{
 			base.OneSecJobs();  // connection indicator
 			// The warning blinks while the device's active voice (shown one-based) is not one the
-			// panel edits. The main form's timer calls this from the launch on, before the panel's
-			// objects and voices are set, so a tick then skips the warning, as DspNetPlus's does.
-			try
+			// panel edits. The main form's timer calls this from the launch on, before the voices are read.
+			if (Voices != null && !IsUsingVoice(ctlNumberBoxVoice.Parameter + 1) && Voices[0] != 0)
 			{
-				if (!IsUsingVoice(ctlNumberBoxVoice.Parameter + 1) && Voices[0] != 0)
-				{
-					lblFactoryVoice.Show();
-					lblFactoryVoice.ForeColor = lblFactoryVoice.ForeColor == Color.Red ? Color.DarkRed : Color.Red;
-				}
-				else
-				{
-					lblFactoryVoice.Hide();
-				}
+				lblFactoryVoice.Show();
+				lblFactoryVoice.ForeColor = lblFactoryVoice.ForeColor == Color.Red ? Color.DarkRed : Color.Red;
 			}
-			catch {}
+			else
+			{
+				lblFactoryVoice.Hide();
+			}
 		}
 
 		// In bridge mode only side A is used, so the B side status, meters and gain are hidden.
