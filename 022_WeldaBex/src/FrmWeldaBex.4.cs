@@ -194,10 +194,12 @@ namespace WeldaBex
             }
 
             // This runs whether or not the load went ahead. Power-user startup modes keep the
-            // panel open.
+            // panel open. A panel launched hidden for the load has no bar and was never shown, so
+            // its Close would only dispose it; it leaves the program's panels here.
             if (nnMod.NetNode != null && !ControlPanelLib.ctlControlPanelBase.IsPowerUserMode(this.WeldaBexStartupMode))
             {
                 ClosePanel(nnMod.NetNode);
+                if (panel.Dismissed && !panel.IsDisposed) RemovePanelFromContainersAndDispose(panel);
             }
         }
         #endregion

@@ -87,7 +87,7 @@ namespace WeldaBex.Tests
         /// A GAP firmware file: model, version and parameter words, then 300 code words, all
         /// big-endian.
         /// </summary>
-        private static byte[] GapFile(uint model, uint version)
+        internal static byte[] GapFile(uint model, uint version)
         {
             var words = new uint[] { model, version, 0 }.Concat(Enumerable.Range(1, 300).Select(i => (uint)i * 0x01020305u));
             return words.SelectMany(w => BitConverter.GetBytes(cObcom.ReverseEndian(w))).ToArray();

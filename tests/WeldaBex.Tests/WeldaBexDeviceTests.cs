@@ -549,6 +549,40 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// Device > Update Firmware twice with no panel open: each load closes the panel it opened
+        /// for itself, so none is left and the second load asks no close-all question.
+        /// </summary>
+        [Fact]
+        public void FirmwareLoadsLeaveNoPanelOpen()
+        {
+            const string ip = "127.0.0.74";
+            byte[] image = LoaderLibTests.GapFile(2003, 1140);
+            string file = Path.Combine(Path.GetTempPath(), "load" + Guid.NewGuid().ToString("N") + "_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
+            File.WriteAllBytes(file, image);
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    ClickTitleBarX((Form)node.PanelMgr.DevicePanel);
+                    using (var answers = new Answers { FileName = file })
+                        for (int load = 1; load <= 2; load++)
+                        {
+                            Member(form, "StartLoader");
+                            Assert.True(PumpUntil(() => standIn.Log.Split('\n').Count(line => line.Contains("firmware programmed")) == load, 5000), standIn.Log);
+                            Assert.DoesNotContain(answers.Said, said => said.Contains("close all panels"));
+                            Assert.Empty((System.Collections.Generic.List<ControlPanelLib.ctlControlPanelBase>)Member(form, "ObcomPanels"));
+                        }
+                }
+                finally
+                {
+                    Close(form);
+                    File.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>
         /// Locate (Device menu), wink and alarm disable/enable from the tree's menu, and a rename
         /// typed in the tree, each through the main form's handler to the device, which keeps the
         /// new name where the tree and the panels read it; the tree shows it. (The periodics on/off
