@@ -135,10 +135,7 @@ namespace WeldaBex.Tests
         /// </summary>
         public static PodConst.PodConst.OperationState LoadFirmware(PanelRig rig, uint model, uint version)
         {
-            var words = new uint[] { model, version, 0 }.Concat(Enumerable.Range(1, 300).Select(i => (uint)i * 0x01020305u));
-            byte[] image = words.SelectMany(w => BitConverter.GetBytes(cObcom.ReverseEndian(w))).ToArray();
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gap_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
-            System.IO.File.WriteAllBytes(path, image);
+            string path = LoaderLibTests.WriteGapFile(model, version);
             PodConst.PodConst.Init(null, new YesMessageBox());
             LoaderLibTests.PickInFileDialog(path);
             var operation = PodConst.PodConst.OperationState.None;

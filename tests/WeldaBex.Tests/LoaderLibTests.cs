@@ -93,6 +93,15 @@ namespace WeldaBex.Tests
             return words.SelectMany(w => BitConverter.GetBytes(cObcom.ReverseEndian(w))).ToArray();
         }
 
+        /// <summary> A GAP firmware file written to the temp folder, its name ending in its checksum as the loader reads it. </summary>
+        internal static string WriteGapFile(uint model, uint version)
+        {
+            byte[] image = GapFile(model, version);
+            string path = Path.Combine(Path.GetTempPath(), "gap" + Guid.NewGuid().ToString("N") + "_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
+            File.WriteAllBytes(path, image);
+            return path;
+        }
+
         private static cRouting NewRouting()
         {
             return new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));

@@ -506,10 +506,7 @@ namespace WeldaBex.Tests
         public void GangFirmwareLoadProgramsBothDevices()
         {
             const string ip = "127.0.0.76";
-            var words = new uint[] { 2003, 1140, 0 }.Concat(Enumerable.Range(1, 300).Select(i => (uint)i * 0x01020305u));
-            byte[] image = words.SelectMany(w => BitConverter.GetBytes(ObcomLib.cObcom.ReverseEndian(w))).ToArray();
-            string file = Path.Combine(Path.GetTempPath(), "gang" + Guid.NewGuid().ToString("N") + "_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
-            File.WriteAllBytes(file, image);
+            string file = LoaderLibTests.WriteGapFile(2003, 1140);
             using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130",
                 "--device", "127.0.0.77", "model=2003", "password=Demo", "version=1.130", "handle=0x00A20000"))
             {
@@ -556,9 +553,7 @@ namespace WeldaBex.Tests
         public void FirmwareLoadsLeaveNoPanelOpen()
         {
             const string ip = "127.0.0.74";
-            byte[] image = LoaderLibTests.GapFile(2003, 1140);
-            string file = Path.Combine(Path.GetTempPath(), "load" + Guid.NewGuid().ToString("N") + "_#" + (image.Sum(b => b) & 0xFFFF).ToString("X4") + ".dfw");
-            File.WriteAllBytes(file, image);
+            string file = LoaderLibTests.WriteGapFile(2003, 1140);
             using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
             {
                 FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
