@@ -157,10 +157,10 @@ namespace Branding
 			Color colorEnd,
 			LinearGradientMode mode)
 		{
-			// Only the rectangle's size enters the key, so same-size rectangles share one brush.
-			// Height 20, width 100, Red to Blue, Vertical gives "20_100_Color [Red]_Color
-			// [Blue]_Vertical".
-			string key = string.Format("{0}_{1}_{2}_{3}_{4}", rect.Height, rect.Width, colorStart, colorEnd, mode);
+			// The rectangle's size and position both enter the key, so each placement gets its own brush.
+			// Height 20, width 100, Red to Blue, Vertical at (0, 0) gives "20_100_Color [Red]_Color
+			// [Blue]_Vertical_0_0".
+			string key = string.Format("{0}_{1}_{2}_{3}_{4}_{5}_{6}", rect.Height, rect.Width, colorStart, colorEnd, mode, rect.X, rect.Y);
 
 			if (!_linearGradBrushes.ContainsKey(key))
 			{
