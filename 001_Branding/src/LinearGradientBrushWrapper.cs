@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 namespace Branding
 {
 	/// <summary>
-	/// Keeps one brush, rebuilt only when size, colours or mode change.
+	/// Keeps one brush, rebuilt only when position, size, colours or mode change.
 	/// </summary>
 	public sealed class LinearGradientBrushWrapper : IDisposable
 	{
@@ -44,7 +44,7 @@ namespace Branding
 
 		public LinearGradientBrush Fetch(Rectangle rect, Color colorStart, Color colorEnd, LinearGradientMode mode)
 		{
-			var key = string.Format("{0}x{1}.{2}.{3}.{4}", rect.Height, rect.Width, colorStart, colorEnd, mode);
+			var key = string.Format("{0},{1}.{2}x{3}.{4}.{5}.{6}", rect.X, rect.Y, rect.Height, rect.Width, colorStart, colorEnd, mode);
 
 			if (key == _key)
 			{
