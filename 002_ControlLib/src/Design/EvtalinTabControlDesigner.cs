@@ -208,7 +208,7 @@ namespace ControlLib.Design
 				{
 					PropertyDescriptor controlsProp 
                           = TypeDescriptor.GetProperties(this.Component)["Controls"];
-					this.RaiseComponentChanging(controlsProp);
+					this.RaiseComponentChanged(controlsProp, null, null);
 				}
 			}
 			// check to see if we should enable verb
