@@ -61,9 +61,9 @@ namespace ControlLib
             set
             {
                 // Clearing the old dictionary empties it for every other holder of the same
-                // instance, so a caller must not pass in a dictionary it still needs, nor assign
-                // the same instance twice: that would clear it before it is bound.
-                if (_sparseItemData != null)
+                // instance, so a caller must not pass in a dictionary it still needs. Assigning
+                // the same instance again keeps its entries and only rebinds it.
+                if (_sparseItemData != null && !ReferenceEquals(_sparseItemData, value))
                 {
                     _sparseItemData.Clear();
                     _sparseItemData = null;
@@ -234,9 +234,9 @@ namespace ControlLib
         }
 
         /// <summary>
-        /// Rebinds the combo box to the current dictionary and tries to keep the old index. That
-        /// index may now point to a different key, since the keys can change while positions stay
-        /// the same.
+        /// Rebinds the combo box to the current dictionary and tries to keep the old index, then
+        /// reselects the current key when it is still present, since the keys can change while
+        /// positions stay the same.
         /// </summary>
         public void RefreshSparseData()
         {
@@ -280,6 +280,7 @@ namespace ControlLib
                         {
                             CtlComboBox.SelectedIndex = oldSelectedIndex;
                         }
+                        ShowCurrentItem();
                     }
                     else
                     {

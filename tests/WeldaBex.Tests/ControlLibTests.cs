@@ -145,6 +145,15 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void SparseListKeepsItsItemsWhenTheSameDataIsGivenAgain()
+        {
+            var items = new SortedDictionary<int, string> { { 2, "two" }, { 5, "five" } };
+            var sparse = new DropDownSparseSelect { SparseItemData = items };
+            sparse.SparseItemData = items;
+            Assert.Equal(2, sparse.CtlComboBox.Items.Count);
+        }
+
+        [Fact]
         public void HideCheckBoxesAskForTheirHideWhenTheirValueChanges()
         {
             var oem = new ctlCheckBoxHide { IsOemHide = true, DestToHide = 12, MethodToHide = -1 };
