@@ -510,12 +510,15 @@ namespace ControlLib {
 		{
 			if((index >= 0) && (index < evtalinTabPageCount)) {
 
-				// Later pages shift down one slot. The selection is clamped to the new last index:
-				// with 3 pages and index 2 selected, any removal leaves index 1.
+				// Later pages shift down one slot, a selection after the removed page with them, and
+				// the selection is clamped to the new last index: with 3 pages and index 2 selected,
+				// any removal leaves index 1.
 				evtalinTabPageCount--;
 				if(index < evtalinTabPageCount) {
 					System.Array.Copy(evtalinTabPages, index + 1, evtalinTabPages, index, evtalinTabPageCount - index);
 				}
+				if(index < selectedIndex)
+					selectedIndex--;
 				selectedIndex = Math.Min(selectedIndex, evtalinTabPageCount - 1);
 				// Clears the vacated slot so the array no longer holds the removed page.
 				evtalinTabPages[evtalinTabPageCount] = null;
@@ -611,6 +614,8 @@ namespace ControlLib {
 		private void drawtab(PaintEventArgs e, int index)  {
 			// OnPaint passes selectedIndex unconditionally, so -1 (no selection) is handled here.
 			if(index < 0)
+				return;
+			if(ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
 				return;
 
 			Graphics
@@ -934,7 +939,7 @@ namespace ControlLib {
 			base.OnPaintBackground(e);
 
 			// Paint our background over the top rectangles:
-			if(!pageRect.IsEmpty) {
+			if(!pageRect.IsEmpty && ClientRectangle.Width > 0 && ClientRectangle.Height > 0) {
 				// The base pass paints the transparent back colour, so the tab strip shows the
 				// parent through. Only the page rectangle gets the gradient.
 				using(LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, BackColor1, BackColor2, BackLinearGradientMode)) {
@@ -1290,7 +1295,7 @@ namespace ControlLib {
 				// Add to the control list of the owner
 				owner.Controls.Add(value);
 
-
+				owner.ResumeLayout(false);
 				owner.PerformLayout();
 			}
 

@@ -332,6 +332,17 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void RemovingAnEarlierTabKeepsTheSelectedPage()
+        {
+            var tabs = new EvtalinTabControl();
+            var pages = new[] { new EvtalinTabPage(), new EvtalinTabPage(), new EvtalinTabPage() };
+            foreach (var page in pages) tabs.EvtalinTabPages.Add(page);
+            tabs.SelectedIndex = 1;
+            tabs.Controls.Remove(pages[0]);
+            Assert.Same(pages[1], tabs.SelectedTab);
+        }
+
+        [Fact]
         public void HatchShowsOnlyWhileTheValueIsInconsistent()
         {
             var text = new ctlVersionText { ShowLabel = false, Size = new Size(40, 20) };
