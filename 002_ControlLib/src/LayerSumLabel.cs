@@ -174,12 +174,12 @@ namespace ControlLib
         public int NumLayers
         {
             get { return _numLayers; }
-            // Only stored and pushed to the existing copies; the number of copies stays the count
-            // built in the constructor.
+            // Rebuilds the copies to the new count and pushes the settings to them.
             set
             {
                 if (value == _numLayers) return;
                 _numLayers = value;
+                CreateLayerControls();
                 UpdateLayerControlParameters();
             }
         }
@@ -464,7 +464,7 @@ namespace ControlLib
 
         /// <summary>
         /// Unsubscribes the spins before clearing so removed copies no longer call back into the
-        /// sum. Controls.Clear removes the children without disposing them.
+        /// sum. The removed children are then disposed.
         /// </summary>
         private void DisposeControls()
         {
@@ -479,7 +479,9 @@ namespace ControlLib
                 {
                     ctl.Updated -= LayerSumLabel_Updated;
                 }
+                Control[] children = Controls.Cast<Control>().ToArray();
                 Controls.Clear();
+                foreach (Control child in children) child.Dispose();
             }
         }
 
