@@ -73,8 +73,9 @@ namespace ControlLib
 
         public Color ColourModuleMember
         {
-            get;
-            set;
+            get { return _colourModuleMember; }
+            // Layouts store Color.Empty here, which keeps the default module member colour.
+            set { _colourModuleMember = value == Color.Empty ? PodConstWinForms.PodConstWinForms.ColourButtonModuleMember : value; }
         }
 
         [Browsable(false)]

@@ -115,6 +115,20 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void NaviButtonShowsTheModuleMemberColourItIsGivenOrTheDefault()
+        {
+            var laidOut = new NaviButton { ColourModuleMember = Color.Empty };
+            var red = new NaviButton { ColourModuleMember = Color.Red };
+            foreach (var button in new[] { laidOut, red })
+            {
+                button.SetThemeData(new ThemeFactory().Create(Themes.HK));
+                button.ModuleMember = true;
+            }
+            Assert.Equal(PodConstWinForms.PodConstWinForms.ColourButtonModuleMember, laidOut.ForeColor);
+            Assert.Equal(Color.Red, red.ForeColor);
+        }
+
+        [Fact]
         public void ListsAndCheckBoxesTurnAChoiceIntoTheirValue()
         {
             var dd = new ctlDropDownSelect { ItemStrings = new[] { "Off", "Low", "High" } };
