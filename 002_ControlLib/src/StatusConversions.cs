@@ -439,6 +439,7 @@ namespace ControlLib
         {
             double dValue;
             double multiple = 1;
+            string decimalPoint = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             str = str.Trim();
             str = str.ToUpper();
             if ((String.Compare(str, "FALSE", StringComparison.OrdinalIgnoreCase)) == 0)
@@ -458,7 +459,7 @@ namespace ControlLib
             {
                 // 'K' acts as a decimal point and multiplies by 1000, so "2K5" means 2500 and
                 // "2.5K" becomes "2.5." before the trailing point is removed.
-                str = str.Replace("K", ".");
+                str = str.Replace("K", decimalPoint);
                 multiple *= 1000;
             }
 
@@ -477,7 +478,7 @@ namespace ControlLib
                 location = str.IndexOf("FT", StringComparison.Ordinal);
                 if (location != -1)
                 {
-                    str = str.Replace("FT", ".");
+                    str = str.Replace("FT", decimalPoint);
                 }
             }
 
@@ -501,7 +502,7 @@ namespace ControlLib
             }
 
             // Removes a trailing point left over by the 'K' or 'FT' replacement.
-            if (location > 0 && str.Substring(location - 1, 1) == ".")
+            if (location > 0 && str.Substring(location - 1, 1) == decimalPoint)
                 str = str.Remove(location - 1, 1);
 
             bool isNumber = double.TryParse(str, NumberStyles.Any, CultureInfo.CurrentCulture, out dValue);  // result

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Branding;
 using ControlLib;
@@ -88,6 +90,24 @@ namespace WeldaBex.Tests
             Call(ud, "ProcessTextBox", true);
             Assert.Equal(-1200, ud.Parameter);
             Assert.True(ud.Changed);
+        }
+
+        [Fact]
+        public void TypedKiloValueKeepsItsDecimalUnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                int kilo, plain;
+                cConversions.TextToParameter("2K5", DataTypes.tHz, BandwidthUnits.Octaves, DelayUnits.time, 20, out kilo);
+                cConversions.TextToParameter("2500", DataTypes.tHz, BandwidthUnits.Octaves, DelayUnits.time, 20, out plain);
+                Assert.Equal(plain, kilo);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
