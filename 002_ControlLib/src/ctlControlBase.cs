@@ -415,6 +415,10 @@ namespace ControlLib
                 // cleared, and it starts empty so the sync items are only built on first popup.
                 ContextMenu = new ContextMenu();
                 ContextMenu.Popup += ContextMenu_Popup;
+                foreach (var ctrl in Controls.OfType<Control>())
+                {
+                    ctrl.ContextMenu = ContextMenu;
+                }
 
                 _onGroupPanel = value;
             }
@@ -739,15 +743,15 @@ namespace ControlLib
         private void InitLabel()
         {
             // Creation is deferred until the label is first needed, so controls with no label
-            // shown never create one. The placeholder text is replaced once Label is set while
-            // shown.
+            // shown never create one. The stored label text is applied on construction; the
+            // placeholder is used only while no Label has been set.
             _lazyLabel = new Lazy<DrawnLabel>
                 (() => new DrawnLabel{
                     Font = this.Font, 
                     Location = new Point(8, 8),
                     Name = "lblLabel",
                     AutoSize = AutoSizers.Both,
-                    Text = "Label",
+                    Text = _labelText ?? "Label",
                     Parent = this
                 });
         }
@@ -830,7 +834,7 @@ namespace ControlLib
                 _syncThis.Visible = true;
                 _syncAll.Visible = true;
             }
-            else
+            else if (_syncThis != null)
             {
                 _syncThis.Visible = false;
                 _syncAll.Visible = false;

@@ -352,6 +352,14 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void GroupMenuReachesTheInnerPartsOfAControlAlreadyBuilt()
+        {
+            var cb = new ctlCheckBox();
+            cb.OnGroupPanel = true;
+            Assert.Same(cb.ContextMenu, ((CheckBox)Get(cb, "_ctlControl")).ContextMenu);
+        }
+
+        [Fact]
         public void TabControlPassesItsThemeToPagesAndButtons()
         {
             var tabs = new EvtalinTabControl();
