@@ -51,6 +51,7 @@ namespace ControlLib
                 Parent = this,
             };
             this.InitializeComponent();
+            _toolTip = new ToolTip(this.components);
             this.TabStop = false;
 			// Forces an initial layout so the label has a size and position before the control is
 			// first shown.
