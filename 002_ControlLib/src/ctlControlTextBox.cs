@@ -74,6 +74,7 @@ namespace ControlLib
 			this.ctlControl.Text = "ctlControl";
 			this.ctlControl.Parent = this;
 			InitializeComponent();
+			_toolTip = new ToolTip(this.components);
 			// Sets the default label position, so the first layout stacks the label above the box.
 			this.LabelPosition = LabelPositions.TopCentre;
             this.OnResize(EventArgs.Empty);
@@ -413,9 +414,10 @@ namespace ControlLib
                 this.ctlControlActive.Left = this.ctlControl.Left;
                 this.ctlControlActive.Top = this.ctlControl.Top;
                 this.ctlControlActive.Size = this.ctlControl.Size;
-                // Relayout also resets the editor's text from the drawn label, which drops unsaved
-                // typing.
-                this.ctlControlActive.Text = this.ctlControl.Text;
+                // Relayout resets the editor's text from the drawn label only while the user has
+                // not typed in it.
+                if (!this.ctlControlActive.Modified)
+                    this.ctlControlActive.Text = this.ctlControl.Text;
             }
             base.OnLayout(ea);
         }
