@@ -725,9 +725,8 @@ namespace ControlLib
 						sB.Append(":");
 						sB.Append(ts.Seconds.ToString());
 						sB.Append("\t");
-						// The hex column is the raw blob byte at the same index, not the decoded
-						// parameter.
-						sB.Append((rawdata[i] & 0xFF).ToString("X2"));
+						// The value column is the decoded parameter at the same index.
+						sB.Append(parameters[i].ToString());
 					}
 
 					// The second argument keeps the text on the clipboard after the application
