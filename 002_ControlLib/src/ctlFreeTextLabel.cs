@@ -72,6 +72,7 @@ namespace ControlLib
 			get { return abyData; }
 			set
 			{
+				abyData = value;
 				try
 				{
 					// An empty array or a leading zero byte clears the display.
