@@ -213,6 +213,8 @@ namespace ControlLib
 			// The inner button is disabled and never takes focus, so the indicator is
 			// display-only.
 			TabStop = false;
+			_toolTip = new System.Windows.Forms.ToolTip();
+			_ctlControlToolTip = new System.Windows.Forms.ToolTip();
 			if(ctlControl!=null && _ctlControlToolTip!=null) 
 			{
 				// Default
