@@ -320,6 +320,7 @@ namespace ControlLib
 			{
 				base.OemHide = value;
 				SetControlVisibility();
+				SetControlReadOnly();
 			}
 		}
 		public override bool ContractorHide
@@ -332,6 +333,7 @@ namespace ControlLib
 			{
 				base.ContractorHide = value;
 				SetControlVisibility();
+				SetControlReadOnly();
 			}
 		}
 
