@@ -396,7 +396,7 @@ namespace ControlLib {
         }
 
         /// <summary>
-        /// The handle column uses the default comparison. Every other column is re-sorted with
+        /// The handle column uses the default comparison. Every other column is compared with
         /// ColumnComparer, which compares text with embedded numbers in numeric order.
         /// </summary>
         protected override void OnSortCompare(DataGridViewSortCompareEventArgs e) {
@@ -405,7 +405,8 @@ namespace ControlLib {
                 base.OnSortCompare(e);
                 return;
             }
-            Sort(new ColumnComparer(e.Column.Index));
+            IComparer comparer = new ColumnComparer(e.Column.Index);
+            e.SortResult = comparer.Compare(Rows[e.RowIndex1], Rows[e.RowIndex2]);
             e.Handled = true;
         }
 
