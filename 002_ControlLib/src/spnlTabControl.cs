@@ -84,7 +84,7 @@ namespace ControlLib
 
 		/// <summary>
 		/// A full repaint fills the whole control. A partial clip paints only the innermost child
-		/// whose bounds hold the entire clip rectangle.
+		/// whose bounds hold the entire clip rectangle, or the whole control when no child does.
 		/// </summary>
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
@@ -119,7 +119,8 @@ namespace ControlLib
 					// if clipping don't equal bounds of this control,
 					// invoke the child check function
 					//
-					PaintChildrenBackground(e.Graphics, this, new Rectangle(l,t,w,h), 0, 0);
+					if (!PaintChildrenBackground(e.Graphics, this, new Rectangle(l,t,w,h), 0, 0))
+						ThemedPaintBackground(e.Graphics, 0,0,Width,Height, 0, 0);
 				}
 				else
 				{
@@ -182,11 +183,13 @@ namespace ControlLib
 			Color col2 = themeData.ColorPanelGradientEnd;
 
 			// The brush spans the whole client area, so each piece gets the colours of its place
-			// in one gradient. The client area must be non-empty, because LinearGradientBrush
+			// in one gradient. A zero-sized client area is skipped, because LinearGradientBrush
 			// rejects a zero-sized rectangle.
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
 			using(LinearGradientBrush gradbrush = new LinearGradientBrush(ClientRectangle, col1, col2, themeData.GradientBackground))
 			{
-				Rectangle rbrush = new Rectangle(ox, oy, dx, dy);
+				Rectangle rbrush = new Rectangle(ox + ofx, oy + ofy, dx, dy);
 				graphics.FillRectangle(gradbrush, rbrush);
 			}
 		}
