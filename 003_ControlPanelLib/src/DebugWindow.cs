@@ -56,10 +56,14 @@ namespace ControlPanelLib
 
 
         /// <summary>
-        /// Disable closing the form.
+        /// Disable closing the form by the user.
         /// </summary>
         private void DebugWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+            {
+                return;
+            }
             // Hiding and then cancelling keeps the form, its log text and its tree alive. Dispose
             // is therefore not reached through the close box.
             Hide();

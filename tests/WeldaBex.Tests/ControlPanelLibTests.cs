@@ -483,6 +483,24 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> The close box only hides the debug window; the program's exit closes it. </summary>
+        [Fact]
+        public void DebugWindowHidesOnTheCloseBoxButLetsTheProgramExit()
+        {
+            using (var debug = new DebugWindow())
+            {
+                debug.Show();
+                var onFormClosing = typeof(Form).GetMethod("OnFormClosing", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                var closeBox = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                onFormClosing.Invoke(debug, new object[] { closeBox });
+                Assert.True(closeBox.Cancel);
+                Assert.False(debug.Visible);
+                var exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                onFormClosing.Invoke(debug, new object[] { exit });
+                Assert.False(exit.Cancel);
+            }
+        }
+
         [Fact]
         public void ModuleGroupStripTakesInAndLetsGoOfMembersIsRenamedAndSynchronisesThemAll()
         {
