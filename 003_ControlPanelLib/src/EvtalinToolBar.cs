@@ -98,9 +98,8 @@ namespace ControlPanelLib {
                 }
                 if (solidBrush != null) g.FillPolygon(solidBrush, polyPoints);
 
-                // Skips images whose index is past the end of the image list. A negative index is
-                // not caught here.
-                if ( ImageList != null && tbb.ImageIndex < ImageList.Images.Count ) {
+                // Skips images whose index is negative or past the end of the image list.
+                if ( ImageList != null && tbb.ImageIndex >= 0 && tbb.ImageIndex < ImageList.Images.Count ) {
                     Image image = ImageList.Images[tbb.ImageIndex];
                     // Assumes the images are Bitmaps; needtomaketransparent is never set to true
                     // in this class.
@@ -114,7 +113,7 @@ namespace ControlPanelLib {
                             // With text, the image moves to a fixed 3-pixel inset from the top or
                             // left, leaving room for the text.
                             case ToolBarTextAlign.Underneath: point.Y = 3; break;
-                            case ToolBarTextAlign.Right:      point.X = 3; break;
+                            case ToolBarTextAlign.Right:      point.X = r.Left + 3; break;
                         }
                     }
                     e.Graphics.DrawImageUnscaled( image, point );
