@@ -97,7 +97,7 @@ namespace ControlPanelLib
             ctlGroupStripPeqCurve1.HideShowGrid(false);
             // Only the curve's client rectangle is captured, at its full size, before it is scaled
             // down.
-            DrawToBitmap(bm, ctlGroupStripPeqCurve1.ClientRectangle); // DrawToBitmap is a Control method that returns a bitmap of the control you give it (should be called on a control like a form, or the tabPage of a tab control)
+            ctlGroupStripPeqCurve1.DrawToBitmap(bm, ctlGroupStripPeqCurve1.ClientRectangle); // DrawToBitmap is a Control method that returns a bitmap of the control you give it (should be called on a control like a form, or the tabPage of a tab control)
 
             using (Graphics g = Graphics.FromImage(thumbnail)) // Get a graphics context for the thumbnail
             {
@@ -127,6 +127,8 @@ namespace ControlPanelLib
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+                return;
 
             // Paints the theme gradient over the whole client area after the base background, so
             // themeData must be set before the first paint.
@@ -176,7 +178,7 @@ namespace ControlPanelLib
             }
             else // Prev Path
             {
-                if (index == 0)
+                if (index <= 0)
                     showPath = PathNames.Count - 1;
                 else
                     showPath = index - 1;
