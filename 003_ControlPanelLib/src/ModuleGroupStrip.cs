@@ -187,6 +187,7 @@ namespace ControlPanelLib
         public ModuleGroupStrip()
         {
             InitializeComponent();
+            PeqPanel = groupStripPeqPanel1;
             // Removes dependency on having PODs on the system
             if (DesignMode)
             {
