@@ -160,7 +160,7 @@ namespace ControlPanelLib
             }
             else
             {
-                if (currentIndex == 0)
+                if (currentIndex <= 0)
                 {
                     nextIndex = PathNames.Count - 1;
                 }
@@ -214,6 +214,10 @@ namespace ControlPanelLib
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             e.Graphics.FillRectangle(
                 GraphicsPalette.GetLinearGradientBrush(
                                 ClientRectangle, 
