@@ -179,7 +179,14 @@ namespace ControlPanelLib
             {
                 return false;
             }
-            uValue = Convert.ToUInt32(dTemp);
+            try
+            {
+                uValue = Convert.ToUInt32(dTemp);
+            }
+            catch (OverflowException)
+            {
+                return false;
+            }
             return true;
         }
 
@@ -376,8 +383,8 @@ namespace ControlPanelLib
             while (i < alLines.Count)
             {
                 // break into segments and remove any comments
-                String[] fields = alLines[i].Split(_fieldDelim, 256);
-                string temp = fields[0];
+                String[] fields = alLines[i].Split('#')[0].Split(_fieldDelim, 256);
+                string temp = fields[0].Trim();
                 temp = temp.ToUpper();
 
                 if (string.Compare(temp, "ENDFOR", StringComparison.Ordinal) == 0)

@@ -351,6 +351,29 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> An ENDFOR written like any other command, indented and with a comment, closes its loop. </summary>
+        [Fact]
+        public void ScriptedLoopEndsAtAnIndentedEndforWithAComment()
+        {
+            var prompts = new PromptRecorder();
+            PodConst.PodConst.Init(null, prompts);
+            try
+            {
+                using (var panel = new ScriptedProdTestPanelGap(Script(
+                    "FOR,1,2",
+                    "SET,21.@,@dB,200,\"Out @\"",
+                    "  endfor # both outputs")))
+                {
+                    Assert.Empty(prompts.Shown);
+                    Assert.Equal(new[] { 1, 2 }, panel.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<ctlButtonPushDelay>()).Select(b => b.Method).OrderBy(m => m));
+                }
+            }
+            finally
+            {
+                PodConst.PodConst.Init(null, null);
+            }
+        }
+
         /// <summary> A SET on the object and method that a later TEST reads reaches the device as a Set, so the TEST passes. </summary>
         [Fact]
         public void ScriptedSetOfAMethodThatATestReadsGoesOutAsASet()
