@@ -379,6 +379,7 @@ namespace ControlPanelLib
             Array.Clear(_testControls, 0, _testControls.Length);
 
             _finalPosition = 0;
+            _onFailControl = null;
             _runButton.BackColor = SystemColors.Control;
         }
 
