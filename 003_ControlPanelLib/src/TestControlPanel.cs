@@ -15,6 +15,7 @@ namespace ControlPanelLib
         /// </summary>
         public TestControlPanel() : base()
         {
+            InitializeComponent();
             // The tool strip is hidden both here and in the designer code. The panel therefore
             // shows without tools whichever of the two runs last.
             TbTools.Visible = false;
