@@ -3043,6 +3043,10 @@ namespace ControlPanelLib
         protected override void OnPaintBackground( PaintEventArgs e )
         {
             base.OnPaintBackground( e );
+            if ( ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0 )
+            {
+                return;
+            }
             e.Graphics.FillRectangle( GraphicsPalette.GetLinearGradientBrush( ClientRectangle, Themedata.ColorPanelGradientStart, Themedata.ColorPanelGradientEnd, Themedata.GradientBackground ), ClientRectangle );
         }
 
@@ -3975,7 +3979,7 @@ namespace ControlPanelLib
             {
                 if ( control is ctlFreeTextLabel )
                 {
-                    return;
+                    continue;
                 }
 
                 if ( control.Visible && !control.Indicator && !control.OemHide && !control.ContractorHide )
