@@ -864,15 +864,15 @@ namespace ControlPrimitives
             }
             int si = channelcentre - xhalfsize;
             int sj = channeltop - yhalfsize;
-            // The knob position depends on traveltop and travelbot, which are set just below. This
-            // call therefore uses the values from the previous layout, and a size change shows
-            // only after a second call.
-            int sk = (int)Math.Round((double)ValueToPos(Value));
+            // The knob position depends on traveltop and travelbot, which are set just below, so
+            // it is computed after them.
+            int sk;
             if (Orientation == Orientation.Vertical) {
                 // Vertically, traveltop is the smaller Y, so the maximum value is drawn at the
                 // top. Both ends are in parent coordinates because Top is added.
                 traveltop = trackbarpad + 1 + (ksize.Height / 2) + Top;
                 travelbot = (Height - (ksize.Height / 2) - 2 - trackbarpad) + Top;
+                sk = (int)Math.Round((double)ValueToPos(Value));
                 knobrect = new Rectangle(si, sk - ksize.Height / 2, ksize.Width, ksize.Height);
             } else {
                 // Horizontally, traveltop is the right end and travelbot the left end, so higher
@@ -882,6 +882,7 @@ namespace ControlPrimitives
                 // Horizontal travelbot adds the full knob width, where the vertical case adds half
                 // the knob height, so the two ends are not symmetric.
                 travelbot = trackbarpad + 1 + ksize.Width + Left;
+                sk = (int)Math.Round((double)ValueToPos(Value));
                 knobrect = new Rectangle(sk - ksize.Width / 2, sj, ksize.Width, ksize.Height);
             }
             if (Orientation == Orientation.Vertical) {

@@ -67,5 +67,15 @@ namespace WeldaBex.Tests
             Key(fader, Keys.Down);
             Assert.Equal(30, fader.Value);
         }
+
+        [Fact]
+        public void FaderKnobMovesWithANewHeightAtTheFirstLayout()
+        {
+            var fader = new Fader { Minimum = 0, Maximum = 100, Value = 0, Height = 100 };
+            fader.setuprectangles();
+            fader.Height = 300;
+            fader.setuprectangles();
+            Assert.Equal((int)System.Math.Round(fader.ValueToPos(0)), fader.knobrect.Top + fader.knobrect.Height / 2);
+        }
     }
 }
