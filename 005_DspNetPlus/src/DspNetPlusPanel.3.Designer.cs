@@ -751,7 +751,7 @@ namespace DspNetPlus
             ((ControlLib.ctlControlBase)ctlUDSpin66).ObcomMax = 10000;
             ((ControlLib.ctlControlBase)ctlUDSpin66).ObcomMin = -2000;
             ((ControlLib.ctlControlBase)ctlUDSpin66).Parameter = 6900;
-            ((ControlLib.ctlControlBase)ctlUDSpin66).PathName = "Out1";
+            ((ControlLib.ctlControlBase)ctlUDSpin66).PathName = "Out2";
             ctlUDSpin66.ReadOnly = false;
             ((ControlLib.ctlControlBase)ctlUDSpin66).ScanRate = (ObcomLib.ScanRates)1;
             ((ControlLib.ctlControlBase)ctlUDSpin66).SectionName = "Amplifier";
