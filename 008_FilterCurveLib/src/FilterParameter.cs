@@ -112,7 +112,7 @@ namespace FilterCurveLib
                 C = ThisP as ctlFilterCurveBase;
                 ThisP = ThisP.Parent;
             }
-            while (C == null && (ThisP !=F));
+            while (C == null && ThisP != null && (ThisP !=F));
 
             // Not inside a curve control, so the base rule decides.
             if (C == null)

@@ -232,6 +232,14 @@ namespace WeldaBex.Tests
             }
         }
 
+        [Fact]
+        public void FilterParameterSittingDirectlyOnItsFormIsJudgedByTheBaseRule()
+        {
+            var gain = new FilterParameter(cFiltResp.FilterResponseTypes.Bell, FilterParameter.FilterParameterTypes.Gain) { VisibleToSync = true };
+            using (Form form = Host(gain))
+                Assert.True(gain.IsInVisibleRect());
+        }
+
         private static void Menu(cResponsePanel panel, string text)
         {
             panel.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
