@@ -294,9 +294,10 @@ namespace StackLib
 		// More messing around
       if (!NativeMethods.SetCommState(_hPort, ref dcb))
       {
-        // A SetCommState failure throws only if ClearCommError also fails.
+        // After a SetCommState failure, errors are cleared and the state is applied once more.
         var err = Marshal.GetLastWin32Error();
-        if (!NativeMethods.ClearCommError(_hPort, out errors, out cstat))
+        if (!NativeMethods.ClearCommError(_hPort, out errors, out cstat) ||
+            !NativeMethods.SetCommState(_hPort, ref dcb))
 					throw new CommPortException("Bad Comm DCB Settings");
       }
 
