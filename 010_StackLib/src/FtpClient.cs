@@ -108,7 +108,7 @@ namespace StackLib
 
             // Progress is a whole percentage, e.g. 3072 of 10240 bytes gives 3072 * 100 / 10240 =
             // 30.
-            percent_read = (int)(bytes * 100 / instream.Length);
+            percent_read = (int)(bytes * 100L / instream.Length);
             PostStatus(_IPAddressString, percent_read, FTPstate.Sending);
 
             // The timer is created on the first block and restarted after every block. If no block
@@ -202,7 +202,7 @@ namespace StackLib
         request       = (FtpWebRequest)iar.AsyncState;
         response      = (FtpWebResponse)request.EndGetResponse(iar);
         byte[] buffer = new byte[FTPBUF_SIZE];
-        using (FileStream outstream = File.OpenWrite(DestFileLoc))
+        using (FileStream outstream = File.Create(DestFileLoc))
         {
           using (Stream instream = response.GetResponseStream())
           {
@@ -215,7 +215,7 @@ namespace StackLib
         }
         PostStatus(_IPAddressString, bytes, FTPstate.Finished);
       }
-      catch (WebException we)
+      catch (Exception we)
       {
         PodConst.PodConst.TraceWriteLine(we.ToString());
         PostStatus(_IPAddressString, bytes, FTPstate.Failed);
