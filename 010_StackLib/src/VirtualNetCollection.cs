@@ -37,7 +37,7 @@ namespace StackLib
                 portname = realNetwork.Port;
                 foreach (cVirtualNet vnet in this)
                 {
-                    if (vnet.Portname.Equals(portname))
+                    if (vnet.Portname != null && vnet.Portname.Equals(portname))
                     {                       // This real network is an allowed visitor to this virtual network
                         vnet.AssignedNetwork = realNetwork;
                         break;              // only one assignation permitted per network
@@ -52,7 +52,7 @@ namespace StackLib
             // any other transport finds nothing.
             if ((transport == NetworkTransportTypes.RS232) || (transport == NetworkTransportTypes.UDPMulticast))
             {
-                return this.FirstOrDefault(vnet => vnet.Portname.Equals(name));
+                return this.FirstOrDefault(vnet => vnet.Portname != null && vnet.Portname.Equals(name));
             }
 
             if ((transport == NetworkTransportTypes.UDP) || (transport == NetworkTransportTypes.TCP))
