@@ -175,6 +175,8 @@ namespace StackLib {
                         var msg = _qReceive.Dequeue();
 
                         if (msg.bDevFailed) {
+                            uDevLinkAddress = (uint) BitConverter.ToInt32(msg.DeviceIpAddress.GetAddressBytes(), 0);
+                            uDevLinkAddress = (uint) IPAddress.NetworkToHostOrder((int) uDevLinkAddress);
                             returncode = 4;
                         }
                         else {
@@ -247,6 +249,7 @@ namespace StackLib {
             // Any previous transmit thread is aborted before a new one is created, so only one
             // thread drains the queue.
             KillTransmitThread();
+            killThreads = false;
 
             tmrProgress.Interval = PROGRESS_PERIOD;
             tmrProgress.Elapsed += TmrProgress_Elapsed;

@@ -100,6 +100,28 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void OipTcpNetworkCarriesMessagesAgainAfterGoingOfflineAndOnline()
+        {
+            const string ip = "127.0.0.26";
+            using (new StandInProcess("--discovery", ip, "--device", ip, "link=tcp"))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverNode(routing, NetworkTypes.Oip, "63489", ip);
+                Assert.NotNull(node);
+                cNetwork net = routing.Networks[0];
+                net.GoOffline();
+                net.IsOnline = net.GoOnline();
+                Discover(routing, net);
+                node = Pump(routing, m => net.NetNodes.FirstOrDefault(n => n.GotDeviceProperties), 20000);
+                Assert.NotNull(node);
+                sMsg reply = SetThenGet(routing, node, 55);
+                routing.RemoveNetworks();
+
+                Assert.Equal(55, reply.Parameter);
+            }
+        }
+
+        [Fact]
         public void EtherBridgeDiscoveryCreatesTheNodeThenItGoesStaleAndTimesOut()
         {
             const string ip = "127.0.0.24";
