@@ -70,6 +70,7 @@ namespace StackLib
         private byte byLinkAddrLocal = byPC_LINK_ADDR_DEFAULT;
         private byte byRxSeq;
         private Dictionary<IPAddress, cTransaction> dicTransactions;
+        private readonly object _dicLock = new object();
         private Dictionary<IPAddress, cUdpRx> htUdpRxSockets;
         private Dictionary<IPAddress, cUdpTx> htUdpTxSockets;
         private ManualResetEvent TxThreadFinished = new ManualResetEvent(false);
@@ -195,6 +196,7 @@ namespace StackLib
                 {
                     htUdpTxSockets.Remove(ipaddress);
                 }
+                lock (_dicLock)
                 if (dicTransactions.ContainsKey(ipaddress))
                 {
                     cTransaction transaction = dicTransactions[ipaddress];
@@ -206,6 +208,7 @@ namespace StackLib
                 // Queued frames for the device are removed before its transaction entry, so none
                 // can recreate it by being sent.
                 FlushDeviceFromTxQueues(ipaddress);
+                lock (_dicLock)
                 if (dicTransactions.ContainsKey(ipaddress))
                 {
                     dicTransactions.Remove(ipaddress);
@@ -216,6 +219,7 @@ namespace StackLib
             {
                 // Connecting only creates an empty transaction entry; the sockets come from
                 // CreateSockets.
+                lock (_dicLock)
                 if (dicTransactions != null && !dicTransactions.ContainsKey(ipaddress))
                     dicTransactions.Add(ipaddress, new cTransaction(ipaddress));
             }
@@ -311,6 +315,7 @@ namespace StackLib
                 htUdpTxSockets.Clear();
                 htUdpTxSockets = null;
             }
+            lock (_dicLock)
             if (dicTransactions != null)
             {
                 dicTransactions.Clear();
@@ -756,12 +761,17 @@ namespace StackLib
                 Monitor.Enter(_qReceive);
                 try
                 {
-                    // The receive queue is emptied for every device, not just the one
-                    // disconnected.
-                    var qReceiveFlush = new List<object>();
+                    // Only the messages of the disconnected device are removed from the receive
+                    // queue.
+                    var qReceiveFlush = new List<sQMessage>();
                     while (_qReceive.Count > 0)
                     {
                         qReceiveFlush.Add(_qReceive.Dequeue());
+                    }
+                    foreach (var tmpSQMessage in qReceiveFlush)
+                    {
+                        if (!Equals(tmpSQMessage.IpAddress, ipAddress))
+                            _qReceive.Enqueue(tmpSQMessage);
                     }
                 }
                 catch
@@ -850,6 +860,7 @@ namespace StackLib
                         if (Rmsg.eFrameType == ebyControlCodes.ART) //Were done with this frame
                         {
                             //Dispatch it
+                            lock (_dicLock)
                             if (dicTransactions.ContainsKey(Rmsg.IpAddress))
                             {
                                 cTransaction Tr = dicTransactions[Rmsg.IpAddress];
@@ -873,6 +884,7 @@ namespace StackLib
                         else if (Rmsg.eFrameType == ebyControlCodes.NAH) //Were done with this frame
                         {
                             //Dispatch it
+                            lock (_dicLock)
                             if (dicTransactions.ContainsKey(Rmsg.IpAddress))
                             {
                                 cTransaction Tr = dicTransactions[Rmsg.IpAddress];
@@ -1406,17 +1418,21 @@ namespace StackLib
                             }
                         }
 
-                        if (dicTransactions == null) //initalize if needed
+                        cTransaction Tr;
+                        lock (_dicLock)
                         {
-                            dicTransactions = new Dictionary<IPAddress, cTransaction>();
-                        }
-                        //This can be erroneous if you try to send a packet before an address types in.
-                        if (!dicTransactions.ContainsKey(Troot.IpAddress))
-                        {
-                            dicTransactions.Add(Troot.IpAddress, new cTransaction(Troot.IpAddress));
-                        }
+                            if (dicTransactions == null) //initalize if needed
+                            {
+                                dicTransactions = new Dictionary<IPAddress, cTransaction>();
+                            }
+                            //This can be erroneous if you try to send a packet before an address types in.
+                            if (!dicTransactions.ContainsKey(Troot.IpAddress))
+                            {
+                                dicTransactions.Add(Troot.IpAddress, new cTransaction(Troot.IpAddress));
+                            }
 
-                        cTransaction Tr = dicTransactions[Troot.IpAddress];
+                            Tr = dicTransactions[Troot.IpAddress];
+                        }
 
                         // Each address has a single transaction object, so only one frame per
                         // device is outstanding and ack matching uses this sequence.
