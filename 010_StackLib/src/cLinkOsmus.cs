@@ -126,12 +126,12 @@ namespace StackLib
         private readonly cWaitTimerState WaitTimerState;
 
         /// <summary>
-        /// The decoder state is static, so it is shared by every instance of this class.
+        /// The decoder state is per instance, so each link decodes its own stream.
         /// </summary>
-        private static bool bEscaping = false;
-        private static bool bRxNetCommand = false;
-        private static byte byChecksum = 0;
-        private static int nCount = nNOT_STARTED;
+        private bool bEscaping = false;
+        private bool bRxNetCommand = false;
+        private byte byChecksum = 0;
+        private int nCount = nNOT_STARTED;
         private readonly byte[] _abyRawRx = new byte[MAX_RX_BYTES];
         private readonly Queue<sQMessage> _qNetTransmit = new Queue<sQMessage>();
         private readonly Queue<byte> _qPeekRx = new Queue<byte>();
@@ -379,7 +379,7 @@ namespace StackLib
                     _txQueueEvent = new AutoResetEvent(false);
                     TxAckEvent = new AutoResetEvent(false);
                     // With handshaking, a missing CTS or a failed settings change takes the link
-                    // offline but still returns true.
+                    // offline and returns false.
                     if (bUseHandshaking)
                     {
                         ModemStatus ms = this.GetModemStatus();
@@ -387,7 +387,7 @@ namespace StackLib
                         {
                             TxThreadFinished.Set();
                             GoOffline();
-                            return true;
+                            return false;
                         }
                         CommBaseSettings setup = new CommBaseSettings();
                         setup.txFlowCTS = true;
@@ -402,7 +402,7 @@ namespace StackLib
                         {
                             TxThreadFinished.Set();
                             GoOffline();
-                            return true;
+                            return false;
                         }
                     }
                     // Stale messages from an earlier session are discarded before the new transmit
@@ -889,9 +889,15 @@ namespace StackLib
             cWaitTimerState ltState = (cWaitTimerState)state;
             lock (ltState)
             {
-                ltState.Waiting = false;
-                ltState.Tmr.Change(Timeout.Infinite, Timeout.Infinite);
-                ltState.sll.TxAckEvent.Set();
+                try
+                {
+                    ltState.Waiting = false;
+                    ltState.Tmr.Change(Timeout.Infinite, Timeout.Infinite);
+                    ltState.sll.TxAckEvent.Set();
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -1143,9 +1149,8 @@ namespace StackLib
                             byte bySum = 0;
                             nLength = rxByteArray.Length;
                             // Only element 0 is used, as scratch space for the address and then
-                            // the checksum. This allocation throws on an empty payload, and the
-                            // outer catch then ends the thread.
-                            byte[] byAdd = new byte[nLength];
+                            // the checksum.
+                            byte[] byAdd = new byte[1];
                             writer.Write((byte)2);
 
                             if (Tmsg.bNetCommand == true)
