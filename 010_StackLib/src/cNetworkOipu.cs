@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -40,7 +41,11 @@ namespace StackLib
         private readonly byte MAX_SEQ = 0xfe;
 
         private const int MAX_SEGMENTED_BYTES = 32512;
-        private readonly byte[] abySegmentedBuffer = new byte[MAX_SEGMENTED_BYTES];
+        // Reassembly buffer of the source whose segment is being handled; one is kept per source.
+        private byte[] abySegmentedBuffer = new byte[MAX_SEGMENTED_BYTES];
+        private bool[] abSegmentsReceived = new bool[127];
+        private readonly Dictionary<uint, byte[]> _segmentBuffers = new Dictionary<uint, byte[]>();
+        private readonly Dictionary<uint, bool[]> _segmentsReceived = new Dictionary<uint, bool[]>();
         private int CheckNextSegmentNumber = 0;
 
         // Windows error value: ERROR_INSUFFICIENT_BUFFER = 122
@@ -201,6 +206,7 @@ namespace StackLib
                     // pieces have come through. If nBytesCopied is 0 then
                     // add_segmented returned NULL because it is still waiting
                     // for segmented pieces.
+                    SelectSegmentBuffer(uLinkSourceAddress);
                     bBufMsgProper = DeSegment(bBufMsgProper, out segmented);
                     if ((bBufMsgProper != null) && (bBufMsgProper.Length > 0))
                     {
@@ -251,10 +257,9 @@ namespace StackLib
                         node.NextRxSequence();
                     }
                 }
-                msg = cObcom.smsgBytesToMsg(bBufMsgProper);
                 // A source whose device handle is 0xff000000 is not treated as a connection;
                 // nResult is zeroed so the caller sees no message.
-                if (cObcom.GetDeviceHandle(msg.Source) != 0xff000000)
+                if ((0 != nResult) && (cObcom.GetDeviceHandle(msg.Source) != 0xff000000))
                 {
                     // Set the DLL Connection state
                     CheckConnection(msg, uLinkSourceAddress);
@@ -384,11 +389,24 @@ namespace StackLib
             {
                 abySegmentedBuffer[bySegmentNum * MAX_PAYLOAD_BYTES + i - 1] = data[i];
             }
+            if (bySegmentNum == 0)
+                Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+            abSegmentsReceived[bySegmentNum] = true;
             
             // The segment without MORE_FLAG is taken as the last one. The message length is its
-            // offset plus its data, so segment 2 with 50 data bytes yields 562 bytes.
+            // offset plus its data, so segment 2 with 50 data bytes yields 562 bytes; the earlier
+            // segments are checked to be in place first.
             if (bMoreFlag == false)
             {
+                bool bAllReceived = true;
+                for (int s = 0; s < bySegmentNum; s++)
+                    bAllReceived &= abSegmentsReceived[s];
+                Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+                if (!bAllReceived)
+                {
+                    CheckNextSegmentNumber = 0;
+                    return null;
+                }
                 // Get the length of the buffer
                 int iSegmentBufferLength = (bySegmentNum * MAX_PAYLOAD_BYTES) + data.Length - 1;
                 // Create a temp array of that length
@@ -403,6 +421,19 @@ namespace StackLib
                 // Return null indicating not enough segments have been receieved
                 return null;
             }
+        }
+
+        private void SelectSegmentBuffer(uint uLinkAddress)
+        {
+            byte[] buf;
+            if (!_segmentBuffers.TryGetValue(uLinkAddress, out buf))
+            {
+                buf = new byte[MAX_SEGMENTED_BYTES];
+                _segmentBuffers[uLinkAddress] = buf;
+                _segmentsReceived[uLinkAddress] = new bool[127];
+            }
+            abySegmentedBuffer = buf;
+            abSegmentsReceived = _segmentsReceived[uLinkAddress];
         }
 
         //----------------------------------------------------------------------

@@ -80,6 +80,30 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void OipuMessagePumpReassemblesASegmentedReply()
+        {
+            const string ip = "127.0.0.25";
+            using (new StandInProcess("--discovery", ip, "--device", ip))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverNode(routing, NetworkTypes.Oipu, "63488", ip);
+                Assert.NotNull(node);
+                byte[] blob = Enumerable.Range(0, 2000).Select(i => (byte)i).ToArray();
+                var set = new sMsg(0) { Source = 0xFF000003, Destination = node.DeviceHandle | 30, Mindex = 6, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Set, Parameter = (short)blob.Length, Data = blob, DeliveryService = DeliveryServices.Reliable };
+                Assert.True(routing.ConsumeMsg(set));
+                Assert.NotNull(Pump(routing, m => m.MethodCode == eMethodCodes.Ack && m.Source == set.Destination ? (object)m : null, 5000));
+
+                var get = new sMsg(0) { Source = 0xFF000003, Destination = set.Destination, Mindex = 6, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Get };
+                Assert.True(routing.ConsumeMsg(get));
+                var reply = (sMsg?)Pump(routing, m => m.MethodCode == eMethodCodes.Set && m.Source == set.Destination ? (object)m : null, 5000);
+                routing.RemoveNetworks();
+
+                Assert.NotNull(reply);
+                Assert.Equal(blob, reply.Value.Data);
+            }
+        }
+
+        [Fact]
         public void OipTcpNetworkConnectsKeepsHeartbeatAndCarriesMessages()
         {
             const string ip = "127.0.0.23";
