@@ -49,9 +49,12 @@ namespace StackLib
         HandlebyLinkcount = 20;
 
       /// <summary>
-      /// One shared reassembly buffer: segments from different sources land in the same space.
+      /// Reassembly buffer of the source whose segment is being handled; one is kept per source.
       /// </summary>
       private byte[] abySegmentedBuffer = new byte[MAX_SEGMENTED_BYTES];
+      private bool[] abSegmentsReceived = new bool[127];
+      private Dictionary<uint, byte[]> _segmentBuffers = new Dictionary<uint, byte[]>();
+      private Dictionary<uint, bool[]> _segmentsReceived = new Dictionary<uint, bool[]>();
 
       /// <summary>Ctro</summary>
       public cNetworkOsnip(FileVersionInfo fvi, ISynchronizeInvoke guiRef)
@@ -242,6 +245,7 @@ namespace StackLib
             // A network message
             if (i == 2)
             {
+               SelectSegmentBuffer(u);
                aby = DeSegment(aby, out bSegmented);
                if (aby != null && aby.Length > 0)
                {
@@ -363,16 +367,41 @@ namespace StackLib
          }
          for (var i = 1; i < data.Length; i++)
             abySegmentedBuffer[by * MAX_PAYLOAD_BYTES + i - 1] = data[i];
+         if (by == 0)
+            Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+         abSegmentsReceived[by] = true;
          if (!bMore)
          {
             // The result length comes from the last segment's number and size, so earlier segments
-            // are assumed already in place.
+            // are checked to be in place first.
+            for (var s = 0; s < by; s++)
+            {
+               if (!abSegmentsReceived[s])
+               {
+                  Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+                  return null;
+               }
+            }
+            Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
             var abyRet = new byte[by * MAX_PAYLOAD_BYTES + data.Length - 1];
             Array.Copy(abySegmentedBuffer, 0, abyRet, 0, abyRet.Length);
             return abyRet;
          }
          return null;
 
+      }
+
+      private void SelectSegmentBuffer(uint uLinkAddress)
+      {
+         byte[] buf;
+         if (!_segmentBuffers.TryGetValue(uLinkAddress, out buf))
+         {
+            buf = new byte[MAX_SEGMENTED_BYTES];
+            _segmentBuffers[uLinkAddress] = buf;
+            _segmentsReceived[uLinkAddress] = new bool[127];
+         }
+         abySegmentedBuffer = buf;
+         abSegmentsReceived = _segmentsReceived[uLinkAddress];
       }
 
       // This function handles segmentation of messages into transmittable chunks and puts them into the transmit queue.
