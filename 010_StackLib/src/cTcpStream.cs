@@ -105,6 +105,14 @@ namespace StackLib
                             Array.Resize(ref _abyRxData, bytesread);
                             DecodeRxBytes(_abyRxData);
                         }
+                        else
+                        {
+                            if (StreamConnectedEvent != null)
+                            {
+                                StreamConnectedEvent(false, _remoteIpadd);
+                            }
+                            return;
+                        }
 
                         _abyRxData = new byte[_tcpSocket.ReceiveBufferSize];
                         
@@ -249,8 +257,11 @@ namespace StackLib
             try
             {
                 // A timeout of -1 blocks until the socket is writable.
-                _tcpSocket.Poll(-1, SelectMode.SelectWrite);
-                if (abyData != null && abyData.Length > 0)
+                if (_tcpSocket != null)
+                {
+                    _tcpSocket.Poll(-1, SelectMode.SelectWrite);
+                }
+                if (_tcpSocket != null && abyData != null && abyData.Length > 0)
                 {
                     _tcpSocket.Send(abyData);
                 }
