@@ -59,7 +59,7 @@ namespace AlgorithmLib
         internal double Hamming(int n, double N)
         {
             var beta = 1 - 0.54;
-            return 0.54 - beta * Math.Cos((2*Math.PI*n)/(N-1));
+            return 0.54 - beta * Math.Cos(N - 1 == 0 ? 0.0 : (2*Math.PI*n)/(N-1));
         }
     }
 }

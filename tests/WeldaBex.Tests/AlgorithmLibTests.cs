@@ -64,5 +64,16 @@ namespace WeldaBex.Tests
             Assert.Equal(12, upSampler.AddedLatency(h, 2, 64));
             Assert.Equal(10, upSampler.AddedLatency(h, 2, 16));
         }
+
+        [Fact]
+        public void FirUpSamplingOfALongResponseWithAOneSampleFadeGivesNoNaN()
+        {
+            // After the 12-tap smoothing the peak sits at 11 of 72 samples; trimmed to 60, the fall
+            // spans 50 samples, and softness 0.02 makes its fade exactly one sample long.
+            var h = new double[60];
+            h[6] = 1;
+            double[] upSampled = new FirUpSamplingUsingFreqDomainZeroStuffing().Parse(h, 2, 120);
+            Assert.DoesNotContain(upSampled, double.IsNaN);
+        }
     }
 }
