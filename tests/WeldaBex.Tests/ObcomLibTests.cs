@@ -58,5 +58,19 @@ namespace WeldaBex.Tests
             obcom.ActivateMessage(new sMsg(0x00A10003u, 0x00A10003u, 7, 0, 0, eMethodCodes.Set, DataTypes.tdB, -400, 0));
             Assert.Equal(-400, obcom.GetMethodParam(key));
         }
+
+        [Fact]
+        public void ShownOnChangeMethodIsPlantedWhenTheDevicePlantsIndicatorsOnly()
+        {
+            var obcom = new cObcom(null, 3) { ObHandle = 0x00A10003u };
+            var key = cObcom.MakeMethodKey(7);
+            obcom.AddMethod(key, cMethod.MethodTypes.Device, DataTypes.tdB, true, true, false, ScanRates.OnChange,
+                cMethod.GetAssignmentTypes.None, false, 3);
+            obcom.SetMethodHasValidSubscribers(key);
+
+            obcom.SetSyncFlags(7, new[] { 1 }, false, 0, eAssignmentTypes.ControlPlantIndicatorsOnly, ScanRates.OnChange, false, true, false);
+
+            Assert.True(obcom.GetMethodPlantAssignment(key));
+        }
     }
 }

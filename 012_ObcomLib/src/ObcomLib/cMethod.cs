@@ -488,7 +488,10 @@ public class cMethod : ISerializable
 			}
 			else
 			{
-				this.PlantAssignment = false;
+				if (scanRate != ScanRates.OnChange && scanRate != ScanRates.OnChangePriority)
+				{
+					this.PlantAssignment = false;
+				}
 				if (!this.SyncFromDevice)
 				{
 					this.SyncFromDevice = (warrantsSync && (scanRate == ScanRates.Once || scanRate == ScanRates.OnChange || scanRate == ScanRates.OnChangePriority) && !this.SyncDone);
