@@ -97,8 +97,8 @@ namespace LoaderLib
 
         private void GangUpdateTimerTick(object sender, EventArgs e)
         {
-            //If all devices have been sent the firmware, stop the timer
-            if (DevicesToBeUpdated.All(device => device.Status == LoaderStatus.Sent))
+            //If all devices have been sent the firmware or have failed, stop the timer
+            if (DevicesToBeUpdated.All(device => device.Status == LoaderStatus.Sent || device.Status == LoaderStatus.FailedComplete))
             {
                 // The loop below still runs on this tick.
                 StopGangFirmwareUpdate();
