@@ -64,7 +64,7 @@ namespace LoaderLib
 			
 			foreach (Device dev in DeviceQueue)
 			{
-				if (dev.Status != LoaderStatus.Complete)
+				if (dev.Status != LoaderStatus.Complete && dev.Status != LoaderStatus.FailedComplete)
 				{
 					bAllDone = false;
 				}
