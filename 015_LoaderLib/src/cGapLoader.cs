@@ -278,9 +278,8 @@ namespace LoaderLib
 				// GetFirmware has run.
 				if ( nLength==0 ) return;
 
-				// The XOR is taken over Length words starting at index 3, so it reads 3 words past
-				// the last code word. These are normally zero or left from an earlier image.
-				uint Checksum = CheckSum( ref auData, 3, nLength );
+				// The XOR is taken over the code words only, from index 3 up to the last code word.
+				uint Checksum = CheckSum( ref auData, 3, nLength - 3 );
 				int iIndex = 0;
 				// Payload bytes exclude the header. For example, Length 1003 gives 4012 - 12 =
 				// 4000.
@@ -328,8 +327,9 @@ namespace LoaderLib
 			}			
 			catch( Exception e )
 			{
-            // A failure mid-send is only traced. StartLoader still goes on to flash.
+            // A failure mid-send is traced and passed on, so StartLoader does not go on to flash.
             PodConst.PodConst.TraceWriteLine ( e.ToString ( ) );
+            throw;
 			}
 		}
 		///////////////////////////////////////////////////////////////////////////////////

@@ -168,6 +168,36 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void GapLoaderSendsAndFlashesAnImageThatFillsTheWholeBuffer()
+        {
+            const string ip = "127.0.0.55";
+            string path = Path.Combine(Path.GetTempPath(), "gap-full-" + Guid.NewGuid().ToString("N") + ".dfw");
+            File.WriteAllBytes(path, GapFile(1104, 1130).Take(12).Concat(Enumerable.Range(0, 63997 * 4).Select(i => (byte)(i * 7))).ToArray());
+            using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "model=1104", "version=1.100"))
+            {
+                var routing = NewRouting();
+                cNetNode node = DiscoverOipu(routing, ip, 1)[0];
+                PodConst.PodConst.Init(null, new AnsweringMessageBox());
+                var loader = new cGapLoader();
+                int blocks = 0;
+                loader.RouteMessageEvent += (s, e) => { blocks += e.Msg.Mindex == 13 ? 1 : 0; routing.ConsumeMsg(e.Msg); };
+                var operation = PodConst.PodConst.OperationState.None;
+                string dir = Path.GetDirectoryName(path);
+                using (var form = new Form())
+                {
+                    PickInFileDialog(path);
+                    loader.StartLoader(form, 1104, 0xFF000003, node.DeviceHandle, 1100, false, ref dir, false, false, ref operation, false);
+                }
+                object done = Pump(routing, m => m.Mindex == 66 && (m.Parameter + 100) / 200 > 99 ? (object)m : null, 30000);
+                routing.RemoveNetworks();
+                File.Delete(path);
+
+                Assert.Equal(2000, blocks);
+                Assert.NotNull(done);
+            }
+        }
+
+        [Fact]
         public void GapGangLoaderLoadsTwoDevicesInTurnAndFailsOneThatNeverAnswers()
         {
             const string ip = "127.0.0.53";
