@@ -203,8 +203,10 @@ namespace LoaderLib
 				// device has flashed.
 				operationState = PodConst.PodConst.OperationState.Continue;
 			}
-			catch( Exception )
+			catch( Exception ex )
 			{
+				PodConst.PodConst.TraceWriteLine ( string.Format ( "Firmware update failed: {0}", ex.Message ) );
+				operationState = PodConst.PodConst.OperationState.Failed;
 			}
 		}
 
