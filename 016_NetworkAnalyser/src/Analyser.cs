@@ -588,9 +588,11 @@ namespace NetworkAnalyser
                 _csvStream.Write(Encoding.ASCII.GetBytes(str.ToString()), 0, str.Length);
                 return;
             }
-            catch
+            catch (Exception ex)
             {
-
+                cbToCSV.Checked = false;
+                string text = "Could not write to " + CSVFilepath + ": " + ex.Message + "\nSave to CSV has been turned off.";
+                BeginInvoke((MethodInvoker)(() => MessageBox.Show(this, text, "Network Analyser", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
             }
         }
 
