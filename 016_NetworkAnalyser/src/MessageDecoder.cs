@@ -9,13 +9,12 @@ namespace NetworkAnalyser
     class MessageDecoder
     {
         /// <summary>
-        /// Decoder state is held in static fields, so every MessageDecoder instance shares one
-        /// framing state; bytes from two networks fed through separate instances would interleave
-        /// in it.
+        /// Decoder state is held in instance fields, so every MessageDecoder instance keeps its
+        /// own framing state for the network it decodes.
         /// </summary>
-        private static int nRxHeaderPosn = nNOT_STARTED;
-        private static bool bEscaping = false;
-        private static UInt16 uRxCrc = 0;
+        private int nRxHeaderPosn = nNOT_STARTED;
+        private bool bEscaping = false;
+        private UInt16 uRxCrc = 0;
 
         // constants
         private const int nNOT_STARTED = 0xFFFF;
