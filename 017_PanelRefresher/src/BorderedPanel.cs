@@ -44,6 +44,9 @@ namespace PanelRefresher
 
 			base.OnPaintBackground(e);
 
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
+
 			using (LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, start, end, _themeData.GradientBackground))
 			{
 				e.Graphics.FillRectangle(b, ClientRectangle);
