@@ -332,7 +332,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide67.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide67.Method = ((ushort)(1));
             this.ctlCheckBoxHide67.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide67.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide67.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide67.Name = "ctlCheckBoxHide67";
             this.ctlCheckBoxHide67.ObcomGranularity = 1;
             this.ctlCheckBoxHide67.ObcomMax = 1;
@@ -508,7 +508,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide49.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide49.Method = ((ushort)(1));
             this.ctlCheckBoxHide49.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide49.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide49.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide49.Name = "ctlCheckBoxHide49";
             this.ctlCheckBoxHide49.ObcomGranularity = 1;
             this.ctlCheckBoxHide49.ObcomMax = 1;
@@ -684,7 +684,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide30.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide30.Method = ((ushort)(1));
             this.ctlCheckBoxHide30.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide30.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide30.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide30.Name = "ctlCheckBoxHide30";
             this.ctlCheckBoxHide30.ObcomGranularity = 1;
             this.ctlCheckBoxHide30.ObcomMax = 1;
@@ -860,7 +860,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide37.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide37.Method = ((ushort)(1));
             this.ctlCheckBoxHide37.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide37.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide37.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide37.Name = "ctlCheckBoxHide37";
             this.ctlCheckBoxHide37.ObcomGranularity = 1;
             this.ctlCheckBoxHide37.ObcomMax = 1;
@@ -1036,7 +1036,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide43.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide43.Method = ((ushort)(1));
             this.ctlCheckBoxHide43.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide43.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide43.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide43.Name = "ctlCheckBoxHide43";
             this.ctlCheckBoxHide43.ObcomGranularity = 1;
             this.ctlCheckBoxHide43.ObcomMax = 1;
@@ -1212,7 +1212,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide55.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide55.Method = ((ushort)(1));
             this.ctlCheckBoxHide55.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide55.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide55.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide55.Name = "ctlCheckBoxHide55";
             this.ctlCheckBoxHide55.ObcomGranularity = 1;
             this.ctlCheckBoxHide55.ObcomMax = 1;
@@ -1388,7 +1388,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide61.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide61.Method = ((ushort)(1));
             this.ctlCheckBoxHide61.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide61.MethodToHide = ((ushort)(0));
+            this.ctlCheckBoxHide61.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide61.Name = "ctlCheckBoxHide61";
             this.ctlCheckBoxHide61.ObcomGranularity = 1;
             this.ctlCheckBoxHide61.ObcomMax = 1;
@@ -1740,7 +1740,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide13.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide13.Method = ((ushort)(1));
             this.ctlCheckBoxHide13.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide13.MethodToHide = ((ushort)(3));
+            this.ctlCheckBoxHide13.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide13.Name = "ctlCheckBoxHide13";
             this.ctlCheckBoxHide13.ObcomGranularity = 1;
             this.ctlCheckBoxHide13.ObcomMax = 1;
@@ -1916,7 +1916,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide9.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide9.Method = ((ushort)(1));
             this.ctlCheckBoxHide9.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide9.MethodToHide = ((ushort)(3));
+            this.ctlCheckBoxHide9.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide9.Name = "ctlCheckBoxHide9";
             this.ctlCheckBoxHide9.ObcomGranularity = 1;
             this.ctlCheckBoxHide9.ObcomMax = 1;
@@ -2092,7 +2092,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide3.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide3.Method = ((ushort)(1));
             this.ctlCheckBoxHide3.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide3.MethodToHide = ((ushort)(3));
+            this.ctlCheckBoxHide3.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide3.Name = "ctlCheckBoxHide3";
             this.ctlCheckBoxHide3.ObcomGranularity = 1;
             this.ctlCheckBoxHide3.ObcomMax = 1;
@@ -2268,7 +2268,7 @@ namespace PanelRefresher
             this.ctlCheckBoxHide7.Location = new System.Drawing.Point(5, 30);
             this.ctlCheckBoxHide7.Method = ((ushort)(1));
             this.ctlCheckBoxHide7.MethodName = "Delay Hide";
-            this.ctlCheckBoxHide7.MethodToHide = ((ushort)(3));
+            this.ctlCheckBoxHide7.MethodToHide = ((ushort)(1));
             this.ctlCheckBoxHide7.Name = "ctlCheckBoxHide7";
             this.ctlCheckBoxHide7.ObcomGranularity = 1;
             this.ctlCheckBoxHide7.ObcomMax = 1;
