@@ -221,7 +221,7 @@ namespace PanelRefresher {
             int previousOutputChannelNumber = -1;
             // The list comes from the module's sorted OutputStrips, so the check relies on that
             // sort order matching channel order.
-            foreach (CtlControlStrip outputStrip in GetOutputStripsForInputStrip(inputStrip))
+            foreach (CtlControlStrip outputStrip in GetOutputStripsForInputStrip(inputStrip) ?? new List<CtlControlStrip>())
             {
                 if (previousOutputChannelNumber != -1 && previousOutputChannelNumber != outputStrip.ChannelNumber - 1)
                 {
@@ -339,7 +339,7 @@ namespace PanelRefresher {
 
         internal int GetNumOutputsForInput(CtlControlStrip inputStrip, PodConst.PodConst.OutputTypes requiredOutputTypes = PodConst.PodConst.OutputTypes.All)
         {
-            return GetOutputStripsForInputStrip(inputStrip, requiredOutputTypes).Count;
+            return (GetOutputStripsForInputStrip(inputStrip, requiredOutputTypes) ?? new List<CtlControlStrip>()).Count;
         }
 
         /// <summary>
@@ -923,7 +923,7 @@ namespace PanelRefresher {
             foreach (CtlControlStrip inputStrip in InputControlStrips)
             {
                 // Find the inputStrip that corresponds to this control strip
-                if (sourceStrip.InputSourceParameter != inputStrip.ChannelNumber) continue;
+                if (sourceStrip.InputSourceParameter != inputStrip.ChannelNumber + 1) continue;
                 
                 inputStrip.Stereo = false;
                 // Find the opposite input number, use that to locate the opposite inputStrip, and also unlink that
@@ -1004,8 +1004,8 @@ namespace PanelRefresher {
             // Both channel numbers are used as list positions, so this assumes
             // InputControlStrips[n] has channel number n.
             if (inputControlStripNumber >= InputControlStrips.Count || oppositeInputControlStripNumber >= InputControlStrips.Count) return;
-            int outputsConnectedToFirstInput = OutputControlStrips.Count(outputStrip => outputStrip.InputSourceParameter == inputControlStripNumber);
-            int outputsConnectedToSecondInput = OutputControlStrips.Count(outputStrip => outputStrip.InputSourceParameter == oppositeInputControlStripNumber);
+            int outputsConnectedToFirstInput = OutputControlStrips.Count(outputStrip => outputStrip.InputSourceParameter == inputControlStripNumber + 1);
+            int outputsConnectedToSecondInput = OutputControlStrips.Count(outputStrip => outputStrip.InputSourceParameter == oppositeInputControlStripNumber + 1);
             bool bothInputsHaveExactlyTheSameOutputs = (outputsConnectedToFirstInput == outputsConnectedToSecondInput);
             InputControlStrips[inputControlStripNumber].StereoPermitted = bothInputsHaveExactlyTheSameOutputs;
             InputControlStrips[oppositeInputControlStripNumber].StereoPermitted = bothInputsHaveExactlyTheSameOutputs;

@@ -280,6 +280,24 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> Inputs A and B may link in stereo while each feeds two outputs, and not once output 1 is unrouted. </summary>
+        [Fact]
+        public void HomePermitsStereoOnAnInputPairOnlyWhileBothFeedAsManyOutputs()
+        {
+            var plugIn = new PlugIn();
+            plugIn.FindPlugins();
+            var args = new DevicesViewArgs(DevicesViewType.DevicesView, null, null);
+            using (var panel = (RefresherPanel)plugIn.FindPanel(PanelTypes.Oem, Asc48, "AENIL", args))
+            {
+                CtlControlStrip[] strips = panel.Controls.Find("controlStripsPanel", true).Single().Controls.OfType<CtlControlStrip>().ToArray();
+                CtlControlStrip inA = strips.Single(strip => strip.IsInput && strip.ChannelNumber == 0);
+                MethodInfo stereoAllowed = typeof(RefresherPanel).GetMethod("ControlStrip_CheckStereoAllowed", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.True((bool)stereoAllowed.Invoke(panel, new object[] { inA, EventArgs.Empty }));
+                strips.Single(strip => strip.IsOutput && strip.ChannelNumber == 0).OutputSourceParameter = 0;
+                Assert.False((bool)stereoAllowed.Invoke(panel, new object[] { inA, EventArgs.Empty }));
+            }
+        }
+
         [Fact]
         public void NamesButtonShowsTheDevicePageOnItsOemTabWithTheOemName()
         {
