@@ -310,7 +310,7 @@ namespace PanelRefresher {
             ctlSource.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
             ctlSource.Method = 4;
             ctlSource.ObcomMin = 0;
-            ctlSource.ObcomMax = 9;
+            ctlSource.ObcomMax = GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs).Length - 1;
 
             ctlSource.ItemStrings = GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
 
