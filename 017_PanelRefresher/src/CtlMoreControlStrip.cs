@@ -1173,7 +1173,6 @@ namespace PanelRefresher
                         {
                             if (ctlBase.Label != StrName)
                             {
-                                nPositioningOrder += 1;
                                 break;
                             }
                         }
