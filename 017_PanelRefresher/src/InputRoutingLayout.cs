@@ -288,15 +288,19 @@ namespace PanelRefresher
                 _inputRoutingPanels[1] = nginRouting1;
 
                 // Strips are kept in racks of one, one, two and four: DeviceInputs of 1 keeps
-                // strip 1, 2 keeps strips 1-2, 4 keeps 1-4, and anything higher keeps 1-8. Strips
-                // outside the kept racks are disposed here, and setting PanelMetrics again cannot
-                // bring them back.
+                // strip 1, 2 keeps strips 1-2, 4 keeps 1-4, and anything higher keeps 1 up to
+                // DeviceInputs, at most 8. Strips not kept are disposed here, and setting
+                // PanelMetrics again cannot bring them back.
                 if (PanelMetrics.DeviceInputs <= 1)
                 {
                     // Spin down unused rack of input routings
                     nginRouting2.Dispose();
                     nginRouting3.Dispose();
                     nginRouting4.Dispose();
+                    nginRouting5.Dispose();
+                    nginRouting6.Dispose();
+                    nginRouting7.Dispose();
+                    nginRouting8.Dispose();
                 }
                 else
                 {
@@ -307,6 +311,10 @@ namespace PanelRefresher
                         // Spin down unused rack of input routings
                         nginRouting3.Dispose();
                         nginRouting4.Dispose();
+                        nginRouting5.Dispose();
+                        nginRouting6.Dispose();
+                        nginRouting7.Dispose();
+                        nginRouting8.Dispose();
                     }
                     else
                     {
@@ -324,9 +332,9 @@ namespace PanelRefresher
                         else
                         {
                             _inputRoutingPanels[5] = nginRouting5;
-                            _inputRoutingPanels[6] = nginRouting6;
-                            _inputRoutingPanels[7] = nginRouting7;
-                            _inputRoutingPanels[8] = nginRouting8;
+                            if (PanelMetrics.DeviceInputs >= 6) _inputRoutingPanels[6] = nginRouting6; else nginRouting6.Dispose();
+                            if (PanelMetrics.DeviceInputs >= 7) _inputRoutingPanels[7] = nginRouting7; else nginRouting7.Dispose();
+                            if (PanelMetrics.DeviceInputs >= 8) _inputRoutingPanels[8] = nginRouting8; else nginRouting8.Dispose();
                         }
                     }
                 }

@@ -371,6 +371,17 @@ namespace WeldaBex.Tests
             }
         }
 
+        /// <summary> The setup page of a two-input Stamp 22M keeps only the unassigned outputs' routing strip and those of inputs 1 and 2. </summary>
+        [Fact]
+        public void SetupPageOfATwoInputStampKeepsOnlyItsInputsRoutingStrips()
+        {
+            using (var panel = (RefresherPanel)PanelRig.Find(PanelTypes.User, (uint)PodConst.PodConst.ModelTypes.Stamp22M, "AENIL"))
+            {
+                Control layout = PanelRig.Field(PanelRig.Field(panel, "nginPreferencesPanel"), "inputRoutingLayout1");
+                Assert.Equal(new[] { 0, 1, 2 }, Enumerable.Range(0, 9).Where(strip => PanelRig.Field(layout, "nginRouting" + strip) != null));
+            }
+        }
+
         /// <summary>
         /// The stand-in Stamp 88C's input A band 4 width, input C band 2 frequency and input A second
         /// low-shelf frequency show in their boxes, on the objects, types and methods of their siblings.
