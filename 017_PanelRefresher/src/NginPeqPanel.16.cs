@@ -235,7 +235,7 @@ namespace PanelRefresher
                 ShowPanelControls(true);
                 return;
             }
-            // Hidden is the default when the sender is not a control or belongs to another pair.
+            // Hidden is the default when the sender is not a control.
             var showPanels = false; //default visibility for GUI if error (hide)
             var btnSend = sender as ctlControlBase;
             if (btnSend != null)
@@ -250,13 +250,17 @@ namespace PanelRefresher
                 int outChannelIdx = CurrentPathNameIndex.Value - PanelMetrics.DeviceInputs;
                 // Only the button for the pair just below this channel decides its visibility.
                 // With outputNumber 2, that is outChannelIdx 3, the odd partner of output 2.
-                // Updates from other pairs' buttons fall through to hiding the controls.
+                // Updates from other pairs' buttons leave the controls as they are.
                 if (outputNumber + 1 == outChannelIdx)
                 { 
                     var ans = btnSend.Parameter;
                     // Parameter 0 means the pair is not bridged, so the partner keeps its
                     // controls. Any other value hides them.
                     showPanels = ans == 0;
+                }
+                else
+                {
+                    return;
                 }
             }
             ShowPanelControls(showPanels);
@@ -497,8 +501,10 @@ namespace PanelRefresher
             FilterCurveVisible = true;
             ShowPanelControls(!IsBridgedPartnerChannel());
             Visible = true;
-            // The curve's channel bypass follows whether labelBypassOut1 is currently visible.
-            ctlNginPeqCurve1.ChannelBypassClickable = labelBypassOut1.Visible;
+            // The curve's channel bypass follows whether the shown output's bypass label is
+            // currently visible, falling back to labelBypassOut1 for non-output channels.
+            var bypassLabel = GetOutputBypassLabel(CurrentPathNameIndex.Value - PanelMetrics.DeviceInputs) ?? labelBypassOut1;
+            ctlNginPeqCurve1.ChannelBypassClickable = bypassLabel.Visible;
         }
 
         private bool IsBridgedPartnerChannel()
