@@ -363,7 +363,7 @@ namespace PanelRefresher
       ctlNumberText57.Name = "ctlNumberText57";
       ctlNumberText57.ObcomGranularity = 1;
       ctlNumberText57.Parameter = 0;
-      ctlNumberText57.PathName = "Out1";
+      ctlNumberText57.PathName = "Out4";
       ctlNumberText57.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText57.SectionName = "Amp";
       ctlNumberText57.Size = new System.Drawing.Size(150, 16);
@@ -427,7 +427,7 @@ namespace PanelRefresher
       ctlNumberText58.Name = "ctlNumberText58";
       ctlNumberText58.ObcomGranularity = 1;
       ctlNumberText58.Parameter = 0;
-      ctlNumberText58.PathName = "Out1";
+      ctlNumberText58.PathName = "Out4";
       ctlNumberText58.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText58.SectionName = "Amp";
       ctlNumberText58.Size = new System.Drawing.Size(150, 16);
@@ -662,7 +662,7 @@ namespace PanelRefresher
       ctlNumberText55.Name = "ctlNumberText55";
       ctlNumberText55.ObcomGranularity = 1;
       ctlNumberText55.Parameter = 0;
-      ctlNumberText55.PathName = "Out1";
+      ctlNumberText55.PathName = "Out3";
       ctlNumberText55.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText55.SectionName = "Amp";
       ctlNumberText55.Size = new System.Drawing.Size(150, 16);
@@ -726,7 +726,7 @@ namespace PanelRefresher
       ctlNumberText56.Name = "ctlNumberText56";
       ctlNumberText56.ObcomGranularity = 1;
       ctlNumberText56.Parameter = 0;
-      ctlNumberText56.PathName = "Out1";
+      ctlNumberText56.PathName = "Out3";
       ctlNumberText56.ScanRate = ObcomLib.ScanRates.Med;
       ctlNumberText56.SectionName = "Amp";
       ctlNumberText56.Size = new System.Drawing.Size(150, 16);
