@@ -622,7 +622,7 @@ namespace PanelRefresher
             this.ctlDropDownSelect8.ObcomGranularity = 1;
             this.ctlDropDownSelect8.ObcomMin = 0;
             this.ctlDropDownSelect8.Parameter = 0;
-            this.ctlDropDownSelect8.PathName = "Out1";
+            this.ctlDropDownSelect8.PathName = "Out2";
             this.ctlDropDownSelect8.ReadOnly = false;
             this.ctlDropDownSelect8.ScanRate = ObcomLib.ScanRates.Fast;
             this.ctlDropDownSelect8.SectionName = "Amp";
