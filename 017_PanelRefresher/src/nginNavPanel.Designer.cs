@@ -337,7 +337,7 @@ namespace PanelRefresher
 
                 LastLevelSelected = 3;
 
-                if ((newItemIndex >= 0) && (newItemIndex < _level3Buttons.Length)
+                if ((_level3Buttons != null) && (newItemIndex >= 0) && (newItemIndex < _level3Buttons.Length)
                     && (newItemIndex < PanelMetrics.Outputs))
                 {
                     CurrentLevel3ButtonIndex = newItemIndex;
@@ -1541,7 +1541,7 @@ namespace PanelRefresher
                             }
 
                             // Ensure all Level3Buttons[] items (ie 1B, 1C etc) have correct index
-                            for (int i = 0; i < _level3Buttons.Length; i++)
+                            for (int i = 0; (_level3Buttons != null) && (i < _level3Buttons.Length); i++)
                             {
                                 NaviButton naviButton = _level3Buttons[i];
                                 naviButton.Index = i;
@@ -1569,7 +1569,7 @@ namespace PanelRefresher
                             {
                                 Level2Button0Loc = _level2Buttons[0].Location;
                                 Level2ButtonDefaultWidth = _level2Buttons[0].Width;
-                                Level3ButtonDefaultWidth = _level3Buttons[0].Width;
+                                Level3ButtonDefaultWidth = (_level3Buttons != null) ? _level3Buttons[0].Width : 0;
                             }
 
                             // Delete the ToolStripItems which are now replaced by the buttons from NaviButtonFactory.
