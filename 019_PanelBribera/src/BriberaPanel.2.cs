@@ -311,7 +311,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Changed = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tHz));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DestinationObject = DELAY_MAX_TO_BUFFER_OFFSET;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).DestinationObject = 32;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).Label = "Freq";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin62)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
@@ -345,7 +345,7 @@ namespace PanelBribera
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Changed = true;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DataType = ((ObcomLib.DataTypes)(ObcomLib.DataTypes.tdB));
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DelayUnit = ((ControlLib.DelayUnits)(ControlLib.DelayUnits.time));
-			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DestinationObject = DELAY_MAX_TO_BUFFER_OFFSET;
+			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).DestinationObject = 32;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).ExcludeFromChecksum = false;
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).Label = "Gain";
 			((ControlLib.ctlControlBase)(this.ctlUDSpin63)).LabelPosition = ((ControlLib.LabelPositions)(ControlLib.LabelPositions.Left));
