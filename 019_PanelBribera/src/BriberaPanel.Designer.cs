@@ -446,7 +446,7 @@ namespace PanelBribera
             this.ctlIndicator1.Name = "ctlIndicator1";
             this.ctlIndicator1.ObcomGranularity = 1;
             this.ctlIndicator1.Parameter = 1;
-            this.ctlIndicator1.PathName = "Out1";
+            this.ctlIndicator1.PathName = "Out2";
             this.ctlIndicator1.ScanRate = global::ObcomLib.ScanRates.Never;
             this.ctlIndicator1.SectionName = null;
             this.ctlIndicator1.ShowLabel = false;
