@@ -82,6 +82,7 @@ namespace WeldaBex
       {
          var _Cursor = this.Cursor;
          var _Enabled = this.Enabled;
+         bool _opened = false;
 
          try
          {
@@ -92,9 +93,11 @@ namespace WeldaBex
 
 
             // FileMode.Create truncates an existing file of the same name before anything is
-            // written. An exception after this point leaves a partly written file behind.
+            // written. An exception after this point deletes the partly written file and is
+            // passed on to the caller.
             using (var _stream = File.Open(filename, FileMode.Create))
             {
+               _opened = true;
                BinaryFormatter _binaryFormatter = new BinaryFormatter();
                // The password, the file info and then the method data are written in this order
                // into one BinaryFormatter stream.
@@ -114,6 +117,17 @@ namespace WeldaBex
          catch (Exception _)
          {
             PodConst.TraceWriteLine(_);
+            if (_opened)
+            {
+               try
+               {
+                  File.Delete(filename);
+               }
+               catch (Exception)
+               {
+               }
+            }
+            throw;
          }
          finally
          {

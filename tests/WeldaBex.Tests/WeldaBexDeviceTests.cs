@@ -469,6 +469,35 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// Saving the device's settings to a name that cannot be written as a file (a folder's
+        /// name) says so and reports the save as failed.
+        /// </summary>
+        [Fact]
+        public void SavingToANameThatCannotBeWrittenSaysSoAndFails()
+        {
+            const string ip = "127.0.0.146";
+            string file = Path.Combine(Path.GetTempPath(), "device" + Guid.NewGuid().ToString("N") + ".dse");
+            Directory.CreateDirectory(file);
+            using (new StandInProcess("--discovery", ip, "--device", ip, "model=2003", "password=Demo", "version=1.130"))
+            {
+                FrmWeldaBex form = OnlineWithPanel(ip, out SystemView view, out cNetNode node);
+                try
+                {
+                    using (var answers = new Answers())
+                    {
+                        Assert.False((bool)Member(form, "DoFileSave", node.PanelMgr.DevicePanel, file, false));
+                        Assert.NotEmpty(answers.Said);
+                    }
+                }
+                finally
+                {
+                    Close(form);
+                    Directory.Delete(file);
+                }
+            }
+        }
+
+        /// <summary>
         /// File > Open refuses, with the program's own message, a settings file saved with
         /// another device password (a user-mode session, a device whose password is Demo).
         /// </summary>
