@@ -484,7 +484,7 @@ namespace WeldaBex
 						AttachNewDeviceContainer( testPanel , netnode );
 						testPanel.NetNode = netnode;
 						ActivatePanel( testPanel , "" , netnode , true , reverseSync , true );
-						testPanel.LastUsedFilename = specialPattern;
+						testPanel.LastUsedFilename = myfiles[0].FullName;
 					}
 				}
 				else
