@@ -219,7 +219,10 @@ namespace WeldaBex
           const bool showPanel = false;
           WaitForNetwork(panel, showPanel);
           PodConst.PodConst.TraceWriteLine(string.Format("WeldaBex.LaunchPanel: ...WaitForNetwork done: time={0}", stopwatch.Elapsed));
+        }
 
+        if (Online)
+        {
           const bool on = true;
           AllPeriodicsOnOff(on);
         }
