@@ -92,7 +92,15 @@ namespace WeldaBex
 
                     // Now go offline so the disabled nets don't auto-enable.
                     this.GoOnline(true);
-
+                }
+                catch (InvalidOperationException ex)
+                {
+                    // Only InvalidOperationException is caught here; any other exception reaches
+                    // the caller.
+                    PodConst.TraceWriteLine(ex);
+                }
+                finally
+                {
                     // And enable the one(s) we want on next online.
                     foreach (cVirtualNet virtualNet in this.Routing.VirtualNets)
                     {
@@ -101,12 +109,6 @@ namespace WeldaBex
                         // request.
                         virtualNet.IgnoreNetwork = false;
                     }
-                }
-                catch (InvalidOperationException ex)
-                {
-                    // Only InvalidOperationException is caught here; any other exception reaches
-                    // the caller.
-                    PodConst.TraceWriteLine(ex);
                 }
             }
         }
