@@ -468,13 +468,13 @@ namespace WeldaBex
 					}
 				
 					// Parse it
-					Temp		= float.Parse(Value);
+					float.TryParse(Value, out Temp);
 					Temp		= (float)ControlLib.cConversions.ParamToValue(
 						(short)NumboxParam.Parameter,
 						(ushort)NumboxParam.DataType);
 
 					// Write the value to the stream
-					_streamWriter.Write(Temp.ToString());
+					_streamWriter.Write(Temp.ToString(System.Globalization.CultureInfo.InvariantCulture));
 					_streamWriter.Write("\n"); // newline
 					// Flushing each row keeps the file current if the program stops without
 					// closing it.

@@ -677,6 +677,34 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// Log Parameter on a locale whose decimal separator is a comma writes a reply of -1.5 dB
+        /// as one row of two columns, the value with a decimal point.
+        /// </summary>
+        [Fact]
+        public void LogParameterWritesAFractionalValueAsOneColumnOnADecimalCommaLocale()
+        {
+            string csv = Path.Combine(Path.GetTempPath(), "LogParameterComma" + Process.GetCurrentProcess().Id + ".csv");
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                string dir = Path.GetTempPath();
+                LogParameter log;
+                using (new Answers { FileName = csv })
+                    log = new LogParameter("Save Log", ref dir, 0xff000050u, 0x12340000u);
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                ((NumericUpDown)Member(log, "nudMethod")).Value = 2;
+                log.bConsumeMessage(new ObcomLib.sMsg { Source = 0x12340004u, Destination = 0xff000050u, Mindex = 2, DataType = ObcomLib.DataTypes.tdB, Parameter = -300 });
+                ((Button)Member(log, "btnDone")).PerformClick();
+                Assert.Equal(new[] { "0,-1.5" }, File.ReadAllLines(csv));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(csv);
+            }
+        }
+
+        /// <summary>
         /// Log Parameter as the Device menu opens it: the CSV is chosen in its file dialog,
         /// object 1 method 2 (the firmware version, a 16-bit value) is read once a second and
         /// routed back to the form first, and Done closes the form and keeps the file.
