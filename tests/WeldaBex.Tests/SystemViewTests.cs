@@ -111,6 +111,33 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void RemovingADevicesModulePanelsTakesEachFromItsBar()
+        {
+            try
+            {
+                cNetNode.DevicesViewType = DevicesViewType.ModulesView;
+                SystemView view = View();
+                cNetNode node = Device(1, "Amp", inputs: 3);
+                view.AddNetwork(Network("Serial", NetworkTransportTypes.RS232, node));
+                IWeldaBexViewStrat strat = WeldaBex.ViewStrategy.WeldaBexModulesViewStrat.Factory();
+                foreach (uint module in new uint[] { 0, 2 })
+                {
+                    var panel = new ControlPanelLib.ctlControlPanelBase { InputModuleIndex = module };
+                    strat.AttachPanelToNetNode(panel, node, module);
+                    view.AttachPanel(panel, node);
+                }
+
+                Assert.True(strat.RemovePanels(node, view, true));
+                Assert.All(view.SystemViewStrat.SystemViewBars, bar => Assert.Null(bar.Panel));
+                Assert.False(node.PanelMgr.HasModulePanels);
+            }
+            finally
+            {
+                cNetNode.DevicesViewType = DevicesViewType.DevicesView;
+            }
+        }
+
+        [Fact]
         public void LaunchingASelectedNetworkLaunchesTheDevicesAKeyOpens()
         {
             cNetNode ours = Device(1, "Ours"), theirs = Device(2, "Theirs", "OTHER");

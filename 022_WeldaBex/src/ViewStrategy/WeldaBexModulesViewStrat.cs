@@ -170,7 +170,7 @@ namespace WeldaBex.ViewStrategy
         public int PanelsLaunchedCount(cNetNode netnode)
         {
             var c = 0;
-            for (int i = 0; i < netnode.PanelMgr.NonNullModulePanelCount; i++)
+            for (int i = 0; i < maxASCModulePanelCount; i++)
             {
                 var panel = netnode.PanelMgr.GetModulePanel((uint)i) as ctlControlPanelBase;
                 if (panel != null && panel.Visible)
@@ -192,7 +192,7 @@ namespace WeldaBex.ViewStrategy
             var rtn = netnode.PanelMgr.HasModulePanels;
             if (rtn)
             {
-                for (uint i = 0; i < netnode.PanelMgr.NonNullModulePanelCount; i++)
+                for (uint i = 0; i < maxASCModulePanelCount; i++)
                 {
                     // Remove the panel
                     var panel = netnode.PanelMgr.GetModulePanel(i ) as ctlControlPanelBase;
@@ -200,6 +200,9 @@ namespace WeldaBex.ViewStrategy
                     {
                         sysView.RemovePanel(panel, removeFromNetNode);
                     }
+                }
+                if (removeFromNetNode)
+                {
                     netnode.PanelMgr.RemoveAllModulePanels();
                 }
             }
@@ -208,7 +211,7 @@ namespace WeldaBex.ViewStrategy
 
         public void RenamePanels(cNetNode netnode, string newName)
         {
-            for (uint i = 0; i < netnode.PanelMgr.NonNullModulePanelCount; i++)
+            for (uint i = 0; i < maxASCModulePanelCount; i++)
             {
                 var panel = netnode.PanelMgr.GetModulePanel(i) as ctlControlPanelBase;
                 if (panel != null)
