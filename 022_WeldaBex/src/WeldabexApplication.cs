@@ -411,6 +411,7 @@ namespace WeldaBex
 				// Without this Set the splash thread would wait forever. Because Successful is
 				// false, it returns without showing anything.
 				_pswdready.Set();
+				thr.Join();
 			}
 			// The splash handlers test _appstart for null before using it, because these events
 			// are closed and cleared here while that thread may still be running.
