@@ -176,6 +176,8 @@ namespace PresetLib
 			Color startColor = _themeData.ColorPanelGradientStart;
 			Color endColor = _themeData.ColorPanelGradientEnd;
 
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
 			using (LinearGradientBrush lgBrush = new LinearGradientBrush(ClientRectangle,
 				startColor, endColor, _themeData.GradientBackground))
 			{
@@ -746,7 +748,7 @@ namespace PresetLib
 
 		private void CancelRecall(int previousPresetNum)
 		{
-			_recallState = RecallStates.Cancelling;
+			_recallState = RecallStates.Cancelled;
 
 			if (previousPresetNum > -1)
 			{
@@ -769,7 +771,7 @@ namespace PresetLib
 		{
 
 			PodConst.PodConst.TraceWriteLine("ModulePresetPanelBase.cbxRecall_Updated");
-			// CancelRecall sets Cancelling. The next Updated that reaches here is swallowed once,
+			// In the Cancelling state, the next Updated that reaches here is swallowed once,
 			// and the state goes back to None.
 			if (_recallState == RecallStates.Cancelling)
 			{
@@ -1159,24 +1161,24 @@ namespace PresetLib
 		private void CreatePresets(int maxNumPresets, int maxNumComponents)
 		{
 			// Clean out any old preset controls
-			for (Int32 i = 0; i < Controls.Count; i++)
+			for (Int32 i = Controls.Count - 1; i >= 0; i--)
 			{
 				if (Controls[i] is ctlPresetData)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				if (Controls[i] is PresetNameBox)
+				else if (Controls[i] is PresetNameBox)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				if (Controls[i] is ctlPermissionsNumberBox)
+				else if (Controls[i] is ctlPermissionsNumberBox)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				if (Controls[i] is ctlNumberBox)
+				else if (Controls[i] is ctlNumberBox)
 				{
 					ctlControlBase ctl = (ctlControlBase) Controls[i];
 					if ((int) ctl.Method == (int) PO_PROG_Methods.ComponentCount)

@@ -217,6 +217,39 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void ModulePreset_RecallAfterARefusedRecallGoesThrough()
+        {
+            PodConst.PodConst.Init(null, new Answers());
+            var device = Device();
+            using (var form = new Form())
+            {
+                PodConstWinForms.PodConstWinForms.MainForm = form;
+                var module = new spnlModulePresetPanelHoriz { FirstDestination = 60, MaxNumPresets = 4, MaxNumComponents = 2, DestinationObject = 2 };
+                form.Controls.Add(module);
+                form.Show();
+                var sent = new List<string>();
+                bool outputsFree = false;
+                module.ControlServiceEvent += c => sent.Add(Sent(c));
+                module.GetRefresherInputInfoEvent += (s, path) => new RefresherInputInfo(0, new[] { "main" }, new[] { 0 }, new int?[] { 0 });
+                module.PresetStoreEvent += (s, e) => module.SetPresetData(e.PresetNum, 7, 100, null, device.ObObjects, 4, 4, 0, 4, device.ObObjects, null);
+                module.AreEnoughOutputsAvailableEvent += (s, e) => outputsFree;
+                Store(module, "_cbxPresetSelect", 0, "Drums", false);
+                Store(module, "_cbxPresetSelect", 1, "Vocals", false);
+
+                // refused while the outputs are taken (the list goes back to preset 2); once they
+                // are free the same pick recalls
+                var recall = Find<DropDownSparseSelect>(module, "_cbxRecall").Controls.OfType<ComboBox>().First();
+                sent.Clear();
+                recall.SelectedIndex = 0;
+                Assert.Empty(sent);
+                Assert.Equal(1, recall.SelectedIndex);
+                outputsFree = true;
+                recall.SelectedIndex = 0;
+                Assert.Equal(new[] { "2/0=1" }, sent);
+            }
+        }
+
+        [Fact]
         public void Snapshot_StoreRecallOnlineAndOfflineArrange()
         {
             var answers = new Answers();
