@@ -205,7 +205,7 @@ namespace PresetLib
                     int outBNObjMetPairs = (panelMetrics.DeviceOutputs);
                     int inNameObjMetPairs = (panelMetrics.DeviceInputs);
                     int outLevelObjMetPairs = (panelMetrics.DeviceInputs);
-                    int inBNObjMetPairs = (asc) ? panelMetrics.DeviceInputs : 2;
+                    int inBNObjMetPairs = (asc) ? Math.Min(panelMetrics.DeviceInputs, 4) : 2;
                     int netTrimObjMetPairs = (panelMetrics.DeviceInputs);
                     int inNumObjMetPairs = (panelMetrics.DeviceInputs);
                     int trimStatusObjMetPairs = (asc) ? (panelMetrics.DeviceOutputs) / 2 : 0;    // AES Trim Status
