@@ -61,6 +61,7 @@ namespace	PresetLib
 			set
 			{
 				snapshotBlob = value;
+				_deviceFirmwareVersion = null;
 
 				// post the blob length to the UI.
 				if( snapshotBlob != null && snapshotBlob.Length > 0 )
@@ -144,8 +145,8 @@ namespace	PresetLib
 		/// </summary>
 		public int DeviceFirmwareVersion
 		{
-			// The first successful read is cached and never cleared, so assigning a new Blob
-			// afterwards does not change the value returned here.
+			// The first read is cached and cleared when a new Blob is assigned, so the value
+			// returned here always reflects the current Blob.
 			get
 			{
 				if( _deviceFirmwareVersion == null )
