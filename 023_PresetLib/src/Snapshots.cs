@@ -65,10 +65,9 @@ namespace PresetLib
         /// </summary>
         internal bool Delete(int snapshotIndex)
         {
-            // Always returns false whatever the clear did, so callers cannot tell whether anything
+            // Returns whether the clear happened, so callers can tell whether anything
             // happened.
-            DeleteFromContainer(snapshotIndex);
-            return false;
+            return DeleteFromContainer(snapshotIndex);
         }
 
         internal bool Move(int sourceSnapshotNumber, int destSnapshotNumber)
@@ -86,10 +85,9 @@ namespace PresetLib
         /// </summary>
         internal bool Store(int snapshotIndex, Snapshot snapshot)
         {
-            // The save result is dropped; this always returns false, even when the slot was
+            // Returns the save result; false when the slot was not
             // written.
-            SaveInContainer(snapshotIndex, snapshot);
-            return false;
+            return SaveInContainer(snapshotIndex, snapshot);
         }
 		
 		/// <summary>
