@@ -494,6 +494,10 @@ namespace PresetLib
             Color colorEnd = ssTheme.ColorPanelGradientEnd;
 
             base.OnPaintBackground(e);
+            if (this.ClientRectangle.Width <= 0 || this.ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             using (LinearGradientBrush linearBrush = new LinearGradientBrush(this.ClientRectangle,
                     colorStart, colorEnd, ssTheme.GradientBackground))
             {
@@ -589,6 +593,14 @@ namespace PresetLib
                     return;
                 }
             }
+            else if (newPresetNum > _presetData.Length || _presetData[newPresetNum - 1].Blob.Length <= 1)
+            {
+                string msg = PresetStrings.strThisIsEmptyPreset;
+                string title = PresetStrings.strEmptyPreset;
+                PodConst.PodConst.WarningDialog(msg, title, false);
+                CancelRecall(_ctlPresetNum.Parameter);
+                return;
+            }
 
             // _localPresetChange was set true above, so this branch never runs here. Every recall
             // from this handler goes through the else path.
@@ -664,7 +676,7 @@ namespace PresetLib
                 // keeps that from acting as a user recall.
                 _cbxRecall.SelectedIndexChanged -= new System.EventHandler(cbxRecall_SelectedIndexChanged);
                 // The entry is a two-wide number, the lock mark and the name, e.g. " 3 ☐ Vocals".
-                // The combo is Sorted, so the left padding keeps the number order up to 99.
+                // The combo is not sorted, so index presetNum - 1 stays with preset presetNum.
                 _cbxRecall.Items[presetNum - 1] = strNum + " " + locked + " " + presetName;
                 _cbxRecall.SelectedIndexChanged += new System.EventHandler(cbxRecall_SelectedIndexChanged);
             }
@@ -676,18 +688,21 @@ namespace PresetLib
         //
         private void CreatePresets(int numPresetsNeeded)
         {
-            // After RemoveAt the next control shifts into index ctl and is checked by the next
-            // test in the same pass. The loop index still advances, though, so a control that
-            // shifts in after the last test is skipped.
-            for (int ctl = 0; ctl < this.Controls.Count; ctl++)
+            // Walk backwards so that RemoveAt never shifts a control that is still to be checked.
+            // Removed preset controls are disposed.
+            for (int ctl = this.Controls.Count - 1; ctl >= 0; ctl--)
             {
-                if (this.Controls[ctl] is ctlPresetData)
+                Control old = this.Controls[ctl];
+                if (old is ctlPresetData || old is PresetNameBox || old is ctlCheckBox)
+                {
                     this.Controls.RemoveAt(ctl);
-                if (this.Controls[ctl] is PresetNameBox)
-                    this.Controls.RemoveAt(ctl);
-                if (this.Controls[ctl] is ctlCheckBox)
-                    this.Controls.RemoveAt(ctl);
+                    old.Dispose();
+                }
             }
+
+            _cbxRecall.SelectedIndexChanged -= new System.EventHandler(cbxRecall_SelectedIndexChanged);
+            _cbxRecall.Items.Clear();
+            _cbxRecall.SelectedIndexChanged += new System.EventHandler(cbxRecall_SelectedIndexChanged);
 
             _presetData = new ctlPresetData[numPresetsNeeded];
             _presetNames = new PresetNameBox[numPresetsNeeded];
@@ -1015,7 +1030,7 @@ namespace PresetLib
             this._cbxRecall.Name = "_cbxRecall";
             this._cbxRecall.OutlineColor = Color.Black;
             this._cbxRecall.Size = new Size(128, 21);
-            this._cbxRecall.Sorted = true;
+            this._cbxRecall.Sorted = false;
             this._cbxRecall.TabIndex = 1;
             // 
             // _lblLabel

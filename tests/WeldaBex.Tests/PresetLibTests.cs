@@ -165,6 +165,24 @@ namespace WeldaBex.Tests
         }
 
         [Fact]
+        public void Preset_StoreToTheSlotListedAsTenGoesToPresetTen()
+        {
+            PodConst.PodConst.Init(null, new Answers());
+            using (var form = new Form())
+            {
+                var presets = new spnlPresetPanel { NumPresets = 12, FirstDestination = 40 };
+                form.Controls.Add(presets);
+                form.Show();
+                var sent = new List<string>();
+                presets.ControlServiceEvent += c => sent.Add(Sent(c));
+
+                int slot = Find<ComboBox>(presets, "_cbxRecall").Items.Cast<string>().ToList().IndexOf("10");
+                Store(presets, "_cbxPresetSelect", slot, "Bass", false);
+                Assert.Equal("49/0=12 Bass", sent.First());
+            }
+        }
+
+        [Fact]
         public void ModulePreset_StoreRecallOnlineAndOfflineDelete()
         {
             var answers = new Answers();
