@@ -371,6 +371,10 @@ namespace PresetLib
             // form first paints its background.
             Color startColor = _themeData.ColorPanelGradientStart, endColor = _themeData.ColorPanelGradientEnd;
             base.OnPaintBackground(e);
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             using (System.Drawing.Drawing2D.LinearGradientBrush backgroundBrush =
                new System.Drawing.Drawing2D.LinearGradientBrush
                 (ClientRectangle, startColor, endColor, _themeData.GradientBackground))
@@ -424,14 +428,14 @@ namespace PresetLib
                 PodConst.PodConst.WarningDialog(text, title, false);
                 return; // do nothing
             }
-            if (this.RefresherInputInfo != null)
+            if (this.RefresherInputInfo != null && this.RefresherInputInfo.OutputComponentNameIndices != null)
             {
                 for (int i = 0; i < this._dropdownSelectComponentNames.Count; i++)
                 {
                     MyComboBox selectComponentDropdown = this._dropdownSelectComponentNames[i];
                     // The stored indices are written back into the same RefresherInputInfo object
                     // that was passed in, so the caller's instance changes. This loop assumes
-                    // OutputComponentNameIndices is not null whenever RefresherInputInfo is set.
+                    // OutputComponentNameIndices is not null; when it is null, nothing is written back.
                     if (selectComponentDropdown != null && i < this.RefresherInputInfo.OutputComponentNameIndices.Count)
                     {
                         if (selectComponentDropdown.SelectedIndex != -1)
