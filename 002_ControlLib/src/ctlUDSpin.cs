@@ -76,8 +76,7 @@ namespace ControlLib
 		private TextBox _tbxValueActive;
 
 		/// <summary>
-		/// Nothing here creates the tooltip, so ToolTipText reads empty and drops writes until
-		/// _toolTip is set.
+		/// The tooltip behind ToolTipText, created in the constructor.
 		/// </summary>
 		private System.Windows.Forms.ToolTip _toolTip = null;
 
@@ -127,6 +126,7 @@ namespace ControlLib
 		{
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
+			_toolTip = new System.Windows.Forms.ToolTip( components );
 
 			// add my own updown and textbox controls, since the base ones hide parts of themselves
 			_ctlControl = new UpDownSpin();
@@ -243,6 +243,7 @@ namespace ControlLib
 			{
 				base.ContractorHide = value;
 				SetControlVisibility();
+				SetControlReadOnly();
 			}
 			get
 			{
@@ -342,6 +343,7 @@ namespace ControlLib
 			{
 				base.OemHide = value;
 				SetControlVisibility();
+				SetControlReadOnly();
 			}
 			get
 			{
