@@ -481,6 +481,7 @@ namespace ControlLib
             {
                 base.OemHide = value;
                 SetControlVisibility();
+                SetControlReadonly();
             }
         }
 
@@ -494,6 +495,7 @@ namespace ControlLib
             {
                 base.ContractorHide = value;
                 SetControlVisibility();
+                SetControlReadonly();
             }
         }
 
