@@ -417,6 +417,16 @@ namespace PresetLib
 					return;
 				}
 			}
+			else if (selSnapshotNum > _snapshotDataControls.Length || _snapshotDataControls[selIndex].Blob.Length <= 1)
+			{
+				string msg = PresetStrings.This_snapshot_is_empty;
+				string cap = PresetStrings.Empty_Snapshot;
+				PodConst.PodConst.WarningDialog(msg, cap, false);
+
+				CancelRecall(_ctlSnapshotNum.Parameter);
+
+				return;
+			}
 			
 			// Assigning the same value would raise no update, so the number is sent directly to
 			// make the device recall again.
@@ -547,6 +557,7 @@ namespace PresetLib
 			// First handle the snapshot recall field...
 			
 			int i;
+			_cbxRecall.Items.Clear();
 			for(i=0; i<NumSnapshots; ++i)
 			{
 				_cbxRecall.Items.Add((i+1).ToString());
@@ -579,25 +590,25 @@ namespace PresetLib
 			
 			// Now delete any snapshot controls that already exist...
 			
-			for(i=0; i<Controls.Count; ++i)
+			for(i=Controls.Count - 1; i>=0; --i)
 			{
+				ctlNumberBox c = Controls[i] as ctlNumberBox;
 				if(Controls[i] is SnapshotData)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				if(Controls[i] is SnapshotNameBox)
+				else if(Controls[i] is SnapshotNameBox)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				if(Controls[i] is ctlCheckBox)
+				else if(Controls[i] is ctlCheckBox)
 				{
 					Controls.RemoveAt(i);
 				}
 
-				ctlNumberBox c = Controls[i] as ctlNumberBox;
-				if(c != null && c.Method == ModuleTypeMethod)
+				else if(c != null && c.Method == ModuleTypeMethod)
 				{
 					Controls.RemoveAt(i);
 				}
@@ -1208,6 +1219,8 @@ namespace PresetLib
 
 			base.OnPaintBackground(e);
 
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
 			using (LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, start, end, _themeData.GradientBackground))
 			{
 				e.Graphics.FillRectangle(b, ClientRectangle);
