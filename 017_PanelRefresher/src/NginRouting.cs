@@ -288,7 +288,7 @@ namespace PanelRefresher
                     ctlInputSource.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
                     ctlInputSource.Method = 4;
                     ctlInputSource.ObcomMin = 0;
-                    ctlInputSource.ObcomMax = 9;
+                    ctlInputSource.ObcomMax = CtlControlStrip.GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs).Length - 1;
                     ctlInputSource.ItemStrings = CtlControlStrip.GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
 
                     // Each input starts on a fixed source parameter (1→0, 2→1, 3→3, 4→4, 5→12,
