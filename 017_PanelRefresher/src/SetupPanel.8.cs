@@ -359,7 +359,7 @@ namespace PanelRefresher
             ctlDropDownSelect7.ObcomGranularity = 1;
             ctlDropDownSelect7.ObcomMin = 0;
             ctlDropDownSelect7.Parameter = 0;
-            ctlDropDownSelect7.PathName = "Out1";
+            ctlDropDownSelect7.PathName = "Out3";
             ctlDropDownSelect7.ReadOnly = false;
             ctlDropDownSelect7.ScanRate = ObcomLib.ScanRates.Fast;
             ctlDropDownSelect7.SectionName = "Amp";
@@ -386,7 +386,7 @@ namespace PanelRefresher
             ctlDropDownSelect6.ObcomGranularity = 1;
             ctlDropDownSelect6.ObcomMin = 0;
             ctlDropDownSelect6.Parameter = 0;
-            ctlDropDownSelect6.PathName = "Out1";
+            ctlDropDownSelect6.PathName = "Out4";
             ctlDropDownSelect6.ReadOnly = false;
             ctlDropDownSelect6.ScanRate = ObcomLib.ScanRates.Fast;
             ctlDropDownSelect6.SectionName = "Amp";
