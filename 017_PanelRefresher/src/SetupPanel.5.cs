@@ -120,7 +120,7 @@ namespace PanelRefresher {
          this.ctlNumberText59.Name = "ctlNumberText59";
          this.ctlNumberText59.ObcomGranularity = 1;
          this.ctlNumberText59.Parameter = 0;
-         this.ctlNumberText59.PathName = "Out1";
+         this.ctlNumberText59.PathName = "Out2";
          this.ctlNumberText59.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText59.SectionName = "Amp";
          this.ctlNumberText59.Size = new System.Drawing.Size(150, 16);
@@ -184,7 +184,7 @@ namespace PanelRefresher {
          this.ctlNumberText61.Name = "ctlNumberText61";
          this.ctlNumberText61.ObcomGranularity = 1;
          this.ctlNumberText61.Parameter = 0;
-         this.ctlNumberText61.PathName = "Out1";
+         this.ctlNumberText61.PathName = "Out2";
          this.ctlNumberText61.ScanRate = ObcomLib.ScanRates.Fast;
          this.ctlNumberText61.SectionName = "Amp";
          this.ctlNumberText61.Size = new System.Drawing.Size(150, 16);
