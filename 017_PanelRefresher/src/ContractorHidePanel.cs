@@ -104,6 +104,9 @@ namespace PanelRefresher
 		
 			// paint
 
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
+
 			using (LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, start, end, themeData.GradientBackground))
 			{
 				e.Graphics.FillRectangle(b, ClientRectangle);							
