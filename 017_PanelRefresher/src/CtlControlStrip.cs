@@ -569,6 +569,8 @@ namespace PanelRefresher
 			var brushStart = _themeData.ColorStripGradientStart;
 			var brushEnd = _themeData.ColorStripGradientEnd;
 			base.OnPaintBackground(e);
+			if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+				return;
 			using (var brush = new System.Drawing.Drawing2D.LinearGradientBrush(ClientRectangle, brushStart, brushEnd, _themeData.GradientBackground))
 			{
 				e.Graphics.FillRectangle(brush, ClientRectangle);
