@@ -110,6 +110,9 @@ namespace PanelRefresher
             // Get the base painting sorted.
             base.OnPaintBackground(e);
 
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+                return;
+
             // Add a gradient in the background.
             using (
                 var gradBrush = new System.Drawing.Drawing2D.LinearGradientBrush(ClientRectangle, gStart, gEnd, _themeData.GradientBackground)
