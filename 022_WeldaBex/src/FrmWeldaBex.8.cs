@@ -306,6 +306,10 @@ namespace WeldaBex
                                     Thread.Sleep(3000);
                                     progForm.ProgressValue++;
                                 }
+                                else if (Online)
+                                {
+                                    AllPeriodicsOnOff(true);
+                                }
 
                                 progForm.ProgressValue = progForm.ProgressMax;
                                 progForm.Close();
@@ -640,6 +644,10 @@ namespace WeldaBex
                     progForm.ProgressText = "Waiting";
                     Thread.Sleep(3000);
                     progForm.ProgressValue++;
+                }
+                else if (Online)
+                {
+                    AllPeriodicsOnOff(true);
                 }
 
                 progForm.ProgressValue = progForm.ProgressMax;
