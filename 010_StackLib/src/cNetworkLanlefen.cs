@@ -56,7 +56,11 @@ namespace StackLib
 
         private cLinkLanlefen _myLink = null;
         private byte MORE_FLAG = 0x80;               // Indicates more bytes to come
+        // Reassembly buffer of the source whose segment is being handled; one is kept per source.
         byte[] abySegmentedBuffer = new byte[MAX_SEGMENTED_BYTES];
+        bool[] abSegmentsReceived = new bool[127];
+        readonly Dictionary<uint, byte[]> _segmentBuffers = new Dictionary<uint, byte[]>();
+        readonly Dictionary<uint, bool[]> _segmentsReceived = new Dictionary<uint, bool[]>();
         #endregion
 
         #region Construction and destruction
@@ -239,6 +243,7 @@ namespace StackLib
                 {
                     // After reassembly the message is treated as ordinary data; an incomplete or
                     // refused segment becomes LINK_MSG_NONE so callers ignore it.
+                    SelectSegmentBuffer(uLinkAddress);
                     abyNetData = DeSegment(abyNetData, out bSegmented);
                     if ((abyNetData != null) && (abyNetData.Length > 0))
                     {
@@ -388,11 +393,23 @@ namespace StackLib
             {
                 abySegmentedBuffer[(int)(bySegnum * MAX_PAYLOAD_BYTES) + i - 1] = data[i];
             }
+            if (bySegnum == 0)
+                Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+            abSegmentsReceived[bySegnum] = true;
             if (!bMore)
             {
                 // Total length is the bytes of every earlier full segment plus this last one.
                 // Example: segment 1 with 50 payload bytes after its header gives 254+50 = 304
-                // bytes. This relies on every earlier segment having filled all 254 bytes.
+                // bytes. This relies on every earlier segment having filled all 254 bytes, so
+                // they are checked to be in place first.
+                bool bAllReceived = true;
+                for (int s = 0; s < bySegnum; s++)
+                    bAllReceived &= abSegmentsReceived[s];
+                Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
+                if (!bAllReceived)
+                {
+                    return null;
+                }
                 byte[] abyReturn = new byte[bySegnum * MAX_PAYLOAD_BYTES + data.Length - 1];
                 Array.Copy(abySegmentedBuffer, 0, abyReturn, 0, abyReturn.Length);
                 return abyReturn;
@@ -400,6 +417,19 @@ namespace StackLib
             // Non-final segments return null with bSegmented true, and GetMessage then reports
             // LINK_MSG_NONE until the final segment completes the message.
             return null;                // Not enough for a complete message (yet)
+        }
+
+        void SelectSegmentBuffer(uint uLinkAddress)
+        {
+            byte[] buf;
+            if (!_segmentBuffers.TryGetValue(uLinkAddress, out buf))
+            {
+                buf = new byte[MAX_SEGMENTED_BYTES];
+                _segmentBuffers[uLinkAddress] = buf;
+                _segmentsReceived[uLinkAddress] = new bool[127];
+            }
+            abySegmentedBuffer = buf;
+            abSegmentsReceived = _segmentsReceived[uLinkAddress];
         }
 
 		protected override void SendToLink(sMsg msg, uint linkAddress)
