@@ -202,7 +202,7 @@ namespace ControlLib
 			// A zero-sized rectangle is skipped because LinearGradientBrush rejects it. The brush
 			// spans the parent's client area rather than the page's, so the gradient matches the
 			// whole tab control. TileFlipXY mirrors it wherever the page reaches past that area.
-			if(Parent != null && !Parent.ClientRectangle.IsEmpty)
+			if(Parent != null && Parent.ClientRectangle.Width > 0 && Parent.ClientRectangle.Height > 0)
 			{
 				using(LinearGradientBrush gradbrush = new LinearGradientBrush(Parent.ClientRectangle, BackColor1, BackColor2, BackLinearGradientMode))
 				{
