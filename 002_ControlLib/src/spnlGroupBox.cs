@@ -76,7 +76,7 @@ namespace ControlLib
 			// First handle the event in base
 			base.OnPaintBackground(pea);
 
-			if((_themeData.Theme != Themes.DeviceGroup) || ClientRectangle.IsEmpty)
+			if((_themeData.Theme != Themes.DeviceGroup) || ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
 				return;
 
 			pea.Graphics.FillRectangle(GraphicsPalette.GetLinearGradientBrush(ClientRectangle, _themeData.ColorPanelGradientStart, _themeData.ColorPanelGradientEnd, _themeData.GradientBackground), ClientRectangle);
