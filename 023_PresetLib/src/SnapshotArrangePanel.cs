@@ -240,6 +240,10 @@ namespace PresetLib
       // The base background is painted first, then the gradient covers the whole client area.
       base.OnPaintBackground( e );
 
+      if( ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0 )
+      {
+        return;
+      }
       using( var gradientBrush = new LinearGradientBrush( ClientRectangle, colour1, colour2, themeData.GradientBackground ) )
       {
         e.Graphics.FillRectangle( gradientBrush, ClientRectangle );
