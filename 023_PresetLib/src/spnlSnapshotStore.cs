@@ -137,6 +137,10 @@ namespace PresetLib
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             using (System.Drawing.Drawing2D.LinearGradientBrush backgroundBrush =
                new System.Drawing.Drawing2D.LinearGradientBrush
                 (ClientRectangle, _themeData.ColorPanelGradientStart, _themeData.ColorPanelGradientEnd, _themeData.GradientBackground))
