@@ -527,6 +527,10 @@ namespace PresetLib
             // don't forget to paint background
             base.OnPaintBackground(e);
 
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+            {
+                return;
+            }
             using (LinearGradientBrush brush = new LinearGradientBrush(ClientRectangle, colourStart, colourEnd, themeData.GradientBackground))
             {
                 e.Graphics.FillRectangle(brush, ClientRectangle);
