@@ -65,6 +65,8 @@ namespace ControlPanelLib
             // The base background is painted first, then the themed gradient is drawn over the
             // whole client area.
             base.OnPaintBackground(e);            
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+                return;
             e.Graphics.FillRectangle(
                 _brush.Fetch(ClientRectangle, ThemeData.ColorPanelGradientStart, ThemeData.ColorPanelGradientEnd, ThemeData.GradientBackground),
                 ClientRectangle);
