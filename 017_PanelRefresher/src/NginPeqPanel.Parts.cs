@@ -140,7 +140,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ7 as spnlPEQ1, then ctlUDSpin39 up to its Location (NginPeqPanel.6.cs goes on).
+        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ7 as spnlPEQ1, then ctlUDSpin39 up to its Location (NginPeqPanel.InAInDEq.cs goes on).
         /// </summary>
         private void InitializeComponentPart12()
         {
@@ -789,7 +789,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ6 as spnlPEQ1, then ctlUDSpin11 up to its InPreset (NginPeqPanel.8.cs goes on).
+        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ6 as spnlPEQ1, then ctlUDSpin11 up to its InPreset (NginPeqPanel.InCInBEq.cs goes on).
         /// </summary>
         private void InitializeComponentPart15()
         {
