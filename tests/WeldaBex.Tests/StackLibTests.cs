@@ -152,7 +152,7 @@ namespace WeldaBex.Tests
             var standIn = new StandInProcess("--discovery", ip, "--device", ip, "host=Bridge7A3F", "name=Bridge Amp", "link=bridge");
             try
             {
-                // What WeldaBex does on NodeFoundEvent and on going online (FrmWeldaBex.2.cs).
+                // What WeldaBex does on NodeFoundEvent and on going online (FrmWeldaBex.OnlineOffline.cs).
                 var etherBridge = new cEthernetDeviceDiscover("Etherbridge");
                 PointAt(etherBridge, ip);
                 string[] found = null;
