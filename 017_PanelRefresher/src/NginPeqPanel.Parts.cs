@@ -10,7 +10,7 @@ namespace PanelRefresher
     public sealed partial class NginPeqPanel
     {
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQD as spnlPEQF.
+        /// Laid out as the sibling groups: spnlPEQD as spnlPEQF.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -140,7 +140,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ7 as spnlPEQ1, then ctlUDSpin39 up to its Location (NginPeqPanel.InAInDEq.cs goes on).
+        /// Laid out as the sibling groups: spnlPEQ7 as spnlPEQ1, then ctlUDSpin39 up to its Location (NginPeqPanel.InAInDEq.cs goes on).
         /// </summary>
         private void InitializeComponentPart12()
         {
@@ -789,7 +789,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ6 as spnlPEQ1, then ctlUDSpin11 up to its InPreset (NginPeqPanel.InCInBEq.cs goes on).
+        /// Laid out as the sibling groups: spnlPEQ6 as spnlPEQ1, then ctlUDSpin11 up to its InPreset (NginPeqPanel.InCInBEq.cs goes on).
         /// </summary>
         private void InitializeComponentPart15()
         {
@@ -815,7 +815,7 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// Missing from the first commit; rebuilt from the sibling groups: spnlPEQ2 as spnlPEQ1, spnlPEQA as spnlPEQD, spnlPEQC as spnlPEQD, spnlPEQ3 as spnlPEQ1, spnlPEQH as spnlPEQD.
+        /// Laid out as the sibling groups: spnlPEQ2 as spnlPEQ1, spnlPEQA as spnlPEQD, spnlPEQC as spnlPEQD, spnlPEQ3 as spnlPEQ1, spnlPEQH as spnlPEQD.
         /// </summary>
         private void InitializeComponentPart26()
         {

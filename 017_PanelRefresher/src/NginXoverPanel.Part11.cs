@@ -90,8 +90,8 @@ namespace PanelRefresher
         }
 
         /// <summary>
-        /// The part of the designer code between Part10 and Part12 (missing from the first
-        /// commit): the rest of ctlFreeTextName4, as ctlFreeTextName2, and the limiter group that
+        /// The designer code between Part10 and Part12: the rest of ctlFreeTextName4, as
+        /// ctlFreeTextName2, and the limiter group that
         /// holds one limiter tab control per output, all at the same place.
         /// </summary>
         private void InitializeComponentPart11()

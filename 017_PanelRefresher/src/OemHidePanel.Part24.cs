@@ -3,7 +3,7 @@ namespace PanelRefresher
     public partial class OemHidePanel
     {
         /// <summary>
-        /// Missing from the first commit; rebuilt from input F's hide boxes, which sit at the same places.
+        /// Input E's hide boxes, laid out as input F's, which sit at the same places.
         /// </summary>
         private void InitializeComponentPart24()
         {

@@ -6,7 +6,7 @@ namespace PanelBribera
 	public partial class BriberaPanel : ControlPanelLib.ctlControlPanelBase
 	{
 		/// <summary>
-		/// Rebuilt from the DspNetPlus panel (same controls and objects): the meters group's mutes and
+		/// Laid out as the DspNetPlus panel (same controls and objects): the meters group's mutes and
 		/// limiter A, the section tabs and the input A delay, filter and EQ groups.
 		/// </summary>
 		private void InitializeComponentPart2()

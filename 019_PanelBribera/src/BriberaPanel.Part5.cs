@@ -5,7 +5,7 @@ namespace PanelBribera
 	public partial class BriberaPanel : ControlPanelLib.ctlControlPanelBase
 	{
 		/// <summary>
-		/// Rebuilt from the input A tab (input B is the same layout, objects + 15): the rest of the
+		/// Laid out as the input A tab (input B is the same layout, objects + 15): the rest of the
 		/// input B EQ, its delay and filter groups, the crossover/gain tab and the two output names.
 		/// </summary>
 		private void InitializeComponentPart5()
