@@ -168,7 +168,7 @@ namespace WeldaBex.Tests
 
     /// <summary>
     /// Test helper: while alive, the program's settings DiscoveryAddress and DiscoveryNic (see
-    /// 022_WeldaBex/App.config) point the discovery that the program starts itself at the
+    /// WeldaBex/App.config) point the discovery that the program starts itself at the
     /// stand-in at ip, asked from 127.0.1.x.
     /// </summary>
     internal sealed class DiscoverySettings : IInternalConfigSystem, IDisposable
