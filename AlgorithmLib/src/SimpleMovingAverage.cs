@@ -41,7 +41,7 @@ namespace AlgorithmLib
             double sum = 0;
             for (int i = 0; i < iSize; i++)
             {
-                sum += (double) DataArray[i];
+                sum += DataArray[i];
             }
             // The divisor is always the full size, not the number of values added so far.
             return sum/iSize;

@@ -119,12 +119,12 @@ namespace ControlLib
 			if(component is Control)
 			{
 				Control comp = (Control)component;
-				while(comp != null && !((object)comp is EvtalinTabPage))
+				while(comp != null && !(comp is EvtalinTabPage))
 				{
 					comp = comp.Parent;
 				}
 
-				return (EvtalinTabPage)((object)comp);
+				return (EvtalinTabPage)comp;
 			}
 
 			return null;

@@ -666,7 +666,7 @@ namespace ControlLib
 						// 63 is the highest position AgeToPos gives for Age's 64 indices, so age 0
 						// lands on the right edge. An entry StringToAge cannot parse throws from
 						// here during painting.
-						float position = (float) this.AgeToPos (StringToAge (s)) / 63 * rtActiveArea.Width + rtActiveArea.Left;
+						float position = this.AgeToPos (StringToAge (s)) / 63 * rtActiveArea.Width + rtActiveArea.Left;
 
 						grfx.DrawLine (pen, position, rtActiveArea.Bottom, position, rtActiveArea.Bottom + ticklength);
 						// The label is drawn in a frame rotated 45° about the tick. With far

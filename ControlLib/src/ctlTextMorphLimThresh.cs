@@ -723,9 +723,9 @@ namespace ControlLib
 			{
 				if (DataType == DataTypes.Blob)
 				{
-					legend += " Min: " + cConversions.ParamToText((int) ObcomMin,
+					legend += " Min: " + cConversions.ParamToText(ObcomMin,
 						DataType, BandwidthUnit, DelayUnit, AmbientTemperature, 3);
-					legend += " Max: " + cConversions.ParamToText((int) ObcomMax,
+					legend += " Max: " + cConversions.ParamToText(ObcomMax,
 						DataType, BandwidthUnit, DelayUnit, AmbientTemperature, 3);
 				}
 				else

@@ -877,10 +877,10 @@ namespace ControlPanelLib
         // Serialisation to use when persisting
         public override void ConfigureSerialisation()
         {
-            // The object container is cast through object, so a container that is not a
+            // The object container is cast directly, so a container that is not a
             // cDeviceContainer throws here rather than yielding null. The null check below only
             // catches a missing container.
-            cDeviceContainer dc = (cDeviceContainer)(object)this.ObjectContainer;
+            cDeviceContainer dc = (cDeviceContainer)this.ObjectContainer;
 
             if (dc != null)
             {

@@ -3218,7 +3218,7 @@ namespace ControlPanelLib
         {
             path = path.ToUpper();
 
-            if ( (object)panel == this )
+            if ( panel == this )
             {
                 var p = new FilterParameterSynchroniser();
                 var controls = new List<Control>();

@@ -520,7 +520,7 @@ namespace LoaderLib
 					switch (nCounter)
 					{
 						case 0: // M
-							model = (uint)uValue;
+							model = uValue;
 							break;	
 						case 1: // V
 							version = uValue;
