@@ -703,10 +703,10 @@ namespace ControlPanelLib
             // The values here mirror the enum and the spacing constants: inputs start at AO_GAIN_A
             // (10) with 20 objects each, and outputs start at AO_GAIN_1 (170) with 25 each. For
             // example, output 2 starts at 195.
-            info.FirstInObject = 10;
-            info.FirstOutObject = 170;
-            info.OutObjectDelta = 25;
-            info.InObjectDelta = 20;
+            info.FirstInObject = (int)ObcomObjectsRefresher.AO_GAIN_A;
+            info.FirstOutObject = OutputChannelOneObjectNumber;
+            info.OutObjectDelta = OutputChannelObjectSpacing;
+            info.InObjectDelta = InputChannelObjectSpacing;
 
             return info;
         }

@@ -568,7 +568,7 @@ namespace ControlPanelLib
                             else
                                 if (obc.GetMethodObcomType(u) == DataTypes.mS)
                             {
-                                obc.SetMethodParam(u, (short)-8004);
+                                obc.SetMethodParam(u, PodConst.PodConst.LogZeroMilliseconds);
                                 HonorAssignments(i, u, andExternal);
                             }
                             else
