@@ -904,10 +904,10 @@ namespace ControlPanelLib
                     dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_PSU, (int)AO_PSU_Methods.PM_SUPPLY_CURR, false);
                 }
 
-                // The flag is true for every panel type except Oem, even though it is named isOem.
+                // The flag is true for every panel type except Oem.
                 // The input and output routing and the standby, sleep and breaker settings below
                 // are passed this value as it stands.
-                bool isOem = (this.PanelType != PanelTypes.Oem);
+                bool serialize = (this.PanelType != PanelTypes.Oem);
 
                 for (int n = 0; n < this.PanelMetrics.DeviceInputs; n++)
                 {
@@ -916,27 +916,27 @@ namespace ControlPanelLib
                     // Keep InputChannelObjectSpacing in step with the enum's block of 20 per
                     // input.
                     uint obj = (uint)((uint)ObcomObjectsRefresher.AO_ROUTE_A + (n * ControlPanelNgin.InputChannelObjectSpacing));
-                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_INPUT, isOem);
-                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_AESTRIM, isOem);
-                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_NETTRIM, isOem);
-                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_INNUM, isOem);
+                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_INPUT, serialize);
+                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_AESTRIM, serialize);
+                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_NETTRIM, serialize);
+                    dc.ChangeSerialization(obj, (int)AO_ROUTE_Input_Methods.MI_ROUTE_INNUM, serialize);
                 }
 
                 // Only the odd outputs 1, 3, 5 and 7 have their output socket routing
                 // serialisation changed on this model.
                 if (IsASC(this.PanelMetrics.Model))
                 {
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_1, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, isOem);
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_3, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, isOem);
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_5, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, isOem);
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_7, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, isOem);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_1, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, serialize);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_3, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, serialize);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_5, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, serialize);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_ROUTE_7, (int)AO_ROUTE_Output_Methods.MI_ROUTE_O_SKT, serialize);
                 }
 
                 if (IsStamp(this.PanelMetrics.Model))
                 {
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_STATUS, (int)AO_STATUS_Methods.SM_STANDBY_TIME, isOem);
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_STATUS, (int)AO_STATUS_Methods.SM_SLEEP_TIME, isOem);
-                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_PSU, (int)AO_PSU_Methods.PM_BREAKER_I, isOem);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_STATUS, (int)AO_STATUS_Methods.SM_STANDBY_TIME, serialize);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_STATUS, (int)AO_STATUS_Methods.SM_SLEEP_TIME, serialize);
+                    dc.ChangeSerialization((uint)ObcomObjectsRefresher.AO_PSU, (int)AO_PSU_Methods.PM_BREAKER_I, serialize);
                 }
 
                 // This relies on the numeric order of PanelTypes: every type at or above
