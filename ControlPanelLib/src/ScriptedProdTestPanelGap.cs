@@ -71,8 +71,7 @@ namespace ControlPanelLib
         public static ModelCollection GetModels()
         {
             // Always returns an empty collection.
-            ModelCollection models = new ModelCollection();
-            return models;
+            return new ModelCollection();
         }
 
 

@@ -1701,8 +1701,7 @@ namespace ControlPanelLib
 
         public virtual sDeviceInfo GetOfflineInfo()
         {
-            var info = new sDeviceInfo();
-            return info;
+            return new sDeviceInfo();
         }
 
         private List<ObjectMethod> GetVisiblePanelObjectMethods( bool ignoreVisible )
