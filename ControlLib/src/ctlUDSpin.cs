@@ -590,8 +590,7 @@ namespace ControlLib
 			{
 				// drawnlabel at top with base plumbline
 				ShowLabel = false;
-				// The 8 adds Tbxpadding above and below the label.
-				Height = _tbxValue.Height + 8;
+				Height = _tbxValue.Height + 2 * Tbxpadding;
 				_tbxValue.Location = here;
 			}
 			else
@@ -627,7 +626,7 @@ namespace ControlLib
 						_tbxValue.Location = here;
 
 						// work out the overall height
-						Height = lblLabel.Height + _tbxValue.Height + 2 * 4;
+						Height = lblLabel.Height + _tbxValue.Height + 2 * Tbxpadding;
 						break;
 					}
 					case LabelPositions.BottomCentre :
@@ -651,14 +650,14 @@ namespace ControlLib
 						_tbxValue.Location = here;
 
 						here.X = 0;
-						here.Y += _tbxValue.Height + 2 * 4;
+						here.Y += _tbxValue.Height + 2 * Tbxpadding;
 						lblLabel.AutoSize = AutoSizers.Height;
 						lblLabel.TextAlign = ContentAlignment.TopCenter;
 						lblLabel.Width = Width;
 						lblLabel.Location = here;
 
 						// work out the overall height
-						Height = lblLabel.Height + _tbxValue.Height + 2 * 4;
+						Height = lblLabel.Height + _tbxValue.Height + 2 * Tbxpadding;
 						break;
 					}
 					case LabelPositions.TopLeft :			
@@ -679,7 +678,7 @@ namespace ControlLib
 						_tbxValue.Location = here;
 
 						// work out the overall height
-						Height = lblLabel.Height + _tbxValue.Height + 2 * 4;
+						Height = lblLabel.Height + _tbxValue.Height + 2 * Tbxpadding;
 						break;
 					}
 					case LabelPositions.Right :
@@ -688,7 +687,7 @@ namespace ControlLib
 						_tbxValue.Location = here;
 
 						// work out the overall height
-						Height = _tbxValue.Height + 2 * 4;
+						Height = _tbxValue.Height + 2 * Tbxpadding;
 
 						// work out label size and auto arrange proportionally
 						lblLabel.AutoSize = AutoSizers.Width;
@@ -699,7 +698,7 @@ namespace ControlLib
 						// replacing previous pre-calculated value
 						if( _boxwidth == 0 )
 						{
-							_tbxValue.Width = Width - ( lblLabel.Width + _ctlControl.Width + 2 * 4 );
+							_tbxValue.Width = Width - ( lblLabel.Width + _ctlControl.Width + 2 * Tbxpadding );
 						}
 
 						// The label's right edge sits on the control's right edge.
@@ -710,7 +709,7 @@ namespace ControlLib
 					case LabelPositions.Left :
 					{
 						// work out the overall height
-						Height = _tbxValue.Height + 2 * 4;
+						Height = _tbxValue.Height + 2 * Tbxpadding;
 
 						// label needs to be proportionally autosized
 						lblLabel.AutoSize = AutoSizers.Width;
@@ -723,13 +722,13 @@ namespace ControlLib
 						// replacing previous pre-calculated value
 						if( _boxwidth == 0 )
 						{
-							_tbxValue.Width = Width - ( lblLabel.Width + _ctlControl.Width + 2 * 4 );
+							_tbxValue.Width = Width - ( lblLabel.Width + _ctlControl.Width + 2 * Tbxpadding );
 						}
 
 						here.Y = 0;
 						// The box is right-aligned: for example, with Width 200, box 100 and
 						// spinner 14, X = 200 - 122 = 78.
-						here.X = Width - ( _tbxValue.Width + _ctlControl.Width + 2 * 4 );
+						here.X = Width - ( _tbxValue.Width + _ctlControl.Width + 2 * Tbxpadding );
 						_tbxValue.Location = here;
 						break;
 					}

@@ -269,7 +269,7 @@ namespace LoaderLib
 		private void LoadDevice( uint sourceHandle, uint destHandle )
 		{
 			int nLength;
-			byte [] abyData = new byte[128];
+			byte [] abyData = new byte[BYTES_PER_BLOCK];
 		
 			try
 			{
@@ -296,7 +296,7 @@ namespace LoaderLib
 				auData[iIndex++] = ObcomLib.cObcom.ReverseEndian((uint)Param );
             
 				// The image itself follows
-				int nBlocks = ((nLength * 4) / 128);
+				int nBlocks = ((nLength * 4) / BYTES_PER_BLOCK);
 				
 				// Each word is sent most significant byte first. Byte j comes from word j/4,
 				// shifted right by (3 - j%4)*8.

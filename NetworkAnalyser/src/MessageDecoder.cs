@@ -214,7 +214,7 @@ namespace NetworkAnalyser
                     case 2:
                         CalculateCrc(ref uRxCrc, byData);
 
-                        byRxSource = (byte)(byData & 0x7f);
+                        byRxSource = (byte)(byData & bySOURCE_MASK);
                         // Bit 7 of the source byte is the sequence bit, so byRxSeq is always 0 or
                         // 1.
                         byRxSeq = (byte)(byData >> SEQ_SHIFT);
