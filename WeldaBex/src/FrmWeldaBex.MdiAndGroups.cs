@@ -70,8 +70,7 @@ namespace WeldaBex
 			{
 			}
 			this._sysView.Invalidate();
-			bool flag = this.ActiveMdiChild is ctlControlPanelBase;
-			if (flag)
+			if (this.ActiveMdiChild is ctlControlPanelBase)
 			{
 				ctlControlPanelBase ctlControlPanelBase = this.ActiveMdiChild as ctlControlPanelBase;
 				cNetNode netNode = ctlControlPanelBase.NetNode;
@@ -99,8 +98,7 @@ namespace WeldaBex
 		private void MdiClient_Scroll(object sender, ScrollEventArgs e)
 		{
 			// The palette is repositioned once the scroll ends, not on every scroll step.
-			bool flag = e.Type == ScrollEventType.EndScroll;
-			if (flag)
+			if (e.Type == ScrollEventType.EndScroll)
 			{
 				this.SetEqPaletteLocation(this._eqPalette);
 			}
@@ -122,8 +120,7 @@ namespace WeldaBex
 		{
 			// The Link effect is offered only if the drag source allows it; otherwise the effect
 			// is left unchanged.
-			bool flag = (e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None;
-			if (flag)
+			if ((e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None)
 			{
 				e.Effect = DragDropEffects.Link;
 			}
@@ -131,8 +128,7 @@ namespace WeldaBex
 
 		private static void mdiPanel_DragOver(object sender, DragEventArgs e)
 		{
-			bool flag = (e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None;
-			if (flag)
+			if ((e.AllowedEffect & DragDropEffects.Link) > DragDropEffects.None)
 			{
 				e.Effect = DragDropEffects.Link;
 			}
@@ -147,8 +143,7 @@ namespace WeldaBex
 		{
 			// Only lists of nodes or groups can be moved onto the work area; everything else is
 			// refused.
-			bool flag = e.Data.GetDataPresent(typeof(List<cNetNode>)) || e.Data.GetDataPresent(typeof(List<cGroup>));
-			if (flag)
+			if (e.Data.GetDataPresent(typeof(List<cNetNode>)) || e.Data.GetDataPresent(typeof(List<cGroup>)))
 			{
 				e.Effect = DragDropEffects.Move;
 			}
@@ -186,8 +181,7 @@ namespace WeldaBex
 		private void PreparePanelAreaForDragDrop()
 		{
 			MdiClient mdiClient = this.Controls.OfType<MdiClient>().FirstOrDefault<MdiClient>();
-			bool flag = mdiClient != null;
-			if (flag)
+			if (mdiClient != null)
 			{
 				mdiClient.AllowDrop = true;
 				// SetupMdi attaches mdi_DragOver to the same client. If both setups run, the
@@ -201,8 +195,7 @@ namespace WeldaBex
 		private void SetupMdi()
 		{
 			this._mdiClient = this.Controls.OfType<MdiClient>().FirstOrDefault<MdiClient>();
-			bool flag = this._mdiClient != null;
-			if (flag)
+			if (this._mdiClient != null)
 			{
 				this._mdiClient.BackColor = PodConstWinForms.PodConstWinForms.ColourMainWindowBackground;
 				this._mdiClient.AllowDrop = true;
@@ -217,8 +210,7 @@ namespace WeldaBex
 
 		private void TearDownMdi()
 		{
-			bool flag = this._mdiClient != null;
-			if (flag)
+			if (this._mdiClient != null)
 			{
 				this._mdiClient.DragOver -= mdi_DragOver;
 				this._mdiClient.Click -= mdi_Click;
@@ -230,8 +222,7 @@ namespace WeldaBex
 
 		private void DestroyModuleGroupsPanel()
 		{
-			bool flag = this.ModuleGroupsPanel != null;
-			if (flag)
+			if (this.ModuleGroupsPanel != null)
 			{
 				// The position is stored so the panel reopens where it was left.
 				Preferences.Prefs.ModuleGroupsPosition = this.ModuleGroupsPanel.Location;
@@ -244,8 +235,7 @@ namespace WeldaBex
 		{
 			// Names are stored separately for device groups and module groups, chosen by the
 			// current or requested view mode.
-			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
-			if (flag)
+			if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
 			{
 				Preferences.Prefs.SetDeviceGroupName(groupNumber, groupName);
 			}
@@ -253,8 +243,7 @@ namespace WeldaBex
 			{
 				Preferences.Prefs.SetModuleGroupName(groupNumber, groupName);
 			}
-			bool flag2 = this.ModuleGroupsPanel != null;
-			if (flag2)
+			if (this.ModuleGroupsPanel != null)
 			{
 				this.ModuleGroupsPanel.ChangeGroupName(groupNumber, groupName);
 			}
@@ -273,9 +262,8 @@ namespace WeldaBex
 			{
 				cGroup = cGrouping.AddGroup(groupIndex);
 			}
-			bool flag = cGroup == null;
 			cGroup result;
-			if (flag)
+			if (cGroup == null)
 			{
 				SystemLog.WarningDialog(WeldaBexStrings.strNoSpareGroups, WeldaBexStrings.strNoGroups, false);
 				result = null;
@@ -285,8 +273,7 @@ namespace WeldaBex
 				// Type and name both follow the current or requested view mode, and names are read
 				// per group number from the matching preference list.
 				cGroup.GroupType = ((cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView) ? GroupTypes.Performer : GroupTypes.ModuleGroup);
-				bool flag2 = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
-				if (flag2)
+				if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
 				{
 					cGroup.GroupName = Preferences.Prefs.GetDeviceGroupName(cGroup.GroupNumber);
 				}
@@ -324,8 +311,7 @@ namespace WeldaBex
 				this._sysView.ShowGroupsBar(this._showingGroups);
 				// The toolbar button and the module groups panel change only in Modules view; the
 				// groups bar changes in both views.
-				bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView;
-				if (flag)
+				if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
 				{
 					ToolStripButton tsb = this.btnLaunchGroupsPanel;
 					ToolbarIndexes index;
@@ -339,15 +325,13 @@ namespace WeldaBex
 					}
 					this.SetToolbarItemImage(tsb, index);
 					this.btnLaunchGroupsPanel.ToolTipText = (this._showingGroups ? WeldaBexStrings.HideModuleGroups : WeldaBexStrings.ShowModuleGroups);
-					bool showingGroups = this._showingGroups;
-					if (showingGroups)
+					if (this._showingGroups)
 					{
 						this.UpdateModuleGroupPanel();
 					}
 					else
 					{
-						bool flag2 = this.ModuleGroupsPanel != null;
-						if (flag2)
+						if (this.ModuleGroupsPanel != null)
 						{
 							this.ModuleGroupsPanel.Hide();
 						}
@@ -357,38 +341,31 @@ namespace WeldaBex
 			catch (Exception ex)
 			{
 				// Failures are only traced, so toggling groups never surfaces an error.
-				Exception value = ex;
-				PodConst.PodConst.TraceWriteLine(value.ToString());
+				PodConst.PodConst.TraceWriteLine(ex.ToString());
 			}
 		}
 
 		private void sysView_ChangeGroupEvent(cGroup group, List<NetNodeModule> netNodeModules, bool add)
 		{
 			bool flag = false;
-			bool flag2 = group != null;
-			if (flag2)
+			if (group != null)
 			{
-				bool flag3 = group.Panel is ctlControlPanelBase;
-				if (flag3)
+				if (group.Panel is ctlControlPanelBase)
 				{
 					ctlControlPanelBase panel = group.Panel as ctlControlPanelBase;
-					bool flag4 = add && netNodeModules.Count > 0;
-					if (flag4)
+					if (add && netNodeModules.Count > 0)
 					{
 						// Checked before LaunchSomePanels, so it reflects whether the group was
 						// empty before this change. Only the first addition to an empty group
 						// triggers a full sync.
-						bool flag5 = group.NumLinkedPanels == 0;
-						if (flag5)
+						if (group.NumLinkedPanels == 0)
 						{
 							flag = true;
 						}
 						this.LaunchSomePanels(netNodeModules, false);
-						bool flag6 = flag;
-						if (flag6)
+						if (flag)
 						{
-							bool flag7 = group.GroupType == GroupTypes.Performer;
-							if (flag7)
+							if (group.GroupType == GroupTypes.Performer)
 							{
 								ctlControlPanelBase panel2 = (ctlControlPanelBase)netNodeModules[0].NetNode.NetNodeViewStrat.GetPanel(netNodeModules[0]);
 								this.DoFullSync(panel2);
@@ -411,8 +388,7 @@ namespace WeldaBex
 								uint? num6 = (num5 != null) ? new uint?(num4 + num5.GetValueOrDefault()) : null;
 								uint inObjectDelta3 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
 								uint? num7 = (num6 != null) ? new uint?(num6.GetValueOrDefault() + inObjectDelta3) : null;
-								bool flag8 = cDeviceContainer != null;
-								if (flag8)
+								if (cDeviceContainer != null)
 								{
 									// Layer range for a module group, e.g. FirstInObject 100,
 									// InObjectDelta 50, ModuleIndex 2 gives a start of 200 and an
@@ -435,8 +411,7 @@ namespace WeldaBex
 			newGroup = null;
 			// Guard against a nested create request while one is in progress; such a request gets
 			// null.
-			bool flag = !this.CreatingGroup;
-			if (flag)
+			if (!this.CreatingGroup)
 			{
 				this.CreatingGroup = true;
 				newGroup = this.CreateDeviceGroup(groupIndex);
@@ -451,25 +426,21 @@ namespace WeldaBex
 
 		private void sysView_UpdateGroupPanelEvent(cGroup group, bool paramType, bool showit)
 		{
-			bool flag = cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView;
-			if (flag)
+			if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.DevicesView)
 			{
 				this.LaunchGroupPanel(group);
 			}
 			else
 			{
-				bool visible = true;
-				this.SetShowGroups(visible);
+				this.SetShowGroups(true);
 			}
 		}
 
 		private void UpdateModuleGroupPanel()
 		{
-			bool flag = this.ModuleGroupsPanel == null;
-			if (flag)
+			if (this.ModuleGroupsPanel == null)
 			{
-				bool flag2 = !this.CheckCapacity(1067);
-				if (flag2)
+				if (!this.CheckCapacity(1067))
 				{
 					string text = "Not enough memory to launch the module groups panel.";
 					SystemLog.WarningDialog(text, "", false);
@@ -479,8 +450,7 @@ namespace WeldaBex
 					this.Cursor = Cursors.WaitCursor;
 					this.ModuleGroupsPanel = ModuleGroupsPanel.Factory(this);
 					this.ModuleGroupsPanel.Location = Preferences.Prefs.ModuleGroupsPosition;
-					bool flag3 = !this.LaunchAllLinkedModulePanels();
-					if (!flag3)
+					if (this.LaunchAllLinkedModulePanels())
 					{
 						// Removing the handler before adding it keeps it attached only once when
 						// this runs again.
@@ -497,8 +467,7 @@ namespace WeldaBex
 						{
 							ModuleGroupStrip moduleGroupStrip = this.ModuleGroupsPanel.GroupStrips[i];
 							// ObcomPanels must not hold the same strip twice.
-							bool flag4 = this.ObcomPanels.IndexOf(moduleGroupStrip) == -1;
-							if (flag4)
+							if (this.ObcomPanels.IndexOf(moduleGroupStrip) == -1)
 							{
 								this.ObcomPanels.Add(moduleGroupStrip);
 							}
@@ -511,8 +480,7 @@ namespace WeldaBex
 							// Strip i is paired with cGrouping.Groups[i]. A null entry leaves
 							// HasGroups false and the strip is not activated.
 							cGroup cGroup = cGrouping.Groups[i];
-							bool flag6 = cGroup != null;
-							if (flag6)
+							if (cGroup != null)
 							{
 								this.ActivateGroupPanel(moduleGroupStrip, cGroup, "", 0u);
 								flag5 = (cGroup.NumLinkedPanels > 0);
@@ -527,8 +495,7 @@ namespace WeldaBex
 								progressPanel.Close();
 								return;
 							}
-							int progressValue = progressPanel.ProgressValue;
-							progressPanel.ProgressValue = progressValue + 1;
+							progressPanel.ProgressValue++;
 						}
 						progressPanel.Close();
 						this.ModuleGroupsPanel.MdiChildActivate += panel_MdiChildActivate;
@@ -551,20 +518,17 @@ namespace WeldaBex
 						ModuleGroupStrip moduleGroupStrip2 = this.ModuleGroupsPanel.GroupStrips[j];
 						bool flag7 = false;
 						cGroup cGroup2 = cGrouping.Groups[j];
-						bool flag8 = cGroup2 != null;
-						if (flag8)
+						if (cGroup2 != null)
 						{
 							flag7 = (cGroup2.NumLinkedPanels > 0);
 						}
 						moduleGroupStrip2.HasGroups = flag7;
-						int progressValue2 = progressPanel2.ProgressValue;
-						progressPanel2.ProgressValue = progressValue2 + 1;
+						progressPanel2.ProgressValue++;
 					}
 				}
 				finally
 				{
-					bool flag9 = progressPanel2 != null;
-					if (flag9)
+					if (progressPanel2 != null)
 					{
 						progressPanel2.Close();
 					}
@@ -576,8 +540,7 @@ namespace WeldaBex
 
 		private void ModuleGroupsPanel_HidingEvent(object sender, EventArgs e)
 		{
-			bool flag = sender is ModuleGroupsPanel;
-			if (flag)
+			if (sender is ModuleGroupsPanel)
 			{
 				Preferences.Prefs.ModuleGroupsPosition = (sender as ModuleGroupsPanel).Location;
 			}
@@ -600,8 +563,7 @@ namespace WeldaBex
 			Application.DoEvents();
 			ctlControlPanelBase ctlControlPanelBase = this.PanelPlugIns.FindPanel(panelType, devModelNumber, devPassword, devicesViewArgs);
 			Application.DoEvents();
-			bool flag = ctlControlPanelBase != null;
-			if (flag)
+			if (ctlControlPanelBase != null)
 			{
 				this.Refresh();
 				// GroupType follows the current view mode, not the group passed in.
@@ -623,8 +585,7 @@ namespace WeldaBex
 				progressPanel.ProgressMax = 5;
 				// With no group or no linked modules, nothing is launched and the finally block
 				// just closes the progress panel.
-				bool flag = group == null || group.LinkedNetNodeModules.Count == 0;
-				if (!flag)
+				if (!(group == null || group.LinkedNetNodeModules.Count == 0))
 				{
 					// The first linked module is the primary: its panel is launched, fully synced
 					// and made the group's primary node before the others are launched.
@@ -644,8 +605,7 @@ namespace WeldaBex
 						{
 							ctlControlPanelBase = netNodeModule.NetNode.PanelMgr.GetModulePanel(netNodeModule.ModuleIndex) as ctlControlPanelBase;
 						}
-						bool flag2 = ctlControlPanelBase != null;
-						if (flag2)
+						if (ctlControlPanelBase != null)
 						{
 							progressPanel.ProgressText = "Doing full sync";
 							progressPanel.ProgressValue++;
@@ -662,8 +622,7 @@ namespace WeldaBex
 									// Count is at least 1 here, so Count - 1 is never negative; a
 									// single-module group gives an empty list and skips this step.
 									List<NetNodeModule> list = new List<NetNodeModule>(group.LinkedNetNodeModules.GetRange(1, group.LinkedNetNodeModules.Count - 1));
-									bool flag3 = list.Count > 0;
-									if (flag3)
+									if (list.Count > 0)
 									{
 										progressPanel.ProgressText = "Launching panels";
 										progressPanel.ProgressValue++;
@@ -698,8 +657,7 @@ namespace WeldaBex
 
 		private void ActivateGroupPanel(ctlControlPanelBase groupPanel, cGroup group, string devPassword = "", uint obcomType = 0u)
 		{
-			bool flag = groupPanel == null;
-			if (!flag)
+			if (groupPanel != null)
 			{
 				ProgressPanel progressPanel = ProgressPanel.Factory();
 				progressPanel.ProgressShow();
@@ -714,15 +672,13 @@ namespace WeldaBex
 					// Module group strips are only registered in ObcomPanels. They are not added
 					// to containers, positioned, shown or renamed here; they live inside the
 					// module groups panel.
-					bool flag2 = !(groupPanel is ModuleGroupStrip);
-					if (flag2)
+					if (!(groupPanel is ModuleGroupStrip))
 					{
 						this.AddToContainers(groupPanel);
 					}
 					else
 					{
-						bool flag3 = this.ObcomPanels.IndexOf(groupPanel) == -1;
-						if (flag3)
+						if (this.ObcomPanels.IndexOf(groupPanel) == -1)
 						{
 							this.ObcomPanels.Add(groupPanel);
 						}
@@ -758,8 +714,7 @@ namespace WeldaBex
 								// Assignments are set up in offline mode when not online; strips
 								// push their group controls to the container only when online.
 								this.SetupAssignments(groupPanel, !this.Online);
-								bool flag4 = groupPanel is ModuleGroupStrip && this.Online;
-								if (flag4)
+								if (groupPanel is ModuleGroupStrip && this.Online)
 								{
 									groupPanel.PushGroupControlsToContainer();
 								}
@@ -769,23 +724,20 @@ namespace WeldaBex
 									// The group is linked to its panel only after objects and
 									// assignments are set up.
 									group.Panel = groupPanel;
-									bool flag5 = !(groupPanel is ModuleGroupStrip);
-									if (flag5)
+									if (!(groupPanel is ModuleGroupStrip))
 									{
 										groupPanel.StartPosition = FormStartPosition.Manual;
 										groupPanel.Location = Preferences.Prefs.GetGroupPosition(group.GroupNumber);
 									}
 									// A fixed border is applied only when a startup mode is set,
 									// and never to strips.
-									bool flag6 = this.WeldaBexStartupMode != PanelTypes.None && !(groupPanel is ModuleGroupStrip);
-									if (flag6)
+									if (this.WeldaBexStartupMode != PanelTypes.None && !(groupPanel is ModuleGroupStrip))
 									{
 										groupPanel.FormBorderStyle = FormBorderStyle.FixedSingle;
 									}
 									progressPanel.ProgressText = "showing panel";
 									progressPanel.ProgressValue++;
-									bool flag7 = !(groupPanel is ModuleGroupStrip);
-									if (flag7)
+									if (!(groupPanel is ModuleGroupStrip))
 									{
 										groupPanel.Show();
 									}
@@ -803,8 +755,7 @@ namespace WeldaBex
 											cancelled = progressPanel.Cancelled;
 											if (!cancelled)
 											{
-												bool flag8 = !(groupPanel is ModuleGroupStrip);
-												if (flag8)
+												if (!(groupPanel is ModuleGroupStrip))
 												{
 													groupPanel.SetGroupName(group, group.GroupName);
 												}
@@ -826,8 +777,7 @@ namespace WeldaBex
 		private static void AppendDeviceInfoToTitle(ctlControlPanelBase panel, FileDialog dlg)
 		{
 			string text = panel.BuildDeviceInfoString();
-			bool flag = !string.IsNullOrEmpty(text);
-			if (flag)
+			if (!string.IsNullOrEmpty(text))
 			{
 				// Example: a title of "Save" with device info "X" becomes "Save (X)". Empty info
 				// leaves the title unchanged.
@@ -850,30 +800,25 @@ namespace WeldaBex
 				progressPanel.ProgressMax = 12;
 				progressPanel.ProgressValue = 0;
 				bool flag = false;
-				bool flag2 = panel.HasPresets || panel.HasSnapshots;
-				if (flag2)
+				if (panel.HasPresets || panel.HasSnapshots)
 				{
 					// Panel types of 100 and above save presets and snapshots whenever present,
 					// without asking. Lower types ask, and a true result from the question cancels
 					// the save.
-					bool flag3 = (int)panel.PanelType >= 100;
-					if (flag3)
+					if ((int)panel.PanelType >= 100)
 					{
-						bool hasPresets = panel.HasPresets;
-						if (hasPresets)
+						if (panel.HasPresets)
 						{
 							save410Presets = true;
 						}
-						bool hasSnapshots = panel.HasSnapshots;
-						if (hasSnapshots)
+						if (panel.HasSnapshots)
 						{
 							saveSnapshots = true;
 						}
 					}
 					else
 					{
-						bool flag4 = this.AskToSavePresetsAndSnapshots(panel, ref save410Presets, ref saveSnapshots);
-						if (flag4)
+						if (this.AskToSavePresetsAndSnapshots(panel, ref save410Presets, ref saveSnapshots))
 						{
 							return false;
 						}
@@ -881,8 +826,7 @@ namespace WeldaBex
 					progressPanel.ProgressShow();
 					// Auto data (presets or snapshots) needs its own preparation route; panels
 					// without either use the plain route.
-					bool flag5 = save410Presets || saveSnapshots;
-					if (flag5)
+					if (save410Presets || saveSnapshots)
 					{
 						flag = this.PreparePanelForSerialisationIncludingAutoData(panel, syncAll, save410Presets, progressPanel, saveSnapshots);
 					}
@@ -897,8 +841,7 @@ namespace WeldaBex
 				}
 				try
 				{
-					bool flag6 = !flag;
-					if (flag6)
+					if (!flag)
 					{
 						PodConst.PodConst.TraceWriteLine("WeldaBexFiles.DoFileSave: Could not collect all the settings from the device.");
 						SystemLog.WarningDialog("Save file failed, could not collect all the settings from the device.", "", false);
@@ -929,8 +872,7 @@ namespace WeldaBex
 			}
 			finally
 			{
-				bool flag7 = progressPanel != null;
-				if (flag7)
+				if (progressPanel != null)
 				{
 					progressPanel.Close();
 				}
