@@ -298,9 +298,9 @@ namespace WeldaBex
 			this._sysView.SortSystemView();
 		}
 
-		private void OnSysViewOnRenameGroupEvent(int num, string name)
+		private void OnSysViewOnRenameGroupEvent(int groupNumber, string name)
 		{
-			this.ChangeGroupName(num, name);
+			this.ChangeGroupName(groupNumber, name);
 		}
 
 		private void SetShowGroups(bool showGroups)
@@ -347,7 +347,7 @@ namespace WeldaBex
 
 		private void sysView_ChangeGroupEvent(cGroup group, List<NetNodeModule> netNodeModules, bool add)
 		{
-			bool flag = false;
+			bool needPrimarySync = false;
 			if (group != null)
 			{
 				if (group.Panel is ctlControlPanelBase)
@@ -360,10 +360,10 @@ namespace WeldaBex
 						// triggers a full sync.
 						if (group.NumLinkedPanels == 0)
 						{
-							flag = true;
+							needPrimarySync = true;
 						}
 						this.LaunchSomePanels(netNodeModules, false);
-						if (flag)
+						if (needPrimarySync)
 						{
 							if (group.GroupType == GroupTypes.Performer)
 							{
@@ -373,35 +373,35 @@ namespace WeldaBex
 							else
 							{
 								ControlPanelLib.cDeviceContainer cDeviceContainer = netNodeModules[0].NetNode.DeviceContainer as ControlPanelLib.cDeviceContainer;
-								uint num = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint firstInObject = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
 								uint? moduleIndex = netNodeModules[0].ModuleIndex;
 								uint inObjectDelta = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								// num3 and num6 hold the same start value, FirstInObject +
-								// ModuleIndex * InObjectDelta; num7 adds one more InObjectDelta to
+								// layerStart and layerStart2 hold the same start value, FirstInObject +
+								// ModuleIndex * InObjectDelta; layerEnd adds one more InObjectDelta to
 								// give the end of the range.
-								uint? num2 = (moduleIndex != null) ? new uint?(moduleIndex.GetValueOrDefault() * inObjectDelta) : null;
-								uint? num3 = (num2 != null) ? new uint?(num + num2.GetValueOrDefault()) : null;
-								uint num4 = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
+								uint? moduleOffset = (moduleIndex != null) ? new uint?(moduleIndex.GetValueOrDefault() * inObjectDelta) : null;
+								uint? layerStart = (moduleOffset != null) ? new uint?(firstInObject + moduleOffset.GetValueOrDefault()) : null;
+								uint firstInObject2 = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
 								uint? moduleIndex2 = netNodeModules[0].ModuleIndex;
 								uint inObjectDelta2 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								uint? num5 = (moduleIndex2 != null) ? new uint?(moduleIndex2.GetValueOrDefault() * inObjectDelta2) : null;
-								uint? num6 = (num5 != null) ? new uint?(num4 + num5.GetValueOrDefault()) : null;
+								uint? moduleOffset2 = (moduleIndex2 != null) ? new uint?(moduleIndex2.GetValueOrDefault() * inObjectDelta2) : null;
+								uint? layerStart2 = (moduleOffset2 != null) ? new uint?(firstInObject2 + moduleOffset2.GetValueOrDefault()) : null;
 								uint inObjectDelta3 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								uint? num7 = (num6 != null) ? new uint?(num6.GetValueOrDefault() + inObjectDelta3) : null;
+								uint? layerEnd = (layerStart2 != null) ? new uint?(layerStart2.GetValueOrDefault() + inObjectDelta3) : null;
 								if (cDeviceContainer != null)
 								{
 									// Layer range for a module group, e.g. FirstInObject 100,
 									// InObjectDelta 50, ModuleIndex 2 gives a start of 200 and an
 									// end of 250. ModuleIndex must be set, since .Value is read on
 									// both ends.
-									cDeviceContainer.RequestLayerSync(group.GroupNumber, (int)num3.Value, (int)num7.Value);
+									cDeviceContainer.RequestLayerSync(group.GroupNumber, (int)layerStart.Value, (int)layerEnd.Value);
 								}
 							}
 						}
 					}
 					// Runs for removals and for empty lists too; the last argument is true only
 					// when the full sync above was done.
-					panel.ChangeGroup(netNodeModules, add, flag);
+					panel.ChangeGroup(netNodeModules, add, needPrimarySync);
 				}
 			}
 		}
@@ -476,16 +476,16 @@ namespace WeldaBex
 							// up with i + 1, so strip 0 shows the name saved for 1.
 							moduleGroupStrip.GroupName = Preferences.Prefs.GetModuleGroupName(i + 1);
 							moduleGroupStrip.GroupType = GroupTypes.ModuleGroup;
-							bool flag5 = false;
+							bool hasGroups = false;
 							// Strip i is paired with cGrouping.Groups[i]. A null entry leaves
 							// HasGroups false and the strip is not activated.
 							cGroup cGroup = cGrouping.Groups[i];
 							if (cGroup != null)
 							{
 								this.ActivateGroupPanel(moduleGroupStrip, cGroup, "", 0u);
-								flag5 = (cGroup.NumLinkedPanels > 0);
+								hasGroups = (cGroup.NumLinkedPanels > 0);
 							}
-							moduleGroupStrip.HasGroups = flag5;
+							moduleGroupStrip.HasGroups = hasGroups;
 							bool cancelled = progressPanel.Cancelled;
 							// Cancelling returns before the panel is shown. ModuleGroupsPanel
 							// stays assigned, so a later call takes the update branch below
@@ -516,13 +516,13 @@ namespace WeldaBex
 					for (int j = 0; j < this.ModuleGroupsPanel.GroupStrips.Length; j++)
 					{
 						ModuleGroupStrip moduleGroupStrip2 = this.ModuleGroupsPanel.GroupStrips[j];
-						bool flag7 = false;
+						bool hasGroups = false;
 						cGroup cGroup2 = cGrouping.Groups[j];
 						if (cGroup2 != null)
 						{
-							flag7 = (cGroup2.NumLinkedPanels > 0);
+							hasGroups = (cGroup2.NumLinkedPanels > 0);
 						}
-						moduleGroupStrip2.HasGroups = flag7;
+						moduleGroupStrip2.HasGroups = hasGroups;
 						progressPanel2.ProgressValue++;
 					}
 				}
@@ -799,7 +799,7 @@ namespace WeldaBex
 				progressPanel.ProgressText = "Saving file";
 				progressPanel.ProgressMax = 12;
 				progressPanel.ProgressValue = 0;
-				bool flag = false;
+				bool prepared = false;
 				if (panel.HasPresets || panel.HasSnapshots)
 				{
 					// Panel types of 100 and above save presets and snapshots whenever present,
@@ -828,20 +828,20 @@ namespace WeldaBex
 					// without either use the plain route.
 					if (save410Presets || saveSnapshots)
 					{
-						flag = this.PreparePanelForSerialisationIncludingAutoData(panel, syncAll, save410Presets, progressPanel, saveSnapshots);
+						prepared = this.PreparePanelForSerialisationIncludingAutoData(panel, syncAll, save410Presets, progressPanel, saveSnapshots);
 					}
 					else
 					{
-						flag = this.PreparePanelForSerialisationNoAutoData(panel, progressPanel);
+						prepared = this.PreparePanelForSerialisationNoAutoData(panel, progressPanel);
 					}
 				}
 				else
 				{
-					flag = this.PreparePanelForSerialisation(panel, progressPanel);
+					prepared = this.PreparePanelForSerialisation(panel, progressPanel);
 				}
 				try
 				{
-					if (!flag)
+					if (!prepared)
 					{
 						PodConst.PodConst.TraceWriteLine("WeldaBexFiles.DoFileSave: Could not collect all the settings from the device.");
 						SystemLog.WarningDialog("Save file failed, could not collect all the settings from the device.", "", false);
