@@ -134,7 +134,7 @@ namespace PanelAts1
 		{
 			ModelCollection collection = new ModelCollection();
 
-			collection.Add(new cModel((PodConst.PodConst.ModelTypes)1683, "", "", "", Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, 0, false));
+			collection.Add(new cModel(PodConst.PodConst.ModelTypes.Ats, "", "", "", Branding.Themes.Evtalin, "EvtalinIcon.ico", 0, 0, false));
 
 			return collection;
 		}
