@@ -196,11 +196,11 @@ namespace StackLib
         #region Public Properties
 
         /// <summary>
-        /// Returns the same 2000 ms as uKEEP_ALIVE_TIME_PERIOD_MS, written as a literal.
+        /// Returns uKEEP_ALIVE_TIME_PERIOD_MS, 2000 ms.
         /// </summary>
         public override uint KeepAliveTimePeriod
         {
-            get { return 2000; /* ms */ }
+            get { return uKEEP_ALIVE_TIME_PERIOD_MS; }
         }
 
         /// <summary>
