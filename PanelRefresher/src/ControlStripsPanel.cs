@@ -444,7 +444,7 @@ namespace PanelRefresher {
             {
                 if (controlStrip.ChannelName != newPath)
                 {
-                    ((ctlControlBase)controlStrip.CtlCrossoverBtn).Parameter = 0;
+                    controlStrip.CtlCrossoverBtn.Parameter = 0;
                 }
                 if (controlStrip.Visible)
                 {
@@ -951,7 +951,7 @@ namespace PanelRefresher {
         {
             foreach (CtlControlStrip controlStrip in ControlStrips)
             {
-                ((ctlControlBase)controlStrip.CtlCrossoverBtn).Parameter = 0;
+                controlStrip.CtlCrossoverBtn.Parameter = 0;
             }
         }
 

@@ -1181,27 +1181,27 @@ namespace PresetLib
 				else if (Controls[i] is ctlNumberBox)
 				{
 					ctlControlBase ctl = (ctlControlBase) Controls[i];
-					if ((int) ctl.Method == (int) PO_PROG_Methods.ComponentCount)
+					if (ctl.Method == (int) PO_PROG_Methods.ComponentCount)
 					{
 						Controls.RemoveAt(i);
 					}
 
-					if ((int) ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME1)
+					if (ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME1)
 					{
 						Controls.RemoveAt(i);
 					}
 
-					if ((int) ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME2)
+					if (ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME2)
 					{
 						Controls.RemoveAt(i);
 					}
 
-					if ((int) ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME3)
+					if (ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME3)
 					{
 						Controls.RemoveAt(i);
 					}
 
-					if ((int) ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME4)
+					if (ctl.Method == (int) PO_PROG_Methods.MI_PROG_COMPNAME4)
 					{
 						Controls.RemoveAt(i);
 					}
@@ -1531,7 +1531,7 @@ namespace PresetLib
 				if (ComponentNameIndexControls[presetNum - 1, i] != null)
 				{
 					// Every component slot is reset to the unassigned index rather than to zero.
-					ComponentNameIndexControls[presetNum - 1, i].Parameter = (int)ModulePresetPanelBase.UnassignedComponentIndex;
+					ComponentNameIndexControls[presetNum - 1, i].Parameter = ModulePresetPanelBase.UnassignedComponentIndex;
 					ComponentNameIndexControls[presetNum - 1, i].Changed = true;
 
 					if (sendNow && ControlServiceEvent != null)

@@ -225,7 +225,7 @@ namespace PresetLib
                     int index = 0;
                     // Each call passes true for compacted, so every pair here uses the packed
                     // 16-bit object/method word.
-                    RobustWriteObjectMethodPair(aObcoms, bw, 3, (byte)8, true);
+                    RobustWriteObjectMethodPair(aObcoms, bw, 3, 8, true);
                     index++;
 
                     // Cross Tally
@@ -586,7 +586,7 @@ namespace PresetLib
         {
             // The list is indexed by object number, so it must hold at least objectNumber + 1
             // entries.
-            cObcom obcom = obcoms[(int)objectNumber];
+            cObcom obcom = obcoms[objectNumber];
             if (compacted)
             {
                 // Write out the compacted object/method pairs Emulates the PHP bitshifting for the stamp save state object/method pairs

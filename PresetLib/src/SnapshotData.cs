@@ -174,7 +174,7 @@ namespace	PresetLib
 									ms.Seek( 0, SeekOrigin.Begin );
 
 									// Reads a 2-byte signed integer from the current stream and advances the current position of the stream by two bytes.
-									_deviceFirmwareVersion = (int)ObcomLib.cObcom.ReverseEndian(br.ReadInt16() );
+									_deviceFirmwareVersion = ObcomLib.cObcom.ReverseEndian(br.ReadInt16() );
 								}
 								catch( Exception e )
 								{

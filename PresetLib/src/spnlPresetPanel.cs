@@ -271,7 +271,7 @@ namespace PresetLib
                 // Callers in this file pass false and leave the Changed flags to carry the update.
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetData[toPresetNum - 1]);
+                    ControlServiceEvent(_presetData[toPresetNum - 1]);
                 }
             }
             // name
@@ -283,7 +283,7 @@ namespace PresetLib
 
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetNames[toPresetNum - 1]);
+                    ControlServiceEvent(_presetNames[toPresetNum - 1]);
                 }
             }
             // lock
@@ -294,7 +294,7 @@ namespace PresetLib
 
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetLocks[toPresetNum - 1]);
+                    ControlServiceEvent(_presetLocks[toPresetNum - 1]);
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace PresetLib
 
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetData[presetNum - 1]);
+                    ControlServiceEvent(_presetData[presetNum - 1]);
                 }
             }
             // name
@@ -328,7 +328,7 @@ namespace PresetLib
 
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetNames[presetNum - 1]);
+                    ControlServiceEvent(_presetNames[presetNum - 1]);
                 }
             }
             // lock
@@ -339,7 +339,7 @@ namespace PresetLib
 
                 if (sendNow)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetLocks[presetNum - 1]);
+                    ControlServiceEvent(_presetLocks[presetNum - 1]);
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace PresetLib
 
                     if (ControlServiceEvent != null)
                     {
-                        ControlServiceEvent((ctlControlBase)_presetData[presetNum - 1]);
+                        ControlServiceEvent(_presetData[presetNum - 1]);
                     }
                 }
 
@@ -407,7 +407,7 @@ namespace PresetLib
                 {
                     if (ControlServiceEvent != null)
                     {
-                        ControlServiceEvent((ctlControlBase)_ctlPresetNum);
+                        ControlServiceEvent(_ctlPresetNum);
                     }
                 }
                 else
@@ -608,7 +608,7 @@ namespace PresetLib
             {
                 if (ControlServiceEvent != null)     // send out the recall - even if it is the same preset
                 {
-                    ControlServiceEvent((ctlControlBase)_ctlPresetNum);
+                    ControlServiceEvent(_ctlPresetNum);
                 }
             }
             else
@@ -1221,7 +1221,7 @@ namespace PresetLib
 
                     if (ControlServiceEvent != null)
                     {
-                        ControlServiceEvent((ctlControlBase)_presetNames[presetNum - 1]);
+                        ControlServiceEvent(_presetNames[presetNum - 1]);
                     }
                 }
 
@@ -1229,7 +1229,7 @@ namespace PresetLib
                 _presetLocks[presetNum - 1].Parameter = (dlg.PresetLocked) ? 1 : 0;
                 if (ControlServiceEvent != null)
                 {
-                    ControlServiceEvent((ctlControlBase)_presetLocks[presetNum - 1]);
+                    ControlServiceEvent(_presetLocks[presetNum - 1]);
                 }
 
                     if (PresetStoreEvent != null)

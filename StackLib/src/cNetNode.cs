@@ -1367,7 +1367,7 @@ namespace StackLib
 
             // The parameter carries the data length. It is truncated to a short, so lengths above
             // 32767 would not fit.
-            Msg.Parameter = (short)(int)(Msg.Data.Length);
+            Msg.Parameter = (short)(Msg.Data.Length);
 
             this.sendMsgEventHandlers?.Invoke(this, Msg);
         }

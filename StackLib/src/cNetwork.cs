@@ -2744,12 +2744,12 @@ namespace StackLib
         private void GetOutputRouting(cNetNode node, int outputIndex)
         {
             // Where is the routing in the AO_ROUTE object?
-            long objectNumber = (long)ObcomObjectsNgin.AO_ROUTE_1 + (long)(node.DeviceInfo.OutObjectDelta * outputIndex);
+            long objectNumber = (long)ObcomObjectsNgin.AO_ROUTE_1 + (node.DeviceInfo.OutObjectDelta * outputIndex);
 
             sMsg msg;
             // The source carries the same object number, so the reply's destination is the
             // AO_ROUTE object that CheckConnection decodes.
-            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = (ushort)ObComMethodNginOutputRoutingSource, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Get };
+            msg = new sMsg(0) { Source = 0xff000000 | (uint)objectNumber, Destination = node.DeviceHandle | (uint)objectNumber, Mindex = ObComMethodNginOutputRoutingSource, DataType = DataTypes.Blob, MethodCode = eMethodCodes.Get };
 
             this.ConsumeMessage(msg);
         }
@@ -2762,7 +2762,7 @@ namespace StackLib
         private void GetOutputBridgeMode(cNetNode node, int outputIndex)
         {
             // Where is the bridge mode in the AO_AMP object?
-            long objectNumber = (long)ObcomObjectsNgin.AO_AMP_1 + (long)(node.DeviceInfo.OutObjectDelta * outputIndex);
+            long objectNumber = (long)ObcomObjectsNgin.AO_AMP_1 + (node.DeviceInfo.OutObjectDelta * outputIndex);
 
             sMsg msg;
             // Bridge mode is read as an 8-bit value. A reply is stored as on when its Parameter is

@@ -385,13 +385,13 @@ namespace StackLib
             // Reassembly places segment N at offset N*254, so a segment numbered 127 or above, or
             // a final segment that overruns, would write past the 32258-byte buffer; it is dropped
             // instead. Example: segment 2 carrying 100 bytes needs 2*254+100 = 608 bytes.
-            if ((int)(bySegnum * MAX_PAYLOAD_BYTES) + data.Length - 1 > abySegmentedBuffer.Length)
+            if ((bySegnum * MAX_PAYLOAD_BYTES) + data.Length - 1 > abySegmentedBuffer.Length)
             {
                 return null;            // Segment does not fit in the reassembly buffer
             }
             for (int i = 1; i < data.Length; i++)
             {
-                abySegmentedBuffer[(int)(bySegnum * MAX_PAYLOAD_BYTES) + i - 1] = data[i];
+                abySegmentedBuffer[(bySegnum * MAX_PAYLOAD_BYTES) + i - 1] = data[i];
             }
             if (bySegnum == 0)
                 Array.Clear(abSegmentsReceived, 0, abSegmentsReceived.Length);
@@ -581,7 +581,7 @@ namespace StackLib
         }
         public override void GoOffline()
         {
-            System.Collections.IDictionaryEnumerator ienum = (System.Collections.IDictionaryEnumerator)Nodes.GetEnumerator();
+            System.Collections.IDictionaryEnumerator ienum = Nodes.GetEnumerator();
             int u = 0;
             bool sendKeepAlive = false;
             while (ienum.MoveNext())

@@ -628,7 +628,7 @@ namespace StackLib
         //----------------------------------------------------------------------
         public override void GoOffline()
         {
-            IDictionaryEnumerator nodesEnumerator = (IDictionaryEnumerator)Nodes.GetEnumerator();
+            IDictionaryEnumerator nodesEnumerator = Nodes.GetEnumerator();
            
             int count = 0;
             bool wasConnected = false;
@@ -663,7 +663,7 @@ namespace StackLib
         //----------------------------------------------------------------------
         public override void SendTransactionMarker(cNetNode node, bool IsStart)
         {
-            MyLink.SendNetCommand((byte)(IsStart ? (byte)ebyNetworkCommands.SOT : (byte)ebyNetworkCommands.EOT),
+            MyLink.SendNetCommand((IsStart ? (byte)ebyNetworkCommands.SOT : (byte)ebyNetworkCommands.EOT),
                                   IPAddress.Parse(node.LinkAddress.ToString()), true, false);
         }
         

@@ -245,7 +245,7 @@ namespace StackLib
         {
             // Send a disconnect message to all devices and then wait while the comms thread purges
             // all these messages before ending
-            IDictionaryEnumerator it = (IDictionaryEnumerator) Nodes.GetEnumerator();
+            IDictionaryEnumerator it = Nodes.GetEnumerator();
             int iTO = 0;
             while (it.MoveNext())
             {

@@ -506,7 +506,7 @@ namespace StackLib
       public override void GoOffline()
       {
          IDictionaryEnumerator
-             Enumerator = (IDictionaryEnumerator)Nodes.GetEnumerator();
+             Enumerator = Nodes.GetEnumerator();
          int num = 0;
          bool bSuccess = false;
 

@@ -291,7 +291,7 @@ namespace WeldaBex
 
                                 if (panel.HasSnapshots)
                                 {
-                                    panel.UpdateSnapshotMetadata((ModelTypes) fileInfo.uModel, fileInfo.uFileVersion, fileInfo.strAppVersion, (ushort)fileInfo.uDeviceVersion);
+                                    panel.UpdateSnapshotMetadata((ModelTypes) fileInfo.uModel, fileInfo.uFileVersion, fileInfo.strAppVersion, fileInfo.uDeviceVersion);
                                 }
 
                                 if (Online && panel.Connected)
@@ -630,7 +630,7 @@ namespace WeldaBex
 
                 if (panel.HasSnapshots)
                 {
-                    panel.UpdateSnapshotMetadata((ModelTypes)ver.uModel, ver.uFileVersion, ver.strAppVersion, (ushort)ver.uDeviceVersion);
+                    panel.UpdateSnapshotMetadata((ModelTypes)ver.uModel, ver.uFileVersion, ver.strAppVersion, ver.uDeviceVersion);
                 }
 
                 if (Online && panel.Connected)

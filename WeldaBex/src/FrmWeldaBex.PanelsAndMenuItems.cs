@@ -66,7 +66,7 @@ namespace WeldaBex
             // for their node.
             if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView && sender is RefresherPanel)
             {
-                cNetNode netNode = ((ctlControlPanelBase)(RefresherPanel) sender).NetNode;
+                cNetNode netNode = ((RefresherPanel) sender).NetNode;
                 StartRefreshTimer(netNode);
             }
         }

@@ -84,7 +84,7 @@ namespace WeldaBex
 
             // Nothing has been sent to the device up to this point. Declining any question below
             // skips the load but still reaches the panel close at the end.
-            response = (DialogResult)SystemLogging.SystemLog.QuestionDialog(WeldaBexStrings.strLoadFirmwareConfirm,
+            response = SystemLogging.SystemLog.QuestionDialog(WeldaBexStrings.strLoadFirmwareConfirm,
                                                                             WeldaBexStrings.strLoadFirmware);
             bool proceed = (response == DialogResult.OK);
 
@@ -519,7 +519,7 @@ namespace WeldaBex
             // disposal removes panels from it.
             for (int i=ObcomPanels.Count-1; i>=0; --i)
             {
-                ctlControlPanelBase panel = (ctlControlPanelBase)ObcomPanels[i];
+                ctlControlPanelBase panel = ObcomPanels[i];
                 RemovePanelFromContainersAndDispose(panel);
             }
             
