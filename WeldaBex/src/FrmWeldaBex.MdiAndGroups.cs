@@ -57,14 +57,14 @@ namespace WeldaBex
 			base.OnMdiChildActivate(e);
 			try
 			{
-				Type typeFromHandle = typeof(Form);
+				Type formType = typeof(Form);
 				string name = "FormerlyActiveMdiChild";
 				var invokeAttr = BindingFlags.NonPublic | BindingFlags.SetProperty | BindingFlags.Instance;
 				object[] args = new object[1];
 				// Sets the base Form's non-public FormerlyActiveMdiChild property to null (args
 				// holds a single null). Any failure is swallowed so the rest of the activation
 				// handling still runs.
-				typeFromHandle.InvokeMember(name, invokeAttr, null, this, args);
+				formType.InvokeMember(name, invokeAttr, null, this, args);
 			}
 			catch (Exception)
 			{
