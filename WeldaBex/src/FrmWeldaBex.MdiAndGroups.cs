@@ -788,7 +788,6 @@ namespace WeldaBex
 		private bool DoFileSave(ctlControlPanelBase panel, string filename, bool syncAll)
 		{
 			ProgressPanel progressPanel = null;
-			bool result;
 			try
 			{
 				this.Refresh();
@@ -845,8 +844,7 @@ namespace WeldaBex
 					{
 						PodConst.PodConst.TraceWriteLine("WeldaBexFiles.DoFileSave: Could not collect all the settings from the device.");
 						SystemLog.WarningDialog("Save file failed, could not collect all the settings from the device.", "", false);
-						result = false;
-						return result;
+						return false;
 					}
 					this.SerialisePanel(panel, filename, syncAll, save410Presets, saveSnapshots, progressPanel);
 				}
@@ -854,8 +852,7 @@ namespace WeldaBex
 				{
 					PodConst.PodConst.TraceWriteLine(ex);
 					SystemLog.ErrorDialog(ex.Message, null, false);
-					result = false;
-					return result;
+					return false;
 				}
 				finally
 				{
@@ -867,8 +864,7 @@ namespace WeldaBex
 			catch (Exception ex2)
 			{
 				PodConst.PodConst.TraceWriteLine(ex2);
-				result = false;
-				return result;
+				return false;
 			}
 			finally
 			{
