@@ -313,7 +313,6 @@ namespace WeldaBex
 				// groups bar changes in both views.
 				if (cNetNode.ViewModeNowOrRequested() == DevicesViewType.ModulesView)
 				{
-					ToolStripButton tsb = this.btnLaunchGroupsPanel;
 					ToolbarIndexes index;
 					if (!this._showingGroups)
 					{
@@ -323,7 +322,7 @@ namespace WeldaBex
 					{
 						index = ToolbarIndexes.HideGroups;
 					}
-					this.SetToolbarItemImage(tsb, index);
+					this.SetToolbarItemImage(this.btnLaunchGroupsPanel, index);
 					this.btnLaunchGroupsPanel.ToolTipText = (this._showingGroups ? WeldaBexStrings.HideModuleGroups : WeldaBexStrings.ShowModuleGroups);
 					if (this._showingGroups)
 					{
@@ -442,8 +441,7 @@ namespace WeldaBex
 			{
 				if (!this.CheckCapacity(1067))
 				{
-					string text = "Not enough memory to launch the module groups panel.";
-					SystemLog.WarningDialog(text, "", false);
+					SystemLog.WarningDialog("Not enough memory to launch the module groups panel.", "", false);
 				}
 				else
 				{
