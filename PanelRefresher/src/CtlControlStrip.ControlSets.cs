@@ -310,9 +310,10 @@ namespace PanelRefresher {
             ctlSource.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
             ctlSource.Method = 4;
             ctlSource.ObcomMin = 0;
-            ctlSource.ObcomMax = GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs).Length - 1;
+            string[] sources = GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
+            ctlSource.ObcomMax = sources.Length - 1;
 
-            ctlSource.ItemStrings = GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
+            ctlSource.ItemStrings = sources;
 
             // Fixed per-channel default source parameter for input strips. Channels above 7 keep
             // whatever InputSourceParameter already holds.

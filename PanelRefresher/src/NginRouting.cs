@@ -288,8 +288,9 @@ namespace PanelRefresher
                     ctlInputSource.DestinationObject = ChannelStartObject + ControlPanelNgin.OffsetRouting;
                     ctlInputSource.Method = 4;
                     ctlInputSource.ObcomMin = 0;
-                    ctlInputSource.ObcomMax = CtlControlStrip.GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs).Length - 1;
-                    ctlInputSource.ItemStrings = CtlControlStrip.GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
+                    string[] sources = CtlControlStrip.GenerateInputRoutingStrings(PanelMetrics?.DeviceInputs);
+                    ctlInputSource.ObcomMax = sources.Length - 1;
+                    ctlInputSource.ItemStrings = sources;
 
                     // Each input starts on a fixed source parameter (1→0, 2→1, 3→3, 4→4, 5→12,
                     // 6→13, 7→15, 8→16); an index outside 1..8 leaves the previous parameter
