@@ -375,18 +375,11 @@ namespace WeldaBex
 								uint firstInObject = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
 								uint? moduleIndex = netNodeModules[0].ModuleIndex;
 								uint inObjectDelta = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								// layerStart and layerStart2 hold the same start value, FirstInObject +
-								// ModuleIndex * InObjectDelta; layerEnd adds one more InObjectDelta to
-								// give the end of the range.
+								// layerStart is FirstInObject + ModuleIndex * InObjectDelta; layerEnd adds
+								// one more InObjectDelta to give the end of the range.
 								uint? moduleOffset = (moduleIndex != null) ? new uint?(moduleIndex.GetValueOrDefault() * inObjectDelta) : null;
 								uint? layerStart = (moduleOffset != null) ? new uint?(firstInObject + moduleOffset.GetValueOrDefault()) : null;
-								uint firstInObject2 = (uint)netNodeModules[0].NetNode.DeviceInfo.FirstInObject;
-								uint? moduleIndex2 = netNodeModules[0].ModuleIndex;
-								uint inObjectDelta2 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								uint? moduleOffset2 = (moduleIndex2 != null) ? new uint?(moduleIndex2.GetValueOrDefault() * inObjectDelta2) : null;
-								uint? layerStart2 = (moduleOffset2 != null) ? new uint?(firstInObject2 + moduleOffset2.GetValueOrDefault()) : null;
-								uint inObjectDelta3 = (uint)netNodeModules[0].NetNode.DeviceInfo.InObjectDelta;
-								uint? layerEnd = (layerStart2 != null) ? new uint?(layerStart2.GetValueOrDefault() + inObjectDelta3) : null;
+								uint? layerEnd = (layerStart != null) ? new uint?(layerStart.GetValueOrDefault() + inObjectDelta) : null;
 								if (cDeviceContainer != null)
 								{
 									// Layer range for a module group, e.g. FirstInObject 100,
@@ -583,7 +576,7 @@ namespace WeldaBex
 				progressPanel.ProgressMax = 5;
 				// With no group or no linked modules, nothing is launched and the finally block
 				// just closes the progress panel.
-				if (!(group == null || group.LinkedNetNodeModules.Count == 0))
+				if (group != null && group.LinkedNetNodeModules.Count > 0)
 				{
 					// The first linked module is the primary: its panel is launched, fully synced
 					// and made the group's primary node before the others are launched.
