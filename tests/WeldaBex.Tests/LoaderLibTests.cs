@@ -40,6 +40,20 @@ namespace WeldaBex.Tests
         }
 
         /// <summary>
+        /// A GapGangLoader that calls stepped after each tick of its state machine's timer, so that
+        /// every state it passes through is seen, however many ticks one pass of the message pump
+        /// runs on a busy machine.
+        /// </summary>
+        private sealed class SteppedGapGangLoader : GapGangLoader
+        {
+            public SteppedGapGangLoader(List<cNetNode> netnodes, VirtualNetCollection vnets, Action<GapGangLoader> stepped)
+                : base(netnodes, vnets)
+            {
+                GangUpdateTimer.Tick += (s, e) => stepped(this);
+            }
+        }
+
+        /// <summary>
         /// Chooses path in the next file dialog that opens, as a user would: types it into the
         /// file name box and presses Open.
         /// </summary>
@@ -209,9 +223,19 @@ namespace WeldaBex.Tests
             routing.AddVirtualNetwork(NetworkCreationType.Ethernet, "Gang").AssignedNetwork = routing.Networks[0];
             var seen = new List<string>();
             var completions = new List<LoaderStatus>();
+            // A record of each device's state as it changes, taken after every step of the loader.
+            Action<GapGangLoader> record = loader =>
+            {
+                foreach (cNetNode node in nodes.Where(n => loader.GetDevice(n.DeviceHandle) != null))
+                {
+                    string state = node.DeviceHandle.ToString("X") + " " + loader.GetDevice(node.DeviceHandle).Status;
+                    if (seen.LastOrDefault(x => x.StartsWith(node.DeviceHandle.ToString("X"))) != state)
+                        seen.Add(state);
+                }
+            };
             Func<List<cNetNode>, GapGangLoader> gang = list =>
             {
-                var loader = new GapGangLoader(list, routing.VirtualNets);
+                var loader = new SteppedGapGangLoader(list, routing.VirtualNets, record);
                 loader.StartFirmwareUpdateEvent += (node, periodics, first) =>
                 {
                     seen.Add(node.DeviceHandle.ToString("X") + " " + loader.GetDevice(node.DeviceHandle).Status);
@@ -227,8 +251,8 @@ namespace WeldaBex.Tests
                 loader.FirmwareUpdateCompleteEvent += (s, e) => completions.Add(e.LoaderStatus);
                 return loader;
             };
-            // What PropertiesView does with the progress each device reports, and a record of
-            // each device's state as it changes; done when count devices have completed.
+            // What PropertiesView does with the progress each device reports, and the record
+            // between the loader's steps; done when count devices have completed.
             Func<GapGangLoader, int, Func<sMsg, object>> watch = (loader, count) => m =>
             {
                 Device reporting = loader.GetDevice(cObcom.GetDeviceHandle(m.Source));
@@ -239,12 +263,7 @@ namespace WeldaBex.Tests
                     else
                         reporting.reset_failtimer();
                 }
-                foreach (cNetNode node in nodes.Where(n => loader.GetDevice(n.DeviceHandle) != null))
-                {
-                    string state = node.DeviceHandle.ToString("X") + " " + loader.GetDevice(node.DeviceHandle).Status;
-                    if (seen.LastOrDefault(x => x.StartsWith(node.DeviceHandle.ToString("X"))) != state)
-                        seen.Add(state);
-                }
+                record(loader);
                 return completions.Count == count ? (object)loader : null;
             };
             try
