@@ -223,14 +223,20 @@ namespace WeldaBex.Tests
             routing.AddVirtualNetwork(NetworkCreationType.Ethernet, "Gang").AssignedNetwork = routing.Networks[0];
             var seen = new List<string>();
             var completions = new List<LoaderStatus>();
-            // A record of each device's state as it changes, taken after every step of the loader.
+            var programming = new Stopwatch();
+            // A record of each device's state as it changes, taken after every step of the loader,
+            // and the time since a device last began programming (when its fail countdown starts).
             Action<GapGangLoader> record = loader =>
             {
                 foreach (cNetNode node in nodes.Where(n => loader.GetDevice(n.DeviceHandle) != null))
                 {
                     string state = node.DeviceHandle.ToString("X") + " " + loader.GetDevice(node.DeviceHandle).Status;
                     if (seen.LastOrDefault(x => x.StartsWith(node.DeviceHandle.ToString("X"))) != state)
+                    {
                         seen.Add(state);
+                        if (loader.GetDevice(node.DeviceHandle).Status == LoaderStatus.Programming)
+                            programming.Restart();
+                    }
                 }
             };
             Func<List<cNetNode>, GapGangLoader> gang = list =>
@@ -284,7 +290,6 @@ namespace WeldaBex.Tests
                 standIn = null;
                 seen.Clear();
                 completions.Clear();
-                var watchSilent = Stopwatch.StartNew();
                 using (GapGangLoader silent = gang(new List<cNetNode> { nodes[0] }))
                 {
                     silent.GetDevice(nodes[0].DeviceHandle).FailTime = 2;
@@ -294,7 +299,7 @@ namespace WeldaBex.Tests
                 Assert.Equal(new[] { "Ready", "Waiting", "Sending", "Programming" }, seen.Take(4).Select(x => x.Split(' ')[1]));
                 Assert.EndsWith(" FailedComplete", seen.Last());
                 Assert.Equal(new[] { LoaderStatus.FailedComplete }, completions.ToArray());
-                Assert.InRange(watchSilent.ElapsedMilliseconds, 1000, 5000);
+                Assert.InRange(programming.ElapsedMilliseconds, 1000, 5000);
             }
             finally
             {
