@@ -1161,6 +1161,9 @@ namespace StackLib
                 {
                     if(bServiceArts)
                         bServiceArts = false;
+                    // The ack flag is cleared before each send, not after it: on loopback or a
+                    // busy PC the device's ack can be handled before the send call returns.
+                    Tr.bAcked = false;
                     if (!SendDataLink(ref Tr))
                     {
                         PodConst.PodConst.TraceWriteLine(
@@ -1170,9 +1173,6 @@ namespace StackLib
                         return false;
                     }
                 }
-                // The ack flag is cleared after each send so only an acknowledgement arriving
-                // during the following wait counts.
-                Tr.bAcked = false;
                 if (bLinkFailed)
                 {
                     PodConst.PodConst.TraceWriteLine(
