@@ -24,6 +24,8 @@ namespace WeldaBex.Tests
         public readonly cNetNode Node;
         public ctlControlPanelBase Panel;
         private uint _nextHandle = 0xff00000a;
+        // The source of the last question Open asks: the next handle, which no panel has taken yet.
+        private uint _lastQuestion;
 
         public PanelRig(string ip, params string[] device)
         {
@@ -72,13 +74,23 @@ namespace WeldaBex.Tests
             Panel.SyncFromDevice(false, true, false, true);
             Panel.RefreshReverseAssignments(true, false, false, true);
             ((cDeviceContainer)Panel.ObjectContainer).RegisterFixedAssignments();
-            // The device's replies come in before the user starts editing.
-            Pump(() => false, 1000);
+            // The device's replies come in before the user starts editing. It answers in the order
+            // asked, so once the answer to one more question is in, all the panel's are. It has
+            // at least the second it always had.
+            _lastQuestion = _nextHandle;
+            Routing.ConsumeMsg(new sMsg(0) { Source = _lastQuestion, Destination = Node.DeviceHandle | 1, Mindex = 2, MethodCode = eMethodCodes.Get, DataType = DataTypes.t16Bits });
+            var watch = Stopwatch.StartNew();
+            Pump(() => _lastQuestion == 0 && watch.ElapsedMilliseconds >= 1000, 20000);
             return Panel;
         }
 
         public void Route(sMsg msg)
         {
+            if (_lastQuestion != 0 && msg.Destination == _lastQuestion)
+            {
+                _lastQuestion = 0;
+                return;
+            }
             if (msg.Destination == 0 || msg.Destination == 0xFF000001u || (Panel != null && Panel.bConsumeMessage(msg)))
                 return;
             Routing.ConsumeMsg(msg);
