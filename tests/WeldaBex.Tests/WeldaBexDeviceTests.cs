@@ -261,6 +261,10 @@ namespace WeldaBex.Tests
         private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node, int devices = 1)
         {
             var form = NewProgram(true);
+            // The program goes online only from a form that has its window. Without one, the
+            // network's scan timer cannot marshal onto the GUI thread and refreshes the tree from
+            // a pool thread, racing the GUI thread's refresh into two bars for the one device.
+            IntPtr window = form.Handle;
             var routing = (cRouting)Member(form, "Routing");
             view = (SystemView)Member(form, "_sysView");
             view.EthernetNodeVnet.Portname = cNetworkOipu.OIPUPORT.ToString();
