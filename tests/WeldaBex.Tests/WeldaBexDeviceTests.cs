@@ -65,7 +65,12 @@ namespace WeldaBex.Tests
                 File.Delete(Prefs.FileName);
             Prefs.Load();
             Prefs.ShowEthernet = ethernet;
-            return new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            var form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+            // The program goes online only from a form that has its window. Without one, the
+            // network's scan timer cannot marshal onto the GUI thread and refreshes the tree from
+            // a pool thread, racing the GUI thread's refresh into two bars for the one device.
+            IntPtr window = form.Handle;
+            return form;
         }
 
         /// <summary>
@@ -261,10 +266,6 @@ namespace WeldaBex.Tests
         private static FrmWeldaBex OnlineWithPanel(string ip, out SystemView view, out cNetNode node, int devices = 1)
         {
             var form = NewProgram(true);
-            // The program goes online only from a form that has its window. Without one, the
-            // network's scan timer cannot marshal onto the GUI thread and refreshes the tree from
-            // a pool thread, racing the GUI thread's refresh into two bars for the one device.
-            IntPtr window = form.Handle;
             var routing = (cRouting)Member(form, "Routing");
             view = (SystemView)Member(form, "_sysView");
             view.EthernetNodeVnet.Portname = cNetworkOipu.OIPUPORT.ToString();
@@ -620,13 +621,9 @@ namespace WeldaBex.Tests
         public void LocateWinkAlarmsAndRenameReachTheDevice()
         {
             const string ip = "127.0.0.71";
-            if (File.Exists(Prefs.FileName))
-                File.Delete(Prefs.FileName);
-            Prefs.Load();
-            Prefs.ShowEthernet = true;
             using (var standIn = new StandInProcess("--discovery", ip, "--device", ip, "name=Desk Amp", "alarm=3:Clip"))
             {
-                var form = new FrmWeldaBex(BrandPassword, cBranding.GetBrandEnum(BrandPassword), new string[0]);
+                var form = NewProgram(true);
                 var routing = (cRouting)Member(form, "Routing");
                 try
                 {
