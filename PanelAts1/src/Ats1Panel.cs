@@ -170,15 +170,14 @@ namespace PanelAts1
 				{
 					bool bSerialize;
 
-					// The order of these tests matters. All, and a locked slot
-					// under None, serialize even when the slot is
-					// empty, because they are tested before PresetIsEmpty. Every other mode never
-					// serializes an empty slot.
+					// The order of these tests matters. All serializes even when the slot is
+					// empty, because it is tested before PresetIsEmpty. Every other mode, None
+					// (locked slots) included, never serializes an empty slot.
 					if (serializationType == PresetSerializationTypes.All)
 					{
 						bSerialize = true;
 					}
-					else if (serializationType == PresetSerializationTypes.None && spnlPresetPanel1.IsLocked(preset))
+					else if (serializationType == PresetSerializationTypes.None && spnlPresetPanel1.IsLocked(preset) && !PresetIsEmpty(preset))
 					{
 						bSerialize = true;
 					}

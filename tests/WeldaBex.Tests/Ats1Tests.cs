@@ -1,3 +1,5 @@
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using ControlLib;
 using ControlPanelLib;
@@ -47,6 +49,25 @@ namespace WeldaBex.Tests
                 Assert.Equal(201, presets.PresetDataControls[1].DestinationObject);
                 Assert.NotEmpty(presets.PresetDataControls[1].Blob);
                 Assert.False(panel.PresetIsEmpty(2));
+            }
+        }
+
+        [Fact]
+        public void LockedModeLeavesALockedButEmptySlotOutOfTheFile()
+        {
+            using (var panel = BriberaTests.Host.Open(PanelTypes.User, 1683, ""))
+            {
+                new BriberaTests.Host(new cNetNode(0x00A60000u, 5)).Launch(panel);
+                var presets = BriberaTests.Find<PresetLib.spnlPresetPanel>(panel, "spnlPresetPanel1");
+                BriberaTests.Find<ctlControlBase>(presets, "ctlCheckBox0").Parameter = 1;
+                Assert.True(presets.IsLocked(1) && presets.IsEmpty(1));
+                panel.ChangePresetSerialization(ctlControlPanelBase.PresetSerializationTypes.None);
+                // Slot 1's object keeps none of its methods (0, 1 and the data) for the file.
+                var bf = new BinaryFormatter();
+                var stream = new MemoryStream();
+                ((cDeviceContainer)panel.ObjectContainer).ObObjects[presets.PresetDataControls[0].DestinationObject].SerializeMethods(bf, stream, false);
+                stream.Position = 0;
+                Assert.Equal(0, (int)bf.Deserialize(stream));
             }
         }
     }
