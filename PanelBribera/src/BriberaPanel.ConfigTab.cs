@@ -490,7 +490,7 @@ namespace PanelBribera
             this.ctlUDSpin102.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin102.BoxWidth = 64;
             this.ctlUDSpin102.Changed = true;
-            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.t16Bits;
+            this.ctlUDSpin102.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin102.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin102.DestinationObject = 58;
             this.ctlUDSpin102.Label = "Time Const";

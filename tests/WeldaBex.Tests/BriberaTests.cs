@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -181,6 +182,23 @@ namespace WeldaBex.Tests
             {
                 Find<ctlNumberText>(panel, "ctlNumberTextMaxDelayB").Parameter = 4000;
                 Assert.Equal(4000 - 32, Find<ctlUDSpin>(panel, "ctlUDSpinDelayB").ObcomMax);
+            }
+        }
+
+        [Fact]
+        public void TimeConstantsShowInMilliseconds()
+        {
+            // The PSU and both amplifier time constants hold log milliseconds (-20000 to 20000):
+            // 10796 is 500 ms.
+            var shown = typeof(ctlUDSpin).GetField("_tbxValue", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var panel = Host.Open(PanelTypes.Full, 1878, ""))
+            {
+                foreach (string name in new[] { "ctlUDSpin102", "ctlUDSpin104", "ctlUDSpin107" })
+                {
+                    var spin = Find<ctlUDSpin>(panel, name);
+                    spin.Parameter = 10796;
+                    Assert.Equal(name + " 500.0ms", name + " " + ((ControlPrimitives.DrawnLabel)shown.GetValue(spin)).Text);
+                }
             }
         }
 
