@@ -445,9 +445,16 @@ namespace NetworkAnalyser
                         break;
 
                     case eSLLReturnCodes.GuaranteedBcastReady:
-                        // A broadcast guaranteed frame only sets the sequence field here; no event
-                        // is raised for it and it is not counted.
+                        // A broadcast guaranteed frame is listed as guaranteed but, as nobody
+                        // acknowledges a broadcast, not flagged as awaiting an ack.
                         message.bySeq = (byte)0xff;
+                        message.SourceLinkAddress = byRxSource;
+                        // Copied because MessageDecode rewrites abyData in place.
+                        message.abyData = new byte[returnMessage.Length];
+                        Array.Copy(returnMessage, 0, message.abyData, 0, returnMessage.Length);
+                        message.DestinationLinkAddress = byRxDest;
+                        message.eFrameType = eMessageType.Guarunteed;
+                        MessageDecode(message);
                         break;
 
                     case eSLLReturnCodes.GuaranteedReady:
