@@ -854,7 +854,7 @@ namespace SharcPod
             this.ctlUDSpin71.BackColor = Color.Transparent;
             this.ctlUDSpin71.BandwidthUnit = ControlLib.BandwidthUnits.Octaves;
             this.ctlUDSpin71.BoxWidth = 64;
-            this.ctlUDSpin71.DataType = ObcomLib.DataTypes.t32Bits;
+            this.ctlUDSpin71.DataType = ObcomLib.DataTypes.mS;
             this.ctlUDSpin71.DelayUnit = ControlLib.DelayUnits.time;
             this.ctlUDSpin71.DestinationObject = 58;
             this.ctlUDSpin71.Label = "Time Const";

@@ -104,6 +104,10 @@ namespace WeldaBex.Tests
                 ctl("ctlModelName").Blob = cObcom.StringToBlob("Brightfield");
                 ctl("ctlDeviceName").Blob = cObcom.StringToBlob("Stage L");
                 Assert.Matches("^Stage L +Brightfield", panel.Text);
+                // The PSU time constant holds log milliseconds: 10796 is 500 ms.
+                ctl("ctlUDSpin71").Parameter = 10796;
+                var shown = typeof(ControlLib.ctlUDSpin).GetField("_tbxValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Assert.Equal("500.0ms", ((ControlPrimitives.DrawnLabel)shown.GetValue(ctl("ctlUDSpin71"))).Text);
             }
             using (var rig = new PanelRig("127.0.0.84", "model=1227", "password=Night", "version=1.000"))
             {
