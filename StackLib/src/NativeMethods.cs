@@ -74,9 +74,9 @@ namespace StackLib
         internal static extern bool ClearCommError(IntPtr hFile, out uint lpErrors, IntPtr lpStat);
 
         [DllImport("kernel32.dll")]
-        internal static extern int QueryPerformanceCounter(ref int lpPerformanceCount);
+        internal static extern int QueryPerformanceCounter(ref long lpPerformanceCount);
 
         [DllImport("kernel32.dll")]
-        internal static extern int QueryPerformanceFrequency(ref int lpFrequency);
+        internal static extern int QueryPerformanceFrequency(ref long lpFrequency);
     }
 }

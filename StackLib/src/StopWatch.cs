@@ -8,9 +8,9 @@ namespace StackLib
    /// </summary>
    public sealed class StopWatch
    {
-      private int StartTime;
-      private int frequency;
-      private int ret;
+      private long StartTime;
+      private long frequency;
+      private long ret;
 
       public StopWatch()
       {
@@ -22,8 +22,6 @@ namespace StackLib
 
       public void Reset()
       {
-         // The counter value and frequency are held in int fields, so large raw counter values do
-         // not fit.
          if (NativeMethods.QueryPerformanceCounter(ref ret) == 0)
          {
             throw new NotSupportedException("high-resolution performance counter not supported.");
@@ -45,7 +43,7 @@ namespace StackLib
          }
       }
 
-      private int GetFrequency()
+      private long GetFrequency()
       {
          if (NativeMethods.QueryPerformanceFrequency(ref ret) == 0)
          {

@@ -6,6 +6,7 @@
  */
 #include <errno.h>
 #include <stdint.h>
+#include <time.h>
 
 /* kernel32: the pseudo-handle Windows returns for the current process. */
 void *GetCurrentProcess(void)
@@ -65,5 +66,22 @@ void *CreateFile(const char *name, uint32_t access, uint32_t share, void *securi
 int32_t CloseHandle(void *hObject)
 {
     (void)hObject;
+    return 1;
+}
+
+/* kernel32: the performance counter is CLOCK_MONOTONIC in nanoseconds, so its frequency is
+ * 10^9 counts a second. Both are 64-bit (LARGE_INTEGER) as on Windows. */
+int32_t QueryPerformanceCounter(int64_t *count)
+{
+    struct timespec ts;
+    if (clock_gettime(CLOCK_MONOTONIC, &ts) != 0)
+        return 0;
+    *count = (int64_t)ts.tv_sec * 1000000000 + ts.tv_nsec;
+    return 1;
+}
+
+int32_t QueryPerformanceFrequency(int64_t *frequency)
+{
+    *frequency = 1000000000;
     return 1;
 }

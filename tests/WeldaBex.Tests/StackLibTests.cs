@@ -196,5 +196,14 @@ namespace WeldaBex.Tests
                     standIn.Dispose();
             }
         }
+
+        [Fact]
+        public void StopWatchTimesAnIntervalOfSeconds()
+        {
+            // The stand-in's counter counts nanoseconds, so 2.5 s is more than 2^31 counts.
+            var watch = new StopWatch();
+            Thread.Sleep(2500);
+            Assert.InRange(watch.Elapsed, 2400f, 5000f);
+        }
     }
 }
