@@ -101,10 +101,13 @@ namespace StackLib
                 }
                 // The receive is started again only after the handler returns, so _byData is not
                 // refilled during the copy.
-                if (!(KillThreads | (_udpSocket == null)))
+                if (!(KillThreads | (sock == null)))
                 {
-                    _udpSocket.BeginReceive(_byData, 0, _byData.Length, SocketFlags.None, new AsyncCallback(OnRecieve), _udpSocket);
+                    sock.BeginReceive(_byData, 0, _byData.Length, SocketFlags.None, new AsyncCallback(OnRecieve), sock);
                 }
+            }
+            catch (ObjectDisposedException)
+            {
             }
             catch (SocketException ex)
             {
