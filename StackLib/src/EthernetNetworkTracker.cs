@@ -36,13 +36,16 @@ namespace StackLib
         }
 
         /// <summary>
-        /// Adds only unseen ids. A known id keeps its stored interface object and its Online flag.
+        /// Adds only unseen ids. A known id keeps its stored interface object and is marked online.
         /// </summary>
         public void Update(NetworkInterface networkInterface)
         {
           NetTrack netTrack;
           if (NetTracks.TryGetValue(networkInterface.Id, out netTrack))
+          {
+            netTrack.Online = true;
             return;
+          }
 
           NetTracks.Add(networkInterface.Id, new NetTrack(networkInterface));
         }

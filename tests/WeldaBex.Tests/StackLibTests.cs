@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
+using System.Reflection;
 using System.Threading;
 using ObcomLib;
 using StackLib;
@@ -204,6 +206,19 @@ namespace WeldaBex.Tests
             var watch = new StopWatch();
             Thread.Sleep(2500);
             Assert.InRange(watch.Elapsed, 2400f, 5000f);
+        }
+
+        [Fact]
+        public void EthernetNetworkTrackerMarksAKnownInterfaceOnlineAgainWhenAScanSeesIt()
+        {
+            var tracker = new EthernetNetworkTracker();
+            NetworkInterface nic = NetworkInterface.GetAllNetworkInterfaces()[0];
+            tracker.Update(nic);
+            tracker.Scanning = true;
+            tracker.Update(nic);
+            tracker.Scanning = false;
+            EthernetNetworkTracker.NetTrack track = tracker.NetTracks[nic.Id];
+            Assert.True((bool)typeof(EthernetNetworkTracker.NetTrack).GetProperty("Online", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(track));
         }
     }
 }
