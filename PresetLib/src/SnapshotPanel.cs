@@ -558,6 +558,10 @@ namespace PresetLib
 			
 			int i;
 			_cbxRecall.Items.Clear();
+			foreach(ctlFreeText old in Controls.OfType<ctlFreeText>().ToList())
+			{
+				Controls.Remove(old);
+			}
 			for(i=0; i<NumSnapshots; ++i)
 			{
 				_cbxRecall.Items.Add((i+1).ToString());

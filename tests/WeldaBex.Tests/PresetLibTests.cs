@@ -316,5 +316,14 @@ namespace WeldaBex.Tests
                 Assert.Equal(" 3 \u2610 Chorus", shown[2].TrimEnd());
             }
         }
+
+        [Fact]
+        public void Snapshot_SettingTheCountAgainLeavesOneNameBoxPerSnapshot()
+        {
+            var snapshots = new SnapshotPanel { NumSnapshots = 3 };
+            snapshots.NumSnapshots = 4;
+            Assert.Equal(4, snapshots.Controls.OfType<ctlFreeText>().Count(c => !(c is SnapshotNameBox)));
+            Assert.Equal(4, snapshots.Controls.OfType<SnapshotNameBox>().Count());
+        }
     }
 }
