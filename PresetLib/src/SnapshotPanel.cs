@@ -1032,8 +1032,8 @@ namespace PresetLib
 				// the PC are not overwritten; the flag is cleared below after one use.
 				if (!_ignoreNextSnapshotNumEvent && SnapshotNumberEvent != null) // if _ignoreNextSnapshotNumEvent is true, then the PC has just restored its own preset names and MIDI program number. This will cause it to overwrite the snapshot names.
 				{
-					// Number 0 means no snapshot, and an empty name blob is passed.
-					reply = _snapshotNumber > 0 ? _snapshotNameControls[_snapshotNumber - 1].Blob : new byte[0];
+					// Number 0 means no snapshot, and so does a number past the count; an empty name blob is passed.
+					reply = _snapshotNumber > 0 && _snapshotNumber <= _snapshotNameControls.Length ? _snapshotNameControls[_snapshotNumber - 1].Blob : new byte[0];
 					SnapshotNumberEvent(this, new SnapshotNumberEventArgs(_snapshotNumber, reply, _allowDeviceRecall, false));
 				}
 

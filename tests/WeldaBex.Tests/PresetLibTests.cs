@@ -325,5 +325,20 @@ namespace WeldaBex.Tests
             Assert.Equal(4, snapshots.Controls.OfType<ctlFreeText>().Count(c => !(c is SnapshotNameBox)));
             Assert.Equal(4, snapshots.Controls.OfType<SnapshotNameBox>().Count());
         }
+
+        /// <summary> The device reports a snapshot past the panel's count; the next number still gets through. </summary>
+        [Fact]
+        public void Snapshot_ANumberPastTheCountLeavesLaterNumbersShown()
+        {
+            PodConst.PodConst.Init(null, new Answers());
+            var snapshots = new SnapshotPanel { NumSnapshots = 3 };
+            var told = new List<int>();
+            snapshots.SnapshotNumberEvent += (s, e) => told.Add(e.SnapshotNumber);
+            var number = Find<SnapshotNumBox>(snapshots, "_ctlSnapshotNum");
+            number.Parameter = 5;
+            number.Parameter = 2;
+            Assert.Equal(new[] { 5, 2 }, told);
+            Assert.Equal(1, Find<ComboBox>(snapshots, "_cbxRecall").SelectedIndex);
+        }
     }
 }
