@@ -81,7 +81,26 @@ namespace SerializeLib
         }
     }
 
-   
+
+    /// <summary>
+    /// Binds only the types that a settings file holds after its password: the file info, the
+    /// object and method counts and keys, and the method data. Any other type stops the read.
+    /// </summary>
+    public class cFileBinder : SerializationBinder
+    {
+        private static readonly Type[] FileTypes = { typeof(sFileInfo), typeof(int), typeof(uint), typeof(cMethod) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            foreach (Type type in FileTypes)
+            {
+                if (type.FullName == typeName)
+                    return type;
+            }
+            throw new SerializationException("Unexpected type in file: " + typeName);
+        }
+    }
+
     #region sFileInfo - file header structure
   
     [Serializable]

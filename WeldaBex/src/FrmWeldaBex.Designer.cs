@@ -236,7 +236,7 @@ namespace WeldaBex
 
         private static void PutDataInMethods(Stream stream, ctlControlPanelBase panel, Boolean deserialseAny)
         {
-            var formatter = new BinaryFormatter();
+            var formatter = new BinaryFormatter { Binder = new SerializeLib.cFileBinder() };
             panel.DeSerializeObcoms(formatter, stream, deserialseAny);
         }
 

@@ -119,7 +119,7 @@ namespace WeldaBex
 
                         using (var fileStream = File.Open(openFileDialog1.FileName, FileMode.Open, FileAccess.Read))
                         {
-                            var bnFormatter = new BinaryFormatter();
+                            var bnFormatter = new BinaryFormatter { Binder = new cFileBinder() };
 
                             string pw = string.Empty;
 
@@ -507,7 +507,7 @@ namespace WeldaBex
             {
                 EnableTimers(false);
 
-                var bnFormatter = new BinaryFormatter();
+                var bnFormatter = new BinaryFormatter { Binder = new cFileBinder() };
                 string pw;
 
                 pw = cSerialize.GetPw(bnFormatter, fileStream);
