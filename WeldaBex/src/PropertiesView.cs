@@ -260,8 +260,9 @@ namespace WeldaBex
                     string strAttention = WeldaBexStrings.strAttention;
                     DialogResult result = SystemLog.QuestionDialog(strStopGangFirmwareUpdates, strAttention);
 
-                    // Any answer other than Cancel counts as confirmation.
-                    if (result != DialogResult.Cancel)  // Yes/OK clicked
+                    // Any answer other than Cancel counts as confirmation. The loader may have
+                    // stopped (StopLoader) while the question was open: then nothing is left to stop.
+                    if (result != DialogResult.Cancel && _gangLoader != null)  // Yes/OK clicked
                     {
                         _firmwareUpdateButton.Text = UpdateButtonText;
                         // Disabled so cancel cannot be requested twice. StopLoader enables it
@@ -275,9 +276,9 @@ namespace WeldaBex
                         // completions reach StopLoader through FirmwareUpdateCompleteEvent.
                         OverallProgressbar.Maximum = OverallProgressbar.Value + _gangLoader.DevicesInLoading;
                         StatusLabel.Text = WeldaBexStrings.PropertiesView_FirmwareUpdateButton_click_Cancelling;
-                        // Only in FIRMWARE_UPDATE state is the loader stopped at once. Otherwise
-                        // the remaining completions finish the run through the progress bar
-                        // maximum.
+                        // Only in the state set when the update was accepted (no device has
+                        // started yet) is the loader stopped at once. Otherwise the remaining
+                        // completions finish the run through the progress bar maximum.
                         if (OperationState == PodConst.PodConst.OperationState.CancelledByUser)
                         {
                             PodConst.PodConst.OperationState operationState = OperationState;
@@ -322,6 +323,8 @@ namespace WeldaBex
                     }
                     else
                     {
+                        // The state that a cancel stops at once, until a device's start sets Continue.
+                        OperationState = PodConst.PodConst.OperationState.CancelledByUser;
                         _gangLoader = new GapGangLoader(_propertiesGrid.CheckedNetnodes, _virtualNets);
 
                         // Handlers are attached before StartGangFirmwareUpdate so events raised

@@ -402,5 +402,48 @@ namespace WeldaBex.Tests
             }
             Assert.Contains("<h1>Device panel</h1>", File.ReadAllText(File.ReadAllText(opened).Trim()));
         }
+
+        /// <summary> A network taken up by another transfer, so no gang load can begin on it. </summary>
+        private sealed class BusyNetwork : cNetworkOipu
+        {
+            public BusyNetwork() : base(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location), null) { }
+
+            public override int Progress { get { return 50; } }
+        }
+
+        /// <summary>
+        /// Device > Properties, Update Firmware accepted and then cancelled: before any device has
+        /// begun (its network busy) the loader stops at once and the window can close; and when
+        /// the loader has already stopped while the stop question was open (a device's start
+        /// refused), answering it goes on quietly.
+        /// </summary>
+        [Fact]
+        public void GangUpdateCancelledStopsTheLoaderAtOnce()
+        {
+            var routing = new cRouting(FileVersionInfo.GetVersionInfo(typeof(cRouting).Assembly.Location));
+            var busy = new BusyNetwork { NetNumber = 9 };
+            try
+            {
+                foreach (cNetwork net in new[] { busy, routing.AddNetwork(null, NetworkTypes.Oipu, cNetworkOipu.OIPUPORT.ToString(), true) })
+                {
+                    routing.AddVirtualNetwork(NetworkCreationType.Ethernet, "Gang" + net.NetNumber).AssignedNetwork = net;
+                    var nodes = new List<cNetNode> { new cNetNode(0x00A10000u, 1) { NetworkNumber = net.NetNumber } };
+                    using (var view = new PropertiesView(nodes, routing.VirtualNets, nodes, false, 8))
+                    {
+                        view.Show();
+                        for (int click = 0; click < 2; click++)
+                            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                                Call(view, "FirmwareUpdateButton_click");
+                        Assert.Null(Field<object>(view, "_gangLoader"));
+                        Assert.True(Field<Button>(view, "_doneButton").Enabled);
+                    }
+                }
+            }
+            finally
+            {
+                routing.RemoveNetworks();
+                busy.Dispose();
+            }
+        }
     }
 }
