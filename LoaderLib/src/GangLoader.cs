@@ -110,6 +110,8 @@ namespace LoaderLib
             foreach (var device in DevicesToBeUpdated)
             {
                 device.Status = LoaderStatus.Ready;
+                device.FinishedLoading = false;
+                device.reset_failtimer();
                 
                 if (ProgressbarUpdateEvent != null)
                 {

@@ -292,14 +292,27 @@ namespace WeldaBex.Tests
                 completions.Clear();
                 using (GapGangLoader silent = gang(new List<cNetNode> { nodes[0] }))
                 {
-                    silent.GetDevice(nodes[0].DeviceHandle).FailTime = 2;
+                    Device device = silent.GetDevice(nodes[0].DeviceHandle);
                     silent.StartGangFirmwareUpdate();
+                    device.FailTime = 2;
                     Pump(routing, watch(silent, 1), 10000);
+                    Assert.Equal(new[] { "Ready", "Waiting", "Sending", "Programming" }, seen.Take(4).Select(x => x.Split(' ')[1]));
+                    Assert.EndsWith(" FailedComplete", seen.Last());
+                    Assert.Equal(new[] { LoaderStatus.FailedComplete }, completions.ToArray());
+                    Assert.InRange(programming.ElapsedMilliseconds, 1000, 5000);
+
+                    // Started again, after that failed run and then after a finished one, the
+                    // device counts its fail time from the full count and waits for its own finish.
+                    for (int run = 0; run < 2; run++)
+                    {
+                        silent.StartGangFirmwareUpdate();
+                        Pump(routing, m => { record(silent); return programming.ElapsedMilliseconds > 1500 && seen.Last().EndsWith(" Programming") ? "" : null; }, 10000);
+                        Assert.EndsWith(" Programming", seen.Last());
+                        Assert.InRange(device.FailTime, 10, 19);
+                        device.FinishedLoading = true;
+                        Pump(routing, m => { record(silent); return seen.Last().EndsWith(" Sent") ? "" : null; }, 5000);
+                    }
                 }
-                Assert.Equal(new[] { "Ready", "Waiting", "Sending", "Programming" }, seen.Take(4).Select(x => x.Split(' ')[1]));
-                Assert.EndsWith(" FailedComplete", seen.Last());
-                Assert.Equal(new[] { LoaderStatus.FailedComplete }, completions.ToArray());
-                Assert.InRange(programming.ElapsedMilliseconds, 1000, 5000);
             }
             finally
             {
